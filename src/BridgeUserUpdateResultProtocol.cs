@@ -1,0 +1,6 @@
+/// <summary>
+/// The update reply carries no body; only the header result is read.
+/// </summary>
+public class BridgeUserUpdateResultProtocol : BaseResultProtocol
+{
+}

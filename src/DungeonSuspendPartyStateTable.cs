@@ -1,0 +1,50 @@
+using UnityEngine;
+using System;
+using System.Collections.Generic;
+ 
+/// <summary>
+/// Party state records for a suspended dungeon run.
+/// </summary>
+[System.Serializable]
+public class DungeonSuspendPartyStateTable : DataTable<UserDataTbResultProtocol.USER_DATA_RECORD_dungeon_suspend_party_state>
+{
+    public DungeonSuspendPartyStateTable() : base() {
+        this.dataList = new List<UserDataTbResultProtocol.USER_DATA_RECORD_dungeon_suspend_party_state>();
+    }
+
+    public DungeonSuspendPartyStateTable(List<UserDataTbResultProtocol.USER_DATA_RECORD_dungeon_suspend_party_state> data) : base(data)
+    {
+    }
+
+    //ゲームマスターデータTableArrayから自分のTableに追加する
+    public void AddArray(List<UserDataTbResultProtocol.USER_DATA_RECORD_dungeon_suspend_party_state> dungeonSusPartyStateArray)
+    {
+        foreach (UserDataTbResultProtocol.USER_DATA_RECORD_dungeon_suspend_party_state dungeonSusPartyStateElem in dungeonSusPartyStateArray)
+        {
+            this.dataList.Add(dungeonSusPartyStateElem);
+        }
+    }
+
+    //指定されたダンジョンのレコードを削除
+    public void RemoveByDungeonId(long dungeon_Id)
+    {
+        List<UserDataTbResultProtocol.USER_DATA_RECORD_dungeon_suspend_party_state> remove_array = new List<UserDataTbResultProtocol.USER_DATA_RECORD_dungeon_suspend_party_state>();
+
+        foreach (UserDataTbResultProtocol.USER_DATA_RECORD_dungeon_suspend_party_state data in dataList)
+        {
+            if (data.dungeon_id == dungeon_Id)
+            {
+                remove_array.Add(data);
+            }
+        }
+
+        foreach (UserDataTbResultProtocol.USER_DATA_RECORD_dungeon_suspend_party_state remove_data in remove_array)
+        {
+            if (dataList.Contains(remove_data))
+            {
+                dataList.Remove(remove_data);
+            }
+        }
+    }
+
+}

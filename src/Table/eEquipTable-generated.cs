@@ -1,0 +1,314 @@
+namespace Table
+{
+	public static partial class eEquipTable
+	{
+    	/// <summary>
+    	/// Every value comes through this one field, which game code can both read and assign.
+    	/// Nothing in this class loads or checks it, so it must be set before the first property is
+    	/// read. Until then it holds its type's default value. For a class type that is null, and
+    	/// every property below throws NullReferenceException. For a struct type every property
+    	/// returns 0, which cannot be told apart from a real setting of zero. Assigning a new table
+    	/// changes what every property returns at once, because none of them copy or cache a value.
+    	/// Code that needs several settings from the same table should read table once into a local
+    	/// and take the members from that. Otherwise an assignment between two property reads would
+    	/// mix values from two tables.
+    	/// </summary>
+    	public static MasterConstTbResultProtocol.MASTER_ConstEquipTable_a table;
+	    /// <summary>
+	    /// Every property has the same shape: a getter with no setter, returning the table member
+	    /// of exactly the same name. The property name is what game code looks up, so renaming one
+	    /// breaks its callers at compile time. The names on both sides must also stay in step, or
+	    /// this file no longer compiles. The getters add no lookup, range check or fallback of
+	    /// their own. Whatever integer the table holds, including zero or a negative number,
+	    /// reaches the caller unchanged.
+	    /// </summary>
+	    public static int EQUIPTABLE_6811{get{return table.EQUIPTABLE_6811;}}
+	    public static int EQUIPTABLE_6812{get{return table.EQUIPTABLE_6812;}}
+	    public static int EQUIPTABLE_6813{get{return table.EQUIPTABLE_6813;}}
+	    public static int EQUIPTABLE_6814{get{return table.EQUIPTABLE_6814;}}
+	    public static int EQUIPTABLE_6815{get{return table.EQUIPTABLE_6815;}}
+	    public static int EQUIPTABLE_6816{get{return table.EQUIPTABLE_6816;}}
+	    public static int EQUIPTABLE_6817{get{return table.EQUIPTABLE_6817;}}
+	    public static int EQUIPTABLE_6818{get{return table.EQUIPTABLE_6818;}}
+	    public static int EQUIPTABLE_6819{get{return table.EQUIPTABLE_6819;}}
+	    public static int EQUIPTABLE_6820{get{return table.EQUIPTABLE_6820;}}
+	    public static int EQUIPTABLE_6821{get{return table.EQUIPTABLE_6821;}}
+	    public static int EQUIPTABLE_6822{get{return table.EQUIPTABLE_6822;}}
+	    public static int EQUIPTABLE_6823{get{return table.EQUIPTABLE_6823;}}
+	    public static int EQUIPTABLE_6824{get{return table.EQUIPTABLE_6824;}}
+	    public static int EQUIPTABLE_6825{get{return table.EQUIPTABLE_6825;}}
+	    public static int EQUIPTABLE_6826{get{return table.EQUIPTABLE_6826;}}
+	    public static int EQUIPTABLE_6827{get{return table.EQUIPTABLE_6827;}}
+	    public static int EQUIPTABLE_6828{get{return table.EQUIPTABLE_6828;}}
+	    public static int EQUIPTABLE_6829{get{return table.EQUIPTABLE_6829;}}
+	    public static int EQUIPTABLE_6830{get{return table.EQUIPTABLE_6830;}}
+	    public static int EQUIPTABLE_6831{get{return table.EQUIPTABLE_6831;}}
+	    public static int EQUIPTABLE_6832{get{return table.EQUIPTABLE_6832;}}
+	    public static int EQUIPTABLE_6833{get{return table.EQUIPTABLE_6833;}}
+	    public static int EQUIPTABLE_6834{get{return table.EQUIPTABLE_6834;}}
+	    public static int EQUIPTABLE_6835{get{return table.EQUIPTABLE_6835;}}
+	    public static int EQUIPTABLE_6836{get{return table.EQUIPTABLE_6836;}}
+	    public static int EQUIPTABLE_6837{get{return table.EQUIPTABLE_6837;}}
+	    public static int EQUIPTABLE_6838{get{return table.EQUIPTABLE_6838;}}
+	    public static int EQUIPTABLE_6839{get{return table.EQUIPTABLE_6839;}}
+	    public static int EQUIPTABLE_6840{get{return table.EQUIPTABLE_6840;}}
+	    public static int EQUIPTABLE_6841{get{return table.EQUIPTABLE_6841;}}
+	    public static int EQUIPTABLE_6842{get{return table.EQUIPTABLE_6842;}}
+	    public static int EQUIPTABLE_6843{get{return table.EQUIPTABLE_6843;}}
+	    public static int EQUIPTABLE_6844{get{return table.EQUIPTABLE_6844;}}
+	    public static int EQUIPTABLE_6845{get{return table.EQUIPTABLE_6845;}}
+	    public static int EQUIPTABLE_6846{get{return table.EQUIPTABLE_6846;}}
+	    public static int EQUIPTABLE_6847{get{return table.EQUIPTABLE_6847;}}
+	    public static int EQUIPTABLE_6848{get{return table.EQUIPTABLE_6848;}}
+	    public static int EQUIPTABLE_6849{get{return table.EQUIPTABLE_6849;}}
+	    public static int EQUIPTABLE_6850{get{return table.EQUIPTABLE_6850;}}
+	    public static int EQUIPTABLE_6851{get{return table.EQUIPTABLE_6851;}}
+	    public static int EQUIPTABLE_6852{get{return table.EQUIPTABLE_6852;}}
+	    public static int EQUIPTABLE_6853{get{return table.EQUIPTABLE_6853;}}
+	    public static int EQUIPTABLE_6854{get{return table.EQUIPTABLE_6854;}}
+	    public static int EQUIPTABLE_6855{get{return table.EQUIPTABLE_6855;}}
+	    public static int EQUIPTABLE_6856{get{return table.EQUIPTABLE_6856;}}
+	    public static int EQUIPTABLE_6857{get{return table.EQUIPTABLE_6857;}}
+	    public static int EQUIPTABLE_6858{get{return table.EQUIPTABLE_6858;}}
+	    public static int EQUIPTABLE_6859{get{return table.EQUIPTABLE_6859;}}
+	    public static int EQUIPTABLE_6860{get{return table.EQUIPTABLE_6860;}}
+	    public static int EQUIPTABLE_6861{get{return table.EQUIPTABLE_6861;}}
+	    public static int EQUIPTABLE_6862{get{return table.EQUIPTABLE_6862;}}
+	    public static int EQUIPTABLE_6863{get{return table.EQUIPTABLE_6863;}}
+	    public static int EQUIPTABLE_6864{get{return table.EQUIPTABLE_6864;}}
+	    public static int EQUIPTABLE_6865{get{return table.EQUIPTABLE_6865;}}
+	    public static int EQUIPTABLE_6866{get{return table.EQUIPTABLE_6866;}}
+	    public static int EQUIPTABLE_6867{get{return table.EQUIPTABLE_6867;}}
+	    public static int EQUIPTABLE_6868{get{return table.EQUIPTABLE_6868;}}
+	    public static int EQUIPTABLE_6869{get{return table.EQUIPTABLE_6869;}}
+	    public static int EQUIPTABLE_6870{get{return table.EQUIPTABLE_6870;}}
+	    public static int EQUIPTABLE_6871{get{return table.EQUIPTABLE_6871;}}
+	    public static int EQUIPTABLE_6872{get{return table.EQUIPTABLE_6872;}}
+	    public static int EQUIPTABLE_6873{get{return table.EQUIPTABLE_6873;}}
+	    public static int EQUIPTABLE_6874{get{return table.EQUIPTABLE_6874;}}
+	    public static int EQUIPTABLE_6875{get{return table.EQUIPTABLE_6875;}}
+	    public static int EQUIPTABLE_6876{get{return table.EQUIPTABLE_6876;}}
+	    public static int EQUIPTABLE_6877{get{return table.EQUIPTABLE_6877;}}
+	    public static int EQUIPTABLE_6878{get{return table.EQUIPTABLE_6878;}}
+	    public static int EQUIPTABLE_6879{get{return table.EQUIPTABLE_6879;}}
+	    public static int EQUIPTABLE_6880{get{return table.EQUIPTABLE_6880;}}
+	    public static int EQUIPTABLE_6881{get{return table.EQUIPTABLE_6881;}}
+	    public static int EQUIPTABLE_6882{get{return table.EQUIPTABLE_6882;}}
+	    public static int EQUIPTABLE_6883{get{return table.EQUIPTABLE_6883;}}
+	    public static int EQUIPTABLE_6884{get{return table.EQUIPTABLE_6884;}}
+	    public static int EQUIPTABLE_6885{get{return table.EQUIPTABLE_6885;}}
+	    public static int EQUIPTABLE_6886{get{return table.EQUIPTABLE_6886;}}
+	    public static int EQUIPTABLE_6887{get{return table.EQUIPTABLE_6887;}}
+	    public static int EQUIPTABLE_6888{get{return table.EQUIPTABLE_6888;}}
+	    public static int EQUIPTABLE_6889{get{return table.EQUIPTABLE_6889;}}
+	    public static int EQUIPTABLE_6890{get{return table.EQUIPTABLE_6890;}}
+	    public static int EQUIPTABLE_6891{get{return table.EQUIPTABLE_6891;}}
+	    public static int EQUIPTABLE_6892{get{return table.EQUIPTABLE_6892;}}
+	    public static int EQUIPTABLE_6893{get{return table.EQUIPTABLE_6893;}}
+	    public static int EQUIPTABLE_6894{get{return table.EQUIPTABLE_6894;}}
+	    public static int EQUIPTABLE_6895{get{return table.EQUIPTABLE_6895;}}
+	    public static int EQUIPTABLE_6896{get{return table.EQUIPTABLE_6896;}}
+	    public static int EQUIPTABLE_6897{get{return table.EQUIPTABLE_6897;}}
+	    public static int EQUIPTABLE_6898{get{return table.EQUIPTABLE_6898;}}
+	    public static int EQUIPTABLE_6899{get{return table.EQUIPTABLE_6899;}}
+	    public static int EQUIPTABLE_6900{get{return table.EQUIPTABLE_6900;}}
+	    public static int EQUIPTABLE_6901{get{return table.EQUIPTABLE_6901;}}
+	    public static int EQUIPTABLE_6902{get{return table.EQUIPTABLE_6902;}}
+	    public static int EQUIPTABLE_6903{get{return table.EQUIPTABLE_6903;}}
+	    public static int EQUIPTABLE_6904{get{return table.EQUIPTABLE_6904;}}
+	    public static int EQUIPTABLE_6905{get{return table.EQUIPTABLE_6905;}}
+	    public static int EQUIPTABLE_6906{get{return table.EQUIPTABLE_6906;}}
+	    public static int EQUIPTABLE_6907{get{return table.EQUIPTABLE_6907;}}
+	    public static int EQUIPTABLE_6908{get{return table.EQUIPTABLE_6908;}}
+	    public static int EQUIPTABLE_6909{get{return table.EQUIPTABLE_6909;}}
+	    public static int EQUIPTABLE_6910{get{return table.EQUIPTABLE_6910;}}
+	    public static int EQUIPTABLE_6911{get{return table.EQUIPTABLE_6911;}}
+	    public static int EQUIPTABLE_6912{get{return table.EQUIPTABLE_6912;}}
+	    public static int EQUIPTABLE_6913{get{return table.EQUIPTABLE_6913;}}
+	    public static int EQUIPTABLE_6914{get{return table.EQUIPTABLE_6914;}}
+	    public static int EQUIPTABLE_6915{get{return table.EQUIPTABLE_6915;}}
+	    public static int EQUIPTABLE_6916{get{return table.EQUIPTABLE_6916;}}
+	    public static int EQUIPTABLE_6917{get{return table.EQUIPTABLE_6917;}}
+	    public static int EQUIPTABLE_6918{get{return table.EQUIPTABLE_6918;}}
+	    public static int EQUIPTABLE_6919{get{return table.EQUIPTABLE_6919;}}
+	    public static int EQUIPTABLE_6920{get{return table.EQUIPTABLE_6920;}}
+	    public static int EQUIPTABLE_6921{get{return table.EQUIPTABLE_6921;}}
+	    public static int EQUIPTABLE_6922{get{return table.EQUIPTABLE_6922;}}
+	    public static int EQUIPTABLE_6923{get{return table.EQUIPTABLE_6923;}}
+	    public static int EQUIPTABLE_6924{get{return table.EQUIPTABLE_6924;}}
+	    public static int EQUIPTABLE_6925{get{return table.EQUIPTABLE_6925;}}
+	    public static int EQUIPTABLE_6926{get{return table.EQUIPTABLE_6926;}}
+	    public static int EQUIPTABLE_6927{get{return table.EQUIPTABLE_6927;}}
+	    public static int EQUIPTABLE_6928{get{return table.EQUIPTABLE_6928;}}
+	    public static int EQUIPTABLE_6929{get{return table.EQUIPTABLE_6929;}}
+	    public static int EQUIPTABLE_6930{get{return table.EQUIPTABLE_6930;}}
+	    public static int EQUIPTABLE_6931{get{return table.EQUIPTABLE_6931;}}
+	    public static int EQUIPTABLE_6932{get{return table.EQUIPTABLE_6932;}}
+	    public static int EQUIPTABLE_6933{get{return table.EQUIPTABLE_6933;}}
+	    public static int EQUIPTABLE_6934{get{return table.EQUIPTABLE_6934;}}
+	    public static int EQUIPTABLE_6935{get{return table.EQUIPTABLE_6935;}}
+	    public static int EQUIPTABLE_6936{get{return table.EQUIPTABLE_6936;}}
+	    public static int EQUIPTABLE_6937{get{return table.EQUIPTABLE_6937;}}
+	    public static int EQUIPTABLE_6938{get{return table.EQUIPTABLE_6938;}}
+	    public static int EQUIPTABLE_6939{get{return table.EQUIPTABLE_6939;}}
+	    public static int EQUIPTABLE_6940{get{return table.EQUIPTABLE_6940;}}
+	    public static int EQUIPTABLE_6941{get{return table.EQUIPTABLE_6941;}}
+	    public static int EQUIPTABLE_6942{get{return table.EQUIPTABLE_6942;}}
+	    public static int EQUIPTABLE_6943{get{return table.EQUIPTABLE_6943;}}
+	    public static int EQUIPTABLE_6944{get{return table.EQUIPTABLE_6944;}}
+	    public static int EQUIPTABLE_6945{get{return table.EQUIPTABLE_6945;}}
+	    public static int EQUIPTABLE_6946{get{return table.EQUIPTABLE_6946;}}
+	    public static int EQUIPTABLE_6947{get{return table.EQUIPTABLE_6947;}}
+	    public static int EQUIPTABLE_6948{get{return table.EQUIPTABLE_6948;}}
+	    public static int EQUIPTABLE_6949{get{return table.EQUIPTABLE_6949;}}
+	    public static int EQUIPTABLE_6950{get{return table.EQUIPTABLE_6950;}}
+	    public static int EQUIPTABLE_6951{get{return table.EQUIPTABLE_6951;}}
+	    public static int EQUIPTABLE_6952{get{return table.EQUIPTABLE_6952;}}
+	    public static int EQUIPTABLE_6953{get{return table.EQUIPTABLE_6953;}}
+	    public static int EQUIPTABLE_6954{get{return table.EQUIPTABLE_6954;}}
+	    public static int EQUIPTABLE_6955{get{return table.EQUIPTABLE_6955;}}
+	    public static int EQUIPTABLE_6956{get{return table.EQUIPTABLE_6956;}}
+	    public static int EQUIPTABLE_6957{get{return table.EQUIPTABLE_6957;}}
+	    public static int EQUIPTABLE_6958{get{return table.EQUIPTABLE_6958;}}
+	    public static int EQUIPTABLE_6959{get{return table.EQUIPTABLE_6959;}}
+	    public static int EQUIPTABLE_6960{get{return table.EQUIPTABLE_6960;}}
+	    public static int EQUIPTABLE_6961{get{return table.EQUIPTABLE_6961;}}
+	    public static int EQUIPTABLE_6962{get{return table.EQUIPTABLE_6962;}}
+	    public static int EQUIPTABLE_6963{get{return table.EQUIPTABLE_6963;}}
+	    public static int EQUIPTABLE_6964{get{return table.EQUIPTABLE_6964;}}
+	    public static int EQUIPTABLE_6965{get{return table.EQUIPTABLE_6965;}}
+	    public static int EQUIPTABLE_6966{get{return table.EQUIPTABLE_6966;}}
+	    public static int EQUIPTABLE_6967{get{return table.EQUIPTABLE_6967;}}
+	    public static int EQUIPTABLE_6968{get{return table.EQUIPTABLE_6968;}}
+	    public static int EQUIPTABLE_6969{get{return table.EQUIPTABLE_6969;}}
+	    public static int EQUIPTABLE_6970{get{return table.EQUIPTABLE_6970;}}
+	    public static int EQUIPTABLE_6971{get{return table.EQUIPTABLE_6971;}}
+	    public static int EQUIPTABLE_6972{get{return table.EQUIPTABLE_6972;}}
+	    public static int EQUIPTABLE_6973{get{return table.EQUIPTABLE_6973;}}
+	    public static int EQUIPTABLE_6974{get{return table.EQUIPTABLE_6974;}}
+	    public static int EQUIPTABLE_6975{get{return table.EQUIPTABLE_6975;}}
+	    public static int EQUIPTABLE_6976{get{return table.EQUIPTABLE_6976;}}
+	    public static int EQUIPTABLE_6977{get{return table.EQUIPTABLE_6977;}}
+	    public static int EQUIPTABLE_6978{get{return table.EQUIPTABLE_6978;}}
+	    public static int EQUIPTABLE_6979{get{return table.EQUIPTABLE_6979;}}
+	    public static int EQUIPTABLE_6980{get{return table.EQUIPTABLE_6980;}}
+	    public static int EQUIPTABLE_6981{get{return table.EQUIPTABLE_6981;}}
+	    public static int EQUIPTABLE_6982{get{return table.EQUIPTABLE_6982;}}
+	    public static int EQUIPTABLE_6983{get{return table.EQUIPTABLE_6983;}}
+	    public static int EQUIPTABLE_6984{get{return table.EQUIPTABLE_6984;}}
+	    public static int EQUIPTABLE_6985{get{return table.EQUIPTABLE_6985;}}
+	    public static int EQUIPTABLE_6986{get{return table.EQUIPTABLE_6986;}}
+	    public static int EQUIPTABLE_6987{get{return table.EQUIPTABLE_6987;}}
+	    public static int EQUIPTABLE_6988{get{return table.EQUIPTABLE_6988;}}
+	    public static int EQUIPTABLE_6989{get{return table.EQUIPTABLE_6989;}}
+	    public static int EQUIPTABLE_6990{get{return table.EQUIPTABLE_6990;}}
+	    public static int EQUIPTABLE_6991{get{return table.EQUIPTABLE_6991;}}
+	    public static int EQUIPTABLE_6992{get{return table.EQUIPTABLE_6992;}}
+	    public static int EQUIPTABLE_6993{get{return table.EQUIPTABLE_6993;}}
+	    public static int EQUIPTABLE_6994{get{return table.EQUIPTABLE_6994;}}
+	    public static int EQUIPTABLE_6995{get{return table.EQUIPTABLE_6995;}}
+	    public static int EQUIPTABLE_6996{get{return table.EQUIPTABLE_6996;}}
+	    public static int EQUIPTABLE_6997{get{return table.EQUIPTABLE_6997;}}
+	    public static int EQUIPTABLE_6998{get{return table.EQUIPTABLE_6998;}}
+	    public static int EQUIPTABLE_6999{get{return table.EQUIPTABLE_6999;}}
+	    public static int EQUIPTABLE_7000{get{return table.EQUIPTABLE_7000;}}
+	    public static int EQUIPTABLE_7001{get{return table.EQUIPTABLE_7001;}}
+	    public static int EQUIPTABLE_7002{get{return table.EQUIPTABLE_7002;}}
+	    public static int EQUIPTABLE_7003{get{return table.EQUIPTABLE_7003;}}
+	    public static int EQUIPTABLE_7004{get{return table.EQUIPTABLE_7004;}}
+	    public static int EQUIPTABLE_7005{get{return table.EQUIPTABLE_7005;}}
+	    public static int EQUIPTABLE_7006{get{return table.EQUIPTABLE_7006;}}
+	    public static int EQUIPTABLE_7007{get{return table.EQUIPTABLE_7007;}}
+	    public static int EQUIPTABLE_7008{get{return table.EQUIPTABLE_7008;}}
+	    public static int EQUIPTABLE_7009{get{return table.EQUIPTABLE_7009;}}
+	    public static int EQUIPTABLE_7010{get{return table.EQUIPTABLE_7010;}}
+	    public static int EQUIPTABLE_7011{get{return table.EQUIPTABLE_7011;}}
+	    public static int EQUIPTABLE_7012{get{return table.EQUIPTABLE_7012;}}
+	    public static int EQUIPTABLE_7013{get{return table.EQUIPTABLE_7013;}}
+	    public static int EQUIPTABLE_7014{get{return table.EQUIPTABLE_7014;}}
+	    public static int EQUIPTABLE_7015{get{return table.EQUIPTABLE_7015;}}
+	    public static int EQUIPTABLE_7016{get{return table.EQUIPTABLE_7016;}}
+	    public static int EQUIPTABLE_7017{get{return table.EQUIPTABLE_7017;}}
+	    public static int EQUIPTABLE_7018{get{return table.EQUIPTABLE_7018;}}
+	    public static int EQUIPTABLE_7019{get{return table.EQUIPTABLE_7019;}}
+	    public static int EQUIPTABLE_7020{get{return table.EQUIPTABLE_7020;}}
+	    public static int EQUIPTABLE_7021{get{return table.EQUIPTABLE_7021;}}
+	    public static int EQUIPTABLE_7022{get{return table.EQUIPTABLE_7022;}}
+	    public static int EQUIPTABLE_7023{get{return table.EQUIPTABLE_7023;}}
+	    public static int EQUIPTABLE_7024{get{return table.EQUIPTABLE_7024;}}
+	    public static int EQUIPTABLE_7025{get{return table.EQUIPTABLE_7025;}}
+	    public static int EQUIPTABLE_7026{get{return table.EQUIPTABLE_7026;}}
+	    public static int EQUIPTABLE_7027{get{return table.EQUIPTABLE_7027;}}
+	    public static int EQUIPTABLE_7028{get{return table.EQUIPTABLE_7028;}}
+	    public static int EQUIPTABLE_7029{get{return table.EQUIPTABLE_7029;}}
+	    public static int EQUIPTABLE_7030{get{return table.EQUIPTABLE_7030;}}
+	    public static int EQUIPTABLE_7031{get{return table.EQUIPTABLE_7031;}}
+	    public static int EQUIPTABLE_7032{get{return table.EQUIPTABLE_7032;}}
+	    public static int EQUIPTABLE_7033{get{return table.EQUIPTABLE_7033;}}
+	    public static int EQUIPTABLE_7034{get{return table.EQUIPTABLE_7034;}}
+	    public static int EQUIPTABLE_7035{get{return table.EQUIPTABLE_7035;}}
+	    public static int EQUIPTABLE_7036{get{return table.EQUIPTABLE_7036;}}
+	    public static int EQUIPTABLE_7037{get{return table.EQUIPTABLE_7037;}}
+	    public static int EQUIPTABLE_7038{get{return table.EQUIPTABLE_7038;}}
+	    public static int EQUIPTABLE_7039{get{return table.EQUIPTABLE_7039;}}
+	    public static int EQUIPTABLE_7040{get{return table.EQUIPTABLE_7040;}}
+	    public static int EQUIPTABLE_7041{get{return table.EQUIPTABLE_7041;}}
+	    public static int EQUIPTABLE_7042{get{return table.EQUIPTABLE_7042;}}
+	    public static int EQUIPTABLE_7043{get{return table.EQUIPTABLE_7043;}}
+	    public static int EQUIPTABLE_7044{get{return table.EQUIPTABLE_7044;}}
+	    public static int EQUIPTABLE_7045{get{return table.EQUIPTABLE_7045;}}
+	    public static int EQUIPTABLE_7046{get{return table.EQUIPTABLE_7046;}}
+	    public static int EQUIPTABLE_7047{get{return table.EQUIPTABLE_7047;}}
+	    public static int EQUIPTABLE_7048{get{return table.EQUIPTABLE_7048;}}
+	    public static int EQUIPTABLE_7049{get{return table.EQUIPTABLE_7049;}}
+	    public static int EQUIPTABLE_7050{get{return table.EQUIPTABLE_7050;}}
+	    public static int EQUIPTABLE_7051{get{return table.EQUIPTABLE_7051;}}
+	    public static int EQUIPTABLE_7052{get{return table.EQUIPTABLE_7052;}}
+	    public static int EQUIPTABLE_7053{get{return table.EQUIPTABLE_7053;}}
+	    public static int EQUIPTABLE_7054{get{return table.EQUIPTABLE_7054;}}
+	    public static int EQUIPTABLE_7055{get{return table.EQUIPTABLE_7055;}}
+	    public static int EQUIPTABLE_7056{get{return table.EQUIPTABLE_7056;}}
+	    public static int EQUIPTABLE_7057{get{return table.EQUIPTABLE_7057;}}
+	    public static int EQUIPTABLE_7058{get{return table.EQUIPTABLE_7058;}}
+	    public static int EQUIPTABLE_7059{get{return table.EQUIPTABLE_7059;}}
+	    public static int EQUIPTABLE_7060{get{return table.EQUIPTABLE_7060;}}
+	    public static int EQUIPTABLE_7061{get{return table.EQUIPTABLE_7061;}}
+	    public static int EQUIPTABLE_7062{get{return table.EQUIPTABLE_7062;}}
+	    public static int EQUIPTABLE_7063{get{return table.EQUIPTABLE_7063;}}
+	    public static int EQUIPTABLE_7064{get{return table.EQUIPTABLE_7064;}}
+	    public static int EQUIPTABLE_7065{get{return table.EQUIPTABLE_7065;}}
+	    public static int EQUIPTABLE_7066{get{return table.EQUIPTABLE_7066;}}
+	    public static int EQUIPTABLE_7067{get{return table.EQUIPTABLE_7067;}}
+	    public static int EQUIPTABLE_7068{get{return table.EQUIPTABLE_7068;}}
+	    public static int EQUIPTABLE_7069{get{return table.EQUIPTABLE_7069;}}
+	    public static int EQUIPTABLE_7070{get{return table.EQUIPTABLE_7070;}}
+	    public static int EQUIPTABLE_7071{get{return table.EQUIPTABLE_7071;}}
+	    public static int EQUIPTABLE_7072{get{return table.EQUIPTABLE_7072;}}
+	    public static int EQUIPTABLE_7073{get{return table.EQUIPTABLE_7073;}}
+	    public static int EQUIPTABLE_7074{get{return table.EQUIPTABLE_7074;}}
+	    public static int EQUIPTABLE_7075{get{return table.EQUIPTABLE_7075;}}
+	    public static int EQUIPTABLE_7076{get{return table.EQUIPTABLE_7076;}}
+	    public static int EQUIPTABLE_7077{get{return table.EQUIPTABLE_7077;}}
+	    public static int EQUIPTABLE_7078{get{return table.EQUIPTABLE_7078;}}
+	    public static int EQUIPTABLE_7079{get{return table.EQUIPTABLE_7079;}}
+	    public static int EQUIPTABLE_7080{get{return table.EQUIPTABLE_7080;}}
+	    public static int EQUIPTABLE_7081{get{return table.EQUIPTABLE_7081;}}
+	    public static int EQUIPTABLE_7082{get{return table.EQUIPTABLE_7082;}}
+	    public static int EQUIPTABLE_7083{get{return table.EQUIPTABLE_7083;}}
+	    public static int EQUIPTABLE_7084{get{return table.EQUIPTABLE_7084;}}
+	    public static int EQUIPTABLE_7085{get{return table.EQUIPTABLE_7085;}}
+	    public static int EQUIPTABLE_7086{get{return table.EQUIPTABLE_7086;}}
+	    public static int EQUIPTABLE_7087{get{return table.EQUIPTABLE_7087;}}
+	    public static int EQUIPTABLE_7088{get{return table.EQUIPTABLE_7088;}}
+	    public static int EQUIPTABLE_7089{get{return table.EQUIPTABLE_7089;}}
+	    public static int EQUIPTABLE_7090{get{return table.EQUIPTABLE_7090;}}
+	    public static int EQUIPTABLE_7091{get{return table.EQUIPTABLE_7091;}}
+	    /// <summary>
+	    /// The numbered names run without gaps from 6811 to 7092, one property per number: 7092 -
+	    /// 6811 + 1 = 282 in all. A member added to the table cannot be reached through this class
+	    /// until a matching property is added here. A member removed from the table must also be
+	    /// removed here.
+	    /// </summary>
+	    public static int EQUIPTABLE_7092{get{return table.EQUIPTABLE_7092;}}
+	}
+}

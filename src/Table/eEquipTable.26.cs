@@ -1,0 +1,312 @@
+using UnityEngine;
+using DownloadResultProtocol;
+using MasterConstTbResultProtocol;
+namespace Table 
+{
+	//==============================================================
+	//結合用アクセスクラス
+	//==============================================================
+	public static partial class eEquipTable
+	{
+        //==============================================================
+        // すべてのテーブルデータ構造体
+        //==============================================================
+        public static MASTER_ConstEquipTable_a table;
+		//==============================================================
+        //  パラメータ（ C ）の取得
+		//==============================================================
+		public static int EQUIPTABLE_7093 { get {return table.EQUIPTABLE_7093; } }
+		/// <summary>
+		/// Each getter reads the static `table` at the moment it is called and caches nothing. A
+		/// value a caller copied earlier therefore stays as it was, while every later call sees
+		/// whatever `table` holds now. Assigning `table` changes what all of these properties
+		/// return at once.
+		/// </summary>
+		public static int EQUIPTABLE_7094 { get {return table.EQUIPTABLE_7094; } }
+		public static int EQUIPTABLE_7095 { get {return table.EQUIPTABLE_7095; } }
+		public static int EQUIPTABLE_7096 { get {return table.EQUIPTABLE_7096; } }
+		public static int EQUIPTABLE_7097 { get {return table.EQUIPTABLE_7097; } }
+		public static int EQUIPTABLE_7098 { get {return table.EQUIPTABLE_7098; } }
+		public static int EQUIPTABLE_7099 { get {return table.EQUIPTABLE_7099; } }
+		public static int EQUIPTABLE_7100 { get {return table.EQUIPTABLE_7100; } }
+		public static int EQUIPTABLE_7101 { get {return table.EQUIPTABLE_7101; } }
+		public static int EQUIPTABLE_7102 { get {return table.EQUIPTABLE_7102; } }
+		public static int EQUIPTABLE_7103 { get {return table.EQUIPTABLE_7103; } }
+		public static int EQUIPTABLE_7104 { get {return table.EQUIPTABLE_7104; } }
+		public static int EQUIPTABLE_7105 { get {return table.EQUIPTABLE_7105; } }
+		public static int EQUIPTABLE_7106 { get {return table.EQUIPTABLE_7106; } }
+		public static int EQUIPTABLE_7107 { get {return table.EQUIPTABLE_7107; } }
+		public static int EQUIPTABLE_7108 { get {return table.EQUIPTABLE_7108; } }
+		public static int EQUIPTABLE_7109 { get {return table.EQUIPTABLE_7109; } }
+		public static int EQUIPTABLE_7110 { get {return table.EQUIPTABLE_7110; } }
+		public static int EQUIPTABLE_7111 { get {return table.EQUIPTABLE_7111; } }
+		public static int EQUIPTABLE_7112 { get {return table.EQUIPTABLE_7112; } }
+		public static int EQUIPTABLE_7113 { get {return table.EQUIPTABLE_7113; } }
+		public static int EQUIPTABLE_7114 { get {return table.EQUIPTABLE_7114; } }
+		public static int EQUIPTABLE_7115 { get {return table.EQUIPTABLE_7115; } }
+		public static int EQUIPTABLE_7116 { get {return table.EQUIPTABLE_7116; } }
+		public static int EQUIPTABLE_7117 { get {return table.EQUIPTABLE_7117; } }
+		public static int EQUIPTABLE_7118 { get {return table.EQUIPTABLE_7118; } }
+		public static int EQUIPTABLE_7119 { get {return table.EQUIPTABLE_7119; } }
+		public static int EQUIPTABLE_7120 { get {return table.EQUIPTABLE_7120; } }
+		public static int EQUIPTABLE_7121 { get {return table.EQUIPTABLE_7121; } }
+		public static int EQUIPTABLE_7122 { get {return table.EQUIPTABLE_7122; } }
+		public static int EQUIPTABLE_7123 { get {return table.EQUIPTABLE_7123; } }
+		public static int EQUIPTABLE_7124 { get {return table.EQUIPTABLE_7124; } }
+		public static int EQUIPTABLE_7125 { get {return table.EQUIPTABLE_7125; } }
+		public static int EQUIPTABLE_7126 { get {return table.EQUIPTABLE_7126; } }
+		public static int EQUIPTABLE_7127 { get {return table.EQUIPTABLE_7127; } }
+		public static int EQUIPTABLE_7128 { get {return table.EQUIPTABLE_7128; } }
+		public static int EQUIPTABLE_7129 { get {return table.EQUIPTABLE_7129; } }
+		public static int EQUIPTABLE_7130 { get {return table.EQUIPTABLE_7130; } }
+		public static int EQUIPTABLE_7131 { get {return table.EQUIPTABLE_7131; } }
+		public static int EQUIPTABLE_7132 { get {return table.EQUIPTABLE_7132; } }
+		public static int EQUIPTABLE_7133 { get {return table.EQUIPTABLE_7133; } }
+		public static int EQUIPTABLE_7134 { get {return table.EQUIPTABLE_7134; } }
+		public static int EQUIPTABLE_7135 { get {return table.EQUIPTABLE_7135; } }
+		public static int EQUIPTABLE_7136 { get {return table.EQUIPTABLE_7136; } }
+		public static int EQUIPTABLE_7137 { get {return table.EQUIPTABLE_7137; } }
+		public static int EQUIPTABLE_7138 { get {return table.EQUIPTABLE_7138; } }
+		public static int EQUIPTABLE_7139 { get {return table.EQUIPTABLE_7139; } }
+		public static int EQUIPTABLE_7140 { get {return table.EQUIPTABLE_7140; } }
+		public static int EQUIPTABLE_7141 { get {return table.EQUIPTABLE_7141; } }
+		public static int EQUIPTABLE_7142 { get {return table.EQUIPTABLE_7142; } }
+		public static int EQUIPTABLE_7143 { get {return table.EQUIPTABLE_7143; } }
+		public static int EQUIPTABLE_7144 { get {return table.EQUIPTABLE_7144; } }
+		public static int EQUIPTABLE_7145 { get {return table.EQUIPTABLE_7145; } }
+		public static int EQUIPTABLE_7146 { get {return table.EQUIPTABLE_7146; } }
+		public static int EQUIPTABLE_7147 { get {return table.EQUIPTABLE_7147; } }
+		public static int EQUIPTABLE_7148 { get {return table.EQUIPTABLE_7148; } }
+		public static int EQUIPTABLE_7149 { get {return table.EQUIPTABLE_7149; } }
+		public static int EQUIPTABLE_7150 { get {return table.EQUIPTABLE_7150; } }
+		public static int EQUIPTABLE_7151 { get {return table.EQUIPTABLE_7151; } }
+		public static int EQUIPTABLE_7152 { get {return table.EQUIPTABLE_7152; } }
+		public static int EQUIPTABLE_7153 { get {return table.EQUIPTABLE_7153; } }
+		public static int EQUIPTABLE_7154 { get {return table.EQUIPTABLE_7154; } }
+		public static int EQUIPTABLE_7155 { get {return table.EQUIPTABLE_7155; } }
+		public static int EQUIPTABLE_7156 { get {return table.EQUIPTABLE_7156; } }
+		public static int EQUIPTABLE_7157 { get {return table.EQUIPTABLE_7157; } }
+		public static int EQUIPTABLE_7158 { get {return table.EQUIPTABLE_7158; } }
+		public static int EQUIPTABLE_7159 { get {return table.EQUIPTABLE_7159; } }
+		public static int EQUIPTABLE_7160 { get {return table.EQUIPTABLE_7160; } }
+		public static int EQUIPTABLE_7161 { get {return table.EQUIPTABLE_7161; } }
+		public static int EQUIPTABLE_7162 { get {return table.EQUIPTABLE_7162; } }
+		public static int EQUIPTABLE_7163 { get {return table.EQUIPTABLE_7163; } }
+		public static int EQUIPTABLE_7164 { get {return table.EQUIPTABLE_7164; } }
+		public static int EQUIPTABLE_7165 { get {return table.EQUIPTABLE_7165; } }
+		public static int EQUIPTABLE_7166 { get {return table.EQUIPTABLE_7166; } }
+		public static int EQUIPTABLE_7167 { get {return table.EQUIPTABLE_7167; } }
+		public static int EQUIPTABLE_7168 { get {return table.EQUIPTABLE_7168; } }
+		public static int EQUIPTABLE_7169 { get {return table.EQUIPTABLE_7169; } }
+		public static int EQUIPTABLE_7170 { get {return table.EQUIPTABLE_7170; } }
+		public static int EQUIPTABLE_7171 { get {return table.EQUIPTABLE_7171; } }
+		public static int EQUIPTABLE_7172 { get {return table.EQUIPTABLE_7172; } }
+		public static int EQUIPTABLE_7173 { get {return table.EQUIPTABLE_7173; } }
+		public static int EQUIPTABLE_7174 { get {return table.EQUIPTABLE_7174; } }
+		public static int EQUIPTABLE_7175 { get {return table.EQUIPTABLE_7175; } }
+		public static int EQUIPTABLE_7176 { get {return table.EQUIPTABLE_7176; } }
+		public static int EQUIPTABLE_7177 { get {return table.EQUIPTABLE_7177; } }
+		public static int EQUIPTABLE_7178 { get {return table.EQUIPTABLE_7178; } }
+		public static int EQUIPTABLE_7179 { get {return table.EQUIPTABLE_7179; } }
+		public static int EQUIPTABLE_7180 { get {return table.EQUIPTABLE_7180; } }
+		public static int EQUIPTABLE_7181 { get {return table.EQUIPTABLE_7181; } }
+		public static int EQUIPTABLE_7182 { get {return table.EQUIPTABLE_7182; } }
+		public static int EQUIPTABLE_7183 { get {return table.EQUIPTABLE_7183; } }
+		public static int EQUIPTABLE_7184 { get {return table.EQUIPTABLE_7184; } }
+		public static int EQUIPTABLE_7185 { get {return table.EQUIPTABLE_7185; } }
+		public static int EQUIPTABLE_7186 { get {return table.EQUIPTABLE_7186; } }
+		public static int EQUIPTABLE_7187 { get {return table.EQUIPTABLE_7187; } }
+		public static int EQUIPTABLE_7188 { get {return table.EQUIPTABLE_7188; } }
+		public static int EQUIPTABLE_7189 { get {return table.EQUIPTABLE_7189; } }
+		public static int EQUIPTABLE_7190 { get {return table.EQUIPTABLE_7190; } }
+		public static int EQUIPTABLE_7191 { get {return table.EQUIPTABLE_7191; } }
+		public static int EQUIPTABLE_7192 { get {return table.EQUIPTABLE_7192; } }
+		public static int EQUIPTABLE_7193 { get {return table.EQUIPTABLE_7193; } }
+		public static int EQUIPTABLE_7194 { get {return table.EQUIPTABLE_7194; } }
+		public static int EQUIPTABLE_7195 { get {return table.EQUIPTABLE_7195; } }
+		public static int EQUIPTABLE_7196 { get {return table.EQUIPTABLE_7196; } }
+		public static int EQUIPTABLE_7197 { get {return table.EQUIPTABLE_7197; } }
+		public static int EQUIPTABLE_7198 { get {return table.EQUIPTABLE_7198; } }
+		public static int EQUIPTABLE_7199 { get {return table.EQUIPTABLE_7199; } }
+		public static int EQUIPTABLE_7200 { get {return table.EQUIPTABLE_7200; } }
+		public static int EQUIPTABLE_7201 { get {return table.EQUIPTABLE_7201; } }
+		public static int EQUIPTABLE_7202 { get {return table.EQUIPTABLE_7202; } }
+		public static int EQUIPTABLE_7203 { get {return table.EQUIPTABLE_7203; } }
+		public static int EQUIPTABLE_7204 { get {return table.EQUIPTABLE_7204; } }
+		public static int EQUIPTABLE_7205 { get {return table.EQUIPTABLE_7205; } }
+		public static int EQUIPTABLE_7206 { get {return table.EQUIPTABLE_7206; } }
+		public static int EQUIPTABLE_7207 { get {return table.EQUIPTABLE_7207; } }
+		public static int EQUIPTABLE_7208 { get {return table.EQUIPTABLE_7208; } }
+		public static int EQUIPTABLE_7209 { get {return table.EQUIPTABLE_7209; } }
+		public static int EQUIPTABLE_7210 { get {return table.EQUIPTABLE_7210; } }
+		public static int EQUIPTABLE_7211 { get {return table.EQUIPTABLE_7211; } }
+		public static int EQUIPTABLE_7212 { get {return table.EQUIPTABLE_7212; } }
+		public static int EQUIPTABLE_7213 { get {return table.EQUIPTABLE_7213; } }
+		public static int EQUIPTABLE_7214 { get {return table.EQUIPTABLE_7214; } }
+		public static int EQUIPTABLE_7215 { get {return table.EQUIPTABLE_7215; } }
+		public static int EQUIPTABLE_7216 { get {return table.EQUIPTABLE_7216; } }
+		public static int EQUIPTABLE_7217 { get {return table.EQUIPTABLE_7217; } }
+		public static int EQUIPTABLE_7218 { get {return table.EQUIPTABLE_7218; } }
+		public static int EQUIPTABLE_7219 { get {return table.EQUIPTABLE_7219; } }
+		public static int EQUIPTABLE_7220 { get {return table.EQUIPTABLE_7220; } }
+		public static int EQUIPTABLE_7221 { get {return table.EQUIPTABLE_7221; } }
+		public static int EQUIPTABLE_7222 { get {return table.EQUIPTABLE_7222; } }
+		public static int EQUIPTABLE_7223 { get {return table.EQUIPTABLE_7223; } }
+		public static int EQUIPTABLE_7224 { get {return table.EQUIPTABLE_7224; } }
+		public static int EQUIPTABLE_7225 { get {return table.EQUIPTABLE_7225; } }
+		public static int EQUIPTABLE_7226 { get {return table.EQUIPTABLE_7226; } }
+		public static int EQUIPTABLE_7227 { get {return table.EQUIPTABLE_7227; } }
+		public static int EQUIPTABLE_7228 { get {return table.EQUIPTABLE_7228; } }
+		public static int EQUIPTABLE_7229 { get {return table.EQUIPTABLE_7229; } }
+		public static int EQUIPTABLE_7230 { get {return table.EQUIPTABLE_7230; } }
+		public static int EQUIPTABLE_7231 { get {return table.EQUIPTABLE_7231; } }
+		public static int EQUIPTABLE_7232 { get {return table.EQUIPTABLE_7232; } }
+		public static int EQUIPTABLE_7233 { get {return table.EQUIPTABLE_7233; } }
+		public static int EQUIPTABLE_7234 { get {return table.EQUIPTABLE_7234; } }
+		public static int EQUIPTABLE_7235 { get {return table.EQUIPTABLE_7235; } }
+		public static int EQUIPTABLE_7236 { get {return table.EQUIPTABLE_7236; } }
+		public static int EQUIPTABLE_7237 { get {return table.EQUIPTABLE_7237; } }
+		public static int EQUIPTABLE_7238 { get {return table.EQUIPTABLE_7238; } }
+		public static int EQUIPTABLE_7239 { get {return table.EQUIPTABLE_7239; } }
+		public static int EQUIPTABLE_7240 { get {return table.EQUIPTABLE_7240; } }
+		public static int EQUIPTABLE_7241 { get {return table.EQUIPTABLE_7241; } }
+		public static int EQUIPTABLE_7242 { get {return table.EQUIPTABLE_7242; } }
+		public static int EQUIPTABLE_7243 { get {return table.EQUIPTABLE_7243; } }
+		public static int EQUIPTABLE_7244 { get {return table.EQUIPTABLE_7244; } }
+		public static int EQUIPTABLE_7245 { get {return table.EQUIPTABLE_7245; } }
+		public static int EQUIPTABLE_7246 { get {return table.EQUIPTABLE_7246; } }
+		public static int EQUIPTABLE_7247 { get {return table.EQUIPTABLE_7247; } }
+		public static int EQUIPTABLE_7248 { get {return table.EQUIPTABLE_7248; } }
+		public static int EQUIPTABLE_7249 { get {return table.EQUIPTABLE_7249; } }
+		public static int EQUIPTABLE_7250 { get {return table.EQUIPTABLE_7250; } }
+		public static int EQUIPTABLE_7251 { get {return table.EQUIPTABLE_7251; } }
+		public static int EQUIPTABLE_7252 { get {return table.EQUIPTABLE_7252; } }
+		public static int EQUIPTABLE_7253 { get {return table.EQUIPTABLE_7253; } }
+		public static int EQUIPTABLE_7254 { get {return table.EQUIPTABLE_7254; } }
+		public static int EQUIPTABLE_7255 { get {return table.EQUIPTABLE_7255; } }
+		public static int EQUIPTABLE_7256 { get {return table.EQUIPTABLE_7256; } }
+		public static int EQUIPTABLE_7257 { get {return table.EQUIPTABLE_7257; } }
+		public static int EQUIPTABLE_7258 { get {return table.EQUIPTABLE_7258; } }
+		public static int EQUIPTABLE_7259 { get {return table.EQUIPTABLE_7259; } }
+		public static int EQUIPTABLE_7260 { get {return table.EQUIPTABLE_7260; } }
+		public static int EQUIPTABLE_7261 { get {return table.EQUIPTABLE_7261; } }
+		public static int EQUIPTABLE_7262 { get {return table.EQUIPTABLE_7262; } }
+		public static int EQUIPTABLE_7263 { get {return table.EQUIPTABLE_7263; } }
+		public static int EQUIPTABLE_7264 { get {return table.EQUIPTABLE_7264; } }
+		public static int EQUIPTABLE_7265 { get {return table.EQUIPTABLE_7265; } }
+		public static int EQUIPTABLE_7266 { get {return table.EQUIPTABLE_7266; } }
+		public static int EQUIPTABLE_7267 { get {return table.EQUIPTABLE_7267; } }
+		public static int EQUIPTABLE_7268 { get {return table.EQUIPTABLE_7268; } }
+		public static int EQUIPTABLE_7269 { get {return table.EQUIPTABLE_7269; } }
+		public static int EQUIPTABLE_7270 { get {return table.EQUIPTABLE_7270; } }
+		public static int EQUIPTABLE_7271 { get {return table.EQUIPTABLE_7271; } }
+		public static int EQUIPTABLE_7272 { get {return table.EQUIPTABLE_7272; } }
+		public static int EQUIPTABLE_7273 { get {return table.EQUIPTABLE_7273; } }
+		public static int EQUIPTABLE_7274 { get {return table.EQUIPTABLE_7274; } }
+		public static int EQUIPTABLE_7275 { get {return table.EQUIPTABLE_7275; } }
+		public static int EQUIPTABLE_7276 { get {return table.EQUIPTABLE_7276; } }
+		public static int EQUIPTABLE_7277 { get {return table.EQUIPTABLE_7277; } }
+		public static int EQUIPTABLE_7278 { get {return table.EQUIPTABLE_7278; } }
+		public static int EQUIPTABLE_7279 { get {return table.EQUIPTABLE_7279; } }
+		public static int EQUIPTABLE_7280 { get {return table.EQUIPTABLE_7280; } }
+		public static int EQUIPTABLE_7281 { get {return table.EQUIPTABLE_7281; } }
+		public static int EQUIPTABLE_7282 { get {return table.EQUIPTABLE_7282; } }
+		public static int EQUIPTABLE_7283 { get {return table.EQUIPTABLE_7283; } }
+		public static int EQUIPTABLE_7284 { get {return table.EQUIPTABLE_7284; } }
+		public static int EQUIPTABLE_7285 { get {return table.EQUIPTABLE_7285; } }
+		public static int EQUIPTABLE_7286 { get {return table.EQUIPTABLE_7286; } }
+		public static int EQUIPTABLE_7287 { get {return table.EQUIPTABLE_7287; } }
+		public static int EQUIPTABLE_7288 { get {return table.EQUIPTABLE_7288; } }
+		public static int EQUIPTABLE_7289 { get {return table.EQUIPTABLE_7289; } }
+		public static int EQUIPTABLE_7290 { get {return table.EQUIPTABLE_7290; } }
+		public static int EQUIPTABLE_7291 { get {return table.EQUIPTABLE_7291; } }
+		public static int EQUIPTABLE_7292 { get {return table.EQUIPTABLE_7292; } }
+		public static int EQUIPTABLE_7293 { get {return table.EQUIPTABLE_7293; } }
+		public static int EQUIPTABLE_7294 { get {return table.EQUIPTABLE_7294; } }
+		public static int EQUIPTABLE_7295 { get {return table.EQUIPTABLE_7295; } }
+		public static int EQUIPTABLE_7296 { get {return table.EQUIPTABLE_7296; } }
+		public static int EQUIPTABLE_7297 { get {return table.EQUIPTABLE_7297; } }
+		public static int EQUIPTABLE_7298 { get {return table.EQUIPTABLE_7298; } }
+		public static int EQUIPTABLE_7299 { get {return table.EQUIPTABLE_7299; } }
+		public static int EQUIPTABLE_7300 { get {return table.EQUIPTABLE_7300; } }
+		public static int EQUIPTABLE_7301 { get {return table.EQUIPTABLE_7301; } }
+		public static int EQUIPTABLE_7302 { get {return table.EQUIPTABLE_7302; } }
+		public static int EQUIPTABLE_7303 { get {return table.EQUIPTABLE_7303; } }
+		public static int EQUIPTABLE_7304 { get {return table.EQUIPTABLE_7304; } }
+		public static int EQUIPTABLE_7305 { get {return table.EQUIPTABLE_7305; } }
+		public static int EQUIPTABLE_7306 { get {return table.EQUIPTABLE_7306; } }
+		public static int EQUIPTABLE_7307 { get {return table.EQUIPTABLE_7307; } }
+		public static int EQUIPTABLE_7308 { get {return table.EQUIPTABLE_7308; } }
+		public static int EQUIPTABLE_7309 { get {return table.EQUIPTABLE_7309; } }
+		public static int EQUIPTABLE_7310 { get {return table.EQUIPTABLE_7310; } }
+		public static int EQUIPTABLE_7311 { get {return table.EQUIPTABLE_7311; } }
+		public static int EQUIPTABLE_7312 { get {return table.EQUIPTABLE_7312; } }
+		public static int EQUIPTABLE_7313 { get {return table.EQUIPTABLE_7313; } }
+		public static int EQUIPTABLE_7314 { get {return table.EQUIPTABLE_7314; } }
+		public static int EQUIPTABLE_7315 { get {return table.EQUIPTABLE_7315; } }
+		public static int EQUIPTABLE_7316 { get {return table.EQUIPTABLE_7316; } }
+		public static int EQUIPTABLE_7317 { get {return table.EQUIPTABLE_7317; } }
+		public static int EQUIPTABLE_7318 { get {return table.EQUIPTABLE_7318; } }
+		public static int EQUIPTABLE_7319 { get {return table.EQUIPTABLE_7319; } }
+		public static int EQUIPTABLE_7320 { get {return table.EQUIPTABLE_7320; } }
+		public static int EQUIPTABLE_7321 { get {return table.EQUIPTABLE_7321; } }
+		public static int EQUIPTABLE_7322 { get {return table.EQUIPTABLE_7322; } }
+		public static int EQUIPTABLE_7323 { get {return table.EQUIPTABLE_7323; } }
+		public static int EQUIPTABLE_7324 { get {return table.EQUIPTABLE_7324; } }
+		public static int EQUIPTABLE_7325 { get {return table.EQUIPTABLE_7325; } }
+		public static int EQUIPTABLE_7326 { get {return table.EQUIPTABLE_7326; } }
+		public static int EQUIPTABLE_7327 { get {return table.EQUIPTABLE_7327; } }
+		public static int EQUIPTABLE_7328 { get {return table.EQUIPTABLE_7328; } }
+		public static int EQUIPTABLE_7329 { get {return table.EQUIPTABLE_7329; } }
+		public static int EQUIPTABLE_7330 { get {return table.EQUIPTABLE_7330; } }
+		public static int EQUIPTABLE_7331 { get {return table.EQUIPTABLE_7331; } }
+		public static int EQUIPTABLE_7332 { get {return table.EQUIPTABLE_7332; } }
+		public static int EQUIPTABLE_7333 { get {return table.EQUIPTABLE_7333; } }
+		public static int EQUIPTABLE_7334 { get {return table.EQUIPTABLE_7334; } }
+		public static int EQUIPTABLE_7335 { get {return table.EQUIPTABLE_7335; } }
+		public static int EQUIPTABLE_7336 { get {return table.EQUIPTABLE_7336; } }
+		public static int EQUIPTABLE_7337 { get {return table.EQUIPTABLE_7337; } }
+		public static int EQUIPTABLE_7338 { get {return table.EQUIPTABLE_7338; } }
+		public static int EQUIPTABLE_7339 { get {return table.EQUIPTABLE_7339; } }
+		public static int EQUIPTABLE_7340 { get {return table.EQUIPTABLE_7340; } }
+		public static int EQUIPTABLE_7341 { get {return table.EQUIPTABLE_7341; } }
+		public static int EQUIPTABLE_7342 { get {return table.EQUIPTABLE_7342; } }
+		public static int EQUIPTABLE_7343 { get {return table.EQUIPTABLE_7343; } }
+		public static int EQUIPTABLE_7344 { get {return table.EQUIPTABLE_7344; } }
+		public static int EQUIPTABLE_7345 { get {return table.EQUIPTABLE_7345; } }
+		public static int EQUIPTABLE_7346 { get {return table.EQUIPTABLE_7346; } }
+		public static int EQUIPTABLE_7347 { get {return table.EQUIPTABLE_7347; } }
+		public static int EQUIPTABLE_7348 { get {return table.EQUIPTABLE_7348; } }
+		public static int EQUIPTABLE_7349 { get {return table.EQUIPTABLE_7349; } }
+		public static int EQUIPTABLE_7350 { get {return table.EQUIPTABLE_7350; } }
+		public static int EQUIPTABLE_7351 { get {return table.EQUIPTABLE_7351; } }
+		public static int EQUIPTABLE_7352 { get {return table.EQUIPTABLE_7352; } }
+		public static int EQUIPTABLE_7353 { get {return table.EQUIPTABLE_7353; } }
+		public static int EQUIPTABLE_7354 { get {return table.EQUIPTABLE_7354; } }
+		public static int EQUIPTABLE_7355 { get {return table.EQUIPTABLE_7355; } }
+		public static int EQUIPTABLE_7356 { get {return table.EQUIPTABLE_7356; } }
+		public static int EQUIPTABLE_7357 { get {return table.EQUIPTABLE_7357; } }
+		public static int EQUIPTABLE_7358 { get {return table.EQUIPTABLE_7358; } }
+		public static int EQUIPTABLE_7359 { get {return table.EQUIPTABLE_7359; } }
+		public static int EQUIPTABLE_7360 { get {return table.EQUIPTABLE_7360; } }
+		public static int EQUIPTABLE_7361 { get {return table.EQUIPTABLE_7361; } }
+		public static int EQUIPTABLE_7362 { get {return table.EQUIPTABLE_7362; } }
+		public static int EQUIPTABLE_7363 { get {return table.EQUIPTABLE_7363; } }
+		public static int EQUIPTABLE_7364 { get {return table.EQUIPTABLE_7364; } }
+		public static int EQUIPTABLE_7365 { get {return table.EQUIPTABLE_7365; } }
+		public static int EQUIPTABLE_7366 { get {return table.EQUIPTABLE_7366; } }
+		public static int EQUIPTABLE_7367 { get {return table.EQUIPTABLE_7367; } }
+		public static int EQUIPTABLE_7368 { get {return table.EQUIPTABLE_7368; } }
+		public static int EQUIPTABLE_7369 { get {return table.EQUIPTABLE_7369; } }
+		public static int EQUIPTABLE_7370 { get {return table.EQUIPTABLE_7370; } }
+		public static int EQUIPTABLE_7371 { get {return table.EQUIPTABLE_7371; } }
+		public static int EQUIPTABLE_7372 { get {return table.EQUIPTABLE_7372; } }
+		public static int EQUIPTABLE_7373 { get {return table.EQUIPTABLE_7373; } }
+		/// <summary>
+		/// The names run without a gap from 7093 to this one, one property per field. A new
+		/// constant needs a field in `MASTER_ConstEquipTable_a` and a property here with the
+		/// identical name.
+		/// </summary>
+		public static int EQUIPTABLE_7374 { get {return table.EQUIPTABLE_7374; } }
+	}			
+}

@@ -1,0 +1,266 @@
+namespace Table
+{
+	using MasterConstTbResultProtocol;
+
+	public static partial class eMonsterPartyTable
+	{
+		/// <summary>
+		/// Every property below reads through this one field each time it is called, so all callers
+		/// see whichever table was assigned last. Nothing is cached here. An int already returned
+		/// to a caller keeps its old value after the field is reassigned.
+		/// </summary>
+		public static MASTER_ConstMonsterPartyTable_a table;
+		/// <summary>
+		/// Each getter forwards to the table member of exactly the same name. The numeric suffix is
+		/// part of that name, not an index into anything, so reading a setting means naming it at
+		/// compile time.
+		/// </summary>
+		public static int MONSTERPARTYTABLE_1960 { get { return table.MONSTERPARTYTABLE_1960; } }
+		public static int MONSTERPARTYTABLE_1961 { get { return table.MONSTERPARTYTABLE_1961; } }
+		public static int MONSTERPARTYTABLE_1962 { get { return table.MONSTERPARTYTABLE_1962; } }
+		public static int MONSTERPARTYTABLE_1963 { get { return table.MONSTERPARTYTABLE_1963; } }
+		public static int MONSTERPARTYTABLE_1964 { get { return table.MONSTERPARTYTABLE_1964; } }
+		public static int MONSTERPARTYTABLE_1965 { get { return table.MONSTERPARTYTABLE_1965; } }
+		public static int MONSTERPARTYTABLE_1966 { get { return table.MONSTERPARTYTABLE_1966; } }
+		public static int MONSTERPARTYTABLE_1967 { get { return table.MONSTERPARTYTABLE_1967; } }
+		public static int MONSTERPARTYTABLE_1968 { get { return table.MONSTERPARTYTABLE_1968; } }
+		public static int MONSTERPARTYTABLE_1969 { get { return table.MONSTERPARTYTABLE_1969; } }
+		public static int MONSTERPARTYTABLE_1970 { get { return table.MONSTERPARTYTABLE_1970; } }
+		public static int MONSTERPARTYTABLE_1971 { get { return table.MONSTERPARTYTABLE_1971; } }
+		public static int MONSTERPARTYTABLE_1972 { get { return table.MONSTERPARTYTABLE_1972; } }
+		public static int MONSTERPARTYTABLE_1973 { get { return table.MONSTERPARTYTABLE_1973; } }
+		public static int MONSTERPARTYTABLE_1974 { get { return table.MONSTERPARTYTABLE_1974; } }
+		public static int MONSTERPARTYTABLE_1975 { get { return table.MONSTERPARTYTABLE_1975; } }
+		public static int MONSTERPARTYTABLE_1976 { get { return table.MONSTERPARTYTABLE_1976; } }
+		public static int MONSTERPARTYTABLE_1977 { get { return table.MONSTERPARTYTABLE_1977; } }
+		public static int MONSTERPARTYTABLE_1978 { get { return table.MONSTERPARTYTABLE_1978; } }
+		public static int MONSTERPARTYTABLE_1979 { get { return table.MONSTERPARTYTABLE_1979; } }
+		public static int MONSTERPARTYTABLE_1980 { get { return table.MONSTERPARTYTABLE_1980; } }
+		public static int MONSTERPARTYTABLE_1981 { get { return table.MONSTERPARTYTABLE_1981; } }
+		public static int MONSTERPARTYTABLE_1982 { get { return table.MONSTERPARTYTABLE_1982; } }
+		public static int MONSTERPARTYTABLE_1983 { get { return table.MONSTERPARTYTABLE_1983; } }
+		public static int MONSTERPARTYTABLE_1984 { get { return table.MONSTERPARTYTABLE_1984; } }
+		public static int MONSTERPARTYTABLE_1985 { get { return table.MONSTERPARTYTABLE_1985; } }
+		public static int MONSTERPARTYTABLE_1986 { get { return table.MONSTERPARTYTABLE_1986; } }
+		public static int MONSTERPARTYTABLE_1987 { get { return table.MONSTERPARTYTABLE_1987; } }
+		public static int MONSTERPARTYTABLE_1988 { get { return table.MONSTERPARTYTABLE_1988; } }
+		public static int MONSTERPARTYTABLE_1989 { get { return table.MONSTERPARTYTABLE_1989; } }
+		public static int MONSTERPARTYTABLE_1990 { get { return table.MONSTERPARTYTABLE_1990; } }
+		public static int MONSTERPARTYTABLE_1991 { get { return table.MONSTERPARTYTABLE_1991; } }
+		public static int MONSTERPARTYTABLE_1992 { get { return table.MONSTERPARTYTABLE_1992; } }
+		public static int MONSTERPARTYTABLE_1993 { get { return table.MONSTERPARTYTABLE_1993; } }
+		public static int MONSTERPARTYTABLE_1994 { get { return table.MONSTERPARTYTABLE_1994; } }
+		public static int MONSTERPARTYTABLE_1995 { get { return table.MONSTERPARTYTABLE_1995; } }
+		public static int MONSTERPARTYTABLE_1996 { get { return table.MONSTERPARTYTABLE_1996; } }
+		public static int MONSTERPARTYTABLE_1997 { get { return table.MONSTERPARTYTABLE_1997; } }
+		public static int MONSTERPARTYTABLE_1998 { get { return table.MONSTERPARTYTABLE_1998; } }
+		public static int MONSTERPARTYTABLE_1999 { get { return table.MONSTERPARTYTABLE_1999; } }
+		public static int MONSTERPARTYTABLE_2000 { get { return table.MONSTERPARTYTABLE_2000; } }
+		public static int MONSTERPARTYTABLE_2001 { get { return table.MONSTERPARTYTABLE_2001; } }
+		public static int MONSTERPARTYTABLE_2002 { get { return table.MONSTERPARTYTABLE_2002; } }
+		public static int MONSTERPARTYTABLE_2003 { get { return table.MONSTERPARTYTABLE_2003; } }
+		public static int MONSTERPARTYTABLE_2004 { get { return table.MONSTERPARTYTABLE_2004; } }
+		public static int MONSTERPARTYTABLE_2005 { get { return table.MONSTERPARTYTABLE_2005; } }
+		public static int MONSTERPARTYTABLE_2006 { get { return table.MONSTERPARTYTABLE_2006; } }
+		public static int MONSTERPARTYTABLE_2007 { get { return table.MONSTERPARTYTABLE_2007; } }
+		public static int MONSTERPARTYTABLE_2008 { get { return table.MONSTERPARTYTABLE_2008; } }
+		public static int MONSTERPARTYTABLE_2009 { get { return table.MONSTERPARTYTABLE_2009; } }
+		public static int MONSTERPARTYTABLE_2010 { get { return table.MONSTERPARTYTABLE_2010; } }
+		public static int MONSTERPARTYTABLE_2011 { get { return table.MONSTERPARTYTABLE_2011; } }
+		public static int MONSTERPARTYTABLE_2012 { get { return table.MONSTERPARTYTABLE_2012; } }
+		public static int MONSTERPARTYTABLE_2013 { get { return table.MONSTERPARTYTABLE_2013; } }
+		public static int MONSTERPARTYTABLE_2014 { get { return table.MONSTERPARTYTABLE_2014; } }
+		public static int MONSTERPARTYTABLE_2015 { get { return table.MONSTERPARTYTABLE_2015; } }
+		public static int MONSTERPARTYTABLE_2016 { get { return table.MONSTERPARTYTABLE_2016; } }
+		public static int MONSTERPARTYTABLE_2017 { get { return table.MONSTERPARTYTABLE_2017; } }
+		public static int MONSTERPARTYTABLE_2018 { get { return table.MONSTERPARTYTABLE_2018; } }
+		public static int MONSTERPARTYTABLE_2019 { get { return table.MONSTERPARTYTABLE_2019; } }
+		public static int MONSTERPARTYTABLE_2020 { get { return table.MONSTERPARTYTABLE_2020; } }
+		public static int MONSTERPARTYTABLE_2021 { get { return table.MONSTERPARTYTABLE_2021; } }
+		public static int MONSTERPARTYTABLE_2022 { get { return table.MONSTERPARTYTABLE_2022; } }
+		public static int MONSTERPARTYTABLE_2023 { get { return table.MONSTERPARTYTABLE_2023; } }
+		public static int MONSTERPARTYTABLE_2024 { get { return table.MONSTERPARTYTABLE_2024; } }
+		public static int MONSTERPARTYTABLE_2025 { get { return table.MONSTERPARTYTABLE_2025; } }
+		public static int MONSTERPARTYTABLE_2026 { get { return table.MONSTERPARTYTABLE_2026; } }
+		public static int MONSTERPARTYTABLE_2027 { get { return table.MONSTERPARTYTABLE_2027; } }
+		public static int MONSTERPARTYTABLE_2028 { get { return table.MONSTERPARTYTABLE_2028; } }
+		public static int MONSTERPARTYTABLE_2029 { get { return table.MONSTERPARTYTABLE_2029; } }
+		public static int MONSTERPARTYTABLE_2030 { get { return table.MONSTERPARTYTABLE_2030; } }
+		public static int MONSTERPARTYTABLE_2031 { get { return table.MONSTERPARTYTABLE_2031; } }
+		public static int MONSTERPARTYTABLE_2032 { get { return table.MONSTERPARTYTABLE_2032; } }
+		public static int MONSTERPARTYTABLE_2033 { get { return table.MONSTERPARTYTABLE_2033; } }
+		public static int MONSTERPARTYTABLE_2034 { get { return table.MONSTERPARTYTABLE_2034; } }
+		public static int MONSTERPARTYTABLE_2035 { get { return table.MONSTERPARTYTABLE_2035; } }
+		public static int MONSTERPARTYTABLE_2036 { get { return table.MONSTERPARTYTABLE_2036; } }
+		public static int MONSTERPARTYTABLE_2037 { get { return table.MONSTERPARTYTABLE_2037; } }
+		public static int MONSTERPARTYTABLE_2038 { get { return table.MONSTERPARTYTABLE_2038; } }
+		public static int MONSTERPARTYTABLE_2039 { get { return table.MONSTERPARTYTABLE_2039; } }
+		public static int MONSTERPARTYTABLE_2040 { get { return table.MONSTERPARTYTABLE_2040; } }
+		public static int MONSTERPARTYTABLE_2041 { get { return table.MONSTERPARTYTABLE_2041; } }
+		public static int MONSTERPARTYTABLE_2042 { get { return table.MONSTERPARTYTABLE_2042; } }
+		public static int MONSTERPARTYTABLE_2043 { get { return table.MONSTERPARTYTABLE_2043; } }
+		public static int MONSTERPARTYTABLE_2044 { get { return table.MONSTERPARTYTABLE_2044; } }
+		public static int MONSTERPARTYTABLE_2045 { get { return table.MONSTERPARTYTABLE_2045; } }
+		public static int MONSTERPARTYTABLE_2046 { get { return table.MONSTERPARTYTABLE_2046; } }
+		public static int MONSTERPARTYTABLE_2047 { get { return table.MONSTERPARTYTABLE_2047; } }
+		public static int MONSTERPARTYTABLE_2048 { get { return table.MONSTERPARTYTABLE_2048; } }
+		public static int MONSTERPARTYTABLE_2049 { get { return table.MONSTERPARTYTABLE_2049; } }
+		public static int MONSTERPARTYTABLE_2050 { get { return table.MONSTERPARTYTABLE_2050; } }
+		public static int MONSTERPARTYTABLE_2051 { get { return table.MONSTERPARTYTABLE_2051; } }
+		public static int MONSTERPARTYTABLE_2052 { get { return table.MONSTERPARTYTABLE_2052; } }
+		public static int MONSTERPARTYTABLE_2053 { get { return table.MONSTERPARTYTABLE_2053; } }
+		public static int MONSTERPARTYTABLE_2054 { get { return table.MONSTERPARTYTABLE_2054; } }
+		public static int MONSTERPARTYTABLE_2055 { get { return table.MONSTERPARTYTABLE_2055; } }
+		public static int MONSTERPARTYTABLE_2056 { get { return table.MONSTERPARTYTABLE_2056; } }
+		public static int MONSTERPARTYTABLE_2057 { get { return table.MONSTERPARTYTABLE_2057; } }
+		public static int MONSTERPARTYTABLE_2058 { get { return table.MONSTERPARTYTABLE_2058; } }
+		public static int MONSTERPARTYTABLE_2059 { get { return table.MONSTERPARTYTABLE_2059; } }
+		public static int MONSTERPARTYTABLE_2060 { get { return table.MONSTERPARTYTABLE_2060; } }
+		public static int MONSTERPARTYTABLE_2061 { get { return table.MONSTERPARTYTABLE_2061; } }
+		public static int MONSTERPARTYTABLE_2062 { get { return table.MONSTERPARTYTABLE_2062; } }
+		public static int MONSTERPARTYTABLE_2063 { get { return table.MONSTERPARTYTABLE_2063; } }
+		public static int MONSTERPARTYTABLE_2064 { get { return table.MONSTERPARTYTABLE_2064; } }
+		public static int MONSTERPARTYTABLE_2065 { get { return table.MONSTERPARTYTABLE_2065; } }
+		public static int MONSTERPARTYTABLE_2066 { get { return table.MONSTERPARTYTABLE_2066; } }
+		public static int MONSTERPARTYTABLE_2067 { get { return table.MONSTERPARTYTABLE_2067; } }
+		public static int MONSTERPARTYTABLE_2068 { get { return table.MONSTERPARTYTABLE_2068; } }
+		public static int MONSTERPARTYTABLE_2069 { get { return table.MONSTERPARTYTABLE_2069; } }
+		public static int MONSTERPARTYTABLE_2070 { get { return table.MONSTERPARTYTABLE_2070; } }
+		public static int MONSTERPARTYTABLE_2071 { get { return table.MONSTERPARTYTABLE_2071; } }
+		public static int MONSTERPARTYTABLE_2072 { get { return table.MONSTERPARTYTABLE_2072; } }
+		public static int MONSTERPARTYTABLE_2073 { get { return table.MONSTERPARTYTABLE_2073; } }
+		public static int MONSTERPARTYTABLE_2074 { get { return table.MONSTERPARTYTABLE_2074; } }
+		public static int MONSTERPARTYTABLE_2075 { get { return table.MONSTERPARTYTABLE_2075; } }
+		public static int MONSTERPARTYTABLE_2076 { get { return table.MONSTERPARTYTABLE_2076; } }
+		public static int MONSTERPARTYTABLE_2077 { get { return table.MONSTERPARTYTABLE_2077; } }
+		public static int MONSTERPARTYTABLE_2078 { get { return table.MONSTERPARTYTABLE_2078; } }
+		public static int MONSTERPARTYTABLE_2079 { get { return table.MONSTERPARTYTABLE_2079; } }
+		public static int MONSTERPARTYTABLE_2080 { get { return table.MONSTERPARTYTABLE_2080; } }
+		public static int MONSTERPARTYTABLE_2081 { get { return table.MONSTERPARTYTABLE_2081; } }
+		public static int MONSTERPARTYTABLE_2082 { get { return table.MONSTERPARTYTABLE_2082; } }
+		public static int MONSTERPARTYTABLE_2083 { get { return table.MONSTERPARTYTABLE_2083; } }
+		public static int MONSTERPARTYTABLE_2084 { get { return table.MONSTERPARTYTABLE_2084; } }
+		public static int MONSTERPARTYTABLE_2085 { get { return table.MONSTERPARTYTABLE_2085; } }
+		public static int MONSTERPARTYTABLE_2086 { get { return table.MONSTERPARTYTABLE_2086; } }
+		public static int MONSTERPARTYTABLE_2087 { get { return table.MONSTERPARTYTABLE_2087; } }
+		public static int MONSTERPARTYTABLE_2088 { get { return table.MONSTERPARTYTABLE_2088; } }
+		public static int MONSTERPARTYTABLE_2089 { get { return table.MONSTERPARTYTABLE_2089; } }
+		public static int MONSTERPARTYTABLE_2090 { get { return table.MONSTERPARTYTABLE_2090; } }
+		public static int MONSTERPARTYTABLE_2091 { get { return table.MONSTERPARTYTABLE_2091; } }
+		public static int MONSTERPARTYTABLE_2092 { get { return table.MONSTERPARTYTABLE_2092; } }
+		public static int MONSTERPARTYTABLE_2093 { get { return table.MONSTERPARTYTABLE_2093; } }
+		public static int MONSTERPARTYTABLE_2094 { get { return table.MONSTERPARTYTABLE_2094; } }
+		public static int MONSTERPARTYTABLE_2095 { get { return table.MONSTERPARTYTABLE_2095; } }
+		public static int MONSTERPARTYTABLE_2096 { get { return table.MONSTERPARTYTABLE_2096; } }
+		public static int MONSTERPARTYTABLE_2097 { get { return table.MONSTERPARTYTABLE_2097; } }
+		public static int MONSTERPARTYTABLE_2098 { get { return table.MONSTERPARTYTABLE_2098; } }
+		public static int MONSTERPARTYTABLE_2099 { get { return table.MONSTERPARTYTABLE_2099; } }
+		public static int MONSTERPARTYTABLE_2100 { get { return table.MONSTERPARTYTABLE_2100; } }
+		public static int MONSTERPARTYTABLE_2101 { get { return table.MONSTERPARTYTABLE_2101; } }
+		public static int MONSTERPARTYTABLE_2102 { get { return table.MONSTERPARTYTABLE_2102; } }
+		public static int MONSTERPARTYTABLE_2103 { get { return table.MONSTERPARTYTABLE_2103; } }
+		public static int MONSTERPARTYTABLE_2104 { get { return table.MONSTERPARTYTABLE_2104; } }
+		public static int MONSTERPARTYTABLE_2105 { get { return table.MONSTERPARTYTABLE_2105; } }
+		public static int MONSTERPARTYTABLE_2106 { get { return table.MONSTERPARTYTABLE_2106; } }
+		public static int MONSTERPARTYTABLE_2107 { get { return table.MONSTERPARTYTABLE_2107; } }
+		public static int MONSTERPARTYTABLE_2108 { get { return table.MONSTERPARTYTABLE_2108; } }
+		public static int MONSTERPARTYTABLE_2109 { get { return table.MONSTERPARTYTABLE_2109; } }
+		public static int MONSTERPARTYTABLE_2110 { get { return table.MONSTERPARTYTABLE_2110; } }
+		public static int MONSTERPARTYTABLE_2111 { get { return table.MONSTERPARTYTABLE_2111; } }
+		public static int MONSTERPARTYTABLE_2112 { get { return table.MONSTERPARTYTABLE_2112; } }
+		public static int MONSTERPARTYTABLE_2113 { get { return table.MONSTERPARTYTABLE_2113; } }
+		public static int MONSTERPARTYTABLE_2114 { get { return table.MONSTERPARTYTABLE_2114; } }
+		public static int MONSTERPARTYTABLE_2115 { get { return table.MONSTERPARTYTABLE_2115; } }
+		public static int MONSTERPARTYTABLE_2116 { get { return table.MONSTERPARTYTABLE_2116; } }
+		public static int MONSTERPARTYTABLE_2117 { get { return table.MONSTERPARTYTABLE_2117; } }
+		public static int MONSTERPARTYTABLE_2118 { get { return table.MONSTERPARTYTABLE_2118; } }
+		public static int MONSTERPARTYTABLE_2119 { get { return table.MONSTERPARTYTABLE_2119; } }
+		public static int MONSTERPARTYTABLE_2120 { get { return table.MONSTERPARTYTABLE_2120; } }
+		public static int MONSTERPARTYTABLE_2121 { get { return table.MONSTERPARTYTABLE_2121; } }
+		public static int MONSTERPARTYTABLE_2122 { get { return table.MONSTERPARTYTABLE_2122; } }
+		public static int MONSTERPARTYTABLE_2123 { get { return table.MONSTERPARTYTABLE_2123; } }
+		public static int MONSTERPARTYTABLE_2124 { get { return table.MONSTERPARTYTABLE_2124; } }
+		public static int MONSTERPARTYTABLE_2125 { get { return table.MONSTERPARTYTABLE_2125; } }
+		public static int MONSTERPARTYTABLE_2126 { get { return table.MONSTERPARTYTABLE_2126; } }
+		public static int MONSTERPARTYTABLE_2127 { get { return table.MONSTERPARTYTABLE_2127; } }
+		public static int MONSTERPARTYTABLE_2128 { get { return table.MONSTERPARTYTABLE_2128; } }
+		public static int MONSTERPARTYTABLE_2129 { get { return table.MONSTERPARTYTABLE_2129; } }
+		public static int MONSTERPARTYTABLE_2130 { get { return table.MONSTERPARTYTABLE_2130; } }
+		public static int MONSTERPARTYTABLE_2131 { get { return table.MONSTERPARTYTABLE_2131; } }
+		public static int MONSTERPARTYTABLE_2132 { get { return table.MONSTERPARTYTABLE_2132; } }
+		public static int MONSTERPARTYTABLE_2133 { get { return table.MONSTERPARTYTABLE_2133; } }
+		public static int MONSTERPARTYTABLE_2134 { get { return table.MONSTERPARTYTABLE_2134; } }
+		public static int MONSTERPARTYTABLE_2135 { get { return table.MONSTERPARTYTABLE_2135; } }
+		public static int MONSTERPARTYTABLE_2136 { get { return table.MONSTERPARTYTABLE_2136; } }
+		public static int MONSTERPARTYTABLE_2137 { get { return table.MONSTERPARTYTABLE_2137; } }
+		public static int MONSTERPARTYTABLE_2138 { get { return table.MONSTERPARTYTABLE_2138; } }
+		public static int MONSTERPARTYTABLE_2139 { get { return table.MONSTERPARTYTABLE_2139; } }
+		public static int MONSTERPARTYTABLE_2140 { get { return table.MONSTERPARTYTABLE_2140; } }
+		public static int MONSTERPARTYTABLE_2141 { get { return table.MONSTERPARTYTABLE_2141; } }
+		public static int MONSTERPARTYTABLE_2142 { get { return table.MONSTERPARTYTABLE_2142; } }
+		public static int MONSTERPARTYTABLE_2143 { get { return table.MONSTERPARTYTABLE_2143; } }
+		public static int MONSTERPARTYTABLE_2144 { get { return table.MONSTERPARTYTABLE_2144; } }
+		public static int MONSTERPARTYTABLE_2145 { get { return table.MONSTERPARTYTABLE_2145; } }
+		public static int MONSTERPARTYTABLE_2146 { get { return table.MONSTERPARTYTABLE_2146; } }
+		public static int MONSTERPARTYTABLE_2147 { get { return table.MONSTERPARTYTABLE_2147; } }
+		public static int MONSTERPARTYTABLE_2148 { get { return table.MONSTERPARTYTABLE_2148; } }
+		public static int MONSTERPARTYTABLE_2149 { get { return table.MONSTERPARTYTABLE_2149; } }
+		public static int MONSTERPARTYTABLE_2150 { get { return table.MONSTERPARTYTABLE_2150; } }
+		public static int MONSTERPARTYTABLE_2151 { get { return table.MONSTERPARTYTABLE_2151; } }
+		public static int MONSTERPARTYTABLE_2152 { get { return table.MONSTERPARTYTABLE_2152; } }
+		public static int MONSTERPARTYTABLE_2153 { get { return table.MONSTERPARTYTABLE_2153; } }
+		public static int MONSTERPARTYTABLE_2154 { get { return table.MONSTERPARTYTABLE_2154; } }
+		public static int MONSTERPARTYTABLE_2155 { get { return table.MONSTERPARTYTABLE_2155; } }
+		public static int MONSTERPARTYTABLE_2156 { get { return table.MONSTERPARTYTABLE_2156; } }
+		public static int MONSTERPARTYTABLE_2157 { get { return table.MONSTERPARTYTABLE_2157; } }
+		public static int MONSTERPARTYTABLE_2158 { get { return table.MONSTERPARTYTABLE_2158; } }
+		public static int MONSTERPARTYTABLE_2159 { get { return table.MONSTERPARTYTABLE_2159; } }
+		public static int MONSTERPARTYTABLE_2160 { get { return table.MONSTERPARTYTABLE_2160; } }
+		public static int MONSTERPARTYTABLE_2161 { get { return table.MONSTERPARTYTABLE_2161; } }
+		public static int MONSTERPARTYTABLE_2162 { get { return table.MONSTERPARTYTABLE_2162; } }
+		public static int MONSTERPARTYTABLE_2163 { get { return table.MONSTERPARTYTABLE_2163; } }
+		public static int MONSTERPARTYTABLE_2164 { get { return table.MONSTERPARTYTABLE_2164; } }
+		public static int MONSTERPARTYTABLE_2165 { get { return table.MONSTERPARTYTABLE_2165; } }
+		public static int MONSTERPARTYTABLE_2166 { get { return table.MONSTERPARTYTABLE_2166; } }
+		public static int MONSTERPARTYTABLE_2167 { get { return table.MONSTERPARTYTABLE_2167; } }
+		public static int MONSTERPARTYTABLE_2168 { get { return table.MONSTERPARTYTABLE_2168; } }
+		public static int MONSTERPARTYTABLE_2169 { get { return table.MONSTERPARTYTABLE_2169; } }
+		public static int MONSTERPARTYTABLE_2170 { get { return table.MONSTERPARTYTABLE_2170; } }
+		public static int MONSTERPARTYTABLE_2171 { get { return table.MONSTERPARTYTABLE_2171; } }
+		public static int MONSTERPARTYTABLE_2172 { get { return table.MONSTERPARTYTABLE_2172; } }
+		public static int MONSTERPARTYTABLE_2173 { get { return table.MONSTERPARTYTABLE_2173; } }
+		public static int MONSTERPARTYTABLE_2174 { get { return table.MONSTERPARTYTABLE_2174; } }
+		public static int MONSTERPARTYTABLE_2175 { get { return table.MONSTERPARTYTABLE_2175; } }
+		public static int MONSTERPARTYTABLE_2176 { get { return table.MONSTERPARTYTABLE_2176; } }
+		public static int MONSTERPARTYTABLE_2177 { get { return table.MONSTERPARTYTABLE_2177; } }
+		public static int MONSTERPARTYTABLE_2178 { get { return table.MONSTERPARTYTABLE_2178; } }
+		public static int MONSTERPARTYTABLE_2179 { get { return table.MONSTERPARTYTABLE_2179; } }
+		public static int MONSTERPARTYTABLE_2180 { get { return table.MONSTERPARTYTABLE_2180; } }
+		public static int MONSTERPARTYTABLE_2181 { get { return table.MONSTERPARTYTABLE_2181; } }
+		public static int MONSTERPARTYTABLE_2182 { get { return table.MONSTERPARTYTABLE_2182; } }
+		public static int MONSTERPARTYTABLE_2183 { get { return table.MONSTERPARTYTABLE_2183; } }
+		public static int MONSTERPARTYTABLE_2184 { get { return table.MONSTERPARTYTABLE_2184; } }
+		public static int MONSTERPARTYTABLE_2185 { get { return table.MONSTERPARTYTABLE_2185; } }
+		public static int MONSTERPARTYTABLE_2186 { get { return table.MONSTERPARTYTABLE_2186; } }
+		public static int MONSTERPARTYTABLE_2187 { get { return table.MONSTERPARTYTABLE_2187; } }
+		public static int MONSTERPARTYTABLE_2188 { get { return table.MONSTERPARTYTABLE_2188; } }
+		public static int MONSTERPARTYTABLE_2189 { get { return table.MONSTERPARTYTABLE_2189; } }
+		public static int MONSTERPARTYTABLE_2190 { get { return table.MONSTERPARTYTABLE_2190; } }
+		public static int MONSTERPARTYTABLE_2191 { get { return table.MONSTERPARTYTABLE_2191; } }
+		public static int MONSTERPARTYTABLE_2192 { get { return table.MONSTERPARTYTABLE_2192; } }
+		public static int MONSTERPARTYTABLE_2193 { get { return table.MONSTERPARTYTABLE_2193; } }
+		public static int MONSTERPARTYTABLE_2194 { get { return table.MONSTERPARTYTABLE_2194; } }
+		public static int MONSTERPARTYTABLE_2195 { get { return table.MONSTERPARTYTABLE_2195; } }
+		public static int MONSTERPARTYTABLE_2196 { get { return table.MONSTERPARTYTABLE_2196; } }
+		public static int MONSTERPARTYTABLE_2197 { get { return table.MONSTERPARTYTABLE_2197; } }
+		public static int MONSTERPARTYTABLE_2198 { get { return table.MONSTERPARTYTABLE_2198; } }
+		public static int MONSTERPARTYTABLE_2199 { get { return table.MONSTERPARTYTABLE_2199; } }
+		/// <summary>
+		/// This ends an unbroken run of suffixes from 1960 to 2200, which is 241 properties in all.
+		/// A new setting needs both a member of the same name on the table type and a line here.
+		/// Because the class is partial, the new name must also not clash with a member declared in
+		/// another part of it.
+		/// </summary>
+		public static int MONSTERPARTYTABLE_2200 { get { return table.MONSTERPARTYTABLE_2200; } }
+	}
+}

@@ -1,0 +1,20 @@
+namespace Table {
+	/// <summary>
+	/// Static facade over the master constant table; every property dereferences table, so it must
+	/// be assigned before any read.
+	/// </summary>
+	public static class eMonsterPartyTable{
+		public static MasterConstTbResultProtocol.MASTER_ConstMonsterPartyTable_a table = null;
+
+		public static int MONSTERPARTYTABLE_2442{
+			get{
+				return table.MONSTERPARTYTABLE_2442;
+			}
+		}
+		public static int MAX{
+			get{
+				return table.MAX;
+			}
+		}
+	}
+}

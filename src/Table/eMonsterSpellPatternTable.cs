@@ -1,0 +1,392 @@
+using Table;
+
+namespace Table {
+	/// <summary>
+	/// Static front for the monster spell pattern numbers. One table is held at a time, either as
+	/// received from the server or as the built-in default, and every property reads through it.
+	/// </summary>
+	public static class eMonsterSpellPatternTable {
+		/// <summary>
+		/// Shared by the whole process. Starts as null and is set only by the two Create overloads.
+		/// </summary>
+		public static MasterConstTbResultProtocol.MASTER_ConstMonsterSpellPatternTable_a table = null;
+
+		/// <summary>
+		/// Stores the given object as is. It does not copy it and does not check its values, so the
+		/// numbers come from the server data unchanged, with no check that they are consecutive or
+		/// unique or that MAX is above them. Passing null sets the table back to unset, and IsNull
+		/// then returns true.
+		/// </summary>
+		public static void Create( MasterConstTbResultProtocol.MASTER_ConstMonsterSpellPatternTable_a _table )
+		{
+			// The object is shared rather than copied, so any later change to it through another
+			// reference shows up in every getter here.
+			table = _table;
+		}
+
+		/// <summary>
+		/// True until one of the Create overloads has run with a non-null table. This is the only
+		/// check available before reading the getters, which throw while the table is unset.
+		/// </summary>
+		public static bool IsNull
+		{
+			get { return null == table; }
+		}
+
+		/// <summary>
+		/// Default table with consecutive numbers: NULL is 0, the patterns are 1 to 160, and MAX is
+		/// 161.
+		/// </summary>
+		public static void Create()
+		{
+			// Builds a fresh object and replaces whatever table was held before, including one set
+			// from server data. Callers that must keep server values should only fall back to this
+			// when IsNull is true.
+			table = new MasterConstTbResultProtocol.MASTER_ConstMonsterSpellPatternTable_a();
+			// NULL gets 0, the value every int field already holds in a new object. It is still
+			// set explicitly so the default table lists every number it hands out.
+			table.NULL = 0;
+			// In the default table each pattern's number is its name suffix plus one, because 0 is
+			// taken by NULL. For example, _000 is 1, _042 is 43, and _159 is 160. Keep this offset
+			// if entries are inserted, or the numbers stop being consecutive.
+			table.MONSTERSPELLPATTERNTABLE_000 = 1;
+			table.MONSTERSPELLPATTERNTABLE_001 = 2;
+			table.MONSTERSPELLPATTERNTABLE_002 = 3;
+			table.MONSTERSPELLPATTERNTABLE_003 = 4;
+			table.MONSTERSPELLPATTERNTABLE_004 = 5;
+			table.MONSTERSPELLPATTERNTABLE_005 = 6;
+			table.MONSTERSPELLPATTERNTABLE_006 = 7;
+			table.MONSTERSPELLPATTERNTABLE_007 = 8;
+			table.MONSTERSPELLPATTERNTABLE_008 = 9;
+			table.MONSTERSPELLPATTERNTABLE_009 = 10;
+			table.MONSTERSPELLPATTERNTABLE_010 = 11;
+			table.MONSTERSPELLPATTERNTABLE_011 = 12;
+			table.MONSTERSPELLPATTERNTABLE_012 = 13;
+			table.MONSTERSPELLPATTERNTABLE_013 = 14;
+			table.MONSTERSPELLPATTERNTABLE_014 = 15;
+			table.MONSTERSPELLPATTERNTABLE_015 = 16;
+			table.MONSTERSPELLPATTERNTABLE_016 = 17;
+			table.MONSTERSPELLPATTERNTABLE_017 = 18;
+			table.MONSTERSPELLPATTERNTABLE_018 = 19;
+			table.MONSTERSPELLPATTERNTABLE_019 = 20;
+			table.MONSTERSPELLPATTERNTABLE_020 = 21;
+			table.MONSTERSPELLPATTERNTABLE_021 = 22;
+			table.MONSTERSPELLPATTERNTABLE_022 = 23;
+			table.MONSTERSPELLPATTERNTABLE_023 = 24;
+			table.MONSTERSPELLPATTERNTABLE_024 = 25;
+			table.MONSTERSPELLPATTERNTABLE_025 = 26;
+			table.MONSTERSPELLPATTERNTABLE_026 = 27;
+			table.MONSTERSPELLPATTERNTABLE_027 = 28;
+			table.MONSTERSPELLPATTERNTABLE_028 = 29;
+			table.MONSTERSPELLPATTERNTABLE_029 = 30;
+			table.MONSTERSPELLPATTERNTABLE_030 = 31;
+			table.MONSTERSPELLPATTERNTABLE_031 = 32;
+			table.MONSTERSPELLPATTERNTABLE_032 = 33;
+			table.MONSTERSPELLPATTERNTABLE_033 = 34;
+			table.MONSTERSPELLPATTERNTABLE_034 = 35;
+			table.MONSTERSPELLPATTERNTABLE_035 = 36;
+			table.MONSTERSPELLPATTERNTABLE_036 = 37;
+			table.MONSTERSPELLPATTERNTABLE_037 = 38;
+			table.MONSTERSPELLPATTERNTABLE_038 = 39;
+			table.MONSTERSPELLPATTERNTABLE_039 = 40;
+			table.MONSTERSPELLPATTERNTABLE_040 = 41;
+			table.MONSTERSPELLPATTERNTABLE_041 = 42;
+			table.MONSTERSPELLPATTERNTABLE_042 = 43;
+			table.MONSTERSPELLPATTERNTABLE_043 = 44;
+			table.MONSTERSPELLPATTERNTABLE_044 = 45;
+			table.MONSTERSPELLPATTERNTABLE_045 = 46;
+			table.MONSTERSPELLPATTERNTABLE_046 = 47;
+			table.MONSTERSPELLPATTERNTABLE_047 = 48;
+			table.MONSTERSPELLPATTERNTABLE_048 = 49;
+			table.MONSTERSPELLPATTERNTABLE_049 = 50;
+			table.MONSTERSPELLPATTERNTABLE_050 = 51;
+			table.MONSTERSPELLPATTERNTABLE_051 = 52;
+			table.MONSTERSPELLPATTERNTABLE_052 = 53;
+			table.MONSTERSPELLPATTERNTABLE_053 = 54;
+			table.MONSTERSPELLPATTERNTABLE_054 = 55;
+			table.MONSTERSPELLPATTERNTABLE_055 = 56;
+			table.MONSTERSPELLPATTERNTABLE_056 = 57;
+			table.MONSTERSPELLPATTERNTABLE_057 = 58;
+			table.MONSTERSPELLPATTERNTABLE_058 = 59;
+			table.MONSTERSPELLPATTERNTABLE_059 = 60;
+			table.MONSTERSPELLPATTERNTABLE_060 = 61;
+			table.MONSTERSPELLPATTERNTABLE_061 = 62;
+			table.MONSTERSPELLPATTERNTABLE_062 = 63;
+			table.MONSTERSPELLPATTERNTABLE_063 = 64;
+			table.MONSTERSPELLPATTERNTABLE_064 = 65;
+			table.MONSTERSPELLPATTERNTABLE_065 = 66;
+			table.MONSTERSPELLPATTERNTABLE_066 = 67;
+			table.MONSTERSPELLPATTERNTABLE_067 = 68;
+			table.MONSTERSPELLPATTERNTABLE_068 = 69;
+			table.MONSTERSPELLPATTERNTABLE_069 = 70;
+			table.MONSTERSPELLPATTERNTABLE_070 = 71;
+			table.MONSTERSPELLPATTERNTABLE_071 = 72;
+			table.MONSTERSPELLPATTERNTABLE_072 = 73;
+			table.MONSTERSPELLPATTERNTABLE_073 = 74;
+			table.MONSTERSPELLPATTERNTABLE_074 = 75;
+			table.MONSTERSPELLPATTERNTABLE_075 = 76;
+			table.MONSTERSPELLPATTERNTABLE_076 = 77;
+			table.MONSTERSPELLPATTERNTABLE_077 = 78;
+			table.MONSTERSPELLPATTERNTABLE_078 = 79;
+			table.MONSTERSPELLPATTERNTABLE_079 = 80;
+			table.MONSTERSPELLPATTERNTABLE_080 = 81;
+			table.MONSTERSPELLPATTERNTABLE_081 = 82;
+			table.MONSTERSPELLPATTERNTABLE_082 = 83;
+			table.MONSTERSPELLPATTERNTABLE_083 = 84;
+			table.MONSTERSPELLPATTERNTABLE_084 = 85;
+			table.MONSTERSPELLPATTERNTABLE_085 = 86;
+			table.MONSTERSPELLPATTERNTABLE_086 = 87;
+			table.MONSTERSPELLPATTERNTABLE_087 = 88;
+			table.MONSTERSPELLPATTERNTABLE_088 = 89;
+			table.MONSTERSPELLPATTERNTABLE_089 = 90;
+			table.MONSTERSPELLPATTERNTABLE_090 = 91;
+			table.MONSTERSPELLPATTERNTABLE_091 = 92;
+			table.MONSTERSPELLPATTERNTABLE_092 = 93;
+			table.MONSTERSPELLPATTERNTABLE_093 = 94;
+			table.MONSTERSPELLPATTERNTABLE_094 = 95;
+			table.MONSTERSPELLPATTERNTABLE_095 = 96;
+			table.MONSTERSPELLPATTERNTABLE_096 = 97;
+			table.MONSTERSPELLPATTERNTABLE_097 = 98;
+			table.MONSTERSPELLPATTERNTABLE_098 = 99;
+			table.MONSTERSPELLPATTERNTABLE_099 = 100;
+			table.MONSTERSPELLPATTERNTABLE_100 = 101;
+			table.MONSTERSPELLPATTERNTABLE_101 = 102;
+			table.MONSTERSPELLPATTERNTABLE_102 = 103;
+			table.MONSTERSPELLPATTERNTABLE_103 = 104;
+			table.MONSTERSPELLPATTERNTABLE_104 = 105;
+			table.MONSTERSPELLPATTERNTABLE_105 = 106;
+			table.MONSTERSPELLPATTERNTABLE_106 = 107;
+			table.MONSTERSPELLPATTERNTABLE_107 = 108;
+			table.MONSTERSPELLPATTERNTABLE_108 = 109;
+			table.MONSTERSPELLPATTERNTABLE_109 = 110;
+			table.MONSTERSPELLPATTERNTABLE_110 = 111;
+			table.MONSTERSPELLPATTERNTABLE_111 = 112;
+			table.MONSTERSPELLPATTERNTABLE_112 = 113;
+			table.MONSTERSPELLPATTERNTABLE_113 = 114;
+			table.MONSTERSPELLPATTERNTABLE_114 = 115;
+			table.MONSTERSPELLPATTERNTABLE_115 = 116;
+			table.MONSTERSPELLPATTERNTABLE_116 = 117;
+			table.MONSTERSPELLPATTERNTABLE_117 = 118;
+			table.MONSTERSPELLPATTERNTABLE_118 = 119;
+			table.MONSTERSPELLPATTERNTABLE_119 = 120;
+			table.MONSTERSPELLPATTERNTABLE_120 = 121;
+			table.MONSTERSPELLPATTERNTABLE_121 = 122;
+			table.MONSTERSPELLPATTERNTABLE_122 = 123;
+			table.MONSTERSPELLPATTERNTABLE_123 = 124;
+			table.MONSTERSPELLPATTERNTABLE_124 = 125;
+			table.MONSTERSPELLPATTERNTABLE_125 = 126;
+			table.MONSTERSPELLPATTERNTABLE_126 = 127;
+			table.MONSTERSPELLPATTERNTABLE_127 = 128;
+			table.MONSTERSPELLPATTERNTABLE_128 = 129;
+			table.MONSTERSPELLPATTERNTABLE_129 = 130;
+			table.MONSTERSPELLPATTERNTABLE_130 = 131;
+			table.MONSTERSPELLPATTERNTABLE_131 = 132;
+			table.MONSTERSPELLPATTERNTABLE_132 = 133;
+			table.MONSTERSPELLPATTERNTABLE_133 = 134;
+			table.MONSTERSPELLPATTERNTABLE_134 = 135;
+			table.MONSTERSPELLPATTERNTABLE_135 = 136;
+			table.MONSTERSPELLPATTERNTABLE_136 = 137;
+			table.MONSTERSPELLPATTERNTABLE_137 = 138;
+			table.MONSTERSPELLPATTERNTABLE_138 = 139;
+			table.MONSTERSPELLPATTERNTABLE_139 = 140;
+			table.MONSTERSPELLPATTERNTABLE_140 = 141;
+			table.MONSTERSPELLPATTERNTABLE_141 = 142;
+			table.MONSTERSPELLPATTERNTABLE_142 = 143;
+			table.MONSTERSPELLPATTERNTABLE_143 = 144;
+			table.MONSTERSPELLPATTERNTABLE_144 = 145;
+			table.MONSTERSPELLPATTERNTABLE_145 = 146;
+			table.MONSTERSPELLPATTERNTABLE_146 = 147;
+			table.MONSTERSPELLPATTERNTABLE_147 = 148;
+			table.MONSTERSPELLPATTERNTABLE_148 = 149;
+			table.MONSTERSPELLPATTERNTABLE_149 = 150;
+			table.MONSTERSPELLPATTERNTABLE_150 = 151;
+			table.MONSTERSPELLPATTERNTABLE_151 = 152;
+			table.MONSTERSPELLPATTERNTABLE_152 = 153;
+			table.MONSTERSPELLPATTERNTABLE_153 = 154;
+			table.MONSTERSPELLPATTERNTABLE_154 = 155;
+			table.MONSTERSPELLPATTERNTABLE_155 = 156;
+			table.MONSTERSPELLPATTERNTABLE_156 = 157;
+			table.MONSTERSPELLPATTERNTABLE_157 = 158;
+			table.MONSTERSPELLPATTERNTABLE_158 = 159;
+			table.MONSTERSPELLPATTERNTABLE_159 = 160;
+			// MAX is one past the last pattern number, so the default numbers run from NULL (0) to
+			// 160, with 161 entries counting NULL and 160 real patterns. A range check such as
+			// value > NULL && value < MAX accepts exactly the real patterns. If patterns are
+			// added, MAX has to move up with them or the new numbers fall outside that range.
+			table.MAX = 161;
+		}
+
+		/// <summary>
+		/// Every getter reads the current table on each call and nothing is cached, so a later
+		/// Create call changes what all getters return from then on. Each getter throws
+		/// NullReferenceException while the table is null, so check IsNull or call one of the
+		/// Create overloads first.
+		/// </summary>
+		public static int NULL { get { return table.NULL; } }
+		public static int MONSTERSPELLPATTERNTABLE_000 { get { return table.MONSTERSPELLPATTERNTABLE_000; } }
+		public static int MONSTERSPELLPATTERNTABLE_001 { get { return table.MONSTERSPELLPATTERNTABLE_001; } }
+		public static int MONSTERSPELLPATTERNTABLE_002 { get { return table.MONSTERSPELLPATTERNTABLE_002; } }
+		public static int MONSTERSPELLPATTERNTABLE_003 { get { return table.MONSTERSPELLPATTERNTABLE_003; } }
+		public static int MONSTERSPELLPATTERNTABLE_004 { get { return table.MONSTERSPELLPATTERNTABLE_004; } }
+		public static int MONSTERSPELLPATTERNTABLE_005 { get { return table.MONSTERSPELLPATTERNTABLE_005; } }
+		public static int MONSTERSPELLPATTERNTABLE_006 { get { return table.MONSTERSPELLPATTERNTABLE_006; } }
+		public static int MONSTERSPELLPATTERNTABLE_007 { get { return table.MONSTERSPELLPATTERNTABLE_007; } }
+		public static int MONSTERSPELLPATTERNTABLE_008 { get { return table.MONSTERSPELLPATTERNTABLE_008; } }
+		public static int MONSTERSPELLPATTERNTABLE_009 { get { return table.MONSTERSPELLPATTERNTABLE_009; } }
+		public static int MONSTERSPELLPATTERNTABLE_010 { get { return table.MONSTERSPELLPATTERNTABLE_010; } }
+		public static int MONSTERSPELLPATTERNTABLE_011 { get { return table.MONSTERSPELLPATTERNTABLE_011; } }
+		public static int MONSTERSPELLPATTERNTABLE_012 { get { return table.MONSTERSPELLPATTERNTABLE_012; } }
+		public static int MONSTERSPELLPATTERNTABLE_013 { get { return table.MONSTERSPELLPATTERNTABLE_013; } }
+		public static int MONSTERSPELLPATTERNTABLE_014 { get { return table.MONSTERSPELLPATTERNTABLE_014; } }
+		public static int MONSTERSPELLPATTERNTABLE_015 { get { return table.MONSTERSPELLPATTERNTABLE_015; } }
+		public static int MONSTERSPELLPATTERNTABLE_016 { get { return table.MONSTERSPELLPATTERNTABLE_016; } }
+		public static int MONSTERSPELLPATTERNTABLE_017 { get { return table.MONSTERSPELLPATTERNTABLE_017; } }
+		public static int MONSTERSPELLPATTERNTABLE_018 { get { return table.MONSTERSPELLPATTERNTABLE_018; } }
+		public static int MONSTERSPELLPATTERNTABLE_019 { get { return table.MONSTERSPELLPATTERNTABLE_019; } }
+		public static int MONSTERSPELLPATTERNTABLE_020 { get { return table.MONSTERSPELLPATTERNTABLE_020; } }
+		public static int MONSTERSPELLPATTERNTABLE_021 { get { return table.MONSTERSPELLPATTERNTABLE_021; } }
+		public static int MONSTERSPELLPATTERNTABLE_022 { get { return table.MONSTERSPELLPATTERNTABLE_022; } }
+		public static int MONSTERSPELLPATTERNTABLE_023 { get { return table.MONSTERSPELLPATTERNTABLE_023; } }
+		public static int MONSTERSPELLPATTERNTABLE_024 { get { return table.MONSTERSPELLPATTERNTABLE_024; } }
+		public static int MONSTERSPELLPATTERNTABLE_025 { get { return table.MONSTERSPELLPATTERNTABLE_025; } }
+		public static int MONSTERSPELLPATTERNTABLE_026 { get { return table.MONSTERSPELLPATTERNTABLE_026; } }
+		public static int MONSTERSPELLPATTERNTABLE_027 { get { return table.MONSTERSPELLPATTERNTABLE_027; } }
+		public static int MONSTERSPELLPATTERNTABLE_028 { get { return table.MONSTERSPELLPATTERNTABLE_028; } }
+		public static int MONSTERSPELLPATTERNTABLE_029 { get { return table.MONSTERSPELLPATTERNTABLE_029; } }
+		public static int MONSTERSPELLPATTERNTABLE_030 { get { return table.MONSTERSPELLPATTERNTABLE_030; } }
+		public static int MONSTERSPELLPATTERNTABLE_031 { get { return table.MONSTERSPELLPATTERNTABLE_031; } }
+		public static int MONSTERSPELLPATTERNTABLE_032 { get { return table.MONSTERSPELLPATTERNTABLE_032; } }
+		public static int MONSTERSPELLPATTERNTABLE_033 { get { return table.MONSTERSPELLPATTERNTABLE_033; } }
+		public static int MONSTERSPELLPATTERNTABLE_034 { get { return table.MONSTERSPELLPATTERNTABLE_034; } }
+		public static int MONSTERSPELLPATTERNTABLE_035 { get { return table.MONSTERSPELLPATTERNTABLE_035; } }
+		public static int MONSTERSPELLPATTERNTABLE_036 { get { return table.MONSTERSPELLPATTERNTABLE_036; } }
+		public static int MONSTERSPELLPATTERNTABLE_037 { get { return table.MONSTERSPELLPATTERNTABLE_037; } }
+		public static int MONSTERSPELLPATTERNTABLE_038 { get { return table.MONSTERSPELLPATTERNTABLE_038; } }
+		public static int MONSTERSPELLPATTERNTABLE_039 { get { return table.MONSTERSPELLPATTERNTABLE_039; } }
+		public static int MONSTERSPELLPATTERNTABLE_040 { get { return table.MONSTERSPELLPATTERNTABLE_040; } }
+		public static int MONSTERSPELLPATTERNTABLE_041 { get { return table.MONSTERSPELLPATTERNTABLE_041; } }
+		public static int MONSTERSPELLPATTERNTABLE_042 { get { return table.MONSTERSPELLPATTERNTABLE_042; } }
+		public static int MONSTERSPELLPATTERNTABLE_043 { get { return table.MONSTERSPELLPATTERNTABLE_043; } }
+		public static int MONSTERSPELLPATTERNTABLE_044 { get { return table.MONSTERSPELLPATTERNTABLE_044; } }
+		public static int MONSTERSPELLPATTERNTABLE_045 { get { return table.MONSTERSPELLPATTERNTABLE_045; } }
+		public static int MONSTERSPELLPATTERNTABLE_046 { get { return table.MONSTERSPELLPATTERNTABLE_046; } }
+		public static int MONSTERSPELLPATTERNTABLE_047 { get { return table.MONSTERSPELLPATTERNTABLE_047; } }
+		public static int MONSTERSPELLPATTERNTABLE_048 { get { return table.MONSTERSPELLPATTERNTABLE_048; } }
+		public static int MONSTERSPELLPATTERNTABLE_049 { get { return table.MONSTERSPELLPATTERNTABLE_049; } }
+		public static int MONSTERSPELLPATTERNTABLE_050 { get { return table.MONSTERSPELLPATTERNTABLE_050; } }
+		public static int MONSTERSPELLPATTERNTABLE_051 { get { return table.MONSTERSPELLPATTERNTABLE_051; } }
+		public static int MONSTERSPELLPATTERNTABLE_052 { get { return table.MONSTERSPELLPATTERNTABLE_052; } }
+		public static int MONSTERSPELLPATTERNTABLE_053 { get { return table.MONSTERSPELLPATTERNTABLE_053; } }
+		public static int MONSTERSPELLPATTERNTABLE_054 { get { return table.MONSTERSPELLPATTERNTABLE_054; } }
+		public static int MONSTERSPELLPATTERNTABLE_055 { get { return table.MONSTERSPELLPATTERNTABLE_055; } }
+		public static int MONSTERSPELLPATTERNTABLE_056 { get { return table.MONSTERSPELLPATTERNTABLE_056; } }
+		public static int MONSTERSPELLPATTERNTABLE_057 { get { return table.MONSTERSPELLPATTERNTABLE_057; } }
+		public static int MONSTERSPELLPATTERNTABLE_058 { get { return table.MONSTERSPELLPATTERNTABLE_058; } }
+		public static int MONSTERSPELLPATTERNTABLE_059 { get { return table.MONSTERSPELLPATTERNTABLE_059; } }
+		public static int MONSTERSPELLPATTERNTABLE_060 { get { return table.MONSTERSPELLPATTERNTABLE_060; } }
+		public static int MONSTERSPELLPATTERNTABLE_061 { get { return table.MONSTERSPELLPATTERNTABLE_061; } }
+		public static int MONSTERSPELLPATTERNTABLE_062 { get { return table.MONSTERSPELLPATTERNTABLE_062; } }
+		public static int MONSTERSPELLPATTERNTABLE_063 { get { return table.MONSTERSPELLPATTERNTABLE_063; } }
+		public static int MONSTERSPELLPATTERNTABLE_064 { get { return table.MONSTERSPELLPATTERNTABLE_064; } }
+		public static int MONSTERSPELLPATTERNTABLE_065 { get { return table.MONSTERSPELLPATTERNTABLE_065; } }
+		public static int MONSTERSPELLPATTERNTABLE_066 { get { return table.MONSTERSPELLPATTERNTABLE_066; } }
+		public static int MONSTERSPELLPATTERNTABLE_067 { get { return table.MONSTERSPELLPATTERNTABLE_067; } }
+		public static int MONSTERSPELLPATTERNTABLE_068 { get { return table.MONSTERSPELLPATTERNTABLE_068; } }
+		public static int MONSTERSPELLPATTERNTABLE_069 { get { return table.MONSTERSPELLPATTERNTABLE_069; } }
+		public static int MONSTERSPELLPATTERNTABLE_070 { get { return table.MONSTERSPELLPATTERNTABLE_070; } }
+		public static int MONSTERSPELLPATTERNTABLE_071 { get { return table.MONSTERSPELLPATTERNTABLE_071; } }
+		public static int MONSTERSPELLPATTERNTABLE_072 { get { return table.MONSTERSPELLPATTERNTABLE_072; } }
+		public static int MONSTERSPELLPATTERNTABLE_073 { get { return table.MONSTERSPELLPATTERNTABLE_073; } }
+		public static int MONSTERSPELLPATTERNTABLE_074 { get { return table.MONSTERSPELLPATTERNTABLE_074; } }
+		public static int MONSTERSPELLPATTERNTABLE_075 { get { return table.MONSTERSPELLPATTERNTABLE_075; } }
+		public static int MONSTERSPELLPATTERNTABLE_076 { get { return table.MONSTERSPELLPATTERNTABLE_076; } }
+		public static int MONSTERSPELLPATTERNTABLE_077 { get { return table.MONSTERSPELLPATTERNTABLE_077; } }
+		public static int MONSTERSPELLPATTERNTABLE_078 { get { return table.MONSTERSPELLPATTERNTABLE_078; } }
+		public static int MONSTERSPELLPATTERNTABLE_079 { get { return table.MONSTERSPELLPATTERNTABLE_079; } }
+		public static int MONSTERSPELLPATTERNTABLE_080 { get { return table.MONSTERSPELLPATTERNTABLE_080; } }
+		public static int MONSTERSPELLPATTERNTABLE_081 { get { return table.MONSTERSPELLPATTERNTABLE_081; } }
+		public static int MONSTERSPELLPATTERNTABLE_082 { get { return table.MONSTERSPELLPATTERNTABLE_082; } }
+		public static int MONSTERSPELLPATTERNTABLE_083 { get { return table.MONSTERSPELLPATTERNTABLE_083; } }
+		public static int MONSTERSPELLPATTERNTABLE_084 { get { return table.MONSTERSPELLPATTERNTABLE_084; } }
+		public static int MONSTERSPELLPATTERNTABLE_085 { get { return table.MONSTERSPELLPATTERNTABLE_085; } }
+		public static int MONSTERSPELLPATTERNTABLE_086 { get { return table.MONSTERSPELLPATTERNTABLE_086; } }
+		public static int MONSTERSPELLPATTERNTABLE_087 { get { return table.MONSTERSPELLPATTERNTABLE_087; } }
+		public static int MONSTERSPELLPATTERNTABLE_088 { get { return table.MONSTERSPELLPATTERNTABLE_088; } }
+		public static int MONSTERSPELLPATTERNTABLE_089 { get { return table.MONSTERSPELLPATTERNTABLE_089; } }
+		public static int MONSTERSPELLPATTERNTABLE_090 { get { return table.MONSTERSPELLPATTERNTABLE_090; } }
+		public static int MONSTERSPELLPATTERNTABLE_091 { get { return table.MONSTERSPELLPATTERNTABLE_091; } }
+		public static int MONSTERSPELLPATTERNTABLE_092 { get { return table.MONSTERSPELLPATTERNTABLE_092; } }
+		public static int MONSTERSPELLPATTERNTABLE_093 { get { return table.MONSTERSPELLPATTERNTABLE_093; } }
+		public static int MONSTERSPELLPATTERNTABLE_094 { get { return table.MONSTERSPELLPATTERNTABLE_094; } }
+		public static int MONSTERSPELLPATTERNTABLE_095 { get { return table.MONSTERSPELLPATTERNTABLE_095; } }
+		public static int MONSTERSPELLPATTERNTABLE_096 { get { return table.MONSTERSPELLPATTERNTABLE_096; } }
+		public static int MONSTERSPELLPATTERNTABLE_097 { get { return table.MONSTERSPELLPATTERNTABLE_097; } }
+		public static int MONSTERSPELLPATTERNTABLE_098 { get { return table.MONSTERSPELLPATTERNTABLE_098; } }
+		public static int MONSTERSPELLPATTERNTABLE_099 { get { return table.MONSTERSPELLPATTERNTABLE_099; } }
+		public static int MONSTERSPELLPATTERNTABLE_100 { get { return table.MONSTERSPELLPATTERNTABLE_100; } }
+		public static int MONSTERSPELLPATTERNTABLE_101 { get { return table.MONSTERSPELLPATTERNTABLE_101; } }
+		public static int MONSTERSPELLPATTERNTABLE_102 { get { return table.MONSTERSPELLPATTERNTABLE_102; } }
+		public static int MONSTERSPELLPATTERNTABLE_103 { get { return table.MONSTERSPELLPATTERNTABLE_103; } }
+		public static int MONSTERSPELLPATTERNTABLE_104 { get { return table.MONSTERSPELLPATTERNTABLE_104; } }
+		public static int MONSTERSPELLPATTERNTABLE_105 { get { return table.MONSTERSPELLPATTERNTABLE_105; } }
+		public static int MONSTERSPELLPATTERNTABLE_106 { get { return table.MONSTERSPELLPATTERNTABLE_106; } }
+		public static int MONSTERSPELLPATTERNTABLE_107 { get { return table.MONSTERSPELLPATTERNTABLE_107; } }
+		public static int MONSTERSPELLPATTERNTABLE_108 { get { return table.MONSTERSPELLPATTERNTABLE_108; } }
+		public static int MONSTERSPELLPATTERNTABLE_109 { get { return table.MONSTERSPELLPATTERNTABLE_109; } }
+		public static int MONSTERSPELLPATTERNTABLE_110 { get { return table.MONSTERSPELLPATTERNTABLE_110; } }
+		public static int MONSTERSPELLPATTERNTABLE_111 { get { return table.MONSTERSPELLPATTERNTABLE_111; } }
+		public static int MONSTERSPELLPATTERNTABLE_112 { get { return table.MONSTERSPELLPATTERNTABLE_112; } }
+		public static int MONSTERSPELLPATTERNTABLE_113 { get { return table.MONSTERSPELLPATTERNTABLE_113; } }
+		public static int MONSTERSPELLPATTERNTABLE_114 { get { return table.MONSTERSPELLPATTERNTABLE_114; } }
+		public static int MONSTERSPELLPATTERNTABLE_115 { get { return table.MONSTERSPELLPATTERNTABLE_115; } }
+		public static int MONSTERSPELLPATTERNTABLE_116 { get { return table.MONSTERSPELLPATTERNTABLE_116; } }
+		public static int MONSTERSPELLPATTERNTABLE_117 { get { return table.MONSTERSPELLPATTERNTABLE_117; } }
+		public static int MONSTERSPELLPATTERNTABLE_118 { get { return table.MONSTERSPELLPATTERNTABLE_118; } }
+		public static int MONSTERSPELLPATTERNTABLE_119 { get { return table.MONSTERSPELLPATTERNTABLE_119; } }
+		public static int MONSTERSPELLPATTERNTABLE_120 { get { return table.MONSTERSPELLPATTERNTABLE_120; } }
+		public static int MONSTERSPELLPATTERNTABLE_121 { get { return table.MONSTERSPELLPATTERNTABLE_121; } }
+		public static int MONSTERSPELLPATTERNTABLE_122 { get { return table.MONSTERSPELLPATTERNTABLE_122; } }
+		public static int MONSTERSPELLPATTERNTABLE_123 { get { return table.MONSTERSPELLPATTERNTABLE_123; } }
+		public static int MONSTERSPELLPATTERNTABLE_124 { get { return table.MONSTERSPELLPATTERNTABLE_124; } }
+		public static int MONSTERSPELLPATTERNTABLE_125 { get { return table.MONSTERSPELLPATTERNTABLE_125; } }
+		public static int MONSTERSPELLPATTERNTABLE_126 { get { return table.MONSTERSPELLPATTERNTABLE_126; } }
+		public static int MONSTERSPELLPATTERNTABLE_127 { get { return table.MONSTERSPELLPATTERNTABLE_127; } }
+		public static int MONSTERSPELLPATTERNTABLE_128 { get { return table.MONSTERSPELLPATTERNTABLE_128; } }
+		public static int MONSTERSPELLPATTERNTABLE_129 { get { return table.MONSTERSPELLPATTERNTABLE_129; } }
+		public static int MONSTERSPELLPATTERNTABLE_130 { get { return table.MONSTERSPELLPATTERNTABLE_130; } }
+		public static int MONSTERSPELLPATTERNTABLE_131 { get { return table.MONSTERSPELLPATTERNTABLE_131; } }
+		public static int MONSTERSPELLPATTERNTABLE_132 { get { return table.MONSTERSPELLPATTERNTABLE_132; } }
+		public static int MONSTERSPELLPATTERNTABLE_133 { get { return table.MONSTERSPELLPATTERNTABLE_133; } }
+		public static int MONSTERSPELLPATTERNTABLE_134 { get { return table.MONSTERSPELLPATTERNTABLE_134; } }
+		public static int MONSTERSPELLPATTERNTABLE_135 { get { return table.MONSTERSPELLPATTERNTABLE_135; } }
+		public static int MONSTERSPELLPATTERNTABLE_136 { get { return table.MONSTERSPELLPATTERNTABLE_136; } }
+		public static int MONSTERSPELLPATTERNTABLE_137 { get { return table.MONSTERSPELLPATTERNTABLE_137; } }
+		public static int MONSTERSPELLPATTERNTABLE_138 { get { return table.MONSTERSPELLPATTERNTABLE_138; } }
+		public static int MONSTERSPELLPATTERNTABLE_139 { get { return table.MONSTERSPELLPATTERNTABLE_139; } }
+		public static int MONSTERSPELLPATTERNTABLE_140 { get { return table.MONSTERSPELLPATTERNTABLE_140; } }
+		public static int MONSTERSPELLPATTERNTABLE_141 { get { return table.MONSTERSPELLPATTERNTABLE_141; } }
+		public static int MONSTERSPELLPATTERNTABLE_142 { get { return table.MONSTERSPELLPATTERNTABLE_142; } }
+		public static int MONSTERSPELLPATTERNTABLE_143 { get { return table.MONSTERSPELLPATTERNTABLE_143; } }
+		public static int MONSTERSPELLPATTERNTABLE_144 { get { return table.MONSTERSPELLPATTERNTABLE_144; } }
+		public static int MONSTERSPELLPATTERNTABLE_145 { get { return table.MONSTERSPELLPATTERNTABLE_145; } }
+		public static int MONSTERSPELLPATTERNTABLE_146 { get { return table.MONSTERSPELLPATTERNTABLE_146; } }
+		public static int MONSTERSPELLPATTERNTABLE_147 { get { return table.MONSTERSPELLPATTERNTABLE_147; } }
+		public static int MONSTERSPELLPATTERNTABLE_148 { get { return table.MONSTERSPELLPATTERNTABLE_148; } }
+		public static int MONSTERSPELLPATTERNTABLE_149 { get { return table.MONSTERSPELLPATTERNTABLE_149; } }
+		public static int MONSTERSPELLPATTERNTABLE_150 { get { return table.MONSTERSPELLPATTERNTABLE_150; } }
+		public static int MONSTERSPELLPATTERNTABLE_151 { get { return table.MONSTERSPELLPATTERNTABLE_151; } }
+		public static int MONSTERSPELLPATTERNTABLE_152 { get { return table.MONSTERSPELLPATTERNTABLE_152; } }
+		public static int MONSTERSPELLPATTERNTABLE_153 { get { return table.MONSTERSPELLPATTERNTABLE_153; } }
+		public static int MONSTERSPELLPATTERNTABLE_154 { get { return table.MONSTERSPELLPATTERNTABLE_154; } }
+		public static int MONSTERSPELLPATTERNTABLE_155 { get { return table.MONSTERSPELLPATTERNTABLE_155; } }
+		public static int MONSTERSPELLPATTERNTABLE_156 { get { return table.MONSTERSPELLPATTERNTABLE_156; } }
+		public static int MONSTERSPELLPATTERNTABLE_157 { get { return table.MONSTERSPELLPATTERNTABLE_157; } }
+		public static int MONSTERSPELLPATTERNTABLE_158 { get { return table.MONSTERSPELLPATTERNTABLE_158; } }
+		public static int MONSTERSPELLPATTERNTABLE_159 { get { return table.MONSTERSPELLPATTERNTABLE_159; } }
+		/// <summary>
+		/// Returns the bound from the current table, which is the server's value when the table
+		/// came from the server, not necessarily 161.
+		/// </summary>
+		public static int MAX { get { return table.MAX; } }
+	}
+}

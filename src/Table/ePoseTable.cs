@@ -1,0 +1,53 @@
+using MasterConstTbResultProtocol;
+
+namespace Table
+{
+	/// <summary>
+	/// eタイプテーブル.
+	/// </summary>
+	public static class ePoseTable
+	{
+		/// <summary>
+		/// テーブル.
+		/// </summary>
+		public static MASTER_ConstPoseTable_a table = null;
+
+		/// <summary>
+		/// テーブル作成.
+		/// </summary>
+		public static void Create( MASTER_ConstPoseTable_a _table )
+		{
+			// Stores the passed table as is, null included.
+			table = _table;
+		}
+
+		/// <summary>
+		/// 中身が入ってるかどうか
+		/// </summary>
+		public static bool IsNull
+		{
+			get{
+				return null == table;
+			}
+		}
+
+		/// <summary>
+		/// テーブル作成.
+		/// </summary>
+		public static void Create()
+		{
+			// Only NULL (0) and MAX (16) are defined. Pose rows are addressed by index below 16.
+			table 				= new MASTER_ConstPoseTable_a();
+			table.NULL       	= 0; // 0
+			table.MAX        	= 16; // 16
+		}
+		/// <summary>
+		/// NULL
+		/// </summary>
+		public static int NULL       	{ get { return table.NULL       	;} }
+		/// <summary>
+		/// MAX
+		/// </summary>
+		public static int MAX        	{ get { return table.MAX        	;} }
+	}
+}

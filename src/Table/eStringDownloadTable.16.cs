@@ -1,0 +1,366 @@
+namespace Table
+{
+public static partial class eStringDownloadTable
+{
+	/// <summary>
+	/// Holds the constant table that every property in this class reads from. The field is public
+	/// and writable, and nothing here copies or caches its members, so each getter sees whatever
+	/// table is assigned at the moment of the call.
+	/// </summary>
+	public static MasterConstTbResultProtocol.MASTER_ConstStringDownloadTable_a table;
+	/// <summary>
+	/// Each property returns the table member of the identical name as an int. Renaming or removing
+	/// a member of the table type stops this class compiling until the matching property is changed
+	/// too.
+	/// </summary>
+	public static int Name_Shield_134{get{return table.Name_Shield_134;}}
+	public static int Name_Shield_135{get{return table.Name_Shield_135;}}
+	public static int Name_Shield_136{get{return table.Name_Shield_136;}}
+	public static int Name_Shield_137{get{return table.Name_Shield_137;}}
+	public static int Name_Shield_138{get{return table.Name_Shield_138;}}
+	public static int Name_Shield_139{get{return table.Name_Shield_139;}}
+	public static int Name_Shield_140{get{return table.Name_Shield_140;}}
+	public static int Name_Shield_141{get{return table.Name_Shield_141;}}
+	public static int Name_Shield_142{get{return table.Name_Shield_142;}}
+	public static int Name_Shield_143{get{return table.Name_Shield_143;}}
+	public static int Name_Shield_144{get{return table.Name_Shield_144;}}
+	public static int Name_Shield_145{get{return table.Name_Shield_145;}}
+	public static int Name_Shield_146{get{return table.Name_Shield_146;}}
+	public static int Name_Shield_147{get{return table.Name_Shield_147;}}
+	public static int Name_Shield_148{get{return table.Name_Shield_148;}}
+	public static int Name_Shield_149{get{return table.Name_Shield_149;}}
+	public static int Name_Shield_150{get{return table.Name_Shield_150;}}
+	public static int Name_Shield_151{get{return table.Name_Shield_151;}}
+	public static int Name_Shield_152{get{return table.Name_Shield_152;}}
+	public static int Name_Shield_153{get{return table.Name_Shield_153;}}
+	public static int Name_Shield_154{get{return table.Name_Shield_154;}}
+	public static int Name_Shield_155{get{return table.Name_Shield_155;}}
+	public static int Name_Shield_156{get{return table.Name_Shield_156;}}
+	public static int Name_Shield_157{get{return table.Name_Shield_157;}}
+	public static int Name_Shield_158{get{return table.Name_Shield_158;}}
+	public static int Name_Shield_159{get{return table.Name_Shield_159;}}
+	public static int Name_Shield_160{get{return table.Name_Shield_160;}}
+	public static int Name_Shield_161{get{return table.Name_Shield_161;}}
+	public static int Name_Shield_162{get{return table.Name_Shield_162;}}
+	public static int Name_Shield_163{get{return table.Name_Shield_163;}}
+	public static int Name_Shield_164{get{return table.Name_Shield_164;}}
+	public static int Name_Shield_165{get{return table.Name_Shield_165;}}
+	public static int Name_Shield_166{get{return table.Name_Shield_166;}}
+	public static int Name_Shield_167{get{return table.Name_Shield_167;}}
+	public static int Name_Shield_168{get{return table.Name_Shield_168;}}
+	public static int Name_Shield_169{get{return table.Name_Shield_169;}}
+	public static int Name_Shield_170{get{return table.Name_Shield_170;}}
+	public static int Name_Shield_171{get{return table.Name_Shield_171;}}
+	public static int Name_Shield_172{get{return table.Name_Shield_172;}}
+	public static int Name_Shield_173{get{return table.Name_Shield_173;}}
+	public static int Name_Shield_174{get{return table.Name_Shield_174;}}
+	public static int Name_Shield_175{get{return table.Name_Shield_175;}}
+	public static int Name_Shield_176{get{return table.Name_Shield_176;}}
+	public static int Name_Shield_177{get{return table.Name_Shield_177;}}
+	public static int Name_Shield_178{get{return table.Name_Shield_178;}}
+	public static int Name_Shield_179{get{return table.Name_Shield_179;}}
+	public static int Name_Shield_180{get{return table.Name_Shield_180;}}
+	public static int Name_Shield_181{get{return table.Name_Shield_181;}}
+	public static int Name_Shield_182{get{return table.Name_Shield_182;}}
+	public static int Name_Shield_183{get{return table.Name_Shield_183;}}
+	public static int Name_Shield_184{get{return table.Name_Shield_184;}}
+	public static int Name_Shield_185{get{return table.Name_Shield_185;}}
+	public static int Name_Shield_186{get{return table.Name_Shield_186;}}
+	public static int Name_Shield_187{get{return table.Name_Shield_187;}}
+	public static int Name_Shield_188{get{return table.Name_Shield_188;}}
+	public static int Name_Shield_189{get{return table.Name_Shield_189;}}
+	public static int Name_Shield_190{get{return table.Name_Shield_190;}}
+	public static int Name_Shield_191{get{return table.Name_Shield_191;}}
+	public static int Name_Shield_192{get{return table.Name_Shield_192;}}
+	public static int Name_Shield_193{get{return table.Name_Shield_193;}}
+	public static int Name_Shield_194{get{return table.Name_Shield_194;}}
+	public static int Name_Shield_195{get{return table.Name_Shield_195;}}
+	public static int Name_Shield_196{get{return table.Name_Shield_196;}}
+	public static int Name_Shield_197{get{return table.Name_Shield_197;}}
+	public static int Name_Shield_198{get{return table.Name_Shield_198;}}
+	public static int Name_Shield_199{get{return table.Name_Shield_199;}}
+	public static int Name_Shield_200{get{return table.Name_Shield_200;}}
+	public static int Name_Shield_201{get{return table.Name_Shield_201;}}
+	public static int Name_Shield_202{get{return table.Name_Shield_202;}}
+	public static int Name_Shield_203{get{return table.Name_Shield_203;}}
+	public static int Name_Shield_204{get{return table.Name_Shield_204;}}
+	public static int Name_Shield_205{get{return table.Name_Shield_205;}}
+	public static int Name_Shield_206{get{return table.Name_Shield_206;}}
+	public static int Name_Shield_207{get{return table.Name_Shield_207;}}
+	public static int Name_Shield_208{get{return table.Name_Shield_208;}}
+	public static int Name_Shield_209{get{return table.Name_Shield_209;}}
+	public static int Name_Shield_210{get{return table.Name_Shield_210;}}
+	public static int Name_Shield_211{get{return table.Name_Shield_211;}}
+	public static int Name_Shield_212{get{return table.Name_Shield_212;}}
+	public static int Name_Shield_213{get{return table.Name_Shield_213;}}
+	public static int Name_Shield_214{get{return table.Name_Shield_214;}}
+	public static int Name_Shield_215{get{return table.Name_Shield_215;}}
+	public static int Name_Shield_216{get{return table.Name_Shield_216;}}
+	public static int Name_Shield_217{get{return table.Name_Shield_217;}}
+	public static int Name_Shield_218{get{return table.Name_Shield_218;}}
+	public static int Name_Shield_219{get{return table.Name_Shield_219;}}
+	public static int Name_Shield_220{get{return table.Name_Shield_220;}}
+	public static int Name_Shield_221{get{return table.Name_Shield_221;}}
+	public static int Name_Shield_222{get{return table.Name_Shield_222;}}
+	public static int Name_Shield_223{get{return table.Name_Shield_223;}}
+	public static int Name_Shield_224{get{return table.Name_Shield_224;}}
+	public static int Name_Shield_225{get{return table.Name_Shield_225;}}
+	public static int Name_Shield_226{get{return table.Name_Shield_226;}}
+	public static int Name_Shield_227{get{return table.Name_Shield_227;}}
+	public static int Name_Shield_228{get{return table.Name_Shield_228;}}
+	public static int Name_Shield_229{get{return table.Name_Shield_229;}}
+	public static int Name_Shield_230{get{return table.Name_Shield_230;}}
+	public static int Name_Shield_231{get{return table.Name_Shield_231;}}
+	public static int Name_Shield_232{get{return table.Name_Shield_232;}}
+	public static int Name_Shield_233{get{return table.Name_Shield_233;}}
+	public static int Name_Shield_234{get{return table.Name_Shield_234;}}
+	public static int Name_Shield_235{get{return table.Name_Shield_235;}}
+	public static int Name_Shield_236{get{return table.Name_Shield_236;}}
+	public static int Name_Shield_237{get{return table.Name_Shield_237;}}
+	public static int Name_Shield_238{get{return table.Name_Shield_238;}}
+	public static int Name_Shield_239{get{return table.Name_Shield_239;}}
+	public static int Name_Shield_240{get{return table.Name_Shield_240;}}
+	public static int Name_Shield_241{get{return table.Name_Shield_241;}}
+	public static int Name_Shield_242{get{return table.Name_Shield_242;}}
+	public static int Name_Shield_243{get{return table.Name_Shield_243;}}
+	public static int Name_Shield_244{get{return table.Name_Shield_244;}}
+	public static int Name_Shield_245{get{return table.Name_Shield_245;}}
+	public static int Name_Shield_246{get{return table.Name_Shield_246;}}
+	public static int Name_Shield_247{get{return table.Name_Shield_247;}}
+	public static int Name_Shield_248{get{return table.Name_Shield_248;}}
+	public static int Name_Shield_249{get{return table.Name_Shield_249;}}
+	public static int Name_Shield_250{get{return table.Name_Shield_250;}}
+	public static int Name_Shield_251{get{return table.Name_Shield_251;}}
+	public static int Name_Shield_252{get{return table.Name_Shield_252;}}
+	public static int Name_Shield_253{get{return table.Name_Shield_253;}}
+	public static int Name_Shield_254{get{return table.Name_Shield_254;}}
+	public static int Name_Shield_255{get{return table.Name_Shield_255;}}
+	public static int Name_Shield_256{get{return table.Name_Shield_256;}}
+	public static int Name_Shield_257{get{return table.Name_Shield_257;}}
+	public static int Name_Shield_258{get{return table.Name_Shield_258;}}
+	public static int Name_Shield_259{get{return table.Name_Shield_259;}}
+	public static int Name_Shield_260{get{return table.Name_Shield_260;}}
+	public static int Name_Shield_261{get{return table.Name_Shield_261;}}
+	public static int Name_Shield_262{get{return table.Name_Shield_262;}}
+	public static int Name_Shield_263{get{return table.Name_Shield_263;}}
+	public static int Name_Shield_264{get{return table.Name_Shield_264;}}
+	public static int Name_Shield_265{get{return table.Name_Shield_265;}}
+	public static int Name_Shield_266{get{return table.Name_Shield_266;}}
+	public static int Name_Shield_267{get{return table.Name_Shield_267;}}
+	public static int Name_Shield_268{get{return table.Name_Shield_268;}}
+	public static int Name_Shield_269{get{return table.Name_Shield_269;}}
+	public static int Name_Shield_270{get{return table.Name_Shield_270;}}
+	public static int Name_Shield_271{get{return table.Name_Shield_271;}}
+	public static int Name_Shield_272{get{return table.Name_Shield_272;}}
+	public static int Name_Shield_273{get{return table.Name_Shield_273;}}
+	public static int Name_Shield_274{get{return table.Name_Shield_274;}}
+	public static int Name_Shield_275{get{return table.Name_Shield_275;}}
+	public static int Name_Shield_276{get{return table.Name_Shield_276;}}
+	public static int Name_Shield_277{get{return table.Name_Shield_277;}}
+	public static int Name_Shield_278{get{return table.Name_Shield_278;}}
+	public static int Name_Shield_279{get{return table.Name_Shield_279;}}
+	public static int Name_Shield_280{get{return table.Name_Shield_280;}}
+	public static int Name_Shield_281{get{return table.Name_Shield_281;}}
+	public static int Name_Shield_282{get{return table.Name_Shield_282;}}
+	public static int Name_Shield_283{get{return table.Name_Shield_283;}}
+	public static int Name_Shield_284{get{return table.Name_Shield_284;}}
+	public static int Name_Shield_285{get{return table.Name_Shield_285;}}
+	public static int Name_Shield_286{get{return table.Name_Shield_286;}}
+	public static int Name_Shield_287{get{return table.Name_Shield_287;}}
+	public static int Name_Shield_288{get{return table.Name_Shield_288;}}
+	public static int Name_Shield_289{get{return table.Name_Shield_289;}}
+	public static int Name_Shield_290{get{return table.Name_Shield_290;}}
+	public static int Name_Shield_291{get{return table.Name_Shield_291;}}
+	public static int Name_Shield_292{get{return table.Name_Shield_292;}}
+	public static int Name_Shield_293{get{return table.Name_Shield_293;}}
+	public static int Name_Shield_294{get{return table.Name_Shield_294;}}
+	public static int Name_Shield_295{get{return table.Name_Shield_295;}}
+	public static int Name_Shield_296{get{return table.Name_Shield_296;}}
+	public static int Name_Shield_297{get{return table.Name_Shield_297;}}
+	public static int Name_Shield_298{get{return table.Name_Shield_298;}}
+	public static int Name_Shield_299{get{return table.Name_Shield_299;}}
+	public static int Name_Shield_300{get{return table.Name_Shield_300;}}
+	public static int Name_Shield_301{get{return table.Name_Shield_301;}}
+	public static int Name_Shield_302{get{return table.Name_Shield_302;}}
+	public static int Name_Shield_303{get{return table.Name_Shield_303;}}
+	public static int Name_Shield_304{get{return table.Name_Shield_304;}}
+	public static int Name_Shield_305{get{return table.Name_Shield_305;}}
+	public static int Name_Shield_306{get{return table.Name_Shield_306;}}
+	public static int Name_Shield_307{get{return table.Name_Shield_307;}}
+	public static int Name_Shield_308{get{return table.Name_Shield_308;}}
+	public static int Name_Shield_309{get{return table.Name_Shield_309;}}
+	public static int Name_Shield_310{get{return table.Name_Shield_310;}}
+	public static int Name_Shield_311{get{return table.Name_Shield_311;}}
+	public static int Name_Shield_312{get{return table.Name_Shield_312;}}
+	public static int Name_Shield_313{get{return table.Name_Shield_313;}}
+	public static int Name_Shield_314{get{return table.Name_Shield_314;}}
+	public static int Name_Shield_315{get{return table.Name_Shield_315;}}
+	public static int Name_Shield_316{get{return table.Name_Shield_316;}}
+	public static int Name_Shield_317{get{return table.Name_Shield_317;}}
+	public static int Name_Shield_318{get{return table.Name_Shield_318;}}
+	public static int Name_Shield_319{get{return table.Name_Shield_319;}}
+	public static int Name_Shield_320{get{return table.Name_Shield_320;}}
+	public static int Name_Shield_321{get{return table.Name_Shield_321;}}
+	public static int Name_Shield_322{get{return table.Name_Shield_322;}}
+	public static int Name_Shield_323{get{return table.Name_Shield_323;}}
+	public static int Name_Shield_324{get{return table.Name_Shield_324;}}
+	public static int Name_Shield_325{get{return table.Name_Shield_325;}}
+	public static int Name_Shield_326{get{return table.Name_Shield_326;}}
+	public static int Name_Shield_327{get{return table.Name_Shield_327;}}
+	public static int Name_Shield_328{get{return table.Name_Shield_328;}}
+	public static int Name_Shield_329{get{return table.Name_Shield_329;}}
+	public static int Name_Shield_330{get{return table.Name_Shield_330;}}
+	public static int Name_Shield_331{get{return table.Name_Shield_331;}}
+	public static int Name_Shield_332{get{return table.Name_Shield_332;}}
+	public static int Name_Shield_333{get{return table.Name_Shield_333;}}
+	public static int Name_Shield_334{get{return table.Name_Shield_334;}}
+	public static int Name_Shield_335{get{return table.Name_Shield_335;}}
+	public static int Name_Shield_336{get{return table.Name_Shield_336;}}
+	public static int Name_Shield_337{get{return table.Name_Shield_337;}}
+	public static int Name_Shield_338{get{return table.Name_Shield_338;}}
+	public static int Name_Shield_339{get{return table.Name_Shield_339;}}
+	public static int Name_Shield_340{get{return table.Name_Shield_340;}}
+	public static int Name_Shield_341{get{return table.Name_Shield_341;}}
+	public static int Name_Shield_342{get{return table.Name_Shield_342;}}
+	public static int Name_Shield_343{get{return table.Name_Shield_343;}}
+	public static int Name_Shield_344{get{return table.Name_Shield_344;}}
+	public static int Name_Shield_345{get{return table.Name_Shield_345;}}
+	public static int Name_Shield_346{get{return table.Name_Shield_346;}}
+	public static int Name_Shield_347{get{return table.Name_Shield_347;}}
+	public static int Name_Shield_348{get{return table.Name_Shield_348;}}
+	public static int Name_Shield_349{get{return table.Name_Shield_349;}}
+	public static int Name_Shield_350{get{return table.Name_Shield_350;}}
+	public static int Name_Shield_351{get{return table.Name_Shield_351;}}
+	public static int Name_Shield_352{get{return table.Name_Shield_352;}}
+	public static int Name_Shield_353{get{return table.Name_Shield_353;}}
+	public static int Name_Shield_354{get{return table.Name_Shield_354;}}
+	public static int Name_Shield_355{get{return table.Name_Shield_355;}}
+	public static int Name_Shield_356{get{return table.Name_Shield_356;}}
+	public static int Name_Shield_357{get{return table.Name_Shield_357;}}
+	public static int Name_Shield_358{get{return table.Name_Shield_358;}}
+	public static int Name_Shield_359{get{return table.Name_Shield_359;}}
+	public static int Name_Shield_360{get{return table.Name_Shield_360;}}
+	public static int Name_Shield_361{get{return table.Name_Shield_361;}}
+	public static int Name_Shield_362{get{return table.Name_Shield_362;}}
+	public static int Name_Shield_363{get{return table.Name_Shield_363;}}
+	public static int Name_Shield_364{get{return table.Name_Shield_364;}}
+	public static int Name_Shield_365{get{return table.Name_Shield_365;}}
+	public static int Name_Shield_366{get{return table.Name_Shield_366;}}
+	public static int Name_Shield_367{get{return table.Name_Shield_367;}}
+	public static int Name_Shield_368{get{return table.Name_Shield_368;}}
+	public static int Name_Shield_369{get{return table.Name_Shield_369;}}
+	public static int Name_Shield_370{get{return table.Name_Shield_370;}}
+	public static int Name_Shield_371{get{return table.Name_Shield_371;}}
+	public static int Name_Shield_372{get{return table.Name_Shield_372;}}
+	public static int Name_Shield_373{get{return table.Name_Shield_373;}}
+	public static int Name_Shield_374{get{return table.Name_Shield_374;}}
+	public static int Name_Shield_375{get{return table.Name_Shield_375;}}
+	public static int Name_Shield_376{get{return table.Name_Shield_376;}}
+	public static int Name_Shield_377{get{return table.Name_Shield_377;}}
+	public static int Name_Shield_378{get{return table.Name_Shield_378;}}
+	public static int Name_Shield_379{get{return table.Name_Shield_379;}}
+	public static int Name_Shield_380{get{return table.Name_Shield_380;}}
+	public static int Name_Shield_381{get{return table.Name_Shield_381;}}
+	public static int Name_Shield_382{get{return table.Name_Shield_382;}}
+	public static int Name_Shield_383{get{return table.Name_Shield_383;}}
+	public static int Name_Shield_384{get{return table.Name_Shield_384;}}
+	public static int Name_Shield_385{get{return table.Name_Shield_385;}}
+	public static int Name_Shield_386{get{return table.Name_Shield_386;}}
+	public static int Name_Shield_387{get{return table.Name_Shield_387;}}
+	public static int Name_Shield_388{get{return table.Name_Shield_388;}}
+	public static int Name_Shield_389{get{return table.Name_Shield_389;}}
+	public static int Name_Shield_390{get{return table.Name_Shield_390;}}
+	public static int Name_Shield_391{get{return table.Name_Shield_391;}}
+	public static int Name_Shield_392{get{return table.Name_Shield_392;}}
+	public static int Name_Shield_393{get{return table.Name_Shield_393;}}
+	public static int Name_Shield_394{get{return table.Name_Shield_394;}}
+	public static int Name_Shield_395{get{return table.Name_Shield_395;}}
+	public static int Name_Shield_396{get{return table.Name_Shield_396;}}
+	/// <summary>
+	/// Placeholder names for unidentified weapons, 000 to 009, ten properties. The three-digit zero
+	/// padding is part of the member name on both sides and has to match exactly when entries are
+	/// added.
+	/// </summary>
+	public static int UnknownName_Weapon_000{get{return table.UnknownName_Weapon_000;}}
+	public static int UnknownName_Weapon_001{get{return table.UnknownName_Weapon_001;}}
+	public static int UnknownName_Weapon_002{get{return table.UnknownName_Weapon_002;}}
+	public static int UnknownName_Weapon_003{get{return table.UnknownName_Weapon_003;}}
+	public static int UnknownName_Weapon_004{get{return table.UnknownName_Weapon_004;}}
+	public static int UnknownName_Weapon_005{get{return table.UnknownName_Weapon_005;}}
+	public static int UnknownName_Weapon_006{get{return table.UnknownName_Weapon_006;}}
+	public static int UnknownName_Weapon_007{get{return table.UnknownName_Weapon_007;}}
+	public static int UnknownName_Weapon_008{get{return table.UnknownName_Weapon_008;}}
+	public static int UnknownName_Weapon_009{get{return table.UnknownName_Weapon_009;}}
+	/// <summary>
+	/// Three placeholders for unidentified shields, 000 to 002. They are separate table members
+	/// from the Name_Shield entries above, so the two sets can hold different identifiers.
+	/// </summary>
+	public static int UnknownName_Shield_000{get{return table.UnknownName_Shield_000;}}
+	public static int UnknownName_Shield_001{get{return table.UnknownName_Shield_001;}}
+	public static int UnknownName_Shield_002{get{return table.UnknownName_Shield_002;}}
+	/// <summary>
+	/// Six placeholders for unidentified armour, 000 to 005. This class declares no named armour
+	/// entries and no armour descriptions, only these placeholders.
+	/// </summary>
+	public static int UnknownName_Armor_000{get{return table.UnknownName_Armor_000;}}
+	public static int UnknownName_Armor_001{get{return table.UnknownName_Armor_001;}}
+	public static int UnknownName_Armor_002{get{return table.UnknownName_Armor_002;}}
+	public static int UnknownName_Armor_003{get{return table.UnknownName_Armor_003;}}
+	public static int UnknownName_Armor_004{get{return table.UnknownName_Armor_004;}}
+	public static int UnknownName_Armor_005{get{return table.UnknownName_Armor_005;}}
+	/// <summary>
+	/// Weapon descriptions run from 000 to 048, which is 49 properties, while the weapon
+	/// placeholders above stop at 009. Nothing in this class pairs a description with a placeholder
+	/// by suffix, so the two sets are numbered independently.
+	/// </summary>
+	public static int Desc_Weapon_000{get{return table.Desc_Weapon_000;}}
+	public static int Desc_Weapon_001{get{return table.Desc_Weapon_001;}}
+	public static int Desc_Weapon_002{get{return table.Desc_Weapon_002;}}
+	public static int Desc_Weapon_003{get{return table.Desc_Weapon_003;}}
+	public static int Desc_Weapon_004{get{return table.Desc_Weapon_004;}}
+	public static int Desc_Weapon_005{get{return table.Desc_Weapon_005;}}
+	public static int Desc_Weapon_006{get{return table.Desc_Weapon_006;}}
+	public static int Desc_Weapon_007{get{return table.Desc_Weapon_007;}}
+	public static int Desc_Weapon_008{get{return table.Desc_Weapon_008;}}
+	public static int Desc_Weapon_009{get{return table.Desc_Weapon_009;}}
+	public static int Desc_Weapon_010{get{return table.Desc_Weapon_010;}}
+	public static int Desc_Weapon_011{get{return table.Desc_Weapon_011;}}
+	public static int Desc_Weapon_012{get{return table.Desc_Weapon_012;}}
+	public static int Desc_Weapon_013{get{return table.Desc_Weapon_013;}}
+	public static int Desc_Weapon_014{get{return table.Desc_Weapon_014;}}
+	public static int Desc_Weapon_015{get{return table.Desc_Weapon_015;}}
+	public static int Desc_Weapon_016{get{return table.Desc_Weapon_016;}}
+	public static int Desc_Weapon_017{get{return table.Desc_Weapon_017;}}
+	public static int Desc_Weapon_018{get{return table.Desc_Weapon_018;}}
+	public static int Desc_Weapon_019{get{return table.Desc_Weapon_019;}}
+	public static int Desc_Weapon_020{get{return table.Desc_Weapon_020;}}
+	public static int Desc_Weapon_021{get{return table.Desc_Weapon_021;}}
+	public static int Desc_Weapon_022{get{return table.Desc_Weapon_022;}}
+	public static int Desc_Weapon_023{get{return table.Desc_Weapon_023;}}
+	public static int Desc_Weapon_024{get{return table.Desc_Weapon_024;}}
+	public static int Desc_Weapon_025{get{return table.Desc_Weapon_025;}}
+	public static int Desc_Weapon_026{get{return table.Desc_Weapon_026;}}
+	public static int Desc_Weapon_027{get{return table.Desc_Weapon_027;}}
+	public static int Desc_Weapon_028{get{return table.Desc_Weapon_028;}}
+	public static int Desc_Weapon_029{get{return table.Desc_Weapon_029;}}
+	public static int Desc_Weapon_030{get{return table.Desc_Weapon_030;}}
+	public static int Desc_Weapon_031{get{return table.Desc_Weapon_031;}}
+	public static int Desc_Weapon_032{get{return table.Desc_Weapon_032;}}
+	public static int Desc_Weapon_033{get{return table.Desc_Weapon_033;}}
+	public static int Desc_Weapon_034{get{return table.Desc_Weapon_034;}}
+	public static int Desc_Weapon_035{get{return table.Desc_Weapon_035;}}
+	public static int Desc_Weapon_036{get{return table.Desc_Weapon_036;}}
+	public static int Desc_Weapon_037{get{return table.Desc_Weapon_037;}}
+	public static int Desc_Weapon_038{get{return table.Desc_Weapon_038;}}
+	public static int Desc_Weapon_039{get{return table.Desc_Weapon_039;}}
+	public static int Desc_Weapon_040{get{return table.Desc_Weapon_040;}}
+	public static int Desc_Weapon_041{get{return table.Desc_Weapon_041;}}
+	public static int Desc_Weapon_042{get{return table.Desc_Weapon_042;}}
+	public static int Desc_Weapon_043{get{return table.Desc_Weapon_043;}}
+	public static int Desc_Weapon_044{get{return table.Desc_Weapon_044;}}
+	public static int Desc_Weapon_045{get{return table.Desc_Weapon_045;}}
+	public static int Desc_Weapon_046{get{return table.Desc_Weapon_046;}}
+	public static int Desc_Weapon_047{get{return table.Desc_Weapon_047;}}
+	public static int Desc_Weapon_048{get{return table.Desc_Weapon_048;}}
+};
+}

@@ -1,0 +1,206 @@
+using UnityEngine;
+using System;
+using System.Collections.Generic;
+using Protocol;
+
+/// <summary>
+/// The server body carries user reference data as strings. The outer user_reference_data_array of
+/// the same name holds their deserialized form.
+/// </summary>
+public class FriendAcceptRequestResultProtocol : BaseResultProtocol
+{
+	/* protocol body section */
+	public BODY body { get; set; }
+
+	/* protocol variable section */
+	public class BODY
+	{
+		public List<bsFrinedInfo>					friend_list;			/* フレンドリスト */
+		public List<bsNetUserReferenceDataString>	user_reference_data_array;/* フレンドリストに入っているユーザのユーザ参照情報 */
+		public List<bsFriendRequestData>			friend_request_array;	/* リクエストリスト */
+	}
+
+	/* custom variable section */
+
+	public List<bsNetUserReferenceData>			user_reference_data_array;/* フレンドリストに入っているユーザのユーザ参照情報 */
+}
+
+/// <summary>
+/// Accepts the friend request identified by request_id, then refreshes the local friend data from
+/// the reply.
+/// </summary>
+public class bsNetReqFriendAcceptRequest : bsNetReqBase
+{
+	//---- フィールド(リクエスト用)-----------------------------------------------------
+	private long m_request_id;
+
+	//---- フィールド(レスポンス用)-----------------------------------------------------
+	private Action<FriendAcceptRequestResultProtocol> m_callback;
+	private FriendAcceptRequestResultProtocol m_result;
+
+	public bsNetReqFriendAcceptRequest(Action<FriendAcceptRequestResultProtocol> callback, long request_id)
+	{
+		//---- リクエスト用フィールドに、指定された引数を設定する ----
+		m_request_id = request_id;
+
+		//---- 引数で指定されたコールバック関数を登録する ----
+		m_callback = callback;
+
+		//---- レスポンス用フィールドを生成する ----
+		m_result = bsNetUtil.CreateResultProtocol<FriendAcceptRequestResultProtocol>();
+	}
+
+	//---------------------------------------------------------------
+	// リクエスト登録メソッド
+	//---------------------------------------------------------------
+	public static void Request(Action<FriendAcceptRequestResultProtocol> callback,long request_id )
+	{
+		bsSingleton<bsNetworkManager>.Instance.Request(
+			new bsNetReqFriendAcceptRequest(callback, request_id));
+	}
+
+	//---------------------------------------------------------------
+	// 応答結果取得
+	//---------------------------------------------------------------
+	public BaseResultProtocol GetResultBase()
+	{
+		return m_result;
+	}
+
+	//---------------------------------------------------------------
+	// 常設フラグ
+	//---------------------------------------------------------------
+	public bool IsSSKeyRequest()
+	{
+		// サーバSS鍵付与HTTPヘッダを使用するかどうか
+		return true;
+	}
+
+	public bool IsSSKeyResponse()
+	{
+		// サーバSS鍵付与HTTPヘッダを期待するかどうか
+		return true;
+	}
+
+	public bool IsOnlyLocal()
+	{
+		// サーバにリクエストを送るかどうか
+		// trueの場合RecvLocal()が、falseの場合Recv()が呼び出される
+		return false;
+	}
+
+	public bool IsFinished()
+	{
+		return true;
+	}
+
+	//---------------------------------------------------------------
+	// リクエストするPHP名を返します
+	//---------------------------------------------------------------
+	public string GetPhpName()
+	{
+		return "friend_accept_request.php";
+	}
+
+
+	//---------------------------------------------------------------
+	// 送信json作成
+	//---------------------------------------------------------------
+	public bool AddParam( bsJsonForm form )
+	{
+		form.AddField("request_id",m_request_id);
+
+		return true;
+	}
+
+	//---------------------------------------------------------------
+	// 受信パース処理
+	//---------------------------------------------------------------
+	public void Recv ( WWW www, int version, string jsonHeader, int bodyTop, BaseResultProtocol.HEADER header)
+	{
+		//---- リクエスト送信に成功した時の処理 ----
+		//---- ヘッダー情報を保存する ----
+		m_result.header = header;
+
+		//---- ボディ情報を保存する ----
+		m_result.body = bsJsonMapper.ToObject<FriendAcceptRequestResultProtocol.BODY>(jsonHeader);
+
+		// userIds collects only the users whose reference data deserialized and who are not the
+		// current user. The friend list is filtered against it below.
+		List<long>								userIds				= new List<long>();
+		List<bsNetUserReferenceData>			userReferenceData	= new List<bsNetUserReferenceData> ();
+
+		if( m_result.body.user_reference_data_array != null )
+		{
+			foreach (bsNetUserReferenceDataString userReferenceString in m_result.body.user_reference_data_array)
+			{
+				bsNetUserReferenceData data = LocalUserData.DeserializeNetUserReferenceDataa(userReferenceString.data);
+				if (data != null)
+				{
+					if( data.user_id != bsSingleton<LocalUserData>.Instance.User.user_id )	// 自分自身のデータは除く
+					{
+						userReferenceData.Add( data );
+						userIds.Add( data.user_id );
+					}
+				}
+			}
+		}
+
+		// ユーザ情報が自分自身かnullのフレンドリストは除く
+		for(int i=m_result.body.friend_list.Count-1; 0<=i; --i)
+		{
+			if( userIds.Contains( m_result.body.friend_list[i].user_id ) )
+			{
+				continue;
+			}
+			m_result.body.friend_list.RemoveAt( i );
+		}
+
+		m_result.user_reference_data_array = userReferenceData;
+		// The request list, the references and the friend list are all replaced in local data from
+		// this reply.
+		bsSingleton<LocalUserData>.Instance.FriendRequest.Set( m_result.body.friend_request_array );
+		bsSingleton<LocalUserData>.Instance.NetUserReference.Set( userReferenceData );
+		bsSingleton<LocalUserData>.Instance.Friend.CreateFriendList( m_result.body.friend_list );
+	}
+
+	//---------------------------------------------------------------
+	// エラーパース処理
+	//---------------------------------------------------------------
+	public void Err (BaseResultProtocol.HEADER header)
+	{
+		//---- リクエスト送信に失敗した時の処理 ----
+		//---- ヘッダー情報を保存する ----
+		m_result.header = header;
+
+		Debug.Log("FriendAcceptRequest failed.");
+	}
+
+	//---------------------------------------------------------------
+	// コールバック処理
+	//---------------------------------------------------------------
+	public void RunCallback()
+	{
+		//---- コールバック関数を実行する ----
+		if (m_callback != null) {
+			m_callback(m_result);
+		}
+	}
+
+	//---------------------------------------------------------------
+	// local server
+	//---------------------------------------------------------------
+	public void RecvLocal()
+	{
+		// The offline path echoes the current local friend data unchanged. Accepting is not
+		// simulated.
+		m_result = bsNetUtil.CreateResultProtocol<FriendAcceptRequestResultProtocol>();
+		m_result.header = new BaseResultProtocol.HEADER();
+		m_result.body = new FriendAcceptRequestResultProtocol.BODY();
+
+		m_result.header.result			= Table.eResponseCodeTable.SUCCESS;
+		m_result.body.friend_list		= bsSingleton<LocalUserData>.Instance.Friend.GetFriendList();
+		m_result.user_reference_data_array = bsSingleton<LocalUserData>.Instance.NetUserReference.NetUserReferenceData;
+		m_result.body.friend_request_array = bsSingleton<LocalUserData>.Instance.FriendRequest.FriendRequestData;
+	}
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+[ExecuteInEditMode]
+public sealed class bsProfiler : MonoBehaviour
+{
+}

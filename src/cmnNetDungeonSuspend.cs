@@ -1,0 +1,86 @@
+using UnityEngine;
+using System.Collections.Generic;
+
+/// <summary>
+/// Suspends the current run with an empty request data object.
+/// </summary>
+public class cmnNetDungeonSuspend : cmnNetBase
+{
+	public delegate bool ResponseDungeonSuspend(DungeonSuspendResultProtocol _result);
+
+	private ResponseDungeonSuspend m_callback;
+
+	public cmnNetDungeonSuspend(ResponseDungeonSuspend callback)
+	{
+		m_callback = callback;
+		// The same object is reused on retry, so both sends carry identical content.
+		ReqData = new bsNetReqDungeonSuspend.RequestData();
+		bsNetReqDungeonSuspend.Request(OnResponseDungeonSuspend, ReqData);
+	}
+
+	private bsNetReqDungeonSuspend.RequestData ReqData { get; set; }
+
+	public override bool SessionRetryAfterRequest()
+	{
+		bsNetReqDungeonSuspend.Request(OnResponseDungeonSuspend, ReqData);
+		return true;
+	}
+
+	public void OnResponseDungeonSuspend(DungeonSuspendResultProtocol result)
+	{
+		cmnUINetGuide.Close();
+
+		if (m_callback != null) {
+			if (!m_callback(result)) {
+				return;
+			}
+		}
+		if (result.header.result == (int)DungeonSuspendResultProtocol.ResultType.SUCCESS) {
+			Result = RESULT.SUCCESS;
+		} else {
+			ErrorHandling(result);
+		}
+	}
+
+	protected override bool ErrorHandlingUnique(BaseResultProtocol result)
+	{
+		Debug.Log("ErrorHandlingUnique\n");
+		return false;
+	}
+
+	/// <summary>
+	/// Fills the state list from the party's apply context through the reference.
+	/// </summary>
+	private void MakeApplyStatus(ref List<bsNetReqDungeonSuspend.State> state, dunOpePartyApplyContext apply)
+	{
+		apply.Store(ref state);
+	}
+
+	/// <summary>
+	/// Index 0 is mage, 1 priest, 2 special; any other index logs an error and returns null.
+	/// </summary>
+	private List<int> MakeSpellCount(gdCharacter ch, int index)
+	{
+		sbyte[] cnt = null;
+		switch (index) {
+		case 0:
+			cnt = ch.spell.mage;
+			break;
+		case 1:
+			cnt = ch.spell.pri;
+			break;
+		case 2:
+			cnt = ch.spell.spe;
+			break;
+		default:
+			Debug.LogError("unknown index");
+			return null;
+		}
+		List<int> res = new List<int>();
+		// Each sbyte count is widened to int for the request list.
+		for (int i = 0; i < cnt.Length; ++i) {
+			res.Add(cnt[i]);
+		}
+		return res;
+	}
+}

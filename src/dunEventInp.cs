@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// Base for raw player input events.
+/// </summary>
+public abstract class dunEventInp : dunEvent
+{
+	protected dunEventInp() { }
+}

@@ -1,0 +1,16 @@
+using UnityEngine;
+using System.Collections.Generic;
+using MapManagerSimu;
+
+/// <summary>
+/// Switch reaction; Reaction always returns false.
+/// </summary>
+public sealed class dunEventReacSwitch : dunEventReac
+{
+	public dunEventReacSwitch() { }
+
+	public override bool Reaction(ref List<dunOpeBase> list)
+	{
+		return false;
+	}
+}
