@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Table;
-using UnityEngine.SocialPlatforms;
 
 public class CharaFigureEquipInfo
 {

@@ -1,5 +1,3 @@
-using Constant;
-using Galvitia;
 using Table;
 using UnityEngine;
 

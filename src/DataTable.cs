@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ProtocolBase;
 
 /// <summary>
 /// Generic list-backed record table. LastId tracks the highest id seen so that new local records

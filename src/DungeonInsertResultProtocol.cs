@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using Franchise;
-using Protocol;
 
 /// <summary>
 /// Reply to starting a dungeon. The top-level dungeon_id is an int, while the one in the body is a

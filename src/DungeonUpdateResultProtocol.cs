@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using Galvitia;
 
 /// <summary>
 /// Result of a dungeon update; the body carries every saved record the update may have changed.

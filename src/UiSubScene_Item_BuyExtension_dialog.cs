@@ -2,9 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
-using Boltac;
 using MvItemUtil;
-using RBR_Item_Shop;
 using Table;
 
 // MEMO:機能拡張用.機能拡張購入専用の.

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-using Boltac;
 using MvItemUtil;
-using RBR_Item_Shop;
 using Table;
 
 /**

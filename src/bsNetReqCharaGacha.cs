@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using Constant;
-using Galvitia;
 using Table;
 using UnityEngine;
 

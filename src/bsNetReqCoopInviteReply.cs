@@ -1,5 +1,4 @@
 using System;
-using Protocol;
 
 /// <summary>
 /// Request for answering a co-op dungeon invite. This one always goes to the server, since

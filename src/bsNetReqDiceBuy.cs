@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Protocol;
-using Master;
 
 public class DiceBuyResultProtocol : BaseResultProtocol
 {

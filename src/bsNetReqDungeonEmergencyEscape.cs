@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Master;
-using Protocol;
 
 public class DungeonEmergencyEscapeResultProtocol : BaseResultProtocol
 {

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using System.Collections.Generic;
-using Protocol;
 
 /// <summary>
 /// Request for buying a capacity extension with jewels. IsOnlyLocal returns true, so the purchase

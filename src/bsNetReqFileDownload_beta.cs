@@ -2,7 +2,6 @@ using UnityEngine;
 using System;
 using System.Collections.Generic;
 using System.IO;
-using Protocol;
 
 /// <summary>
 /// Result for a file download. It holds the raw bytes instead of a JSON body.

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using System.Collections.Generic;
-using Protocol;
 
 /// <summary>
 /// The server body carries user reference data as strings. The outer user_reference_data_array of

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using System.Collections.Generic;
-using Protocol;
 
 /// <summary>
 /// Friend list result. The body holds the reference strings and the outer field holds their

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using UnityEngine;
 
-using MasterDataTable;
-using MasterDataTable.UserData;
 
 /// <summary>
 /// ロストキャラ手続きお願い.

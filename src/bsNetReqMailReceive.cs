@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-using MasterDataTable.UserData;
 
 /// <summary>
 /// メール受信レスポンス.

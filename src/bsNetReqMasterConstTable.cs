@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-using MasterDataTable;
-using MasterDataTable.UserData;
 using System.IO;
 
 //.

@@ -1,10 +1,7 @@
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using bbProto;
 using UnityEngine;
-using MiniJSON;
-using fsSerializer;
 using Table;
 using LitJson;
 

@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
-using Network;
-using Enemy;
 using Table;
-using Quest;
 
 public class cmnUIDialogLvup : MonoBehaviour {
 	private static cmnUIDialogLvup _instance = null;

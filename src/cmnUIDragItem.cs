@@ -1,5 +1,4 @@
 using UnityEngine;
-using Quest;
 
 
 public class cmnUIDragItem : UIDragDropItem

@@ -1,4 +1,3 @@
-using Galvitia;
 using UnityEngine;
 using Table;
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System;
 using UnityEngine;
-using Boomlagoon.JSON;
 
 // 文字列取得
 public class cmnUIString : MonoBehaviour 

@@ -1,4 +1,3 @@
-using gd_util.universal.util;
 using UnityEngine;
 using Table;
 

@@ -1,5 +1,4 @@
 using UnityEngine;
-using TouchEvent;
 
 /// <summary>
 /// Camera state for two-finger panning and pinch zoom, with inertia after release, clamped to the

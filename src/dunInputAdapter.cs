@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Utage;
 using Table;
 using TBL = Table;
 

@@ -1,11 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
  using System;
-using Util;
 
-using magaimodel;
-using magaiview;
-using magaiviewmodel;
 using Table;
 using UnityEngine;
 

@@ -5,8 +5,6 @@ using System.Collections;
 using UnityEngine;
 using gdUserDataCommon;
 using Table;
-using bgFacePartsManagement;
-using Master;
 using MvItemUtil;
 
 public class dunUIListItem : MonoBehaviour

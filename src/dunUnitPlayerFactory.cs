@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using melvazo.Character;
 
 using UnityEngine;
 

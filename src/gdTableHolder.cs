@@ -1,5 +1,4 @@
 using System;
-using Master;
 
 /// <summary>
 /// Holds every master table as a ScriptableObject loaded from Resources. Each property is null
@@ -191,15 +190,15 @@ public class gdTableHolder : bsSingleton<gdTableHolder>
 		CreateDownloadTable();
 
 		/* テーブル作成 */
-		Master.Table.eResponseCodeTable.Create();
+		Table.eResponseCodeTable.Create();
 		// Follows eResponseCodeTable.Create. Keep the pair in this order, after the tables have
 		// been loaded.
-		Master.Table.eResponseCodeTable_BehaviorType.Create();
+		Table.eResponseCodeTable_BehaviorType.Create();
 
 		// The sound builders also run only after SoundBGM and SoundSE have been assigned by
 		// CreateDownloadTable.
-		Master.Table.eSoundBGMTable.Create();
-		Master.Table.eSoundSETable.Create();
+		Table.eSoundBGMTable.Create();
+		Table.eSoundSETable.Create();
 
 		// UI演出テーブルの作成
 		bsSingleton<bsEffectUiManager>.CreateInstance();
@@ -387,7 +386,7 @@ public class gdTableHolder : bsSingleton<gdTableHolder>
         DungeonDifficulty = CreateTable<Table.MvTable_DungeonDifficultyTable>( false, "Table/DungeonDifficultyTable" );
 
 		// 定数テーブルを読み込みへ書き換えする
-		Master.Table.ConstTable.UpdateConstTable();
+		Table.ConstTable.UpdateConstTable();
 	}
 
 	/// <summary>

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using UMonster.Networking;
-using MyNetworkMessages.General;
 using MvItemUtil;
 using Table;
 /// <summary>

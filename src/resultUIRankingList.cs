@@ -2,7 +2,6 @@ using UnityEngine;
 using System;
 using System.Collections.Generic;
 using Table;
-using gd;
 
 /// <summary>
 /// Shows the ranking-point breakdown for the last run, with one row per RankPointList entry and a

@@ -1,7 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using gd;
-using Network;
 using Table;
 
 /// <summary>

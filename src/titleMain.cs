@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Table;
-using gd;
 
 /// <summary>
 /// Title screen. It handles server choice, the "use server data" toggle, login, NPC sync, the

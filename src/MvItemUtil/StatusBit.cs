@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
-using UnityEngine.EventSystems;
 using Random = System.Random;
-using ValvarenUtil;
-using MvUtilScript;
 
 namespace MvItemUtil {
 	//--------------------------------------

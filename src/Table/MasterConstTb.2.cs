@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using MasterConstTbResultProtocol;
+using static MasterConstTbResultProtocol;
 using TableFunc;
 using UnityEngine;
 

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
-using MasterConstTbResultProtocol;
+using static MasterConstTbResultProtocol;
 namespace Table
 {
 	/// <summary>

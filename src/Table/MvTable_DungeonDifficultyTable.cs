@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
 using TableFunc;
-using Galvitia;
 using System;
 
 namespace Table

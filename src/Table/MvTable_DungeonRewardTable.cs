@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using TableFunc;
-using Galvitia;
 using System;
 
 namespace Table

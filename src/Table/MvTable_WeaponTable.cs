@@ -2,10 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using Tables;
-using Protocol;
-using GameMasterTable;
-using MasterConstTbResultProtocol;
+using static MasterConstTbResultProtocol;
 
 namespace Table{
 	

@@ -1,4 +1,3 @@
-using Tables;
 
 namespace Table{
 	/// <summary>

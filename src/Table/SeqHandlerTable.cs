@@ -1,5 +1,5 @@
 using UnityEngine;
-using MasterConstTbResultProtocol;
+using static MasterConstTbResultProtocol;
 namespace Table{
 			/// <summary>
 			/// Static lookup of named sequence effect codes. It holds either a table from server

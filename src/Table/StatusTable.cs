@@ -8,7 +8,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using TableFunc;
 
-using MasterConstTbResultProtocol;
+using static MasterConstTbResultProtocol;
 
 namespace Table {
 	/// <summary>

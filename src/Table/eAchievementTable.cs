@@ -1,6 +1,6 @@
 using UnityEngine;
 
-using MasterConstTbResultProtocol;
+using static MasterConstTbResultProtocol;
 
 namespace Table
 {

@@ -1,6 +1,6 @@
 namespace Table
 {
-	using MasterConstTbResultProtocol;
+	using static MasterConstTbResultProtocol;
 	
 	public static partial class eAssetBundleTable
 	{

@@ -1,7 +1,7 @@
 /// <summary>
 /// テーブル宣言.
 /// </summary>
-using MasterConstTbResultProtocol;
+using static MasterConstTbResultProtocol;
 
 namespace Table
 {

@@ -1,4 +1,4 @@
-using MasterConstTbResultProtocol;
+using static MasterConstTbResultProtocol;
 
 namespace Table
 {

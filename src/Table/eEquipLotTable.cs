@@ -12,12 +12,12 @@ namespace Table
         /// change is seen by every accessor at once. While it is null, every accessor throws a
         /// NullReferenceException.
         /// </summary>
-        public static Table.MasterConstTbResultProtocol.MASTER_ConstEquipLotTable_a table = null;
+        public static MasterConstTbResultProtocol.MASTER_ConstEquipLotTable_a table = null;
         /// <summary>
         /// Stores the given master-data object as it is, replacing whatever was held before.
         /// Passing null leaves the facade empty again, and IsNull then reports true.
         /// </summary>
-        public static void Create( Table.MasterConstTbResultProtocol.MASTER_ConstEquipLotTable_a _table )
+        public static void Create( MasterConstTbResultProtocol.MASTER_ConstEquipLotTable_a _table )
         {
             table = _table;
         }
@@ -32,7 +32,7 @@ namespace Table
         /// </summary>
         public static void Create()
         {
-            table = new Table.MasterConstTbResultProtocol.MASTER_ConstEquipLotTable_a();
+            table = new MasterConstTbResultProtocol.MASTER_ConstEquipLotTable_a();
             // Zero is kept for NULL, so a field left at its default int value reads the same as
             // the NULL identifier.
             table.NULL = 0;

@@ -1,5 +1,5 @@
 namespace Table {
-    using MasterConstTbResultProtocol;
+    using static MasterConstTbResultProtocol;
 
     public static partial class eEquipTable {
         /// <summary>

@@ -1,7 +1,7 @@
 /// <summary>マスタ：装備定数テーブル　解析クラス</summary>
 namespace Table
 {
-	using MasterConstTbResultProtocol;
+	using static MasterConstTbResultProtocol;
 
 	public static partial class eEquipTable
 	{

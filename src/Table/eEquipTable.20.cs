@@ -1,5 +1,4 @@
 using UnityEngine;
-using MasterConst;
 namespace Table{
 	public static partial class eEquipTable
 	{

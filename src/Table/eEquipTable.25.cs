@@ -1,4 +1,3 @@
-using MaterClassTableBase;
 
 namespace Table
 {

@@ -1,6 +1,5 @@
 using UnityEngine;
-using DownloadResultProtocol;
-using MasterConstTbResultProtocol;
+using static MasterConstTbResultProtocol;
 namespace Table 
 {
 	//==============================================================

@@ -1,7 +1,5 @@
 using UnityEngine;
-using Master;
-using MessagePack;
-using MasterConstTbResultProtocol;
+using static MasterConstTbResultProtocol;
 
 namespace Table
 {

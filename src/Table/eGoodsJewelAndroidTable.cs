@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using CycleMenu;
 
 //EnumNames,EnumReferences項目対応
 namespace Table {

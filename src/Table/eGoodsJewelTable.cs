@@ -1,5 +1,4 @@
 using UnityEngine;
-using CycleMenu;
 
 //EnumNames,EnumReferences項目対応
 namespace Table {

@@ -1,5 +1,5 @@
 using UnityEngine;
-using MasterConstTbResultProtocol;
+using static MasterConstTbResultProtocol;
 
 namespace Table
 {

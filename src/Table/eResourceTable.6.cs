@@ -1,5 +1,5 @@
 using Table;
-using MasterConstTbResultProtocol;
+using static MasterConstTbResultProtocol;
 
 namespace Table
 {

@@ -1,6 +1,5 @@
 using System.Security.Cryptography;
 
-using Btldb;
 
 /// <summary>
 /// 各種テーブル

@@ -5,7 +5,7 @@
 using UnityEngine;
 using TableFunc;
 
-using MasterConstTbResultProtocol;
+using static MasterConstTbResultProtocol;
 
 namespace Table {
 	/// <summary>

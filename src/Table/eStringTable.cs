@@ -1,4 +1,3 @@
-using TableUtility;
 
 
 namespace Table {

@@ -1,5 +1,4 @@
-using MasterConstTbAccessProtocol;
-using MasterConstTbResultProtocol;
+using static MasterConstTbResultProtocol;
 
 namespace Table {
 /// <summary>
