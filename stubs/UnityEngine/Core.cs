@@ -173,17 +173,22 @@ namespace UnityEngine
 		public static Color ambientLight { get; set; }
 	}
 
+	// The project's layer names live in its settings, which are not here: the engine's own layers are
+	// fixed, and any other name gets the next free user layer (8..31) the first time it is asked for.
 	public struct LayerMask
 	{
-		private static readonly string[] s_Names = { "Default", "TransparentFX", "Ignore Raycast", "", "Water", "UI" };
-
-		public int value;
+		private static readonly string[] s_Names = { "Default", "TransparentFX", "Ignore Raycast", "", "Water", "UI", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "" };
 
 		public static int NameToLayer(string layerName)
 		{
+			if (string.IsNullOrEmpty(layerName)) { return -1; }
 			for (int i = 0; i < s_Names.Length; i++)
 			{
-				if (s_Names[i].Length > 0 && s_Names[i] == layerName) { return i; }
+				if (s_Names[i] == layerName) { return i; }
+			}
+			for (int i = 8; i < s_Names.Length; i++)
+			{
+				if (s_Names[i].Length == 0) { s_Names[i] = layerName; return i; }
 			}
 			return -1;
 		}
@@ -192,9 +197,6 @@ namespace UnityEngine
 		{
 			return layer >= 0 && layer < s_Names.Length ? s_Names[layer] : string.Empty;
 		}
-
-		public static implicit operator int(LayerMask mask) { return mask.value; }
-		public static implicit operator LayerMask(int intVal) { LayerMask m; m.value = intVal; return m; }
 	}
 
 	public class UnityException : Exception

@@ -356,6 +356,13 @@ namespace UnityEngine
 		public static int Min(int a, int b) { return a < b ? a : b; }
 		public static float Max(float a, float b) { return a > b ? a : b; }
 		public static int Max(int a, int b) { return a > b ? a : b; }
+		public static int Max(params int[] values)
+		{
+			if (values.Length == 0) { return 0; }
+			int m = values[0];
+			for (int i = 1; i < values.Length; i++) { if (values[i] > m) { m = values[i]; } }
+			return m;
+		}
 		public static float Round(float f) { return (float)Math.Round(f); }
 		public static int RoundToInt(float f) { return (int)Math.Round(f); }
 		public static float Floor(float f) { return (float)Math.Floor(f); }

@@ -107,6 +107,14 @@ namespace UnityEngine
 			return found.ToArray();
 		}
 
+		public static T[] FindObjectsOfType<T>() where T : Object
+		{
+			Object[] all = FindObjectsOfType(typeof(T));
+			T[] result = new T[all.Length];
+			for (int i = 0; i < all.Length; i++) { result[i] = (T)all[i]; }
+			return result;
+		}
+
 		public static Object FindObjectOfType(Type type)
 		{
 			Object[] all = FindObjectsOfType(type);
