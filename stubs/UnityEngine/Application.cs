@@ -6,11 +6,6 @@ namespace UnityEngine
 {
 	public enum RuntimePlatform
 	{
-		OSXEditor = 0,
-		OSXPlayer = 1,
-		WindowsPlayer = 2,
-		WindowsEditor = 7,
-		IPhonePlayer = 8,
 		Android = 11,
 		LinuxPlayer = 13
 	}
@@ -21,8 +16,6 @@ namespace UnityEngine
 		internal static string s_PendingLevel;
 
 		public static string loadedLevelName { get { return s_LoadedLevelName; } }
-
-		public static bool isPlaying { get { return true; } }
 
 		public static RuntimePlatform platform { get { return RuntimePlatform.LinuxPlayer; } }
 

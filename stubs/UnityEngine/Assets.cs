@@ -8,28 +8,18 @@ namespace UnityEngine
 {
 	public enum TextureFormat
 	{
-		Alpha8 = 1,
-		ARGB4444 = 2,
-		RGB24 = 3,
-		RGBA32 = 4,
-		ARGB32 = 5,
-		RGB565 = 7
+		ARGB32 = 5
 	}
 
 	public enum FilterMode
 	{
-		Point = 0,
-		Bilinear = 1,
-		Trilinear = 2
+		Point = 0
 	}
 
 	public enum MeshTopology
 	{
 		Triangles = 0,
-		Quads = 2,
-		Lines = 3,
-		LineStrip = 4,
-		Points = 5
+		LineStrip = 4
 	}
 
 	public class Texture : Object
@@ -46,17 +36,12 @@ namespace UnityEngine
 	{
 		private Color[] m_Pixels;
 
-		public Texture2D(int width, int height) : this(width, height, TextureFormat.RGBA32, true) { }
-
 		public Texture2D(int width, int height, TextureFormat format, bool mipmap)
 		{
 			m_Width = width;
 			m_Height = height;
-			this.format = format;
 			m_Pixels = new Color[Math.Max(0, width * height)];
 		}
-
-		public TextureFormat format { get; private set; }
 
 		public Color GetPixel(int x, int y)
 		{
@@ -73,7 +58,6 @@ namespace UnityEngine
 		}
 
 		public void Apply() { }
-		public void Apply(bool updateMipmaps) { }
 	}
 
 	public sealed class Shader : Object
@@ -110,23 +94,16 @@ namespace UnityEngine
 			m_Colors = new Dictionary<string, Color>(source.m_Colors);
 		}
 
-		public Material(string contents) : this((Shader)null) { }
-
-		internal Material() : this((Shader)null) { }
-
 		public Shader shader { get; set; }
 		public string[] shaderKeywords { get; set; }
 		public int renderQueue { get; set; }
 
 		public Color color { get { return GetColor("_Color"); } set { SetColor("_Color", value); } }
-		public Texture mainTexture { get { return GetTexture("_MainTex"); } set { SetTexture("_MainTex", value); } }
 
 		public void SetTexture(string propertyName, Texture texture) { m_Textures[propertyName] = texture; }
-		public Texture GetTexture(string propertyName) { Texture t; return m_Textures.TryGetValue(propertyName, out t) ? t : null; }
 		public void SetFloat(string propertyName, float value) { m_Floats[propertyName] = value; }
-		public float GetFloat(string propertyName) { float f; return m_Floats.TryGetValue(propertyName, out f) ? f : 0f; }
-		public void SetColor(string propertyName, Color color) { m_Colors[propertyName] = color; }
-		public Color GetColor(string propertyName) { Color c; return m_Colors.TryGetValue(propertyName, out c) ? c : Color.white; }
+		private void SetColor(string propertyName, Color color) { m_Colors[propertyName] = color; }
+		private Color GetColor(string propertyName) { Color c; return m_Colors.TryGetValue(propertyName, out c) ? c : Color.white; }
 	}
 
 	public sealed class Font : Object
@@ -145,12 +122,11 @@ namespace UnityEngine
 		public string text { get { return Encoding.UTF8.GetString(m_Bytes); } }
 		public byte[] bytes { get { return m_Bytes; } }
 
-		public override string ToString() { return text; }
 	}
 
 	public sealed class AnimationClip : Object
 	{
-		public float length { get; set; }
+		internal float length { get; set; }
 	}
 
 	public struct BoneWeight
@@ -251,19 +227,11 @@ namespace UnityEngine
 			bounds = b;
 		}
 
-		public void RecalculateNormals() { normals = new Vector3[m_Vertices.Length]; }
-
-		public void Clear()
-		{
-			m_Vertices = new Vector3[0];
-			triangles = new int[0];
-		}
 	}
 
 	public class AsyncOperation : YieldInstruction
 	{
-		public bool isDone { get; internal set; }
-		public float progress { get { return isDone ? 1f : 0f; } }
+		internal bool isDone { get; set; }
 	}
 
 	public sealed class AssetBundleRequest : AsyncOperation
@@ -287,7 +255,7 @@ namespace UnityEngine
 			return ab;
 		}
 
-		public Object Load(string name, Type type)
+		private Object Load(string name, Type type)
 		{
 			if (m_Unloaded) { return null; }
 			return Resources.Placeholder(name, type);

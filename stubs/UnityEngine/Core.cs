@@ -18,7 +18,7 @@ namespace UnityEngine
 		public static float deltaTime { get { return s_DeltaTime; } }
 		public static float unscaledDeltaTime { get { return Step; } }
 		public static float realtimeSinceStartup { get { return s_RealTime; } }
-		public static int frameCount { get { return s_FrameCount; } }
+		internal static int frameCount { get { return s_FrameCount; } }
 
 		public static float timeScale
 		{
@@ -51,22 +51,15 @@ namespace UnityEngine
 		public static void LogWarning(object message) { Console.WriteLine("Warning: " + Text(message)); }
 		public static void LogWarning(object message, Object context) { LogWarning(message); }
 		public static void LogError(object message) { Console.WriteLine("Error: " + Text(message)); }
-		public static void LogError(object message, Object context) { LogError(message); }
 		public static void LogException(Exception exception) { Console.WriteLine("Exception: " + exception); }
-		public static void LogException(Exception exception, Object context) { LogException(exception); }
 		public static void Break() { Console.WriteLine("Debug.Break"); }
+
+		public static bool isDebugBuild { get { return true; } }
 
 		public static void Assert(bool condition)
 		{
 			if (!condition) { Console.WriteLine("Error: Assertion failed"); }
 		}
-
-		public static void Assert(bool condition, object message)
-		{
-			if (!condition) { Console.WriteLine("Error: Assertion failed: " + Text(message)); }
-		}
-
-		public static bool isDebugBuild { get { return true; } }
 
 		private static string Text(object message) { return message == null ? "Null" : message.ToString(); }
 	}
@@ -109,15 +102,8 @@ namespace UnityEngine
 
 	public enum KeyCode
 	{
-		None = 0,
-		Backspace = 8,
-		Tab = 9,
-		Return = 13,
 		Escape = 27,
-		Space = 32,
 		F1 = 282,
-		F2 = 283,
-		F3 = 284,
 		F4 = 285
 	}
 
@@ -140,22 +126,17 @@ namespace UnityEngine
 		public TouchPhase phase;
 	}
 
+	// No input device here: no keys, buttons or touches.
 	public static class Input
 	{
-		internal static HashSet<KeyCode> s_Held = new HashSet<KeyCode>();
-		internal static List<Touch> s_Touches = new List<Touch>();
-
-		public static bool GetKey(KeyCode key) { return s_Held.Contains(key); }
+		public static bool GetKey(KeyCode key) { return false; }
 		public static bool GetKeyDown(KeyCode key) { return false; }
-		public static bool GetKeyUp(KeyCode key) { return false; }
 		public static bool GetMouseButton(int button) { return false; }
 		public static bool GetMouseButtonDown(int button) { return false; }
 		public static bool GetMouseButtonUp(int button) { return false; }
-		public static Vector3 mousePosition { get; internal set; }
-		public static int touchCount { get { return s_Touches.Count; } }
-		public static Touch GetTouch(int index) { return s_Touches[index]; }
-		public static Touch[] touches { get { return s_Touches.ToArray(); } }
-		public static bool multiTouchEnabled { get; set; }
+		public static Vector3 mousePosition { get { return Vector3.zero; } }
+		public static int touchCount { get { return 0; } }
+		public static Touch GetTouch(int index) { throw new ArgumentOutOfRangeException("index", "Index out of bounds."); }
 	}
 
 	public static class SystemInfo
@@ -171,6 +152,10 @@ namespace UnityEngine
 	public static class RenderSettings
 	{
 		public static Color ambientLight { get; set; }
+		public static bool fog { get; set; }
+		public static Color fogColor { get; set; }
+		public static float fogStartDistance { get; set; }
+		public static float fogEndDistance { get; set; }
 	}
 
 	// The project's layer names live in its settings, which are not here: the engine's own layers are
@@ -201,14 +186,11 @@ namespace UnityEngine
 
 	public class UnityException : Exception
 	{
-		public UnityException() { }
 		public UnityException(string message) : base(message) { }
-		public UnityException(string message, Exception innerException) : base(message, innerException) { }
 	}
 
 	public class MissingReferenceException : Exception
 	{
-		public MissingReferenceException() { }
 		public MissingReferenceException(string message) : base(message) { }
 	}
 
@@ -218,36 +200,14 @@ namespace UnityEngine
 	}
 
 	[AttributeUsage(AttributeTargets.Field)]
-	public sealed class HideInInspector : Attribute
-	{
-	}
-
-	[AttributeUsage(AttributeTargets.Field)]
 	public sealed class RangeAttribute : Attribute
 	{
-		public readonly float min;
-		public readonly float max;
-
-		public RangeAttribute(float min, float max) { this.min = min; this.max = max; }
+		public RangeAttribute(float min, float max) { }
 	}
 
 	[AttributeUsage(AttributeTargets.Class)]
 	public sealed class ExecuteInEditMode : Attribute
 	{
-	}
-
-	[AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
-	public sealed class RequireComponent : Attribute
-	{
-		public Type m_Type0;
-
-		public RequireComponent(Type requiredComponent) { m_Type0 = requiredComponent; }
-	}
-
-	[AttributeUsage(AttributeTargets.Class)]
-	public sealed class AddComponentMenu : Attribute
-	{
-		public AddComponentMenu(string menuName) { }
 	}
 }
 

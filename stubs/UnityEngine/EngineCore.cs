@@ -22,7 +22,6 @@ namespace UnityEngine
 			public MonoBehaviour target;
 			public string method;
 			public float time;
-			public float repeat;
 		}
 
 		// ---- registry ----
@@ -152,7 +151,7 @@ namespace UnityEngine
 					else
 					{
 						if (mb.m_Awoken && mb.m_Enabled) { CallMessage(mb, "OnDisable"); }
-						StopCoroutines(mb, null, null, null);
+						StopCoroutines(mb, null);
 					}
 				}
 			}
@@ -280,21 +279,19 @@ namespace UnityEngine
 			Coroutine co = new Coroutine();
 			co.m_Owner = owner;
 			co.m_MethodName = methodName;
-			co.m_Routine = routine;
 			co.m_Stack.Push(routine);
 			s_Coroutines.Add(co);
 			Advance(co);
 			return co;
 		}
 
-		internal static void StopCoroutines(MonoBehaviour owner, string methodName, IEnumerator routine, Coroutine which)
+		// Stops the owner's coroutines (those started by that name, or all).
+		internal static void StopCoroutines(MonoBehaviour owner, string methodName)
 		{
 			foreach (Coroutine co in s_Coroutines.ToArray())
 			{
 				if (co.m_Done || (object)co.m_Owner != (object)owner) { continue; }
 				if (methodName != null && co.m_MethodName != methodName) { continue; }
-				if (routine != null && co.m_Routine != routine) { continue; }
-				if (which != null && co != which) { continue; }
 				Finish(co);
 			}
 		}
@@ -371,25 +368,20 @@ namespace UnityEngine
 
 		// ---- Invoke ----
 
-		internal static void AddInvoke(MonoBehaviour target, string method, float time, float repeat)
+		internal static void AddInvoke(MonoBehaviour target, string method, float time)
 		{
 			InvokeEntry e = new InvokeEntry();
 			e.target = target;
 			e.method = method;
 			e.time = Time.time + time;
-			e.repeat = repeat;
 			s_Invokes.Add(e);
 		}
 
-		internal static void CancelInvoke(MonoBehaviour target, string method)
+		private static void CancelInvoke(MonoBehaviour target)
 		{
-			s_Invokes.RemoveAll(e => (object)e.target == (object)target && (method == null || e.method == method));
+			s_Invokes.RemoveAll(e => (object)e.target == (object)target);
 		}
 
-		internal static bool IsInvoking(MonoBehaviour target, string method)
-		{
-			return s_Invokes.Exists(e => (object)e.target == (object)target && (method == null || e.method == method));
-		}
 
 		private static void RunInvokes()
 		{
@@ -398,8 +390,7 @@ namespace UnityEngine
 				if (!s_Invokes.Contains(e)) { continue; }
 				if (e.target.m_Destroyed) { s_Invokes.Remove(e); continue; }
 				if (Time.time < e.time) { continue; }
-				if (e.repeat > 0f) { e.time += e.repeat; }
-				else { s_Invokes.Remove(e); }
+				s_Invokes.Remove(e);
 				MethodInfo m = FindMethod(e.target.GetType(), e.method);
 				if (m == null)
 				{
@@ -490,8 +481,8 @@ namespace UnityEngine
 
 		private static void ForgetBehaviour(MonoBehaviour mb)
 		{
-			StopCoroutines(mb, null, null, null);
-			CancelInvoke(mb, null);
+			StopCoroutines(mb, null);
+			CancelInvoke(mb);
 		}
 
 		// ---- Instantiate ----

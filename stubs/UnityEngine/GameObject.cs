@@ -13,12 +13,7 @@ namespace UnityEngine
 
 	public enum PrimitiveType
 	{
-		Sphere = 0,
-		Capsule = 1,
-		Cylinder = 2,
-		Cube = 3,
-		Plane = 4,
-		Quad = 5
+		Cube = 3
 	}
 
 	public sealed class GameObject : Object
@@ -29,6 +24,7 @@ namespace UnityEngine
 		private Transform m_Transform;
 
 		public int layer;
+		public bool isStatic;
 		public string tag = "Untagged";
 
 		public GameObject() : this("New Game Object") { }
@@ -39,11 +35,6 @@ namespace UnityEngine
 			m_Transform = (Transform)EngineCore.CreateComponent(this, typeof(Transform));
 			m_Components.Add(m_Transform);
 			EngineCore.Register(this);
-		}
-
-		public GameObject(string name, params Type[] components) : this(name)
-		{
-			foreach (Type t in components) { AddComponent(t); }
 		}
 
 		public Transform transform { get { return m_Transform; } }
@@ -121,16 +112,6 @@ namespace UnityEngine
 			return null;
 		}
 
-		public Component[] GetComponents(Type type)
-		{
-			List<Component> list = new List<Component>();
-			foreach (Component c in m_Components)
-			{
-				if (IsAlive(c) && type.IsInstanceOfType(c)) { list.Add(c); }
-			}
-			return list.ToArray();
-		}
-
 		public T[] GetComponents<T>()
 		{
 			List<T> list = new List<T>();
@@ -141,7 +122,7 @@ namespace UnityEngine
 			return list.ToArray();
 		}
 
-		public Component GetComponentInChildren(Type type)
+		internal Component GetComponentInChildren(Type type)
 		{
 			if (!activeInHierarchy) { return null; }
 			Component c = GetComponent(type);
@@ -157,18 +138,6 @@ namespace UnityEngine
 		public T GetComponentInChildren<T>()
 		{
 			return (T)(object)GetComponentInChildren(typeof(T));
-		}
-
-		public Component[] GetComponentsInChildren(Type type, bool includeInactive)
-		{
-			List<Component> list = new List<Component>();
-			CollectInChildren(type, includeInactive, list);
-			return list.ToArray();
-		}
-
-		public Component[] GetComponentsInChildren(Type type)
-		{
-			return GetComponentsInChildren(type, false);
 		}
 
 		public T[] GetComponentsInChildren<T>(bool includeInactive)
@@ -205,11 +174,10 @@ namespace UnityEngine
 		public Camera camera { get { return GetComponent<Camera>(); } }
 		public Collider collider { get { return GetComponent<Collider>(); } }
 		public ParticleSystem particleSystem { get { return GetComponent<ParticleSystem>(); } }
-		public AudioSource audio { get { return GetComponent<AudioSource>(); } }
 
 		// ---- messages ----
 
-		public void SendMessage(string methodName, object value, SendMessageOptions options)
+		private void SendMessage(string methodName, object value, SendMessageOptions options)
 		{
 			bool received = false;
 			foreach (Component c in m_Components.ToArray())
@@ -228,8 +196,6 @@ namespace UnityEngine
 			}
 		}
 
-		public void SendMessage(string methodName, object value) { SendMessage(methodName, value, SendMessageOptions.RequireReceiver); }
-		public void SendMessage(string methodName) { SendMessage(methodName, null, SendMessageOptions.RequireReceiver); }
 		public void SendMessage(string methodName, SendMessageOptions options) { SendMessage(methodName, null, options); }
 
 		// ---- find ----
@@ -277,19 +243,6 @@ namespace UnityEngine
 			}
 			return null;
 		}
-
-		public static GameObject FindWithTag(string tag)
-		{
-			foreach (GameObject go in EngineCore.AllGameObjects())
-			{
-				if (go.activeInHierarchy && go.tag == tag) { return go; }
-			}
-			return null;
-		}
-
-		public static GameObject FindGameObjectWithTag(string tag) { return FindWithTag(tag); }
-
-		public bool CompareTag(string tag) { return this.tag == tag; }
 
 		public static GameObject CreatePrimitive(PrimitiveType type)
 		{

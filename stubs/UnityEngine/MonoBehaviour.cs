@@ -16,19 +16,10 @@ namespace UnityEngine
 		public WaitForSeconds(float seconds) { m_Seconds = seconds; }
 	}
 
-	public sealed class WaitForEndOfFrame : YieldInstruction
-	{
-	}
-
-	public sealed class WaitForFixedUpdate : YieldInstruction
-	{
-	}
-
 	public sealed class Coroutine : YieldInstruction
 	{
 		internal MonoBehaviour m_Owner;
 		internal string m_MethodName;
-		internal IEnumerator m_Routine;
 		internal Stack<IEnumerator> m_Stack = new Stack<IEnumerator>();
 		internal object m_Wait;
 		internal float m_ResumeTime;
@@ -42,8 +33,6 @@ namespace UnityEngine
 	{
 		internal bool m_Awoken;
 		internal bool m_Started;
-
-		public bool useGUILayout = true;
 
 		// ---- coroutines ----
 
@@ -75,31 +64,13 @@ namespace UnityEngine
 
 		public Coroutine StartCoroutine(string methodName) { return StartCoroutine(methodName, null); }
 
-		public Coroutine StartCoroutine_Auto(IEnumerator routine) { return StartCoroutine(routine); }
+		public void StopCoroutine(string methodName) { EngineCore.StopCoroutines(this, methodName); }
 
-		public void StopCoroutine(string methodName) { EngineCore.StopCoroutines(this, methodName, null, null); }
-
-		public void StopCoroutine(IEnumerator routine) { EngineCore.StopCoroutines(this, null, routine, null); }
-
-		public void StopCoroutine(Coroutine routine) { EngineCore.StopCoroutines(this, null, null, routine); }
-
-		public void StopAllCoroutines() { EngineCore.StopCoroutines(this, null, null, null); }
+		public void StopAllCoroutines() { EngineCore.StopCoroutines(this, null); }
 
 		// ---- Invoke ----
 
-		public void Invoke(string methodName, float time) { EngineCore.AddInvoke(this, methodName, time, -1f); }
-
-		public void InvokeRepeating(string methodName, float time, float repeatRate) { EngineCore.AddInvoke(this, methodName, time, repeatRate); }
-
-		public void CancelInvoke() { EngineCore.CancelInvoke(this, null); }
-
-		public void CancelInvoke(string methodName) { EngineCore.CancelInvoke(this, methodName); }
-
-		public bool IsInvoking(string methodName) { return EngineCore.IsInvoking(this, methodName); }
-
-		public bool IsInvoking() { return EngineCore.IsInvoking(this, null); }
-
-		public static void print(object message) { Debug.Log(message); }
+		public void Invoke(string methodName, float time) { EngineCore.AddInvoke(this, methodName, time); }
 	}
 
 	public class ScriptableObject : Object
@@ -115,12 +86,6 @@ namespace UnityEngine
 		public static T CreateInstance<T>() where T : ScriptableObject
 		{
 			return (T)CreateInstance(typeof(T));
-		}
-
-		public static ScriptableObject CreateInstance(string className)
-		{
-			Type t = EngineCore.FindType(className);
-			return t == null ? null : CreateInstance(t);
 		}
 	}
 }

@@ -29,8 +29,6 @@ namespace UnityEngine
 		internal virtual string GetName() { return m_Name; }
 		internal virtual void SetName(string value) { m_Name = value ?? string.Empty; }
 
-		public int GetInstanceID() { return m_InstanceID; }
-
 		internal static bool IsAlive(Object o)
 		{
 			return (object)o != null && !o.m_Destroyed;
@@ -69,8 +67,6 @@ namespace UnityEngine
 
 		public static void Destroy(Object obj) { Destroy(obj, 0f); }
 
-		public static void DestroyObject(Object obj, float t) { Destroy(obj, t); }
-
 		public static void DestroyObject(Object obj) { Destroy(obj, 0f); }
 
 		public static void DestroyImmediate(Object obj)
@@ -78,8 +74,6 @@ namespace UnityEngine
 			if ((object)obj == null) { return; }
 			EngineCore.DestroyNow(obj);
 		}
-
-		public static void DestroyImmediate(Object obj, bool allowDestroyingAssets) { DestroyImmediate(obj); }
 
 		public static void DontDestroyOnLoad(Object target)
 		{

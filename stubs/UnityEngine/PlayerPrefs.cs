@@ -80,7 +80,6 @@ namespace UnityEngine
 			object v;
 			return Values.TryGetValue(key, out v) && v is int ? (int)v : defaultValue;
 		}
-		public static int GetInt(string key) { return GetInt(key, 0); }
 		public static void SetInt(string key, int value) { Values[key] = value; }
 
 		public static float GetFloat(string key, float defaultValue)
@@ -88,7 +87,6 @@ namespace UnityEngine
 			object v;
 			return Values.TryGetValue(key, out v) && v is float ? (float)v : defaultValue;
 		}
-		public static float GetFloat(string key) { return GetFloat(key, 0f); }
 		public static void SetFloat(string key, float value) { Values[key] = value; }
 
 		public static string GetString(string key, string defaultValue)

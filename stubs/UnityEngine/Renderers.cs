@@ -18,12 +18,6 @@ namespace UnityEngine
 			set { if (m_Materials.Length == 0) { m_Materials = new Material[1]; } m_Materials[0] = value; }
 		}
 
-		public Material[] sharedMaterials
-		{
-			get { return (Material[])m_Materials.Clone(); }
-			set { m_Materials = value == null ? new Material[0] : (Material[])value.Clone(); m_Instanced = false; }
-		}
-
 		// As the engine: the first read gives this renderer its own copies of the materials.
 		public Material material
 		{
@@ -34,7 +28,7 @@ namespace UnityEngine
 		public Material[] materials
 		{
 			get { Instance(); return (Material[])m_Materials.Clone(); }
-			set { sharedMaterials = value; m_Instanced = true; }
+			set { m_Materials = value == null ? new Material[0] : (Material[])value.Clone(); m_Instanced = true; }
 		}
 
 		private void Instance()
@@ -60,7 +54,6 @@ namespace UnityEngine
 	public class SkinnedMeshRenderer : Renderer
 	{
 		public Transform[] bones { get; set; } = new Transform[0];
-		public Mesh sharedMesh { get; set; }
 	}
 
 	public sealed class MeshFilter : Component
@@ -107,11 +100,6 @@ namespace UnityEngine
 
 		public struct Particle
 		{
-			public Vector3 position;
-			public Vector3 velocity;
-			public float lifetime;
-			public float startLifetime;
-			public float size;
 			public Color32 color;
 		}
 
@@ -125,9 +113,7 @@ namespace UnityEngine
 		public bool isPlaying { get; private set; }
 
 		public void Play() { isPlaying = true; }
-		public void Play(bool withChildren) { Play(); if (withChildren) { foreach (ParticleSystem p in GetComponentsInChildren<ParticleSystem>()) { p.isPlaying = true; } } }
-		public void Stop() { isPlaying = false; }
-		public void Stop(bool withChildren) { Stop(); if (withChildren) { foreach (ParticleSystem p in GetComponentsInChildren<ParticleSystem>()) { p.isPlaying = false; } } }
+		public void Stop(bool withChildren) { isPlaying = false; if (withChildren) { foreach (ParticleSystem p in GetComponentsInChildren<ParticleSystem>()) { p.isPlaying = false; } } }
 
 		public int GetParticles(Particle[] particles)
 		{
@@ -153,13 +139,7 @@ namespace UnityEngine
 	public sealed class Camera : Behaviour
 	{
 		public float fieldOfView { get; set; } = 60f;
-		public float nearClipPlane { get; set; } = 0.3f;
-		public float farClipPlane { get; set; } = 1000f;
-		public bool orthographic { get; set; }
-		public float orthographicSize { get; set; } = 5f;
 		public Rect rect { get; set; } = new Rect(0f, 0f, 1f, 1f);
-		public float depth { get; set; }
-		public int cullingMask { get; set; } = -1;
 
 		// The first enabled camera tagged MainCamera.
 		public static Camera main
@@ -175,17 +155,17 @@ namespace UnityEngine
 			}
 		}
 
-		public Rect pixelRect
+		private Rect pixelRect
 		{
 			get { Rect r = rect; return new Rect(r.x * Screen.width, r.y * Screen.height, r.width * Screen.width, r.height * Screen.height); }
 		}
 
-		public float aspect { get { Rect p = pixelRect; return p.height > 0f ? p.width / p.height : 1f; } }
+		private float aspect { get { Rect p = pixelRect; return p.height > 0f ? p.width / p.height : 1f; } }
 
-		// Half extents of the view at distance 1 (perspective) or of the ortho box.
+		// Half extents of the view at distance z.
 		private Vector2 HalfExtents(float z)
 		{
-			float h = orthographic ? orthographicSize : Mathf.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad) * z;
+			float h = Mathf.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad) * z;
 			return new Vector2(h * aspect, h);
 		}
 
@@ -204,14 +184,14 @@ namespace UnityEngine
 			return new Vector3(p.x + vp.x * p.width, p.y + vp.y * p.height, vp.z);
 		}
 
-		public Vector3 ViewportToWorldPoint(Vector3 position)
+		private Vector3 ViewportToWorldPoint(Vector3 position)
 		{
 			Vector2 half = HalfExtents(position.z);
 			Vector3 v = new Vector3((position.x - 0.5f) * 2f * half.x, (position.y - 0.5f) * 2f * half.y, position.z);
 			return transform.position + transform.rotation * v;
 		}
 
-		public Vector3 ScreenToViewportPoint(Vector3 position)
+		private Vector3 ScreenToViewportPoint(Vector3 position)
 		{
 			Rect p = pixelRect;
 			return new Vector3(p.width != 0f ? (position.x - p.x) / p.width : 0f, p.height != 0f ? (position.y - p.y) / p.height : 0f, position.z);
@@ -222,11 +202,6 @@ namespace UnityEngine
 		public Ray ScreenPointToRay(Vector3 position)
 		{
 			Vector3 vp = ScreenToViewportPoint(position);
-			if (orthographic)
-			{
-				Vector3 origin = ViewportToWorldPoint(new Vector3(vp.x, vp.y, nearClipPlane));
-				return new Ray(origin, transform.forward);
-			}
 			Vector3 far = ViewportToWorldPoint(new Vector3(vp.x, vp.y, 1f));
 			return new Ray(transform.position, far - transform.position);
 		}
@@ -234,14 +209,9 @@ namespace UnityEngine
 
 	// ---- colliders ----
 
+	// Callers only declare it; nothing reads a hit here.
 	public struct RaycastHit
 	{
-		public Vector3 point;
-		public Vector3 normal;
-		public float distance;
-		public Collider collider;
-
-		public Transform transform { get { return Object.IsAlive(collider) ? collider.transform : null; } }
 	}
 
 	public class Collider : Component
@@ -286,7 +256,6 @@ namespace UnityEngine
 			Vector3 d = transform.InverseTransformPoint(ray.origin + ray.direction) - center - o;
 			Vector3 h = size * 0.5f;
 			float tmin = float.NegativeInfinity, tmax = float.PositiveInfinity;
-			int axisHit = 0;
 			for (int i = 0; i < 3; i++)
 			{
 				if (Mathf.Abs(d[i]) < 1E-8f)
@@ -297,22 +266,14 @@ namespace UnityEngine
 				float t1 = (-h[i] - o[i]) / d[i];
 				float t2 = (h[i] - o[i]) / d[i];
 				if (t1 > t2) { float tmp = t1; t1 = t2; t2 = tmp; }
-				if (t1 > tmin) { tmin = t1; axisHit = i; }
+				if (t1 > tmin) { tmin = t1; }
 				if (t2 < tmax) { tmax = t2; }
 				if (tmin > tmax) { return false; }
 			}
 			float t = tmin >= 0f ? tmin : tmax;
 			if (t < 0f) { return false; }
 			Vector3 point = transform.TransformPoint(center + o + d * t);
-			float dist = Vector3.Distance(ray.origin, point);
-			if (dist > distance) { return false; }
-			Vector3 n = Vector3.zero;
-			n[axisHit] = d[axisHit] > 0f ? -1f : 1f;
-			hitInfo.point = point;
-			hitInfo.normal = transform.TransformDirection(n).normalized;
-			hitInfo.distance = dist;
-			hitInfo.collider = this;
-			return true;
+			return Vector3.Distance(ray.origin, point) <= distance;
 		}
 	}
 
@@ -323,26 +284,17 @@ namespace UnityEngine
 		internal Animation m_Owner;
 
 		public string name { get; internal set; }
-		public AnimationClip clip { get; internal set; }
+		internal AnimationClip clip { get; set; }
 		public float length { get { return (object)clip != null ? clip.length : 0f; } }
 		public float time { get; set; }
 		public float speed { get; set; } = 1f;
-		public bool enabled { get; set; }
-		public float weight { get; set; }
-		public float normalizedTime
-		{
-			get { return length > 0f ? time / length : 0f; }
-			set { time = value * length; }
-		}
+		internal bool enabled { get; set; }
 	}
 
 	// Keeps its states; a played state advances with time and stops at its end (nothing is drawn).
 	public sealed class Animation : Behaviour, IEnumerable
 	{
 		private List<AnimationState> m_States = new List<AnimationState>();
-
-		public AnimationClip clip { get; set; }
-		public bool playAutomatically { get; set; } = true;
 
 		public AnimationState this[string name]
 		{
@@ -353,11 +305,10 @@ namespace UnityEngine
 			}
 		}
 
-		public void AddClip(AnimationClip clip, string newName)
+		public AnimationClip GetClip(string name)
 		{
-			AnimationState s = this[newName];
-			if (s == null) { s = new AnimationState(); s.m_Owner = this; s.name = newName; m_States.Add(s); }
-			s.clip = clip;
+			AnimationState s = this[name];
+			return s != null ? s.clip : null;
 		}
 
 		public bool isPlaying
@@ -386,14 +337,7 @@ namespace UnityEngine
 			}
 			foreach (AnimationState o in m_States) { o.enabled = false; }
 			s.enabled = true;
-			s.weight = 1f;
 			return true;
-		}
-
-		public bool Play()
-		{
-			if ((object)clip != null) { return Play(clip.name); }
-			return m_States.Count > 0 && Play(m_States[0].name);
 		}
 
 		public void Stop()
@@ -401,21 +345,9 @@ namespace UnityEngine
 			foreach (AnimationState s in m_States) { s.enabled = false; s.time = 0f; }
 		}
 
-		public void Stop(string name)
-		{
-			AnimationState s = this[name];
-			if (s != null) { s.enabled = false; s.time = 0f; }
-		}
-
 		public void Rewind()
 		{
 			foreach (AnimationState s in m_States) { s.time = 0f; }
-		}
-
-		public void Rewind(string name)
-		{
-			AnimationState s = this[name];
-			if (s != null) { s.time = 0f; }
 		}
 
 		public IEnumerator GetEnumerator() { return m_States.ToArray().GetEnumerator(); }
@@ -447,7 +379,6 @@ namespace UnityEngine
 		public float pan { get; set; }
 		public float panLevel { get; set; } = 1f;
 		public bool playOnAwake { get; set; } = true;
-		public float pitch { get; set; } = 1f;
 
 		// Playing lasts the clip's length (for ever when looping or when the clip's length is not known).
 		public bool isPlaying
@@ -473,14 +404,8 @@ namespace UnityEngine
 
 	public enum TouchScreenKeyboardType
 	{
-		Default = 0,
-		ASCIICapable = 1,
-		NumbersAndPunctuation = 2,
-		URL = 3,
 		NumberPad = 4,
-		PhonePad = 5,
-		NamePhonePad = 6,
-		EmailAddress = 7
+		NamePhonePad = 6
 	}
 
 	// There is no screen keyboard: an opened keyboard holds its text until the caller (or a test) sets done.
@@ -488,13 +413,11 @@ namespace UnityEngine
 	{
 		public string text { get; set; }
 		public bool done { get; set; }
-		public bool active { get; set; }
 
 		public static TouchScreenKeyboard Open(string text, TouchScreenKeyboardType keyboardType, bool autocorrection, bool multiline, bool secure, bool alert, string textPlaceholder)
 		{
 			TouchScreenKeyboard k = new TouchScreenKeyboard();
 			k.text = text;
-			k.active = true;
 			return k;
 		}
 	}

@@ -117,7 +117,6 @@ namespace UnityEngine
 			if (!m_Done) { m_Thread.Join(); }
 		}
 
-		public string url { get { return m_Url; } }
 		public bool isDone { get { return m_Done; } }
 		public float progress { get { return m_Done ? 1f : 0f; } }
 		public string error { get { Wait(); return m_Error; } }
@@ -131,7 +130,7 @@ namespace UnityEngine
 			get
 			{
 				Wait();
-				if ((object)m_Texture == null) { m_Texture = new Texture2D(1, 1); }
+				if ((object)m_Texture == null) { m_Texture = new Texture2D(1, 1, TextureFormat.ARGB32, false); }
 				return m_Texture;
 			}
 		}
