@@ -209,9 +209,10 @@ namespace UnityEngine
 
 	// ---- colliders ----
 
-	// Callers only declare it; nothing reads a hit here.
 	public struct RaycastHit
 	{
+		public float distance;
+		public Collider collider;
 	}
 
 	public class Collider : Component
@@ -273,7 +274,11 @@ namespace UnityEngine
 			float t = tmin >= 0f ? tmin : tmax;
 			if (t < 0f) { return false; }
 			Vector3 point = transform.TransformPoint(center + o + d * t);
-			return Vector3.Distance(ray.origin, point) <= distance;
+			float dist = Vector3.Distance(ray.origin, point);
+			if (dist > distance) { return false; }
+			hitInfo.distance = dist;
+			hitInfo.collider = this;
+			return true;
 		}
 	}
 
@@ -338,6 +343,12 @@ namespace UnityEngine
 			foreach (AnimationState o in m_States) { o.enabled = false; }
 			s.enabled = true;
 			return true;
+		}
+
+		// the default clip: the first state
+		public bool Play()
+		{
+			return m_States.Count > 0 && Play(m_States[0].name);
 		}
 
 		public void Stop()
