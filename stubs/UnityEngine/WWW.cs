@@ -60,7 +60,7 @@ namespace UnityEngine
 					if (http != null && string.Equals(kv.Key, "Content-Type", StringComparison.OrdinalIgnoreCase)) { http.ContentType = kv.Value; }
 					else if (http != null && string.Equals(kv.Key, "User-Agent", StringComparison.OrdinalIgnoreCase)) { http.UserAgent = kv.Value; }
 					else if (http != null && string.Equals(kv.Key, "Accept", StringComparison.OrdinalIgnoreCase)) { http.Accept = kv.Value; }
-					else { req.Headers[kv.Key] = kv.Value; }
+					else if (!WebHeaderCollection.IsRestricted(kv.Key)) { req.Headers[kv.Key] = kv.Value; }
 				}
 				if (postData != null)
 				{
@@ -77,8 +77,12 @@ namespace UnityEngine
 				HttpWebResponse resp = e.Response as HttpWebResponse;
 				if (resp != null)
 				{
-					using (resp) { ReadResponse(resp); }
-					m_Error = (int)resp.StatusCode + " " + resp.StatusDescription;
+					using (resp)
+					{
+						m_Error = (int)resp.StatusCode + " " + resp.StatusDescription;
+						try { ReadResponse(resp); }
+						catch (Exception) { }
+					}
 				}
 				else
 				{
