@@ -99,26 +99,41 @@ namespace UnityEngine
 			MonoBehaviour mb = c as MonoBehaviour;
 			if ((object)mb == null) { return; }
 			s_Behaviours.Add(mb);
-			if (c.gameObject.activeInHierarchy) { Activate(mb); }
+			Sync(mb);
 		}
 
-		// Awake once, then OnEnable when enabled (the object is active in hierarchy).
-		private static void Activate(MonoBehaviour mb)
+		// Brings a behaviour to the state its flags ask for: Awake once its object is active in
+		// hierarchy, OnEnable when it turns live (awake, enabled, active), OnDisable when it stops being
+		// live; an inactive object's coroutines stop.
+		private static void Sync(MonoBehaviour mb)
 		{
-			if (!mb.m_Awoken)
+			if (mb.m_Destroyed) { return; }
+			bool active = mb.gameObject.activeInHierarchy;
+			if (active && !mb.m_Awoken)
 			{
 				mb.m_Awoken = true;
 				CallMessage(mb, "Awake");
+				if (mb.m_Destroyed) { return; }
+				active = mb.gameObject.activeInHierarchy;
 			}
-			if (mb.m_Enabled && !mb.m_Destroyed && mb.gameObject.activeInHierarchy) { CallMessage(mb, "OnEnable"); }
+			bool live = active && mb.m_Enabled;
+			if (live && !mb.m_Live)
+			{
+				mb.m_Live = true;
+				CallMessage(mb, "OnEnable");
+			}
+			else if (!live && mb.m_Live)
+			{
+				mb.m_Live = false;
+				CallMessage(mb, "OnDisable");
+			}
+			if (!active) { StopCoroutines(mb, null); }
 		}
 
 		internal static void EnabledChanged(Behaviour b)
 		{
 			MonoBehaviour mb = b as MonoBehaviour;
-			if ((object)mb == null || mb.m_Destroyed || !mb.gameObject.activeInHierarchy) { return; }
-			if (b.m_Enabled) { Activate(mb); }
-			else if (mb.m_Awoken) { CallMessage(mb, "OnDisable"); }
+			if ((object)mb != null) { Sync(mb); }
 		}
 
 		private static void CollectTree(GameObject go, List<GameObject> list)
@@ -127,48 +142,24 @@ namespace UnityEngine
 			foreach (Transform c in go.transform.m_Children) { CollectTree(c.gameObject, list); }
 		}
 
-		// Runs a change of active flags or parents and sends Awake/OnEnable/OnDisable to whatever changed state.
+		// Runs a change of active flags or parents, then syncs every behaviour of the tree it touched.
 		internal static void ChangeHierarchy(GameObject go, Action change)
 		{
-			List<GameObject> tree = new List<GameObject>();
-			CollectTree(go, tree);
-			bool[] before = new bool[tree.Count];
-			for (int i = 0; i < tree.Count; i++) { before[i] = tree[i].activeInHierarchy; }
 			change();
-			for (int i = 0; i < tree.Count; i++)
-			{
-				GameObject g = tree[i];
-				bool now = g.activeInHierarchy;
-				if (now == before[i]) { continue; }
-				foreach (Component c in g.m_Components.ToArray())
-				{
-					MonoBehaviour mb = c as MonoBehaviour;
-					if (!Object.IsAlive(mb)) { continue; }
-					if (now)
-					{
-						Activate(mb);
-					}
-					else
-					{
-						if (mb.m_Awoken && mb.m_Enabled) { CallMessage(mb, "OnDisable"); }
-						StopCoroutines(mb, null);
-					}
-				}
-			}
+			SyncTree(go);
 		}
 
-		// Awake/OnEnable for a freshly built tree (Instantiate).
-		internal static void ActivateNew(GameObject root)
+		// Awake/OnEnable (or OnDisable) for every behaviour of a tree.
+		internal static void SyncTree(GameObject root)
 		{
 			List<GameObject> tree = new List<GameObject>();
 			CollectTree(root, tree);
 			foreach (GameObject g in tree)
 			{
-				if (!g.activeInHierarchy) { continue; }
 				foreach (Component c in g.m_Components.ToArray())
 				{
 					MonoBehaviour mb = c as MonoBehaviour;
-					if (Object.IsAlive(mb)) { Activate(mb); }
+					if ((object)mb != null) { Sync(mb); }
 				}
 			}
 		}
@@ -232,7 +223,7 @@ namespace UnityEngine
 
 		private static bool Runs(MonoBehaviour mb)
 		{
-			return !mb.m_Destroyed && mb.m_Enabled && mb.m_Awoken && mb.gameObject.activeInHierarchy;
+			return !mb.m_Destroyed && mb.m_Live;
 		}
 
 		// ---- the frame ----
@@ -432,7 +423,7 @@ namespace UnityEngine
 				MonoBehaviour mb = c as MonoBehaviour;
 				if ((object)mb != null)
 				{
-					if (mb.m_Awoken && mb.m_Enabled && mb.gameObject.activeInHierarchy) { CallMessage(mb, "OnDisable"); }
+					if (mb.m_Live) { mb.m_Live = false; CallMessage(mb, "OnDisable"); }
 					if (mb.m_Awoken) { CallMessage(mb, "OnDestroy"); }
 					ForgetBehaviour(mb);
 				}
@@ -449,11 +440,10 @@ namespace UnityEngine
 			CollectTree(go, tree);
 			foreach (GameObject g in tree)
 			{
-				if (!g.activeInHierarchy) { continue; }
 				foreach (Component c in g.m_Components.ToArray())
 				{
 					MonoBehaviour mb = c as MonoBehaviour;
-					if (Object.IsAlive(mb) && mb.m_Awoken && mb.m_Enabled) { CallMessage(mb, "OnDisable"); }
+					if (Object.IsAlive(mb) && mb.m_Live) { mb.m_Live = false; CallMessage(mb, "OnDisable"); }
 				}
 			}
 			foreach (GameObject g in tree)
@@ -515,7 +505,7 @@ namespace UnityEngine
 				Component cc = (Component)c.ShallowCopy();
 				cc.m_GameObject = go;
 				MonoBehaviour mb = cc as MonoBehaviour;
-				if ((object)mb != null) { mb.m_Awoken = false; mb.m_Started = false; }
+				if ((object)mb != null) { mb.m_Awoken = false; mb.m_Started = false; mb.m_Live = false; }
 				go.m_Components.Add(cc);
 				map[c] = cc;
 				clones.Add(cc);

@@ -32,6 +32,7 @@ namespace UnityEngine
 	public class MonoBehaviour : Behaviour
 	{
 		internal bool m_Awoken;
+		internal bool m_Live;
 		internal bool m_Started;
 
 		// ---- coroutines ----

@@ -128,7 +128,7 @@ namespace UnityEngine
 				Dictionary<Object, Object> map = new Dictionary<Object, Object>();
 				GameObject copy = EngineCore.CloneTree(go, map);
 				copy.name = go.name + "(Clone)";
-				EngineCore.ActivateNew(copy);
+				EngineCore.SyncTree(copy);
 				return (object)comp != null ? map[comp] : copy;
 			}
 			Object clone = (Object)original.MemberwiseClone();
