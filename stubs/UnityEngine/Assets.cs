@@ -1,4 +1,4 @@
-// Stands in for the Unity engine's assets (Texture, Texture2D, Material, Shader, Font, Mesh, AudioClip, TextAsset, AnimationClip, AssetBundle): plain holders, nothing is drawn.
+// Stands in for the Unity engine's assets (Texture, Texture2D, Material, Shader, Font, Mesh, AudioClip, TextAsset, AssetBundle): plain holders, nothing is drawn.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -122,11 +122,6 @@ namespace UnityEngine
 		public string text { get { return Encoding.UTF8.GetString(m_Bytes); } }
 		public byte[] bytes { get { return m_Bytes; } }
 
-	}
-
-	public sealed class AnimationClip : Object
-	{
-		internal float length { get; set; }
 	}
 
 	public struct BoneWeight

@@ -49,7 +49,6 @@ namespace UnityEngine
 		public static void Log(object message) { Console.WriteLine(Text(message)); }
 		public static void Log(object message, Object context) { Log(message); }
 		public static void LogWarning(object message) { Console.WriteLine("Warning: " + Text(message)); }
-		public static void LogWarning(object message, Object context) { LogWarning(message); }
 		public static void LogError(object message) { Console.WriteLine("Error: " + Text(message)); }
 		public static void LogException(Exception exception) { Console.WriteLine("Exception: " + exception); }
 		public static void Break() { Console.WriteLine("Debug.Break"); }
@@ -152,10 +151,6 @@ namespace UnityEngine
 	public static class RenderSettings
 	{
 		public static Color ambientLight { get; set; }
-		public static bool fog { get; set; }
-		public static Color fogColor { get; set; }
-		public static float fogStartDistance { get; set; }
-		public static float fogEndDistance { get; set; }
 	}
 
 	// The project's layer names live in its settings, which are not here: the engine's own layers are

@@ -14,7 +14,7 @@ namespace UnityEngine
 		private static List<MonoBehaviour> s_Behaviours = new List<MonoBehaviour>();
 		private static List<Coroutine> s_Coroutines = new List<Coroutine>();
 		private static List<InvokeEntry> s_Invokes = new List<InvokeEntry>();
-		private static List<KeyValuePair<Object, float>> s_PendingDestroy = new List<KeyValuePair<Object, float>>();
+		private static List<Object> s_PendingDestroy = new List<Object>();
 		private static Dictionary<string, MethodInfo> s_MethodCache = new Dictionary<string, MethodInfo>();
 
 		private class InvokeEntry
@@ -394,17 +394,17 @@ namespace UnityEngine
 
 		// ---- Destroy ----
 
-		internal static void QueueDestroy(Object obj, float delay)
+		internal static void QueueDestroy(Object obj)
 		{
 			if (obj.m_Destroyed) { return; }
-			s_PendingDestroy.Add(new KeyValuePair<Object, float>(obj, Time.time + delay));
+			s_PendingDestroy.Add(obj);
 		}
 
 		private static void RunDestroys()
 		{
-			List<KeyValuePair<Object, float>> due = s_PendingDestroy.FindAll(p => p.Value <= Time.time);
-			s_PendingDestroy.RemoveAll(p => p.Value <= Time.time);
-			foreach (KeyValuePair<Object, float> p in due) { DestroyNow(p.Key); }
+			List<Object> due = new List<Object>(s_PendingDestroy);
+			s_PendingDestroy.Clear();
+			foreach (Object o in due) { DestroyNow(o); }
 		}
 
 		internal static void DestroyNow(Object obj)

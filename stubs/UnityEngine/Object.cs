@@ -59,15 +59,14 @@ namespace UnityEngine
 
 		// ---- Destroy ----
 
-		public static void Destroy(Object obj, float t)
+		// at the end of the frame
+		public static void Destroy(Object obj)
 		{
 			if ((object)obj == null) { return; }
-			EngineCore.QueueDestroy(obj, t);
+			EngineCore.QueueDestroy(obj);
 		}
 
-		public static void Destroy(Object obj) { Destroy(obj, 0f); }
-
-		public static void DestroyObject(Object obj) { Destroy(obj, 0f); }
+		public static void DestroyObject(Object obj) { Destroy(obj); }
 
 		public static void DestroyImmediate(Object obj)
 		{

@@ -286,17 +286,15 @@ namespace UnityEngine
 
 	public sealed class AnimationState
 	{
-		internal Animation m_Owner;
-
 		public string name { get; internal set; }
-		internal AnimationClip clip { get; set; }
-		public float length { get { return (object)clip != null ? clip.length : 0f; } }
+		public float length { get; internal set; }
 		public float time { get; set; }
 		public float speed { get; set; } = 1f;
 		internal bool enabled { get; set; }
 	}
 
-	// Keeps its states; a played state advances with time and stops at its end (nothing is drawn).
+	// Keeps its states (one per clip; the clips are art of the scenes and prefabs, so none is loaded
+	// here); a played state advances with time and stops at its end (nothing is drawn).
 	public sealed class Animation : Behaviour, IEnumerable
 	{
 		private List<AnimationState> m_States = new List<AnimationState>();
@@ -308,12 +306,6 @@ namespace UnityEngine
 				foreach (AnimationState s in m_States) { if (s.name == name) { return s; } }
 				return null;
 			}
-		}
-
-		public AnimationClip GetClip(string name)
-		{
-			AnimationState s = this[name];
-			return s != null ? s.clip : null;
 		}
 
 		public bool isPlaying
