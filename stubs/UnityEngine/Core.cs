@@ -4,20 +4,21 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
+	// Advanced by the loop by a fixed step (1/30 s), summed in double so frame times stay exact.
 	public static class Time
 	{
-		internal const float Step = 1f / 30f;
+		internal const double Step = 1.0 / 30.0;
 
-		internal static float s_Time;
+		internal static double s_Time;
 		internal static float s_DeltaTime;
-		internal static float s_RealTime;
+		internal static double s_RealTime;
 		internal static int s_FrameCount;
 		internal static float s_TimeScale = 1f;
 
-		public static float time { get { return s_Time; } }
+		public static float time { get { return (float)s_Time; } }
 		public static float deltaTime { get { return s_DeltaTime; } }
-		public static float unscaledDeltaTime { get { return Step; } }
-		public static float realtimeSinceStartup { get { return s_RealTime; } }
+		public static float unscaledDeltaTime { get { return (float)Step; } }
+		public static float realtimeSinceStartup { get { return (float)s_RealTime; } }
 		internal static int frameCount { get { return s_FrameCount; } }
 
 		public static float timeScale
@@ -29,16 +30,16 @@ namespace UnityEngine
 		internal static void Advance()
 		{
 			s_FrameCount++;
-			s_DeltaTime = Step * s_TimeScale;
-			s_Time += s_DeltaTime;
+			s_DeltaTime = (float)(Step * s_TimeScale);
+			s_Time += Step * s_TimeScale;
 			s_RealTime += Step;
 		}
 
 		internal static void Reset()
 		{
-			s_Time = 0f;
+			s_Time = 0;
 			s_DeltaTime = 0f;
-			s_RealTime = 0f;
+			s_RealTime = 0;
 			s_FrameCount = 0;
 			s_TimeScale = 1f;
 		}
