@@ -206,11 +206,3 @@ namespace UnityEngine
 	{
 	}
 }
-
-namespace UnityEngine.SocialPlatforms
-{
-}
-
-namespace UnityEngine.EventSystems
-{
-}
