@@ -74,6 +74,7 @@ namespace UnityEngine
 			set { SetParent(value); }
 		}
 
+		// As the engine: the object keeps its place in the world, its local values change.
 		private void SetParent(Transform newParent)
 		{
 			if ((object)newParent == (object)m_Parent) { return; }
@@ -81,11 +82,18 @@ namespace UnityEngine
 			{
 				if ((object)p == (object)this) { Debug.LogError("SetParent: a transform can't be its own ancestor"); return; }
 			}
+			Vector3 worldPosition = position;
+			Quaternion worldRotation = rotation;
+			Vector3 worldScale = lossyScale;
 			EngineCore.ChangeHierarchy(gameObject, delegate
 			{
 				if ((object)m_Parent != null) { m_Parent.m_Children.Remove(this); }
 				m_Parent = newParent;
 				if ((object)newParent != null) { newParent.m_Children.Add(this); }
+				position = worldPosition;
+				rotation = worldRotation;
+				Vector3 ps = (object)newParent != null ? newParent.lossyScale : Vector3.one;
+				m_LocalScale = new Vector3(ps.x != 0f ? worldScale.x / ps.x : 0f, ps.y != 0f ? worldScale.y / ps.y : 0f, ps.z != 0f ? worldScale.z / ps.z : 0f);
 			});
 		}
 
