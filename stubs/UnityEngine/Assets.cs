@@ -100,6 +100,8 @@ namespace UnityEngine
 
 		public Color color { get { return GetColor("_Color"); } set { SetColor("_Color", value); } }
 
+		internal override Object CloneAsset() { return new Material(this); }
+
 		public void SetTexture(string propertyName, Texture texture) { m_Textures[propertyName] = texture; }
 		public void SetFloat(string propertyName, float value) { m_Floats[propertyName] = value; }
 		private void SetColor(string propertyName, Color color) { m_Colors[propertyName] = color; }
@@ -200,6 +202,14 @@ namespace UnityEngine
 				m_Indices = new List<int[]> { value == null ? new int[0] : (int[])value.Clone() };
 				m_Topology = new List<MeshTopology> { MeshTopology.Triangles };
 			}
+		}
+
+		internal override Object CloneAsset()
+		{
+			Mesh m = (Mesh)ShallowCopy();
+			m.m_Indices = new List<int[]>(m_Indices);
+			m.m_Topology = new List<MeshTopology>(m_Topology);
+			return m;
 		}
 
 		public int[] GetTriangles(int submesh) { return m_Topology[submesh] == MeshTopology.Triangles ? (int[])m_Indices[submesh].Clone() : new int[0]; }

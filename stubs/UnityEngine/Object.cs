@@ -130,8 +130,7 @@ namespace UnityEngine
 				EngineCore.SyncTree(copy);
 				return (object)comp != null ? map[comp] : copy;
 			}
-			Object clone = (Object)original.MemberwiseClone();
-			clone.m_InstanceID = s_NextInstanceID++;
+			Object clone = original.CloneAsset();
 			clone.m_Name = original.name + "(Clone)";
 			return clone;
 		}
@@ -149,6 +148,9 @@ namespace UnityEngine
 			}
 			return clone;
 		}
+
+		// A copy of an asset; assets holding lists copy them too.
+		internal virtual Object CloneAsset() { return ShallowCopy(); }
 
 		internal Object ShallowCopy()
 		{
