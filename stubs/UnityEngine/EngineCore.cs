@@ -373,7 +373,6 @@ namespace UnityEngine
 			s_Invokes.RemoveAll(e => (object)e.target == (object)target);
 		}
 
-
 		private static void RunInvokes()
 		{
 			foreach (InvokeEntry e in s_Invokes.ToArray())
@@ -521,7 +520,7 @@ namespace UnityEngine
 		// References into the copied tree point at the copies; arrays and lists are copied.
 		private static void RemapFields(Component c, Dictionary<Object, Object> map)
 		{
-			for (Type t = c.GetType(); t != null && t.Assembly != typeof(Object).Assembly; t = t.BaseType)
+			for (Type t = c.GetType(); t != null && t != typeof(Object); t = t.BaseType)
 			{
 				foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
 				{
