@@ -17,6 +17,7 @@ namespace UnityEngine
 
 		public static string loadedLevelName { get { return s_LoadedLevelName; } }
 
+		// the stand-in plays headless on this machine
 		public static RuntimePlatform platform { get { return RuntimePlatform.LinuxPlayer; } }
 
 		public static string persistentDataPath { get { return PlayerLoop.PersistentDataPath; } }
@@ -28,6 +29,7 @@ namespace UnityEngine
 
 		public static string streamingAssetsPath { get { return Path.Combine(dataPath, "StreamingAssets"); } }
 
+		// the Pro features (render textures, image effects) draw, and nothing is drawn here
 		public static bool HasProLicense() { return false; }
 
 		public static void LoadLevel(string name)

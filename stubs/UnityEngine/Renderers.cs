@@ -15,7 +15,7 @@ namespace UnityEngine
 		public Material sharedMaterial
 		{
 			get { return m_Materials.Length > 0 ? m_Materials[0] : null; }
-			set { if (m_Materials.Length == 0) { m_Materials = new Material[1]; } m_Materials[0] = value; }
+			set { if (m_Materials.Length == 0) { m_Materials = new Material[1]; } m_Materials[0] = value; m_Instanced = false; }
 		}
 
 		// As the engine: the first read gives this renderer its own copies of the materials.
