@@ -8,8 +8,11 @@ namespace UnityEngine
 	public static class Time
 	{
 		internal const double Step = 1.0 / 30.0;
+		// the engine's default physics step
+		internal const double FixedStep = 0.02;
 
 		internal static double s_Time;
+		internal static double s_FixedTime;
 		internal static float s_DeltaTime;
 		internal static double s_RealTime;
 		internal static int s_FrameCount;
@@ -35,9 +38,24 @@ namespace UnityEngine
 			s_RealTime += Step;
 		}
 
+		// One fixed step if the fixed clock is behind the frame's time; deltaTime is the fixed step meanwhile.
+		internal static bool NextFixedStep()
+		{
+			if (s_TimeScale <= 0f || s_FixedTime + FixedStep * s_TimeScale > s_Time + 1E-9) { return false; }
+			s_FixedTime += FixedStep * s_TimeScale;
+			s_DeltaTime = (float)(FixedStep * s_TimeScale);
+			return true;
+		}
+
+		internal static void EndFixedSteps()
+		{
+			s_DeltaTime = (float)(Step * s_TimeScale);
+		}
+
 		internal static void Reset()
 		{
 			s_Time = 0;
+			s_FixedTime = 0;
 			s_DeltaTime = 0f;
 			s_RealTime = 0;
 			s_FrameCount = 0;

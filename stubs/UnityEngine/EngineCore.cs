@@ -239,6 +239,14 @@ namespace UnityEngine
 					CallMessage(mb, "Start");
 				}
 			}
+			while (Time.NextFixedStep())
+			{
+				foreach (MonoBehaviour mb in snapshot)
+				{
+					if (Runs(mb) && mb.m_Started) { CallMessage(mb, "FixedUpdate"); }
+				}
+			}
+			Time.EndFixedSteps();
 			foreach (MonoBehaviour mb in snapshot)
 			{
 				if (Runs(mb) && mb.m_Started) { CallMessage(mb, "Update"); }
@@ -560,6 +568,15 @@ namespace UnityEngine
 		}
 
 		// ---- reset ----
+
+		// Sent to every behaviour of the active objects when the player quits.
+		internal static void SendQuit()
+		{
+			foreach (MonoBehaviour mb in s_Behaviours.ToArray())
+			{
+				if (!mb.m_Destroyed && mb.gameObject.activeInHierarchy) { CallMessage(mb, "OnApplicationQuit"); }
+			}
+		}
 
 		internal static void DestroyAll(bool keepDontDestroy)
 		{

@@ -30,6 +30,7 @@ namespace UnityEngine
 		public static string[] LevelNames;
 
 		public static bool QuitRequested;
+		private static bool s_QuitSent;
 
 		public static void LoadFirstScene(string levelName)
 		{
@@ -41,6 +42,14 @@ namespace UnityEngine
 		{
 			Time.Advance();
 			EngineCore.RunFrame();
+			if (QuitRequested && !s_QuitSent)
+			{
+				// as the player does when it quits
+				s_QuitSent = true;
+				EngineCore.SendQuit();
+				PlayerPrefs.Save();
+				return;
+			}
 			string level = Application.s_PendingLevel;
 			if (level != null)
 			{
@@ -72,6 +81,7 @@ namespace UnityEngine
 			Application.s_PendingLevel = null;
 			Application.s_LoadedLevelName = string.Empty;
 			QuitRequested = false;
+			s_QuitSent = false;
 			PlayerPrefs.ResetMemory();
 			Resources.Reset();
 			Time.Reset();
