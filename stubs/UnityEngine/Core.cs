@@ -72,6 +72,7 @@ namespace UnityEngine
 		public static void LogException(Exception exception) { Console.WriteLine("Exception: " + exception); }
 		public static void Break() { Console.WriteLine("Debug.Break"); }
 
+		// a development player
 		public static bool isDebugBuild { get { return true; } }
 
 		public static void Assert(bool condition)
@@ -95,14 +96,14 @@ namespace UnityEngine
 
 		public static float value { get { return (float)s_Random.NextDouble(); } }
 
-		// max exclusive; when max <= min, min is returned (as the engine does)
+		// max exclusive; an empty range gives min
 		public static int Range(int min, int max)
 		{
 			if (max <= min) { return min; }
 			return s_Random.Next(min, max);
 		}
 
-		// both ends inclusive
+		// from min to max
 		public static float Range(float min, float max)
 		{
 			return min + (float)s_Random.NextDouble() * (max - min);
@@ -111,6 +112,7 @@ namespace UnityEngine
 		internal static void Reset() { seed = 0; }
 	}
 
+	// the size the game's screens are laid out for
 	public static class Screen
 	{
 		public static int width { get { return 960; } }
