@@ -1,7 +1,7 @@
-// Stands in for the editor plug-in's CustomEditorClass attribute, which names a data table class (and its row classes) in the table editor's menu.
+// Stands in for the editor plug-in's CustomEditorClass attribute, which names a data table class, its row classes and their fields in the table editor's menu.
 using System;
 
-[AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
+[AttributeUsage(AttributeTargets.All, AllowMultiple = false, Inherited = false)]
 public class CustomEditorClass : Attribute
 {
 	/// <summary>The menu path shown in the table editor.</summary>
