@@ -115,6 +115,17 @@ public class EventDelegate
 		return ed;
 	}
 
+	/// <summary>Puts a delegate back on a list (a tween's onFinished after it ran) unless the list already holds its callback.</summary>
+	internal static void Add(List<EventDelegate> list, EventDelegate ev)
+	{
+		for (int i = 0, imax = list.Count; i < imax; ++i)
+		{
+			EventDelegate del = list[i];
+			if (del != null && del.Equals(ev)) return;
+		}
+		list.Add(ev);
+	}
+
 	/// <summary>Removes the delegate that runs this callback. Returns true if one was removed.</summary>
 	public static bool Remove(List<EventDelegate> list, Callback callback)
 	{

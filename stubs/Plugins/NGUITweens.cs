@@ -94,8 +94,19 @@ public abstract class UITweener : MonoBehaviour
 			if (current == null)
 			{
 				current = this;
-				try { EventDelegate.Execute(onFinished); }
-				finally { current = null; }
+				// The callbacks run from a copy: what they add to onFinished waits for the next finish,
+				// and the lasting (not one-shot) callbacks are kept after the new ones.
+				List<EventDelegate> temp = onFinished;
+				onFinished = new List<EventDelegate>();
+				try { EventDelegate.Execute(temp); }
+				finally
+				{
+					foreach (EventDelegate ed in temp)
+					{
+						if (ed != null && !ed.oneShot) EventDelegate.Add(onFinished, ed);
+					}
+					current = null;
+				}
 			}
 		}
 		else Sample(mFactor, false);
