@@ -66,7 +66,7 @@ public class UIButtonColor : MonoBehaviour
 public class UIButton : UIButtonColor
 {
 	/// <summary>The button whose onClick is running, or null.</summary>
-	public static UIButton current;
+	internal static UIButton current;
 
 	public List<EventDelegate> onClick = new List<EventDelegate>();
 
@@ -128,7 +128,7 @@ public class UIToggle : MonoBehaviour
 	static List<UIToggle> list = new List<UIToggle>();
 
 	/// <summary>The toggle whose onChange is running, or null.</summary>
-	public static UIToggle current;
+	internal static UIToggle current;
 
 	/// <summary>Toggles of the same group (not 0) are radio buttons: turning one on turns the others off.</summary>
 	public int group = 0;
@@ -205,7 +205,7 @@ public class UIToggle : MonoBehaviour
 public class UIPopupList : MonoBehaviour
 {
 	/// <summary>The list whose onChange is running, or null.</summary>
-	public static UIPopupList current;
+	internal static UIPopupList current;
 
 	public List<string> items = new List<string>();
 	public List<EventDelegate> onChange = new List<EventDelegate>();
@@ -244,7 +244,7 @@ public class UIPopupList : MonoBehaviour
 public class UIProgressBar : MonoBehaviour
 {
 	/// <summary>The bar whose onChange is running, or null.</summary>
-	public static UIProgressBar current;
+	internal static UIProgressBar current;
 
 	/// <summary>The widget that shows the filled part, and the one behind it.</summary>
 	public UIWidget foregroundWidget;

@@ -9,28 +9,20 @@ public class EventDelegate
 {
 	public delegate void Callback();
 
-	/// <summary>The delegate being run by Execute, or null outside it.</summary>
-	public static EventDelegate current;
-
 	/// <summary>A one-shot delegate is taken off its list after it has run once.</summary>
-	public bool oneShot = false;
+	internal bool oneShot = false;
 
 	Callback mCallback;
 
-	public EventDelegate() { }
-
 	public EventDelegate(Callback call) { mCallback = call; }
 
-	public bool isValid { get { return mCallback != null; } }
+	internal bool isValid { get { return mCallback != null; } }
 
 	/// <summary>Runs the callback. Returns false when there is nothing to run.</summary>
-	public bool Execute()
+	internal bool Execute()
 	{
 		if (mCallback == null) return false;
-		EventDelegate before = current;
-		current = this;
-		try { mCallback(); }
-		finally { current = before; }
+		mCallback();
 		return true;
 	}
 
@@ -150,7 +142,7 @@ public class EventDelegate
 public class UIEventTrigger : MonoBehaviour
 {
 	/// <summary>The trigger whose lists are running, or null.</summary>
-	public static UIEventTrigger current;
+	internal static UIEventTrigger current;
 
 	public List<EventDelegate> onPress = new List<EventDelegate>();
 	public List<EventDelegate> onRelease = new List<EventDelegate>();

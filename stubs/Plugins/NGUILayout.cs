@@ -111,7 +111,7 @@ public class UIScrollView : MonoBehaviour
 	}
 
 	/// <summary>Shows on the bars where the clip region sits over the content and how much of it is seen.</summary>
-	public void UpdateScrollbars()
+	internal void UpdateScrollbars()
 	{
 		UIPanel p = panel;
 		if (p == null || (horizontalScrollBar == null && verticalScrollBar == null)) return;

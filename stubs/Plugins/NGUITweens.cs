@@ -14,7 +14,7 @@ public abstract class UITweener : MonoBehaviour
 	}
 
 	/// <summary>The tween whose onFinished is running, or null.</summary>
-	public static UITweener current;
+	internal static UITweener current;
 
 	public Style style = Style.Once;
 	/// <summary>Runs on real time (as NGUI does by default), so a changed Time.timeScale does not slow UI tweens.</summary>

@@ -93,7 +93,7 @@ public class UIWidget : UIRect
 	}
 
 	/// <summary>Where the pivot sits inside the rectangle, 0..1 from the bottom-left corner.</summary>
-	public Vector2 pivotOffset { get { return NGUIMath.GetPivotOffset(mPivot); } }
+	internal Vector2 pivotOffset { get { return NGUIMath.GetPivotOffset(mPivot); } }
 
 	/// <summary>The drawn rectangle in local space: x = left, y = bottom, z = right, w = top.</summary>
 	public virtual Vector4 drawingDimensions
@@ -108,7 +108,7 @@ public class UIWidget : UIRect
 	}
 
 	/// <summary>The four corners of the drawn rectangle in world space (bottom-left, top-left, top-right, bottom-right).</summary>
-	public Vector3[] worldCorners
+	internal Vector3[] worldCorners
 	{
 		get
 		{
@@ -250,13 +250,13 @@ public class UIPanel : UIRect
 	}
 
 	/// <summary>Offset of the clip region, moved by scroll views.</summary>
-	public Vector2 clipOffset
+	internal Vector2 clipOffset
 	{
 		get { return mClipOffset; }
 		set { mClipOffset = value; }
 	}
 
-	public bool hasClipping { get { return mClipRange.z > 0f && mClipRange.w > 0f; } }
+	internal bool hasClipping { get { return mClipRange.z > 0f && mClipRange.w > 0f; } }
 
 	public float width { get { return GetViewSize().x; } }
 	public float height { get { return GetViewSize().y; } }
