@@ -14,7 +14,7 @@ public class EventDelegate
 
 	Callback mCallback;
 
-	public EventDelegate(Callback call) { mCallback = call; }
+	internal EventDelegate(Callback call) { mCallback = call; }
 
 	internal bool isValid { get { return mCallback != null; } }
 

@@ -2,18 +2,12 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-/// <summary>Moves the content of a clipped panel; its scroll bar shows and sets the position.</summary>
+/// <summary>
+/// Moves the content of a clipped panel up and down (the game's scroll views all scroll vertically);
+/// its scroll bar shows and sets the position.
+/// </summary>
 public class UIScrollView : MonoBehaviour
 {
-	public enum Movement
-	{
-		Horizontal,
-		Vertical,
-		Unrestricted,
-	}
-
-	public Movement movement = Movement.Horizontal;
-	public UIProgressBar horizontalScrollBar;
 	public UIProgressBar verticalScrollBar;
 
 	/// <summary>Speed of a drag still running out; headless there is no drag, so it is what a caller set.</summary>
@@ -31,12 +25,8 @@ public class UIScrollView : MonoBehaviour
 		}
 	}
 
-	bool canMoveHorizontally { get { return movement == Movement.Horizontal || movement == Movement.Unrestricted; } }
-	bool canMoveVertically { get { return movement == Movement.Vertical || movement == Movement.Unrestricted; } }
-
 	void Start()
 	{
-		if (horizontalScrollBar != null) EventDelegate.Add(horizontalScrollBar.onChange, OnScrollBar);
 		if (verticalScrollBar != null) EventDelegate.Add(verticalScrollBar.onChange, OnScrollBar);
 		UpdateScrollbars();
 	}
@@ -44,15 +34,13 @@ public class UIScrollView : MonoBehaviour
 	/// <summary>A moved scroll bar moves the content to match.</summary>
 	void OnScrollBar()
 	{
-		if (mIgnoreCallbacks) return;
+		if (mIgnoreCallbacks || verticalScrollBar == null) return;
 		mIgnoreCallbacks = true;
-		float x = horizontalScrollBar != null ? horizontalScrollBar.value : 0f;
-		float y = verticalScrollBar != null ? verticalScrollBar.value : 0f;
-		SetDragAmount(x, y, false);
+		SetDragAmount(0f, verticalScrollBar.value, false);
 		mIgnoreCallbacks = false;
 	}
 
-	/// <summary>Back to the top-left of the content.</summary>
+	/// <summary>Back to the top of the content.</summary>
 	public void ResetPosition()
 	{
 		SetDragAmount(0f, 0f, false);
@@ -75,8 +63,8 @@ public class UIScrollView : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Scrolls to a share of the content: x 0 = left .. 1 = right, y 0 = top .. 1 = bottom.
-	/// updateScrollbars false moves the content; true only moves the clip region and shows the position on the bars.
+	/// Scrolls to a share of the content: y 0 = top .. 1 = bottom (x, the horizontal share, does not move a vertical view).
+	/// updateScrollbars false moves the content; true only moves the clip region and shows the position on the bar.
 	/// </summary>
 	public void SetDragAmount(float x, float y, bool updateScrollbars)
 	{
@@ -84,49 +72,38 @@ public class UIScrollView : MonoBehaviour
 		if (p == null) return;
 		Vector3 bmin, bmax;
 		if (!NGUIMath.CalculateRelativeWidgetBounds(transform, transform, false, out bmin, out bmax)) return;
-		if (bmin.x == bmax.x || bmin.y == bmax.y) return;
+		if (bmin.y == bmax.y) return;
 
 		Vector4 cr = p.baseClipRegion;
 		Vector2 co = p.clipOffset;
-		float cx = cr.x + co.x;
 		float cy = cr.y + co.y;
-		float hx = cr.z * 0.5f;
 		float hy = cr.w * 0.5f;
 
-		float ox = Mathf.Lerp(bmin.x + hx, bmax.x - hx, x);
+		// Where the clip region's centre goes: from the content's top to its bottom.
 		float oy = Mathf.Lerp(bmax.y - hy, bmin.y + hy, y);
 
 		if (!updateScrollbars)
 		{
 			Vector3 pos = transform.localPosition;
-			if (canMoveHorizontally) pos.x += cx - ox;
-			if (canMoveVertically) pos.y += cy - oy;
+			pos.y += cy - oy;
 			transform.localPosition = pos;
 		}
-		if (canMoveHorizontally) cx = ox;
-		if (canMoveVertically) cy = oy;
-		p.clipOffset = new Vector2(cx - cr.x, cy - cr.y);
+		p.clipOffset = new Vector2(co.x, oy - cr.y);
 
 		if (updateScrollbars) UpdateScrollbars();
 	}
 
-	/// <summary>Shows on the bars where the clip region sits over the content and how much of it is seen.</summary>
+	/// <summary>Shows on the vertical bar where the clip region sits over the content and how much of it is seen.</summary>
 	internal void UpdateScrollbars()
 	{
 		UIPanel p = panel;
-		if (p == null || (horizontalScrollBar == null && verticalScrollBar == null)) return;
+		if (p == null || verticalScrollBar == null) return;
 		Vector3 bmin, bmax;
 		if (!NGUIMath.CalculateRelativeWidgetBounds(transform, transform, false, out bmin, out bmax)) return;
 
 		Vector4 cr = p.baseClipRegion;
 		Vector2 co = p.clipOffset;
-		if (horizontalScrollBar != null && bmax.x > bmin.x)
-		{
-			float cx = cr.x + co.x;
-			// Hidden to the left and to the right.
-			UpdateScrollbar(horizontalScrollBar, (cx - cr.z * 0.5f) - bmin.x, bmax.x - (cx + cr.z * 0.5f), bmax.x - bmin.x, cr.z);
-		}
-		if (verticalScrollBar != null && bmax.y > bmin.y)
+		if (bmax.y > bmin.y)
 		{
 			float cy = cr.y + co.y;
 			// Hidden above and below.

@@ -30,7 +30,7 @@ public abstract class UITweener : MonoBehaviour
 	float mFactor = 0f;
 
 	/// <summary>How much the factor moves per second; its sign is the play direction.</summary>
-	public float amountPerDelta
+	float amountPerDelta
 	{
 		get
 		{
@@ -115,7 +115,7 @@ public abstract class UITweener : MonoBehaviour
 	protected virtual void OnDisable() { mStarted = false; }
 
 	/// <summary>Applies the tween at this factor.</summary>
-	public void Sample(float factor, bool isFinished)
+	protected void Sample(float factor, bool isFinished)
 	{
 		OnUpdate(Mathf.Clamp01(factor), isFinished);
 	}
