@@ -91,7 +91,7 @@ public class UIButton : UIButtonColor
 
 	public void OnClick()
 	{
-		if (current != null || !isEnabled) return;
+		if (current != null || !isEnabled || !gameObject.activeInHierarchy) return;
 		current = this;
 		try { EventDelegate.Execute(onClick); }
 		finally { current = null; }
@@ -167,7 +167,7 @@ public class UIToggle : MonoBehaviour
 	/// <summary>A click flips the toggle.</summary>
 	public void OnClick()
 	{
-		if (enabled) value = !value;
+		if (enabled && gameObject.activeInHierarchy) value = !value;
 	}
 
 	void Set(bool state)

@@ -149,6 +149,17 @@ public class UIEventTrigger : MonoBehaviour
 	public List<EventDelegate> onSelect = new List<EventDelegate>();
 	public List<EventDelegate> onClick = new List<EventDelegate>();
 
+	/// <summary>The camera's input reaches only active objects whose collider (if they have one) is enabled.</summary>
+	bool takesInput
+	{
+		get
+		{
+			if (!gameObject.activeInHierarchy) return false;
+			Collider col = GetComponent<Collider>();
+			return col == null || col.enabled;
+		}
+	}
+
 	public void OnPress(bool pressed)
 	{
 		Fire(pressed ? onPress : onRelease);
@@ -167,7 +178,7 @@ public class UIEventTrigger : MonoBehaviour
 	void Fire(List<EventDelegate> list)
 	{
 		// A list that fires another trigger's event does not run it twice.
-		if (current != null) return;
+		if (current != null || !takesInput) return;
 		current = this;
 		try { EventDelegate.Execute(list); }
 		finally { current = null; }
