@@ -6,7 +6,6 @@ namespace Table
 {
     public static partial class eFigureTable
     {
-	    public static MasterConstTbResultProtocol.MASTER_ConstFigureTable_a table;
 
 	    public static int FIGURETABLE_1951 { get { return table.FIGURETABLE_1951; } }
 	    public static int FIGURETABLE_1952 { get { return table.FIGURETABLE_1952; } }

@@ -2,16 +2,6 @@ namespace Table
 {
     public static partial class eStringDownloadTable
     {
-        /// <summary>
-        /// Every property in this class reads through this one static field at the moment it is
-        /// called, and nothing is cached. Assigning a new table object therefore changes what every
-        /// property returns from then on, including for code that already read an ID and compares
-        /// it with a later read. Because the field is public and static, any code can replace it.
-        /// Readers should fetch IDs after the master table has been assigned. A read made earlier
-        /// returns whatever this field held at that moment, or fails if the type's default cannot
-        /// be dereferenced.
-        /// </summary>
-        public static MasterConstTbResultProtocol.MASTER_ConstStringDownloadTable_a table;
 
         /// <summary>
         /// Each getter returns, unchanged, the same-named field of the master table as an int ID

@@ -3,15 +3,6 @@ namespace Table
 	public static partial class eFigureTable
 	{
 		/// <summary>
-		/// Every getter below reads through this one field at the time it is called, and nothing is
-		/// cached. Assigning a new table object therefore changes every value at once for all
-		/// callers. Until it is first assigned, the field holds its type's default value, so reads
-		/// made before then return nothing the server sent. Because the field is public, static and
-		/// not readonly, any code can replace it at any time, and there is no lock around the write
-		/// or the reads.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstFigureTable_a table;
-		/// <summary>
 		/// The REWARD getters run without a gap from 29 to 99, which is 99 - 29 + 1 = 71
 		/// properties. The number is part of the name and is not an index, so a value can only be
 		/// reached by its full name. Each getter returns the member of the same name on the table

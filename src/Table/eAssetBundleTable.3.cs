@@ -3,17 +3,6 @@ namespace Table {
 	public static partial class eAssetBundleTable {
 
 		/// <summary>
-		/// Single source for every getter below. It is public and can be reassigned at any time, so
-		/// a new master data load swaps every bundle index at once. Nothing is cached here. A
-		/// caller that copies a value into its own field keeps the old number after a swap. If this
-		/// type is a reference type, reading any getter before the table is assigned throws
-		/// NullReferenceException rather than returning a default. Anything that touches these
-		/// indices during startup must therefore run after the master data has been loaded. No lock
-		/// guards the field. Reading two getters across a reassignment can mix numbers from the old
-		/// and new tables.
-		/// </summary>
-		static public MasterConstTbResultProtocol.MASTER_ConstAssetBundleTable_a table;
-		/// <summary>
 		/// Every property returns the table member of the same name, so adding a bundle needs a
 		/// matching member on the table type as well as a getter here. If either side is renamed
 		/// alone, the build breaks. These are runtime values, not const. They cannot be used as

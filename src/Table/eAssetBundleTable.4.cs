@@ -2,15 +2,6 @@ namespace Table
 {
     public static partial class eAssetBundleTable
     {
-        /// <summary>
-        /// Every property in this class reads this one field on each call and returns the int
-        /// stored under the same member name. No value is copied or cached, so assigning a new
-        /// table changes what all properties return from then on. The field is public and writable,
-        /// and reads are not synchronized. A caller that reads several properties while another
-        /// thread replaces the table can get numbers from both tables in one pass. Every property
-        /// dereferences this field, so it has to be assigned before any of them is read.
-        /// </summary>
-        public static MasterConstTbResultProtocol.MASTER_ConstAssetBundleTable_a table;
 
         /// <summary>
         /// Read-only pass-through. The result is exactly the number the table holds, with no range

@@ -4,13 +4,6 @@ namespace Table
 	
 	public static partial class eAssetBundleTable
 	{
-		/// <summary>
-		/// Every property below reads this field at call time, so nothing is cached. Assigning a
-		/// new table switches all IDs at once. Reading any property before the field is assigned
-		/// gives a NullReferenceException if the type is a class, or default values if it is a
-		/// struct. Assign the table once master data has loaded, and before any lookup runs.
-		/// </summary>
-		public static MASTER_ConstAssetBundleTable_a table;
 		
 		/// <summary>
 		/// Each property is a read-only pass-through to the table field of the same name. A name

@@ -1,12 +1,6 @@
 namespace Table {
 	public static partial class eAssetBundleTable {
 		/// <summary>
-		/// Every property below reads this field at the moment it is called, so callers always see
-		/// the table most recently assigned here. Nothing is copied or cached. Replacing the field
-		/// changes all later reads at once, and any code can assign it.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstAssetBundleTable_a table;
-		/// <summary>
 		/// Each property here is a one-line pass-through to the field of the same name on the
 		/// table. A property added to or renamed on the table needs a matching property here. The
 		/// number returned is the table's value as-is: it is not range-checked, defaulted or

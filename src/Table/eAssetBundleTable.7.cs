@@ -9,13 +9,6 @@ namespace Table
 	/// </summary>
 	public static partial class eAssetBundleTable
 	{
-		/// <summary>
-		/// Assigned from the server-supplied constant table before any accessor is read. Every
-		/// property below dereferences it without a null check, so reading one while it is
-		/// unassigned throws NullReferenceException. Unlike eAttributeTable, this class has no
-		/// local default or IsNull guard in this file.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstAssetBundleTable_a table;
 
 		/// <summary>
 		/// Each property returns the index stored in the current table, never a compiled-in

@@ -2,7 +2,6 @@ namespace Table
 {
 public static partial class eCharaNameTable
 {
-  public static MasterConstTbResultProtocol.MASTER_ConstCharaNameTable_a	table;
   		/// <summary>
 		/// 【CHARANAMETABLE_1933】
 		/// </summary>

@@ -2,14 +2,6 @@ namespace Table
 {
 	public static partial class eCharaNameTable
 	{
-		/// <summary>
-		/// Source for every property in this class. Nothing in this class assigns it. Until some
-		/// caller does, it holds its type's default value, and every getter reads through that
-		/// default. The getters read the field on each access and never copy it at load time.
-		/// Assigning a new table therefore changes all 282 values at once. An int a caller has
-		/// already read keeps its old value.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstCharaNameTable_a table;
 
 		/// <summary>
 		/// This getter sets the pattern for the rest. Each property's three-digit suffix names the

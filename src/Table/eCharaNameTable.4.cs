@@ -3,15 +3,6 @@ namespace Table
 	public static partial class eCharaNameTable
 	{
 
-		/// <summary>
-		/// This is the single source for every property in this class, and because it is public and
-		/// static any code can assign or replace it. Assign it before any property below is read,
-		/// because the getters add no check of their own. A read before assignment sees whatever
-		/// default the field type has. If MASTER_ConstCharaNameTable_a is a class, that default is
-		/// null and the read throws a NullReferenceException. If it is a struct, the read quietly
-		/// returns zero.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstCharaNameTable_a table;
 
 		/// <summary>
 		/// Each getter reads the field of the same name from whatever object "table" holds at the

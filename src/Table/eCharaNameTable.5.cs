@@ -2,14 +2,6 @@ namespace Table
 {
 	public static partial class eCharaNameTable
 	{
-		/// <summary>
-		/// Every getter below reads through this field on each call and keeps no cached copy, so a
-		/// value always reflects whatever table is assigned at that moment. Assigning a new table
-		/// changes the result of every getter at once. The field is public and not readonly, so any
-		/// code can replace it. If the table type is a reference type, reading any getter before
-		/// the field is assigned throws a NullReferenceException.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstCharaNameTable_a table;
 
 		/// <summary>
 		/// Each getter passes straight through to the table member of the same name and adds no

@@ -1,18 +1,6 @@
 namespace Table{
 	public static partial class eCharaNameTable
 	{
-		/// <summary>
-		/// Every getter below reads this field when it is called, and nothing is cached in this
-		/// class. Assigning a new object here changes what all of the getters return from the next
-		/// read on. Code that keeps a returned int in its own variable holds the old value until it
-		/// reads the property again. The field is public and has no setter logic, so any code may
-		/// replace it at any time. Reads happen without locking. A caller that needs several
-		/// entries from the same table should copy this reference once and read every entry through
-		/// that copy. Otherwise a replacement between two reads can mix values from two different
-		/// objects. Until the field is assigned, it holds the default for its type, and the getters
-		/// report nothing more meaningful than that.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstCharaNameTable_a table;
 		 	/// <summary>
 		 	/// The entries run without gaps from 846 to 1122 inclusive, which is 1122 - 846 + 1 =
 		 	/// 277 getters. Each getter forwards to the member with the same name and number on the

@@ -2,19 +2,6 @@ namespace Table
 {
 	public static partial class eCharaNameTable
 	{
-		/// <summary>
-		/// Every getter below reads this field at the moment it is called, so the field must hold
-		/// the loaded master table before any constant is read. Before it is assigned, a read never
-		/// yields the loaded value. It either throws or returns a zero default, depending on
-		/// whether the table type is a class or a struct. Nothing here caches a value. If the field
-		/// is replaced later, each getter returns the new table's value from then on, while code
-		/// that copied a value earlier keeps the old one. The field is public and writable, and
-		/// this class never sets it, so whichever code assigns it decides which table every
-		/// constant comes from. Any other part of this partial class sees this same single field.
-		/// It must not redeclare the field or reuse a property name from this part, or the build
-		/// fails.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstCharaNameTable_a table;
 
 		/// <summary>
 		/// Each property returns the member of the same name on the table, so adding a constant

@@ -5,12 +5,6 @@ namespace Table
     public static partial class eCharaNameTable
     {
         /// <summary>
-        /// Every accessor in this class reads from this one field. It is public and writable, so
-        /// any caller can replace it, and nothing here loads or checks it. Assign it before the
-        /// first property is read, because the getters read it as it stands.
-        /// </summary>
-        public static MasterConstTbResultProtocol.MASTER_ConstCharaNameTable_a table;
-        /// <summary>
         /// Each property reads `table` at the moment it is called and stores nothing. Assigning a
         /// new `table` changes every value from the next read on. Two reads in one expression can
         /// come from different tables if `table` is replaced between them.

@@ -4,15 +4,6 @@ namespace Table
 
     public static partial class eCharaNameTable
     {
-        /// <summary>
-        /// The only state in this class. Every property reads through this field at the moment it
-        /// is called and caches nothing, so assigning a new table changes what all of them return
-        /// from then on. No property checks that the field has been assigned, so it must be set
-        /// before the first read. The field is public and not readonly, so any code can replace it.
-        /// Two property reads made one after another may therefore come from different tables if
-        /// the field is reassigned between them.
-        /// </summary>
-        public static MASTER_ConstCharaNameTable_a table;
 
         /// <summary>
         /// Each property returns the member of the same name on the table, with no change to the

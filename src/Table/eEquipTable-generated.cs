@@ -2,18 +2,6 @@ namespace Table
 {
 	public static partial class eEquipTable
 	{
-    	/// <summary>
-    	/// Every value comes through this one field, which game code can both read and assign.
-    	/// Nothing in this class loads or checks it, so it must be set before the first property is
-    	/// read. Until then it holds its type's default value. For a class type that is null, and
-    	/// every property below throws NullReferenceException. For a struct type every property
-    	/// returns 0, which cannot be told apart from a real setting of zero. Assigning a new table
-    	/// changes what every property returns at once, because none of them copy or cache a value.
-    	/// Code that needs several settings from the same table should read table once into a local
-    	/// and take the members from that. Otherwise an assignment between two property reads would
-    	/// mix values from two tables.
-    	/// </summary>
-    	public static MasterConstTbResultProtocol.MASTER_ConstEquipTable_a table;
 	    /// <summary>
 	    /// Every property has the same shape: a getter with no setter, returning the table member
 	    /// of exactly the same name. The property name is what game code looks up, so renaming one

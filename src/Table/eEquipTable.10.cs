@@ -2,14 +2,6 @@ namespace Table
 {
   public static partial class eEquipTable
   {
-    /// <summary>
-    /// Holds the one table that every accessor below reads. The field is public and writable, so
-    /// the code that loads the master data sets it here. A later assignment changes the values
-    /// every accessor returns, all at once. Nothing in this class assigns it. Until it is assigned,
-    /// it keeps the default value for its type. If that type is a reference type, the default is
-    /// null, and every accessor would throw NullReferenceException.
-    /// </summary>
-    public static MasterConstTbResultProtocol.MASTER_ConstEquipTable_a table;
   
     /// <summary>
     /// Each accessor is read-only and returns the table field with the same name. The accessors run

@@ -2,14 +2,6 @@ namespace Table
 {
     public static partial class eEquipTable
     {
-        /// <summary>
-        /// Every property in this class reads through this one static record, so assigning a new
-        /// record here changes what all of them return from the next read on. Nothing is cached,
-        /// and no property has a setter. Until something assigns the field, the getters read from
-        /// its default value. Because the class is partial, any other declaration of eEquipTable
-        /// shares this same field rather than holding its own copy.
-        /// </summary>
-        public static MasterConstTbResultProtocol.MASTER_ConstEquipTable_a table;
 
         /// <summary>
         /// Each property returns the record field with exactly the same name, so the numeric suffix

@@ -2,12 +2,6 @@ namespace Table
 {
 	public static partial class eEquipTable
 	{
-		/// <summary>
-		/// This field is the only store behind every property in this class. Each getter reads
-		/// through it at the moment it is called and keeps no copy. Assigning a new table changes
-		/// what every property returns from then on. A value a caller read earlier stays as it was.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstEquipTable_a table;
 
 		/// <summary>
 		/// Every property below has this same shape. Its name matches, character for character, the

@@ -2,14 +2,6 @@ namespace Table
 {
 	public static partial class eEquipTable
 	{
-		/// <summary>
-		/// Holds the equipment constants received from the server's master data, and every property
-		/// below reads from it. It is a public static field, so one assignment replaces the values
-		/// seen by every getter across the game. Assign it before any getter runs. Until then a
-		/// getter throws if the table type is a reference type, or returns the type's default if it
-		/// is a value type; neither is a value the server sent.
-		/// </summary>
-		public	static	MasterConstTbResultProtocol.MASTER_ConstEquipTable_a	table;
 
 		/// <summary>
 		/// Each getter reads the field of the same name from table on every call and caches

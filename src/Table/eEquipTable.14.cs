@@ -2,19 +2,6 @@ namespace Table
 {
     public static partial class eEquipTable
     {
-        /// <summary>
-        /// Every getter below reads this field at the moment it is called and nothing is cached, so
-        /// assigning a new table changes what all of them return from then on. Until the field is
-        /// first assigned it holds its type's default value, so getters called earlier cannot
-        /// return loaded numbers: they either throw or yield default fields, depending on whether
-        /// the table type is a class or a struct. The field is public and writable from anywhere,
-        /// so the values the game sees depend on the last assignment. Two separate getter calls may
-        /// see different tables if the field is replaced between them. A caller that needs several
-        /// values from the same table should copy this field into a local once and read them all
-        /// from that copy. The class is declared partial, so no other part of it may declare a
-        /// member with any of these names.
-        /// </summary>
-        public static MasterConstTbResultProtocol.MASTER_ConstEquipTable_a table;
 
         /// <summary>
         /// Each property passes the field of the same name straight through, with no range check,

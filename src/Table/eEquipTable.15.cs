@@ -2,20 +2,6 @@ namespace Table {
     using static MasterConstTbResultProtocol;
 
     public static partial class eEquipTable {
-        /// <summary>
-        /// Every property in this class reads straight through this field on each call and keeps no
-        /// copy. Assign it before any property is read. The getters have no null check, so how an
-        /// unassigned field behaves depends on what kind of type MASTER_ConstEquipTable_a is.
-        /// Because reads are live, replacing the field changes every value at once for later
-        /// callers. A value read before that still holds the old number. The field is public and
-        /// not readonly, so any code can swap it. Each property name mirrors a member of the same
-        /// name on the table type. Renaming or removing a member there breaks the matching getter
-        /// here at compile time. The summary labels only group the values by item. Several
-        /// neighbouring properties share a label, so the number in the name is what tells them
-        /// apart. This is a partial class, so other members may sit in other declarations of
-        /// eEquipTable.
-        /// </summary>
-        public static MasterConstTbResultProtocol.MASTER_ConstEquipTable_a table;
 
         /// <summary>barrier</summary>
         public static int EQUIPTABLE_3709 {get {return table.EQUIPTABLE_3709;}}

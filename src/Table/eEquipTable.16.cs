@@ -4,12 +4,6 @@ namespace Table
 {
 	public static partial class eEquipTable
 	{
-		/// <summary>
-		/// Every property below reads through this field when it is called, and keeps no value of
-		/// its own. Whatever instance is assigned here is the only source. Replacing it changes
-		/// every later read at once. Reads already returned keep the old numbers.
-		/// </summary>
-		public static MASTER_ConstEquipTable_a table;
 
 	/// <summary>
 	/// Each property forwards to the member of the table with exactly the same name and suffix. For

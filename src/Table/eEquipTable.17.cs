@@ -5,17 +5,6 @@ namespace Table
     public static partial class eEquipTable
     {
         /// <summary>
-        /// Holds the one record that every property below reads from. The class is static, so this
-        /// field exists once and is shared by all callers. It is public and writable, so any code
-        /// can assign or replace the record; the properties never copy it. Until something assigns
-        /// it, the field holds its type's default value. If MASTER_ConstEquipTable_a is a reference
-        /// type, that default is null, and reading any property before assignment throws
-        /// NullReferenceException instead of returning zero. Because the class is partial, this one
-        /// field is shared by every part of eEquipTable, and declaring another member named table
-        /// in any part is a compile error.
-        /// </summary>
-        public static MASTER_ConstEquipTable_a table;
-        /// <summary>
         /// Each property is a read-through wrapper. It fetches the same-named member from whatever
         /// record table holds at the moment of the call. Nothing is cached, so assigning a new
         /// record changes every property's value at once, and code that already read old values

@@ -2,14 +2,6 @@ namespace Table
 {
 	public static partial class eEquipTable
 	{
-		/// <summary>
-		/// Single source for every property in this class: each getter reads through this field on
-		/// every call, so it must be assigned from the loaded constant table before any value is
-		/// read. If it holds null when a getter runs, that getter throws NullReferenceException
-		/// instead of returning a default. Because nothing is cached, assigning a different table
-		/// changes what every property returns from that moment on.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstEquipTable_a table;
 	    /// <summary>
 	    /// Each property returns the table member with exactly the same name, with no conversion,
 	    /// range check or fallback. A zero, negative or out-of-range value in the table reaches

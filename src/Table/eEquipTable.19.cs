@@ -5,7 +5,6 @@ namespace Table
 
 	public static partial class eEquipTable
 	{
-		public static MASTER_ConstEquipTable_a table;
 
 		public static int EQUIPTABLE_4837	{ get{ return table.EQUIPTABLE_4837 ; } }	/*	  1) 装備の進化に必要なEXP倍率	*/
 		public static int EQUIPTABLE_4838	{ get{ return table.EQUIPTABLE_4838 ; } }	/*	  2) 売却で得られるゼニーの上昇割合	*/

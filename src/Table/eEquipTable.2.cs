@@ -8,17 +8,8 @@ namespace Table
     /// name each one. Nothing in this class checks that the values are distinct, in order, or
     /// non-zero.
     /// </summary>
-    static public class eEquipTable
+    static public partial class eEquipTable
     {
-        /// <summary>
-        /// Every property below reads straight through this field on each access, and nothing is
-        /// cached. Because the class is static, assigning a new table changes what every property
-        /// returns from then on, for every caller. The getters do no checking of their own, so this
-        /// field must be assigned from the loaded master data before the first read. The field is
-        /// public and writable, so any code can replace it, even though the properties themselves
-        /// have no setters.
-        /// </summary>
-        static public MasterConstTbResultProtocol.MASTER_ConstEquipTable_a table;
         /// <summary>
         /// NULL is an int entry read from table like all the others, not a null reference. It can
         /// be compared and stored as a plain number, and its value also comes from the master data.

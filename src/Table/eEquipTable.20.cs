@@ -2,14 +2,6 @@ using UnityEngine;
 namespace Table{
 	public static partial class eEquipTable
 	{
-		/// <summary>
-		/// This class holds no values of its own. Every property below reads straight through this
-		/// one static field, so it must be assigned before the first property is read. If the table
-		/// type is a class, a read while the field is still null throws NullReferenceException
-		/// rather than returning a default. If it is a struct, reads before assignment return that
-		/// struct's default field values.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstEquipTable_a table;
 
 		/// <summary>
 		/// None of the getters cache, validate or clamp. Each call returns whatever int the current

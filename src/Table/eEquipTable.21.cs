@@ -1,12 +1,6 @@
 namespace Table {
 	public static partial class eEquipTable { 
 		/// <summary>
-		/// Static holder that exposes one block of equipment settings from the master data. Each
-		/// property below forwards to the field of the same name on this table. Nothing here loads,
-		/// checks or converts a value, so a property returns exactly what the assigned table holds.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstEquipTable_a table; 
-		/// <summary>
 		/// Each getter reads the static field at the moment it is called; nothing is cached here. A
 		/// new table therefore takes effect for every property on the next read.
 		/// </summary>

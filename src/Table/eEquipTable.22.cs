@@ -4,20 +4,6 @@ namespace Table
 {
     public static partial class eEquipTable
     {
-        /// <summary>
-        /// Holds the equipment constants from the master constants table, and every property below
-        /// reads through this one field at the moment it is called. Nothing is copied or cached, so
-        /// assigning a new table changes what all the properties return from then on. The field is
-        /// public, static and not readonly, so any code can replace it. Nothing in this class locks
-        /// or snapshots it. A caller that reads several values in a row can get them from two
-        /// different tables if the field is swapped between reads. To keep related values
-        /// consistent, read them from one saved reference to the table rather than through these
-        /// properties one at a time. Nothing here checks that the field has been assigned before a
-        /// property is read. What such a read returns or throws depends on the table type and on
-        /// what the field holds at that moment. The class is partial, so other files may declare
-        /// more members on eEquipTable that share this field.
-        /// </summary>
-        public static MasterConstTbResultProtocol.MASTER_ConstEquipTable_a table;
 		/// <summary>
 		/// Each property has only a getter and returns the table member with exactly the same name,
 		/// with no range check, default or conversion. Callers therefore get whatever integer the

@@ -4,16 +4,6 @@ namespace Table
 {
 	public static partial class eEquipTable
 	{
-		/// <summary>
-		/// This one static field is the only storage behind every accessor in this file. The whole
-		/// game shares it, so only one equipment table is active at a time. Assigning a new table
-		/// replaces all values at once, and no accessor keeps a copy of an earlier one. The field
-		/// is public and writable, so whatever code loads the master data sets it directly, with no
-		/// step in between. If the field's type is a reference type and nothing has been assigned
-		/// yet, every accessor below throws a NullReferenceException. Read these values only after
-		/// the equipment constants have been loaded.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstEquipTable_a table;
 
 		/// <summary>
 		/// Each accessor reads the field of the same name through table at the moment it is called.

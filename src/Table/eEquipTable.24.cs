@@ -3,15 +3,6 @@ using UnityEngine;
 namespace Table {
 public static partial class eEquipTable {
 
-	/// <summary>
-	/// Single shared source for every getter in this class. Each getter reads through this field at
-	/// the moment it is called, so assigning a new record here changes every value below at once,
-	/// with no refresh step. Nothing in this class assigns or checks it, so the constants must be
-	/// read only after it has been set. The getters supply no fallback value of their own. The
-	/// field is public and static, so any code can replace it, and every reader of this class sees
-	/// the replacement.
-	/// </summary>
-	public static MasterConstTbResultProtocol.MASTER_ConstEquipTable_a table;
 
 	/// <summary>
 	/// Each getter returns the member of the same name on table and nothing else: no clamping,

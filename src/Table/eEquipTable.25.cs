@@ -3,13 +3,6 @@ namespace Table
 {
 	public static partial class eEquipTable
 	{
-		/// <summary>
-		/// Every accessor in this class reads through this one field, so it has to be assigned
-		/// before any of them is read. Assigning a new table changes what all of them return at the
-		/// same moment. Because the field is public and static, any code can replace it, and the
-		/// accessors have no way to notice.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstEquipTable_a table;
 
 		/// <summary>
 		/// Each property returns the field of the same name on the current table, one to one.

@@ -2,16 +2,6 @@ namespace Table
 {
 	public static partial class eEquipTable
 	{
-		/// <summary>
-		/// This field is the only state in the class, and every getter reads it again on each call.
-		/// Nothing here copies or caches a value. Whatever record was last assigned is what all
-		/// getters report, and assigning a new record changes every later read at once. The field
-		/// is public and has no initializer or setter logic, so the class itself never fills,
-		/// checks or clears it. Reads made before the first assignment see the field's default
-		/// value. If the record type is a reference type, that default is null, and every getter
-		/// below would then throw rather than return zero.
-		/// </summary>
-		static public MasterConstTbResultProtocol.MASTER_ConstEquipTable_a table;
 
 		/// <summary>
 		/// Each getter passes through the field of the same number on the record and returns its

@@ -4,12 +4,6 @@ namespace Table
 	public static partial class eEquipTable
 	{
 		/// <summary>
-		/// The one source every property in this class reads from. It is public and writable, so
-		/// whatever code assigns it decides what all of these constants return. Nothing in this
-		/// class sets it, checks it or copies from it.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstEquipTable_a table;
-		/// <summary>
 		/// Each property passes straight through to the member of the same name on the table. The
 		/// field is read again on every call and no value is kept here, so a table assigned later
 		/// is seen by the very next read.

@@ -4,15 +4,6 @@ namespace Table{
 public static partial class eEquipTable
 {
     /// <summary>
-    /// Holds every equipment setting this class exposes. Each property below reads straight from
-    /// this field on every call and caches nothing, so assigning a new table changes what the next
-    /// read of any property returns. The field is public and settable, so whichever code assigns it
-    /// decides the values every getter returns. If the table type is a class, reading any property
-    /// before the field is assigned throws NullReferenceException. If it is a struct, every setting
-    /// reads as 0 until it is assigned.
-    /// </summary>
-    public static MasterConstTbResultProtocol.MASTER_ConstEquipTable_a table;
-    /// <summary>
     /// Each property is a read-only view of the field with the same name on table. They run from
     /// EQUIPTABLE_7939 through EQUIPTABLE_8220, one per number with no gaps, 282 in all. The
     /// getter's reference to the field is the only link between the two names, so renaming either

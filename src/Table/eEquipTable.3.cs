@@ -9,7 +9,6 @@ namespace Table
 
 		#region static
 
-		public static MasterConstTbResultProtocol.MASTER_ConstEquipTable_a	table;
 		/// <summary>
 		/// Every getter here reads through the static table field at the moment it is called and
 		/// caches nothing. Once table is assigned or replaced with newly loaded master data, every

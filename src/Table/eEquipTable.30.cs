@@ -6,14 +6,6 @@ namespace Table {
 	/// </summary> 
 	public static partial class eEquipTable {
 		/// <summary>
-		/// The one shared slot that every getter below reads from. It is public and not readonly,
-		/// so any code can assign or replace it at any time. Nothing is cached here, so the getters
-		/// return values from the new table on their next call. If the table type is a class,
-		/// reading any getter before this field is assigned throws NullReferenceException. If it is
-		/// a struct, each getter returns that member's default value, 0.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstEquipTable_a table;
-		/// <summary>
 		/// Every EQUIPTABLE_ getter from here to the end of the class has this same form. It
 		/// returns the table member of the same name as it stands at the moment of the call, with
 		/// no range check, conversion or fallback value. Each call reads the field again, so two

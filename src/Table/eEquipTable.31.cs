@@ -3,13 +3,6 @@ using UnityEngine;
 namespace Table {
   public static partial class eEquipTable {
     /// <summary>
-    /// Every property below reads this field again on each access and keeps no copy of its own.
-    /// Assigning a new record here therefore changes what all of them return from the next read on.
-    /// Nothing in this class checks the field or falls back to a default, so it has to be assigned
-    /// before any property is read.
-    /// </summary>
-    public static MasterConstTbResultProtocol.MASTER_ConstEquipTable_a table;
-    /// <summary>
     /// Each property is get-only and returns an int by value. A caller cannot change the record
     /// through these properties; changes go through the table field. Each property name matches the
     /// record member it reads. For example, EQUIPTABLE_8503 returns table.EQUIPTABLE_8503, so a

@@ -3,12 +3,6 @@ namespace Table
     public static partial class eEquipTable
     {
         /// <summary>
-        /// Every accessor in this class reads through this one field, so it is the only state here.
-        /// No value is cached: each getter reads the field again on every call, so assigning a new
-        /// record switches all accessors at once.
-        /// </summary>
-        public static MasterConstTbResultProtocol.MASTER_ConstEquipTable_a table;
-        /// <summary>
         /// Each property passes the value straight through: it returns the record's field of the
         /// same name with no clamping, default or check. A zero or negative value in the record
         /// reaches the caller unchanged. Code that divides by one of these values or uses it as an

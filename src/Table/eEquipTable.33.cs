@@ -8,15 +8,8 @@ namespace Table
 	/// ConstEquipTable
 	/// 装備テーブル
 	/// </summary>
-	public static class eEquipTable
+	public static partial class eEquipTable
 	{
-		/// <summary>
-		/// Holds the master data received from the server. It stays null until something assigns
-		/// it, and unlike the other table classes this one has no Create method, so the assignment
-		/// has to happen elsewhere. Every property below dereferences it, so reading any of them
-		/// before then throws a NullReferenceException.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstEquipTable_a table = null;
 
 		//装備5%
 		public static int EQUIPTABLE_9067

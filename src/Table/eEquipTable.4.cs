@@ -1,15 +1,5 @@
 namespace Table{
 public static partial class eEquipTable{
-	/// <summary>
-	/// Every accessor in this class reads from this one shared field. Each getter reads the field
-	/// again on every call and keeps no copy of its own, so assigning a different table here
-	/// changes what all accessors return from then on. Nothing in this class assigns the field, so
-	/// it has to be set before the first accessor is read. If its type is a reference type and it
-	/// is still null, any accessor throws NullReferenceException. The field is public and static,
-	/// so any code in the program can replace it, and whatever was assigned last is what every
-	/// reader sees.
-	/// </summary>
-	public static MasterConstTbResultProtocol.MASTER_ConstEquipTable_a table;
 /// <summary>
 /// Each accessor forwards to the member of the same name on the table, so the property names must
 /// stay in step with the table type. Renaming or removing a member there breaks the matching

@@ -4,13 +4,6 @@ namespace Table
 {
 	public static partial class eEquipTable
 	{
-		/// <summary>
-		/// Starts as null. None of the properties below assign it. Each of them dereferences it on
-		/// every read, so a read before the field is set, or after it is set back to null, throws a
-		/// NullReferenceException instead of returning 0. Loading must therefore finish before any
-		/// code reads these values.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstEquipTable_a table = null;
 
 		/// <summary>
 		/// Every property EQUIPTABLE_N reads the member with the same number on whatever table

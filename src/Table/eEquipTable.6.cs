@@ -3,17 +3,6 @@ namespace Table
 	
 	public static partial class eEquipTable
 	{
-		/// <summary>
-		/// This class holds no setting values of its own. Every property below reads straight
-		/// through this one field at the moment it is called. The field is public and static, so
-		/// whatever assigns it replaces the source for every reader at once, and nothing here
-		/// checks or copies what was assigned. Before the first assignment the field holds its
-		/// default value. If MASTER_ConstEquipTable_a is a reference type, that default is null and
-		/// reading any property throws NullReferenceException. If it is a struct, every property
-		/// returns 0. Either way, a read made before the table is assigned does not report that the
-		/// table is absent.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstEquipTable_a table;
 		
         /// <summary>
         /// Each property returns the member with the identical name on table, unchanged. There is

@@ -3,14 +3,6 @@ namespace Table
 	public static partial class eEquipTable
 	{
 		/// <summary>
-		/// These accessors hold no values of their own. Each one reads this field on every call, so
-		/// assigning a new record here changes all of them at once, and nothing is cached. None of
-		/// the accessors assigns the field, so it must be set before the first read. If the record
-		/// type is a class, reading any accessor while the field is still null throws a
-		/// NullReferenceException instead of returning a default.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstEquipTable_a table;
-		/// <summary>
 		/// Each accessor returns the record member with the same name and number. For example,
 		/// EQUIPTABLE_1453 yields table.EQUIPTABLE_1453 and never a neighbouring entry. The mapping
 		/// goes by name, with no index arithmetic, so adding, removing or reordering lines here

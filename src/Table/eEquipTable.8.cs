@@ -2,13 +2,6 @@ namespace Table
 {
 		public static partial class eEquipTable
 		{
-				/// <summary>
-				/// Every property in this class reads through this one field at call time and
-				/// caches nothing. Whatever is assigned here is what all EQUIPTABLE_ properties
-				/// report from that moment on. The field is public and writable. The properties are
-				/// get-only, but that does not stop any code from replacing the whole table.
-				/// </summary>
-				public static MasterConstTbResultProtocol.MASTER_ConstEquipTable_a table;
 
 				/// <summary>
 				/// Each property returns the table member with exactly its own name. For example,

@@ -1722,15 +1722,6 @@ namespace Table
 
 
 
-	/// <summary>
-	/// Every getter in this class reads through this one field, so it must be assigned a loaded
-	/// table before the first read. As a static reference field it starts out null, and reading any
-	/// EQUIPTABLE_ property before assignment throws a NullReferenceException. The field is public
-	/// and writable, so whatever code loads the master data can replace it at any time. From the
-	/// next read onward, every property returns the new table's values. Nothing here copies or
-	/// freezes the values, so they are only as stable as the object this field points to.
-	/// </summary>
-	public static MasterConstTbResultProtocol.MASTER_ConstEquipTable_a table;
 
   }
 }

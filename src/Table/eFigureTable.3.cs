@@ -3,12 +3,6 @@ namespace Table
     public static partial class eFigureTable
     {
         /// <summary>
-        /// Loaded master data for figure identifiers; every property in this class reads its value
-        /// from here. It must be assigned before any property below is read. It is public and
-        /// writable, so assigning it again changes what every property returns from then on.
-        /// </summary>
-        public static MasterConstTbResultProtocol.MASTER_ConstFigureTable_a table;
-        /// <summary>
         /// NULL is an ordinary int read from the table like the others, not a null reference.
         /// Compare identifiers against this property rather than against a literal, since its
         /// number comes from the data.

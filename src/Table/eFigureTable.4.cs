@@ -2,16 +2,6 @@ namespace Table
 {
     public static partial class eFigureTable
     {
-        /// <summary>
-        /// Every property in this class reads this field at the moment it is called. Nothing here
-        /// copies or caches a value, so replacing the field changes what every property returns
-        /// from the next read on. The field is static and never assigned in this file, so it holds
-        /// its type's default until something sets it. If that type is a reference type, reading
-        /// any property before then throws a NullReferenceException. The field is public and
-        /// writable, so the absence of setters on the properties does not stop callers from
-        /// swapping the whole table.
-        /// </summary>
-        public static MasterConstTbResultProtocol.MASTER_ConstFigureTable_a table;
 
         /// <summary>
         /// Each property is a read-only pass-through to the field with the same name on table.

@@ -2,14 +2,6 @@ namespace Table
 {
 	public static partial class eFigureTable
 	{
-		/// <summary>
-		/// Holds the one record that every getter below reads from. It starts out null, so it must
-		/// be assigned before the first getter runs. Until then each getter throws a
-		/// NullReferenceException instead of returning a default. Because the class is static, one
-		/// copy is shared by the whole process. The field is public and not readonly, so any code
-		/// can replace it.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstFigureTable_a table = null;
 
 		/// <summary>
 		/// Each getter reads table again on every call and keeps no copy of its own. Once table is

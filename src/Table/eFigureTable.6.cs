@@ -6,15 +6,6 @@ namespace Table
     public static partial class eFigureTable
     {
 		/// <summary>
-		/// Every property in this class reads through this one static field on each call, so
-		/// nothing is cached. Assigning a new instance here changes what all of them return from
-		/// the next read onward. Until something assigns it, reads see a freshly constructed
-		/// instance rather than loaded master data, so values read early in start-up may not be the
-		/// configured ones. The field is public and writable, so any caller can replace the whole
-		/// table, while the properties themselves only allow reads.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstFigureTable_a table = new MasterConstTbResultProtocol.MASTER_ConstFigureTable_a();
-		/// <summary>
 		/// Each property passes straight through to the member of the same name on the current
 		/// table. There is no range check, default or clamping, so whatever value the table holds
 		/// reaches the caller unchanged, including zero or negative numbers. The property name must

@@ -5,7 +5,6 @@ namespace Table
 	public static partial class eFigureTable
 	{
 		//フィールド
-		public static MasterConstTbResultProtocol.MASTER_ConstFigureTable_a table;
 		
 		//プロパティ
 		public static int FIGURETABLE_1361 {get{return table.FIGURETABLE_1361;}}

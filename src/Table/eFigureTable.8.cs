@@ -4,13 +4,6 @@ namespace Table
 {
     public static partial class eFigureTable
     {
-        /// <summary>
-        /// Nothing in this class assigns this field, so it has to be set before any getter below is
-        /// read. Until then every getter sees the default value of the field's type. The field is
-        /// public and writable, so any code may swap in another table at any time, and all getters
-        /// will follow that change.
-        /// </summary>
-        public static MASTER_ConstFigureTable_a table;
 
         /// <summary>
         /// Each getter reads table at the moment it is called and keeps no copy of its own. After

@@ -2,11 +2,6 @@ namespace Table
 {
 public static partial class eMonsterPartyTable
 {
-    /// <summary>
-    /// Every member of this class is static and reads through this one field, so all callers share
-    /// a single set of values at any moment.
-    /// </summary>
-    public static MasterConstTbResultProtocol.MASTER_ConstMonsterPartyTable_a table;
 	/// <summary>
 	/// Each accessor reads table on every call and keeps no copy. Replacing table therefore takes
 	/// effect at once for all 241 accessors, 1719 through 1959 (1959 - 1719 + 1 = 241).

@@ -5,12 +5,6 @@ namespace Table
 	public static partial class eMonsterPartyTable
 	{
 		/// <summary>
-		/// Every property below reads through this one field each time it is called, so all callers
-		/// see whichever table was assigned last. Nothing is cached here. An int already returned
-		/// to a caller keeps its old value after the field is reassigned.
-		/// </summary>
-		public static MASTER_ConstMonsterPartyTable_a table;
-		/// <summary>
 		/// Each getter forwards to the table member of exactly the same name. The numeric suffix is
 		/// part of that name, not an index into anything, so reading a setting means naming it at
 		/// compile time.

@@ -5,16 +5,6 @@ namespace Table
 	public static partial class eMonsterPartyTable
 	{
 		/// <summary>
-		/// Holds the loaded master constants that every property below reads from. The class keeps
-		/// no copy of its own. Each getter reads this field at the moment it is called, so
-		/// assigning a new table changes what every property returns from then on. Assign it before
-		/// the first property is read, because no property checks it or falls back to a default.
-		/// The properties return int, so a value a caller has already stored keeps its old number
-		/// after the table is replaced. Code that holds a constant across a reload has to read the
-		/// property again to see the new value.
-		/// </summary>
-		public static MASTER_ConstMonsterPartyTable_a table;
-		/// <summary>
 		/// Each property returns the table member with exactly the same name. The suffixes run
 		/// without gaps from 2201 to 2441, which gives 2441 - 2201 + 1 = 241 properties. Every one
 		/// is an int, so a getter pointed at the wrong suffix still compiles and quietly returns

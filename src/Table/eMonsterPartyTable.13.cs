@@ -3,8 +3,7 @@ namespace Table {
 	/// Static facade over the master constant table; every property dereferences table, so it must
 	/// be assigned before any read.
 	/// </summary>
-	public static class eMonsterPartyTable{
-		public static MasterConstTbResultProtocol.MASTER_ConstMonsterPartyTable_a table = null;
+	public static partial class eMonsterPartyTable{
 
 		public static int MONSTERPARTYTABLE_2442{
 			get{

@@ -2,16 +2,6 @@ namespace Table
 {
 	public static partial class eMonsterPartyTable
 	{
-		/// <summary>
-		/// Static lookup for monster party ids, keyed by name. The class holds no values of its
-		/// own: every property below reads through this field at the moment it is called, and
-		/// nothing is cached. Assign the field before any property is read, or callers get whatever
-		/// the field held before the load. Reassigning it switches every property to the new values
-		/// at once, because each getter re-reads the field. The field is public and writable, while
-		/// the properties are get-only, so ids can only change by replacing or altering the table
-		/// object, never through this class.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstMonsterPartyTable_a table;
 		
 		/// <summary>
 		/// NULL is read from the loaded table like every other entry, not fixed in code. Compare an

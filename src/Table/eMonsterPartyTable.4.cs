@@ -3,12 +3,6 @@ namespace Table
 	public static partial class eMonsterPartyTable
 	{
 		/// <summary>
-		/// Holds the configuration record that every property below reads. It is public and
-		/// writable, so whatever code assigns it decides what all the properties return. None of
-		/// the getters check it first, so it has to be assigned before any property is read.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstMonsterPartyTable_a table;
-		/// <summary>
 		/// Each property forwards to the member of the same name on table, unchanged, as an int.
 		/// The range runs from 246 to 495 without gaps, which makes 250 properties (495 - 246 + 1).
 		/// When a member is added, removed or renamed on the record type, the matching property

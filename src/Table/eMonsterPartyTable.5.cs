@@ -8,15 +8,6 @@ namespace Table
 	public static partial class eMonsterPartyTable
 	{
 		/// <summary>
-		/// The single shared record behind every accessor in this class. Each getter reads through
-		/// this field at the moment it is called and keeps no copy, so assigning a new record here
-		/// changes what every accessor returns from the next read on. This class never assigns the
-		/// field itself, so it must be set before any accessor is read. Two reads made on either
-		/// side of an assignment can come from different records, so a caller that needs several
-		/// values from one record should read them with no assignment in between.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstMonsterPartyTable_a table;
-		/// <summary>
 		/// Every accessor follows one pattern: a get-only static int whose name is exactly the name
 		/// of the field it reads on the record. The numbers run from 496 through 745 with no gaps,
 		/// one accessor per line, which gives 745 - 496 + 1 = 250 accessors. Because each getter

@@ -2,16 +2,6 @@ namespace Table
 {
     public static partial class eMonsterPartyTable
     {
-        /// <summary>
-        /// This field is the only backing store for every property in this class. It is public and
-        /// writable, and nothing in this file gives it a value, so the code that loads the master
-        /// data must assign it before any property is read. There is no setter logic, no validation
-        /// and no change notification. If a property is read before the assignment, the result
-        /// depends on this type's default. If it is a class, the field is null and every getter
-        /// throws NullReferenceException. If it is a struct, every getter returns 0, which cannot
-        /// be told apart from a real zero in the data.
-        /// </summary>
-        public static MasterConstTbResultProtocol.MASTER_ConstMonsterPartyTable_a table;
 
         /// <summary>
         /// Each property below returns the field of the same name on table unchanged. There is no

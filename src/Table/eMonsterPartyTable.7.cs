@@ -3,14 +3,6 @@ namespace Table
 	public static partial class eMonsterPartyTable
 	{
 		/// <summary>
-		/// Every property below reads through this one field each time it is called, so nothing is
-		/// cached here. Assigning a different table object changes what all of them return from the
-		/// next read on. The class never assigns the field itself; the code that loads the master
-		/// data sets it directly, because it is public and writable. A value a caller has already
-		/// read stays as it was, since each property returns a plain int.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstMonsterPartyTable_a table;
-		/// <summary>
 		/// The number in each property name is part of the name only, not the value returned. The
 		/// value is whatever the table holds in the member of the same name. Each property must
 		/// keep exactly the name of its table member, since the getter refers to it directly;

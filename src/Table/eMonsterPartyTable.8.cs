@@ -6,16 +6,6 @@ namespace Table
 	public static partial class eMonsterPartyTable
 	{
 		/// <summary>
-		/// Every property below reads through this one reference, so it must be assigned before the
-		/// first read. While it still holds its initial null, reading any property throws a
-		/// NullReferenceException rather than returning a default such as zero. The field is public
-		/// and writable, so assigning a new table object changes what every property returns from
-		/// the next read on, with no further step in this class. Values a caller has already copied
-		/// into its own variables keep the old numbers. Assigning null again puts every property
-		/// back into the throwing state.
-		/// </summary>
-		public static MASTER_ConstMonsterPartyTable_a table = null;
-		/// <summary>
 		/// Each getter dereferences the table on every call and keeps no copy of its own, so there
 		/// is no cached value to refresh after the table is replaced. As a result, two properties
 		/// read one after the other can come from different table objects if the field is

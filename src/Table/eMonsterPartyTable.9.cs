@@ -2,15 +2,6 @@ namespace Table
 {
 	public static partial class eMonsterPartyTable
 	{
-		/// <summary>
-		/// Every property in this class reads through this one field each time it is called and
-		/// keeps no copy of its own. Assigning a new table here changes what all of them return
-		/// from the next read on. Until it is assigned, the field holds its type's default value.
-		/// If that type is a reference type, any getter read before then throws
-		/// NullReferenceException. The field is public and not readonly, so any code may replace
-		/// the table. The properties themselves have no setters.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstMonsterPartyTable_a table;
 
 		/// <summary>
 		/// Each property returns the member of the same name on table exactly as loaded. There is

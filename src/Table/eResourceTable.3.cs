@@ -6,13 +6,6 @@ namespace Table
 	public static partial class eResourceTable
 	{
 		/// <summary>
-		/// The one shared source for every accessor below. Each getter reads this field on every
-		/// call and caches nothing, so assigning a new table changes every value at once. No getter
-		/// checks whether the field has been set, so nothing here should be read before the table
-		/// is assigned.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstResourceTable_a table ;
-		/// <summary>
 		/// Every getter in this class has the same one-line form: it returns the same-named field
 		/// of the table unchanged, with no range check, default or fallback. A field whose value
 		/// was never filled in is returned as it stands.

@@ -5,15 +5,6 @@ namespace Table
 {
 	public static partial class eResourceTable
 	{
-		/// <summary>
-		/// Every getter in this class reads through this one field at the moment it is called, and
-		/// none of them checks it first. It therefore has to hold the loaded master data before the
-		/// first property is read. The field is public and not readonly, so assigning a new table
-		/// changes what every getter returns from then on, with no other step. A caller that has
-		/// already copied an ID into its own int keeps the old number, because an int is returned
-		/// by value.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstResourceTable_a table;
 	
 	
 		/// <summary>

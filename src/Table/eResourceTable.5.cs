@@ -2,13 +2,6 @@ namespace Table
 {
 	public static partial class eResourceTable
 	{
-		/// <summary>
-		/// Every getter in this class reads through this one field on each call and keeps no copy
-		/// of its own. Assigning a new table therefore changes what all properties return at once.
-		/// A read made before the first assignment sees the field's default value, not a server
-		/// number.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstResourceTable_a table;
 
 		/// <summary>
 		/// The getters are read-only and do no checking of their own. Zero, negative or duplicate

@@ -5,14 +5,6 @@ namespace Table
 {
     public static partial class eResourceTable
     {
-        /// <summary>
-        /// Every getter below reads this field each time it is called, so nothing is cached.
-        /// Assigning a new table changes every value returned from then on, and a caller that
-        /// stored a value earlier keeps the old one. It is a public static field with no guard in
-        /// the getters, so it must be assigned before any getter is read. Code that reassigns it at
-        /// runtime affects every reader at once.
-        /// </summary>
-        public static MASTER_ConstResourceTable_a table;
 		/// <summary>
 		/// Each property passes one field through from the table under the same name. Adding an
 		/// entry therefore needs a field of that exact name on MASTER_ConstResourceTable_a, or this

@@ -2,15 +2,6 @@ namespace Table
 {
 public static partial class eResourceTable
 {
-	/// <summary>
-	/// All the lookups below read this one field each time they are called; none of them copies a
-	/// value. Assigning a new table therefore changes every id returned from then on, including ids
-	/// read through this class by code that already holds a reference to it. Whatever loads the
-	/// master constants has to set this field before any getter runs. The field is public and
-	/// writable, while every property below is get-only, so this field is the only place where the
-	/// returned ids can change.
-	/// </summary>
-	public static MasterConstTbResultProtocol.MASTER_ConstResourceTable_a table;
 
 	/// <summary>
 	/// Each property returns the field of the same name on the loaded table, so a property name

@@ -2,13 +2,6 @@ namespace Table
 {
 public static partial class eResourceTable{
   /// <summary>
-  /// Every property below reads through this one static field on each access, so it must be
-  /// assigned from the loaded master data record before any of them is read. Assigning a new record
-  /// switches every ID at once, because no property keeps its own copy. Whatever the field holds
-  /// before that first assignment is what callers get back.
-  /// </summary>
-  public static MasterConstTbResultProtocol.MASTER_ConstResourceTable_a table;
-  /// <summary>
   /// Each property is a read-only pass-through with the same name as the field it reads on the
   /// record. Adding an ID therefore takes a matching field on the record type. Renaming either side
   /// breaks the build instead of failing silently. Gaps in the numbering are simply names the

@@ -11,14 +11,8 @@ namespace Table
 	/// the field of the same name in table unchanged. No value is cached, so replacing table
 	/// changes what every property returns from then on.
 	/// </summary>
-	public static class eResourceTable
+	public static partial class eResourceTable
 	{
-		/// <summary>
-		/// Starts as null and nothing in this class assigns it. It must be set from loaded master
-		/// data before any property here is read. Until then every getter throws
-		/// NullReferenceException.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstResourceTable_a table = null;
 
 						/// <summary>
 						/// Scout-screen resource numbers. Like every property below, each value

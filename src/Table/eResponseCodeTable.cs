@@ -383,6 +383,17 @@ namespace Table
 		{ 
 			get{ return table.ERROR; }
 		}
+		/// <summary>
+		/// The names the request classes use for a successful result. They are OK under other names.
+		/// </summary>
+		public static int SUCCESS { get{ return table.OK; } }
+		public static int Success { get{ return table.OK; } }
+		public static int NO_ERROR { get{ return table.OK; } }
+		/// <summary>
+		/// Set by a local load that found no file: ERROR under another name, as
+		/// bsNetReqMasterTable.RecvLocal sets 3 in the same case.
+		/// </summary>
+		public static int DUMMY { get{ return table.ERROR; } }
 		public static int MAINTENANCE 
 		{ 
 			get{ return table.MAINTENANCE; }

@@ -2,17 +2,6 @@ namespace Table
 {
 public static partial class eStringDownloadTable
 {
-	/// <summary>
-	/// Every property below reads through this field on each access and keeps no copy, so it must
-	/// be assigned before the first read. While it is still null, any getter throws a
-	/// NullReferenceException instead of returning a default ID. Assigning a new table object
-	/// switches every property to the new table's values at once, without a reload step. This also
-	/// means callers that keep an int they read earlier are not updated when the field changes.
-	/// Because the field is public and static, any code in the program can replace it, and nothing
-	/// here locks it. So a reassignment made while another thread is reading can give mixed
-	/// results, with some IDs taken from the old table and some from the new one.
-	/// </summary>
-	public static MasterConstTbResultProtocol.MASTER_ConstStringDownloadTable_a table = null;
 
 /// <summary>
 /// Each getter returns the int stored under the same member name in the server table, with no

@@ -286,11 +286,5 @@ namespace Table
 		public static int DUNDialog_RepatriationKey {get{return table.DUNDialog_RepatriationKey;}}
 		public static int DUNDialog_LastKey {get{return table.DUNDialog_LastKey;}}
 
-		/// <summary>
-		/// Every getter in this class reads through this one static field, so it must be assigned
-		/// before any ID is requested; while it is null, each getter throws a
-		/// NullReferenceException rather than returning a default ID.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstStringDownloadTable_a table;
 	}
 }

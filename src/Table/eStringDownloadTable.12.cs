@@ -4,13 +4,6 @@ namespace Table
 {
     public static partial class eStringDownloadTable
     {
-        /// <summary>
-        /// Every property in this class reads this field at the moment it is called. Nothing is
-        /// cached, so a new table assigned here changes all later reads at once. A value read
-        /// before the assignment keeps the old ID. Callers that hold an ID across a table swap must
-        /// read it again to get the new one.
-        /// </summary>
-        public static MASTER_ConstStringDownloadTable_a table;
 
         /// <summary>
         /// Each property returns the int text ID stored in the table under the same member name,

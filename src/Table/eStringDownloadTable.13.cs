@@ -3,16 +3,6 @@ namespace Table
 	//table class
 	public static partial class eStringDownloadTable
 	{
-		/// <summary>
-		/// Holds the downloaded master table that every getter below reads from. The field is
-		/// public and writable, so it must be assigned before any getter is called. If its type is
-		/// a class, calling a getter before assignment throws NullReferenceException. Each getter
-		/// reads this field again on every call, so a new table takes effect on the next read with
-		/// no further step. Nothing here keeps a copy of the old values. Nothing here locks or
-		/// takes a snapshot either, so a caller that reads several IDs while another thread
-		/// replaces the field can get values from two different tables.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstStringDownloadTable_a table;
 
 		/// <summary>
 		/// Each getter passes through to the member of the same name on the table type. Adding or

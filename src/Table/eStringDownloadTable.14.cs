@@ -2,13 +2,6 @@ namespace Table
 {
 	public static partial class eStringDownloadTable
 	{
-		/// <summary>
-		/// The one record every getter in this class reads from. The class is static and partial,
-		/// so this field serves every part of eStringDownloadTable, and no other part may declare
-		/// another member named table. The field is public and writable, so whatever assigns it
-		/// last decides what all getters return. Assign it before the first getter is read.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstStringDownloadTable_a table;
 
 		/// <summary>
 		/// Each property below passes through the field of the same name on table. A rename on

@@ -3,14 +3,6 @@ namespace Table
 	public static partial class eStringDownloadTable
 	{
 		/// <summary>
-		/// Every getter in this class reads through this one static field at the moment it is
-		/// called. Nothing is cached here, so assigning a new table object changes what all of the
-		/// properties return from then on. The field is public and writable from anywhere. It must
-		/// be assigned before any property is read. Until then, what a read yields depends on the
-		/// field's type, which is declared elsewhere.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstStringDownloadTable_a table;
-		/// <summary>
 		/// Each Name_Weapon_NNN property forwards to the table member with the same name and
 		/// returns its int unchanged. No range check or fallback is applied, so a caller receives
 		/// whatever identifier the loaded table holds. The numeric suffix is only part of the

@@ -3,12 +3,6 @@ namespace Table
 public static partial class eStringDownloadTable
 {
 	/// <summary>
-	/// Holds the constant table that every property in this class reads from. The field is public
-	/// and writable, and nothing here copies or caches its members, so each getter sees whatever
-	/// table is assigned at the moment of the call.
-	/// </summary>
-	public static MasterConstTbResultProtocol.MASTER_ConstStringDownloadTable_a table;
-	/// <summary>
 	/// Each property returns the table member of the identical name as an int. Renaming or removing
 	/// a member of the table type stops this class compiling until the matching property is changed
 	/// too.

@@ -5,13 +5,6 @@ using static MasterConstTbResultProtocol;
 
 public static partial class eStringDownloadTable
 {
-	/// <summary>
-	/// Single shared source for every getter below. Each getter reads this field on every call and
-	/// caches nothing, so a table assigned or replaced later is seen from the next call on. Any
-	/// code can reassign this public field at any time, and the getters take no lock. Until a table
-	/// is assigned, the field holds the default for its type, and every getter dereferences it.
-	/// </summary>
-	public static MASTER_ConstStringDownloadTable_a table;
 
 	/// <summary>
 	/// Each getter forwards to the member of the same name on the current table, so a member

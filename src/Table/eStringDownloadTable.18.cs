@@ -2,14 +2,6 @@ namespace Table
 {
 	public static partial class eStringDownloadTable{
 	/// <summary>
-	/// The single source for every accessor below. Each getter reads this field at call time, so
-	/// assigning a new table makes all accessors return the new numbers at once, with no cache to
-	/// clear. If the type is a class, any getter read before the first assignment throws
-	/// NullReferenceException; if it is a struct, the same read returns 0. Assign it before any
-	/// description text is looked up.
-	/// </summary>
-	public static MasterConstTbResultProtocol.MASTER_ConstStringDownloadTable_a table;
-	/// <summary>
 	/// Each accessor's name matches a field of the same name on the table type. Renaming or
 	/// removing either side breaks the build here rather than at run time, which is what ties this
 	/// lookup to the server's table layout.

@@ -6,7 +6,6 @@ namespace Table
 	public static partial class eStringDownloadTable
 	{
 		// テーブルデータ
-		public static MASTER_ConstStringDownloadTable_a table;
 
 		/// <summary>
 		/// Each property returns the ID stored in the field of the same name in table, read at the

@@ -8,10 +8,6 @@ namespace Table
 	/// </summary>
 	public static partial class eStringDownloadTable
 	{
-		/// <summary>
-		/// MASTER_table
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstStringDownloadTable_a table;
 
 		/// <summary>
 		/// Every property reads the static table field on each access and caches nothing. Assigning

@@ -5,14 +5,6 @@ namespace Table
 {
 	public static partial class eStringDownloadTable
 	{
-		/// <summary>
-		/// Every accessor below reads this field each time it is called, so assigning a different
-		/// table changes what all of them return from then on. An int a caller has already read is
-		/// its own copy and keeps the old ID. Nothing in this class assigns or checks the field, so
-		/// it has to be set before the first accessor is used; until then every accessor sees only
-		/// the field's default value.
-		/// </summary>
-		public static MASTER_ConstStringDownloadTable table;
 
 		
 		/// <summary>

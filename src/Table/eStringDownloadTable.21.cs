@@ -4,15 +4,6 @@ namespace Table
 {
 	public static partial class eStringDownloadTable
 	{
-		/// <summary>
-		/// Every property below reads this field at call time and caches nothing, so assigning a
-		/// new table changes what all of them return at once. The loader must assign it before any
-		/// property is read. Until then the field holds its type's default: a reference type makes
-		/// every getter throw NullReferenceException, and a value type makes every getter return
-		/// that default's member, 0 for an int field. The field is public and writable, so any code
-		/// can replace it.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstStringDownloadTable_a table;
 
 		/// <summary>
 		/// Each property returns the same-named member of the current table, so SortName_Weapon_290

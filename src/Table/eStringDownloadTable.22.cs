@@ -3,12 +3,6 @@ namespace Table
 	public static partial class eStringDownloadTable
 	{
 		/// <summary>
-		/// Holds the constants table that every accessor below reads. It starts as null, so any
-		/// accessor read before this field is assigned throws a NullReferenceException, because no
-		/// getter checks for null.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstStringDownloadTable_a table = null;
-		/// <summary>
 		/// Shield sort-name entries run from 308 to 396 inclusive, 89 accessors in all. Each one
 		/// returns the int of the same-named member on the table unchanged.
 		/// </summary>

@@ -4,14 +4,6 @@ namespace Table
 {
 	public static partial class eStringDownloadTable
 	{ 
-		/// <summary>
-		/// Every property in this class reads straight through this field, so it must be assigned
-		/// before any of them is used; while it is null, each getter throws a
-		/// NullReferenceException instead of returning a default. Nothing here caches a value, so
-		/// replacing the table makes every later read return the new table's numbers at once, with
-		/// no reload step.
-		/// </summary>
-		public static MASTER_ConstStringDownloadTable_a table;
 
 		/// <summary>
 		/// Each getter returns an int key from the table rather than the text itself, so callers

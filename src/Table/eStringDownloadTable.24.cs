@@ -2,12 +2,6 @@ namespace Table
 {
 	public static partial class eStringDownloadTable
 	{
-		 /// <summary>
-		 /// Every property below reads this field at the moment it is called, and nothing is
-		 /// cached. Once a new table object is assigned here, the next read returns its IDs, while
-		 /// values already read keep the old ones. Assign it before any screen reads an ID.
-		 /// </summary>
-		 public static MasterConstTbResultProtocol.MASTER_ConstStringDownloadTable_a table ;
 
 		 /// <summary>
 		 /// Each property returns the same-named member of the table unchanged. No range check,

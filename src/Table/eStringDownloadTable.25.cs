@@ -3,12 +3,6 @@ namespace Table
 	public static partial class eStringDownloadTable
 	{
 		/// <summary>
-		/// Every getter below reads this field at call time and caches nothing. Assigning a new
-		/// table makes all getters return the new IDs at once. Reading a getter before this field
-		/// holds the received master data gives whatever the field holds then.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstStringDownloadTable_a table;	
-		/// <summary>
 		/// The numbered getters run without a gap from 346 to 535, one per table field. Each name
 		/// must match its field exactly, so renaming one side alone stops the class from compiling.
 		/// </summary>

@@ -2,12 +2,6 @@ namespace Table
 {
 public static partial class eStringDownloadTable
 {//-V1009
-	/// <summary>
-	/// Starts as null, and every property below reads through it without a null check. Reading any
-	/// of them before this field is assigned throws a NullReferenceException, so the loaded master
-	/// table has to be stored here before any screen asks for a text-entry identifier.
-	/// </summary>
-	public static global::MasterConstTbResultProtocol.MASTER_ConstStringDownloadTable_a table = null;
 
 	/// <summary>
 	/// Each property is a read-only pass-through that returns the field of the same name on the

@@ -3,18 +3,6 @@ namespace Table
     // String一括DL
     public static partial class eStringDownloadTable
     {
-        /// <summary>
-        /// This field is the only source for every property in the class. Each getter reads it
-        /// again on every call, so nothing is cached. Assigning a new table here changes the value
-        /// of every property at once. The field's type is declared elsewhere, so whether reading it
-        /// before it is assigned throws or returns a default value depends on that type and can't
-        /// be told from this file. Read these properties only after the table has been assigned.
-        /// Each getter returns the member of the same name, so a member that is renamed or removed
-        /// must be changed in both places, or the code no longer compiles. The returned int is a
-        /// string ID that is looked up elsewhere. It is not the text itself, and this class never
-        /// checks that the ID exists.
-        /// </summary>
-        public static MasterConstTbResultProtocol.MASTER_ConstStringDownloadTable_a table;
 
         //CITY_Item_Reserve35
         public static int CITY_Item_Reserve35 {get{ return table.CITY_Item_Reserve35; } }

@@ -2,13 +2,6 @@ namespace Table
 {
 	public static partial class eStringDownloadTable
 	{
-		/// <summary>
-		/// Every property below reads this field at call time and keeps no copy, so assigning a new
-		/// table here changes what all of them return from then on. If the table type is a
-		/// reference type and nothing has assigned it yet, any getter in this class throws
-		/// NullReferenceException. Assign it before anything reads these values.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstStringDownloadTable_a table;
 
 		/// <summary>
 		/// Each getter returns the field of the same name on the table. Renaming or removing a

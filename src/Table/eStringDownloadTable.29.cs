@@ -5,17 +5,6 @@ namespace Table
 	public static partial class eStringDownloadTable
 	{
 		/// <summary>
-		/// Every property below reads through this one reference, and it starts as null. Until it
-		/// is assigned, any getter throws a NullReferenceException rather than returning a default
-		/// ID. Code that may run before the table is loaded, such as early UI setup, has to check
-		/// this field for null itself, because no getter here guards against it. The field is
-		/// public and writable, so assigning a new table takes effect on the next read of any
-		/// property. Nothing is copied or cached here, which means a value read before and after a
-		/// reassignment can differ. This class does no locking, so if this field is assigned from
-		/// one thread and read from another, keeping that in order is up to the caller.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstStringDownloadTable_a table = null;
-		/// <summary>
 		/// Each property has the same name as the table field it forwards to. A new entry has to be
 		/// added in both places under the same name, or this file will not compile. The number in
 		/// the name is part of the identifier only. These getters never use it in any calculation,

@@ -7,14 +7,6 @@ namespace Table
     public static partial class eStringDownloadTable
     {
         /// <summary>
-        /// Every property below reads through this field at the moment it is called, so this must
-        /// be assigned before the first lookup. Reassigning it switches every ID at once, with no
-        /// locking. A caller that stored an int from an earlier read keeps the old ID after the
-        /// swap, so anything that must follow a table reload should read the property again rather
-        /// than cache its result.
-        /// </summary>
-        public static MASTER_ConstStringDownloadTable_a table;
-        /// <summary>
         /// Each property returns only the numeric ID of a text, never the text itself, so the
         /// caller must resolve the ID to a string elsewhere. The property names mirror the member
         /// names of the table type one for one, so renaming a member there means renaming it here

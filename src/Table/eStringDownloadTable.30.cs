@@ -2,15 +2,6 @@ namespace Table
 {
     public static partial class eStringDownloadTable
     {
-        /// <summary>
-        /// Static holder for one constants table, exposed as static properties so callers write
-        /// eStringDownloadTable.X instead of keeping a reference to the table. The field starts as
-        /// null, and nothing in this class assigns it. It must be set to a loaded table before any
-        /// property below is read. Every getter dereferences it without a check, so a read while it
-        /// is null throws NullReferenceException. Being static, the field outlives scene loads, so
-        /// one assignment serves the whole session until something replaces it.
-        /// </summary>
-        public static MasterConstTbResultProtocol.MASTER_ConstStringDownloadTable_a table = null;
 
         /// <summary>
         /// Each property below follows one pattern. It is a getter-only int property that returns

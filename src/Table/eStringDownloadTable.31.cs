@@ -2,12 +2,6 @@ namespace Table
 {
 	public static partial class eStringDownloadTable
 	{
-		/// <summary>
-		/// Every property below reads through this field on each access and keeps no copy, so
-		/// assigning a new table changes all results from that moment on. It must be assigned
-		/// before any property is read.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstStringDownloadTable_a table;
 
 		/// <summary>
 		/// These properties only return the key stored in the table, not the text itself. A caller

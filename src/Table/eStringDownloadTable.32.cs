@@ -1,15 +1,6 @@
 namespace Table {
 	public static partial class eStringDownloadTable {
 		/// <summary>
-		/// Every getter in this class reads this field again on each call, and nothing here checks
-		/// it, so it has to be assigned before any getter runs. If the table type is a class,
-		/// reading a getter while the field is still null throws a NullReferenceException. The
-		/// field is public and writable. Assigning a new table changes what every getter returns
-		/// from then on, but an int a caller copied earlier keeps its old value. Callers that cache
-		/// entry numbers therefore have to fetch them again after the table is replaced.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstStringDownloadTable_a table;
-		/// <summary>
 		/// Each getter returns an entry number for a localized text, not the text itself, and the
 		/// caller has to resolve that number to a display string. A property has the same name as
 		/// the table member it reads. That member must exist on the table type or this file does

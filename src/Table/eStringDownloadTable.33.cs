@@ -2,12 +2,6 @@ namespace Table
 {
     public static partial class eStringDownloadTable
     {
-        /// <summary>
-        /// This class only passes values through. Every property below reads one int field from
-        /// this table and returns it. The table comes from the master data the server sends, so
-        /// these values can change between builds and must not be copied into code as constants.
-        /// </summary>
-        public static MasterConstTbResultProtocol.MASTER_ConstStringDownloadTable_a table;
 
         /// <summary>
         /// Each property name matches a field name on the table type exactly. Renaming either side

@@ -3,14 +3,6 @@ namespace Table
 	public static partial class eStringDownloadTable
 	{
 		/// <summary>
-		/// Every property below reads through this one reference, so a loaded master record must be
-		/// assigned here before any of them is read. While the field is still null, each getter
-		/// throws a NullReferenceException instead of returning a default. Nothing in this class
-		/// copies or caches the values. Assigning a new record makes every later read return that
-		/// record's numbers, and setting the field back to null makes every read throw again.
-		/// </summary>
-		public static 	MasterConstTbResultProtocol.MASTER_ConstStringDownloadTable_a	table = null;
-		/// <summary>
 		/// Each getter returns the stored int exactly as the record holds it. There is no range
 		/// check and no fallback for zero or negative values, and the getter does not look up the
 		/// text the number may identify. A caller that treats the result as an identifier has to

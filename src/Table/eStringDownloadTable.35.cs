@@ -4,15 +4,6 @@ namespace Table
 {
 	public static partial class eStringDownloadTable
 	{
-		/// <summary>
-		/// This is the constants row that every property below reads from. It starts as null, and
-		/// nothing in this class ever assigns it, so it must be set to a loaded table before any
-		/// property is read. Reading a property while it is still null throws a
-		/// NullReferenceException; it does not return a default such as 0. The field is public and
-		/// writable, so the code that loads the constants owns this assignment. Assigning a new
-		/// object switches every property to the new values at once.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstStringDownloadTable_a table = null;
 
 		/// <summary>
 		/// Each property is a getter with no cache. It dereferences table on every call and returns

@@ -6,20 +6,6 @@ namespace Table
     public static partial class eStringDownloadTable
     {
         /// <summary>
-        /// Every property below reads through this one field, so whatever table is assigned here is
-        /// what all download screens see. Each property is get-only but the field is public and
-        /// writable, so the only way to change a value is to assign a whole new table, and that
-        /// changes all 225 values at once. Until something assigns it, the field holds its type's
-        /// default. If MASTER_ConstStringDownloadTable_a is a class, reading any property before
-        /// then throws a NullReferenceException; if it is a struct, every property reads as zero.
-        /// Nothing here takes a lock. A screen that reads several IDs while another thread replaces
-        /// the table can get some values from the old table and some from the new. A caller that
-        /// needs a matching set can copy the field into a local once and read its members from
-        /// that. The class is partial, so a new property added here must not reuse a name declared
-        /// in any other part of eStringDownloadTable, or the build fails.
-        /// </summary>
-        public static MASTER_ConstStringDownloadTable_a table;
-        /// <summary>
         /// The names run from STRINGDOWNLOADTABLE_1989 to STRINGDOWNLOADTABLE_2209, 221 in all, and
         /// each property has exactly the name of the table member it returns. Screens reach these
         /// IDs by member name, not by string key, so a rename or removal on either side shows up as

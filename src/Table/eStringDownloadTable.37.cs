@@ -4,17 +4,6 @@ namespace Table
 {
 public static partial class eStringDownloadTable{
 
-  /// <summary>
-  /// Single shared table that every getter below reads on each call. Nothing here caches a value,
-  /// so assigning a new table changes what all entries return from then on. The field is public and
-  /// writable, so whatever loads the master constants must assign it before any getter runs. If the
-  /// table type is a class and the field is still unassigned, every getter throws
-  /// NullReferenceException instead of returning a default. Each getter goes back to the field
-  /// separately. Reading several entries in a row while the field is being replaced can therefore
-  /// mix values from two different tables, and copying the field to a local first keeps a set of
-  /// reads consistent.
-  /// </summary>
-  public static MasterConstTbResultProtocol.MASTER_ConstStringDownloadTable_a table;
     
   /// <summary>
   /// Each property forwards to the table member of exactly the same name, so renaming either side

@@ -7,11 +7,7 @@ namespace Table
 	/// server's constant table before any text ID is read; until then each getter throws a null
 	/// reference exception.
 	/// </summary>
-	public static class eStringDownloadTable {
-		/// <summary>
-		/// Reassigning this field swaps every ID below at once, since no getter caches its value.
-		/// </summary>
-		static public MasterConstTbResultProtocol.MASTER_ConstStringDownloadTable_a	table;
+	public static partial class eStringDownloadTable {
 		/// <summary>
 		/// Material name IDs are grouped by element, and within each element by UC, R and SR prefix
 		/// and by SUN, MOON and STAR. Adding an element means adding all nine names here and the

@@ -4,10 +4,6 @@ namespace Table
 {
     public static partial class eStringDownloadTable
     {
-        /// <summary>
-        /// テーブル取得
-        /// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstStringDownloadTable_a table;
 
 		/// <summary>
 		/// Each getter reads the static table field at the moment of the call and keeps no copy.

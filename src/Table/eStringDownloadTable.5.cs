@@ -4,18 +4,6 @@ namespace Table
 {
     public static partial class eStringDownloadTable
     {
-        /// <summary>
-        /// Every property in this class forwards to this one shared field, so the class holds no
-        /// data of its own. Nothing in this file assigns the field. Whatever loads the downloaded
-        /// table must store it here before the first property is read. Until then the field holds
-        /// the default value of its type, and if that type is a class, every getter throws
-        /// NullReferenceException. The getters read the field on every call and cache nothing, so
-        /// assigning a new table switches every ID at once. A caller that copied an ID into its own
-        /// variable keeps the earlier value until it reads the property again. The field is public
-        /// and has no lock, so IDs that must come from the same table should all be read after an
-        /// assignment, not across one.
-        /// </summary>
-        public static MasterConstTbResultProtocol.MASTER_ConstStringDownloadTable_a table;
 
         /// <summary>
         /// Each property here returns the text-entry ID the table holds under the same member name.

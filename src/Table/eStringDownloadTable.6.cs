@@ -1,13 +1,5 @@
 namespace Table{
     public static partial class eStringDownloadTable{        
-		/// <summary>
-		/// The single backing row for every getter in this class. It stays null until loading code
-		/// assigns it, so reading any property before then throws a NullReferenceException rather
-		/// than returning a default id. Nothing here copies or caches its values: each getter reads
-		/// the field on every call. Assigning a new row therefore changes what every later read
-		/// returns at once, while ids a caller stored earlier keep their old values.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstStringDownloadTable_a table ;
         
         /// <summary>
         /// Each getter returns an int id for a text entry, not the text itself. Callers resolve the

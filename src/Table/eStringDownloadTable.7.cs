@@ -2,13 +2,6 @@ namespace Table
 {
 public static partial class eStringDownloadTable
 {
-	/// <summary>
-	/// Gives each text entry a fixed name and returns the int id that the loaded table holds for
-	/// it. The reference stays null until other code assigns the loaded table. No getter checks for
-	/// null, so reading any id before that assignment throws a NullReferenceException instead of
-	/// returning a default.
-	/// </summary>
-	public static MasterConstTbResultProtocol.MASTER_ConstStringDownloadTable_a table = null;
 
 	// DUN_UI_TRAP_BLUNT
 	public static int DUN_UI_TRAP_BLUNT

@@ -4,17 +4,6 @@ namespace Table
 {
     public static partial class eStringDownloadTable
     {
-        /// <summary>
-        /// Every accessor in eStringDownloadTable reads through this one static field each time it
-        /// is called. Nothing is cached, so assigning a new table instance changes what all 310
-        /// accessors in this class return from the next read on. The field must be assigned before
-        /// any accessor is read. If MASTER_ConstStringDownloadTable_a is a reference type, reading
-        /// an accessor while the field is null throws NullReferenceException instead of returning a
-        /// fallback id. The field is public and writable, so any code can replace the table, and
-        /// none of the getters notices the swap. Because the class is partial, the field may be
-        /// declared only once across all its parts; a second declaration would not compile.
-        /// </summary>
-        public static MASTER_ConstStringDownloadTable_a table;
 
         /// <summary>
         /// Name accessors. Each property returns the member of exactly the same name on table, so

@@ -7,14 +7,8 @@ namespace Table
     /// while the actual numbers come from the master table received from the server. The class
     /// holds no state of its own beyond the table field, so it never caches a value.
     /// </summary>
-    public static class eStringDownloadTable{
+    public static partial class eStringDownloadTable{
 		
-		/// <summary>
-		/// Every getter below reads this field at the moment it is called, so assign it before any
-		/// ID is read. Reassigning it later changes what every getter returns from then on. Nothing
-		/// in this class assigns it or guards it, so whatever is stored here is what callers get.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstStringDownloadTable_a table;
 
         /// <summary>
         /// スキル説明

@@ -3,15 +3,6 @@ namespace Table
 	public static partial class eStringDownloadTable
 	{
 		/// <summary>
-		/// The only storage in this part. Every property below reads through this field on each
-		/// access and keeps no copy, so assigning a new table switches every getter to the new
-		/// values at once. It must be assigned before the first getter is read. If its type is a
-		/// reference type and the field is still unassigned, every getter throws instead of
-		/// returning a value. The field is public and writable, so any code can replace it at any
-		/// time.
-		/// </summary>
-		public static MasterConstTbResultProtocol.MASTER_ConstStringDownloadTable_a table;
-		/// <summary>
 		/// Each property returns the int field of the same name on the table, unchanged. Nothing
 		/// here checks the value, so negative numbers, zero, duplicates and gaps in the keys all
 		/// pass straight through to whatever code sorts by them.
