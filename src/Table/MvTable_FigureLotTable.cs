@@ -12,7 +12,6 @@
 using UnityEngine;
 using System;
 using System.Collections.Generic;
-using Error=AppErrorFunc;
 
 namespace Table {
 /// <summary>

@@ -77,6 +77,7 @@ namespace Table
         /// <summary>
         /// Same as Item.
         /// </summary>
+        [System.Runtime.CompilerServices.IndexerName("Row")]
         public Param this[int index]
         {
             get { return Item(index); }

@@ -1,0 +1,53 @@
+using System.Collections.Generic;
+
+/// <summary>
+/// 動的マスターテーブル取得のレスポンスプロトコル.
+/// Keeps the record lines of each table kind as they came.
+/// </summary>
+public class DynamicMasterTbResultProtocol : BaseResultProtocol
+{
+	public DynamicMasterTbResultProtocol.BODY body { get; set; }
+
+	/// <summary>
+	/// ボディクラス
+	/// </summary>
+	public class BODY
+	{
+	}
+
+	public class CHUNK_DATA
+	{
+		public int kind;
+		public int record_num;
+		public string tb_name;
+	}
+
+	/// <summary>
+	/// テーブル更新日時
+	/// </summary>
+	public class DYNAMIC_MASTER_RECORD_TableUpdateDate
+	{
+		public string table_name;
+		public string update_date;
+	}
+
+	/// <summary>
+	/// Record lines by table kind.
+	/// </summary>
+	public Dictionary<int, List<string>> tb = new Dictionary<int, List<string>>();
+
+	public void ClearTb(int kind)
+	{
+		this.tb.Remove(kind);
+	}
+
+	public void AddTb(int kind, string record_line)
+	{
+		List<string> lines;
+		if (!this.tb.TryGetValue(kind, out lines)) {
+			lines = new List<string>();
+			this.tb.Add(kind, lines);
+		}
+		lines.Add(record_line);
+	}
+}
