@@ -103,6 +103,15 @@ public class bs : MonoBehaviour
 			bsSingleton<bsSoundManager>.Instance.Create();
 			// サーバ通信管理クラスの作成.
 			bsSingleton<bsNetworkManager>.Instance.Create();
+			// テーブル管理クラスの作成(タッチ管理の後: UI演出がタッチを登録する).
+			bsSingleton<gdTableHolder>.CreateInstance();
+			bsSingleton<gdTableHolder>.Instance.Create();
+			// ユーザーデータ管理クラスの作成.
+			bsSingleton<gdUserData>.CreateInstance();
+			bsSingleton<gdUserData>.Instance.Create();
+			// アセットバンドル管理クラスの作成.
+			bsSingleton<gdAssetBundleHolder>.CreateInstance();
+			bsSingleton<gdAssetBundleHolder>.Instance.Create();
 		}
 		
 		if (Instance != this) {

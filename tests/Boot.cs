@@ -1,0 +1,58 @@
+using System;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>All tests share the engine's static state: one collection, never in parallel.</summary>
+[CollectionDefinition("engine", DisableParallelization = true)]
+public class EngineCollection { }
+
+/// <summary>
+/// Shared start for tests: a fresh engine and data folder, the first scene built by the host's own
+/// scene builder, then frames.
+/// </summary>
+public static class Boot
+{
+	public static string DataPath { get; private set; }
+
+	public static void Start(bsSCENEID scene = bsSCENEID.COPYRIGHT, int frames = 10)
+	{
+		PlayerLoop.Reset();
+		// The game's own statics outlive the engine's objects: clear what bs.Awake fills.
+		bs.Instance = null;
+		bsApplication.IsInit = false;
+		bsSingleton<bsSceneManager>.DestroyInstance();
+		bsSingleton<bsTaskManager>.DestroyInstance();
+		bsSingleton<bsResourceManager>.DestroyInstance();
+		bsSingleton<bsInputTouch>.DestroyInstance();
+		bsSingleton<bsSoundManager>.DestroyInstance();
+		bsSingleton<bsNetworkManager>.DestroyInstance();
+		bsSingleton<LocalUserData>.DestroyInstance();
+		bsSingleton<gdTableHolder>.DestroyInstance();
+		bsSingleton<gdUserData>.DestroyInstance();
+		bsSingleton<gdAssetBundleHolder>.DestroyInstance();
+
+		DataPath = Path.Combine(Path.GetTempPath(), "wiz-test-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(DataPath);
+		Scenes.Setup(DataPath);
+		PlayerLoop.LoadFirstScene(scene.ToLabel());
+		Frames(frames);
+	}
+
+	public static void Frames(int count)
+	{
+		for (int i = 0; i < count; i++)
+		{
+			PlayerLoop.Step();
+		}
+	}
+
+	/// <summary>The component T on the root object at path, or null.</summary>
+	public static T Find<T>(string path) where T : Component
+	{
+		GameObject go = GameObject.Find(path);
+		return go != null ? go.GetComponent<T>() : null;
+	}
+}
