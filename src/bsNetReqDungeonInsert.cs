@@ -147,7 +147,7 @@ public class bsNetReqDungeonInsert : bsNetReqBase {
     {
         m_result.header = header;
         // The body is parsed from the jsonHeader string, not from the WWW payload.
-        m_result.body = LitJson.bsJsonMapper.ToObject<DungeonInsertResultProtocol.BODY>(jsonHeader);
+        m_result.body = bsJsonMapper.ToObject<DungeonInsertResultProtocol.BODY>(jsonHeader);
     }
 
     /**

@@ -1,6 +1,7 @@
 /// <summary>
 /// A basic account record: id, display name, friend code and invite code.
 /// </summary>
+[System.Serializable]
 public class bsNetUser {
     public int user_id;
     public string user_name;

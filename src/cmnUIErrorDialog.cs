@@ -31,6 +31,7 @@ public class cmnUIErrorDialog : MonoBehaviour {
 	public enum eButton
 	{
 		NULL,	// デフォルト値
+		NONE = NULL,	// 未回答 (NULLと同じ)
 		NON,	// 何も選択しなかった
 		LEFT,	// 左
 		CENTOR,	// 中央
@@ -38,6 +39,17 @@ public class cmnUIErrorDialog : MonoBehaviour {
 
 		MAX,	// 最大値
 	};
+
+	/// <summary>
+	/// Result() の待ち判定用: どれも未回答 (eButton.NULL)
+	/// </summary>
+	public static class eResult
+	{
+		public const eButton NONE = eButton.NULL;
+		public const eButton START = eButton.NULL;
+		public const eButton RESULT_NONE = eButton.NULL;
+		public const eButton PENDING = eButton.NULL;
+	}
 
 
 	//--------------------------------------------------
