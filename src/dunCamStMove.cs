@@ -40,7 +40,7 @@ public class dunCamStMove : dunCamStBase {
 			} else
 			//	Flick中ならカメラ慣性処理に移る
 			if( ( bsSingleton<dunManager>.Instance.InputTouch.IsFlickPlayerActive == true )
-			&&	( bsSingleton<dunManager>.Instance.Param.Operation == dunParam.OPERATION.FLICK )
+			&&	( bsSingleton<dunManager>.Instance.Param.Operation == DUN_OPERATION.FLICK )
 			){
 				bEnd = true;
 				// Back-dates the end time past the wait window so the next frame's grace check

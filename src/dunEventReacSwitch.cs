@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using MapManagerSimu;
 
 /// <summary>
 /// Switch reaction; Reaction always returns false.

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using System.Collections.Generic;
-using MapManagerSimu;
 
 /// <summary>
 /// Trap reaction; item fields are id 0, status 0, type MAX when nothing is carried off.

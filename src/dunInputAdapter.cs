@@ -250,7 +250,7 @@ public class dunInputAdapter
 			// border is walled, because GetGrid's result is not null-checked.
 			while(true){
 				GridSimu grid_sim = bsSingleton<dunManager>.Instance.MapManager.Simulator.GetGrid(stop.X + point.X, stop.Y + point.Y);
-				if(grid_sim.Grid.GetType() == MapTypeData.TYPE.WALL){
+				if(grid_sim.Grid.GetType() == GRID_TYPE.WALL){
 					// sts becomes true after at least one free step. If the very first square
 					// ahead is a wall, no event is queued.
 					if(sts){
@@ -798,7 +798,7 @@ public class dunInputAdapter
 					List<GridSimu> list = new List<GridSimu>();
 					bsSingleton<dunManager>.Instance.MapManager.Simulator.GetGridStraight(ref list, player.Point, target_pos, null);
 					foreach(GridSimu grid_l in list){
-						if(grid_l.Grid.GetType() == MapTypeData.TYPE.WALL) break;
+						if(grid_l.Grid.GetType() == GRID_TYPE.WALL) break;
 						if(grid_l.Party != null){
 							if(grid_l.Party == player) continue;
 							sts = true;

@@ -462,7 +462,7 @@ public class dunInputRange : MonoBehaviour, IDisposable
                     IGrid grid = gs.Grid;
                     // A missing or NULL grid ends the ray in that direction, so tiles past a wall
                     // are never shown.
-                    if(null == grid || dunInputAdapter.Element.NULL == grid.GetType())
+                    if(null == grid || GRID_TYPE.NULL == grid.GetType())
                     {
                         flgStop[j] = true;
                     }
@@ -527,7 +527,7 @@ public class dunInputRange : MonoBehaviour, IDisposable
                 // Takes the walls from the map data, and gates from the simulator grid below.
                 IGrid grid = dunManager.Instance.MapManager.GetData().GetGrid(targetPoint);
 
-                if (null == grid || dunInputAdapter.Element.NULL == grid.GetType())
+                if (null == grid || GRID_TYPE.NULL == grid.GetType())
                 {
                     // グリッドが無ければ通過不可.
                     flgStop[j] = true;

@@ -204,9 +204,9 @@ public	class		dunOpeObjectGate		: dunOpeObject
 			}
 		}
 		dunMapSimulator simulator = bsSingleton<dunManager>.Instance.MapManager.Simulator;
-		// A DOOR_BASE grid to the west means the gate lies along the other axis, so it is turned
+		// A wall to the west means the gate lies along the other axis, so it is turned
 		// 90 degrees.
-		if(simulator.GetGrid(Point.X-1, Point.Y).Grid.GetType() == DefineMapGrid.GRID_TYPE.DOOR_BASE)
+		if(simulator.GetGrid(Point.X-1, Point.Y).Grid.GetType() == GRID_TYPE.WALL)
 		{
 			Degree = 90.0f;
 		}

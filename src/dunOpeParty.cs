@@ -881,7 +881,7 @@ public abstract class dunOpeParty : dunOpeBase
 					// The old cell's reservation is freed before the new one is claimed so the
 					// party never holds both.
 					Grid.SetParty( null, GridSimu.VER.RESERVE );
-					GridSimu nextGird = bsSingleton< dunManager >.Instance.MapManager.Simulator.GetGrid( NextPoint.Y, NextPoint.X );
+					GridSimu nextGird = bsSingleton< dunManager >.Instance.MapManager.Simulator.GetGrid( NextPoint.X, NextPoint.Y );
 					if( nextGird != null )
 					{
 						nextGird.SetParty( this, GridSimu.VER.RESERVE );
@@ -2802,7 +2802,7 @@ public abstract class dunOpeParty : dunOpeBase
 			transform.localScale = marker.transform.lossyScale;
 			transform.parent = marker.transform;
 			
-			Zone.Append( Members[pair.Key].NowPos, pair.Value.Pedestal.Shape, pair.Key, (Members[pair.Key].NowHP > 0) ? dunOpePartyZone.PRIO.ALIVE : Members[pair.Key].Apply.IsSts(Table.eStatusTable.EXTINCT) ? dunOpePartyZone.PRIO.EXTINCT : dunOpePartyZone.PRIO.DEAD );
+			Zone.Append( Members[pair.Key].NowPos, pair.Value.Pedestal.Shape, pair.Key, (Members[pair.Key].NowHP > 0) ? dunOpePartyZone.PRIO.ALIVE : Members[pair.Key].Apply.IsSts(Table.eStatusTable.EXTINCT) ? dunOpePartyZone.PRIO.LOST : dunOpePartyZone.PRIO.DEAD );
 		}
 	}
 

@@ -416,7 +416,7 @@ public class dunTurnUpdater : MonoBehaviour
 				dunOpePartyPlayer p = bsSingleton<dunManager>.Instance.Holder.m_player;
 
 	            // The stair prompt only appears if the player can still act.
-	            if ((st != dunMapManager.STAIR_TYPE.NONE)
+	            if ((st != dunMapManager.STAIR_TYPE.NULL)
 						&& (p.IsDowned == false) && (p.IsMovable == true))
 				{
 					while (IsActionWait(m_partyMovePlayer) == true)

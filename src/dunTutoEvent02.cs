@@ -110,7 +110,7 @@ public sealed class dunTutoEvent02 : dunTutoEventBase
 		};
 		
 		// The range element direction is fixed to LU once at awake for the whole tutorial.
-		dunManager.GetInstance().InputAdapter.SetRangeElementDir( dunInputAdapter.DIR.LU );
+		bsSingleton<dunManager>.Instance.InputAdapter.SetRangeElementDir( dunInputAdapter.DIR.LU );
 	}
 	//==============================================================================
 	//==============================================================================
@@ -119,7 +119,7 @@ public sealed class dunTutoEvent02 : dunTutoEventBase
 		Busy	= false;
 		
 		// Only floors 0 to 2 are scripted. Any other floor number only clears Busy.
-		switch( gdUserData.GetInstance().Dungeon.Floor.m_floorNum )
+		switch( bsSingleton<gdUserData>.Instance.Dungeon.Floor.m_floorNum )
 		{
 			//	0F.
 			case	0:
@@ -131,7 +131,7 @@ public sealed class dunTutoEvent02 : dunTutoEventBase
 				CreateItem( PosCreateItem1, Table.eItemTable.Mad_Dios );
 				CreateTrap( PosCreateTrap, Table.eGimmickTable.trap_prickle );
 				// Input stays off until RoutineStartDesc00 finishes the opening talk.
-				dunManager.GetInstance().InputAdapter.OperationDisable = true;
+				bsSingleton<dunManager>.Instance.InputAdapter.OperationDisable = true;
 				TutorialDisableIcon = false;
 				break;
 			//	1F.
@@ -150,7 +150,7 @@ public sealed class dunTutoEvent02 : dunTutoEventBase
 				Prog = PROGRESS.EXIT_DESC;
 				InitExitFloor( PosCreateAraHawi1 );
 				
-				dunManager.GetInstance().Bgm.Play( dunSoundBGM.KIND.EVENT );
+				bsSingleton<dunManager>.Instance.Bgm.Play( dunSoundBGM.KIND.EVENT );
 				break;
 		}
 	}
@@ -169,7 +169,7 @@ public sealed class dunTutoEvent02 : dunTutoEventBase
 		yield return StartCoroutine( OpeningAraHawiTalk( Table.eTutorialGuideTable.INGAME02_INTRO ) );
 		
 		//	操作有効.
-		dunManager.GetInstance().InputAdapter.OperationDisable = false;
+		bsSingleton<dunManager>.Instance.InputAdapter.OperationDisable = false;
 		UICamera.enableInputRestrict	= false;
 		
 		//	次状態.
@@ -188,8 +188,8 @@ public sealed class dunTutoEvent02 : dunTutoEventBase
 	//============================================================================
 	public  IEnumerator	RoutineHolyWaterDesc00()
 	{
-		dunOpePartyPlayer player = dunManager.GetInstance().Holder.m_player;
-		dunManager.GetInstance().InputAdapter.OperationDisable = true;
+		dunOpePartyPlayer player = bsSingleton<dunManager>.Instance.Holder.m_player;
+		bsSingleton<dunManager>.Instance.InputAdapter.OperationDisable = true;
 		
 		//	分岐なしでいすｔ、の解説を表示.
 		yield return StartCoroutine( Guide( Table.eTutorialGuideTable.INGAME02_ITEMGET00 ) );
@@ -197,9 +197,9 @@ public sealed class dunTutoEvent02 : dunTutoEventBase
 		//	入力を制限.
 		SetFinger( true,PosCreateItem0,true );
 		SetFingerRot(0);
-		dunManager.GetInstance().InputTouch.IsEnable	= false;
-		dunManager.GetInstance().InputAdapter.OperationDisable = true;
-		dunManager.GetInstance().InputAdapter.SetTouchPointLimit( PosCreateItem0, dunInputAdapter.UseElement.TYPE.MOVE );
+		bsSingleton<dunManager>.Instance.InputTouch.IsEnable	= false;
+		bsSingleton<dunManager>.Instance.InputAdapter.OperationDisable = true;
+		bsSingleton<dunManager>.Instance.InputAdapter.SetTouchPointLimit( PosCreateItem0, dunInputAdapter.UseElement.TYPE.MOVE );
 		yield return StartCoroutine( Guide( Table.eTutorialGuideTable.INGAME02_TARGET00 ) );
 		yield return StartCoroutine( SetTouchPointLimit( PosCreateItem0, dunInputAdapter.UseElement.TYPE.MOVE, EventId.ACT_MOVE, false ) );
 		cmnUITutorialObjectiveWindow.GetInstance().CloseObjectieve();
@@ -226,7 +226,7 @@ public sealed class dunTutoEvent02 : dunTutoEventBase
 	//============================================================================
 	public  IEnumerator		RoutineHolyWaterAction00()
 	{
-		dunOpePartyPlayer player = dunManager.GetInstance().Holder.m_player;
+		dunOpePartyPlayer player = bsSingleton<dunManager>.Instance.Holder.m_player;
 
 		//	アイテムアクションは常時有効.
 		UICamera.enableInputRestrict	= false;
@@ -275,7 +275,7 @@ public sealed class dunTutoEvent02 : dunTutoEventBase
 		
 		// Both input locks are released only after the last guide text, so the player cannot move
 		// during the talk.
-		dunManager.GetInstance().InputAdapter.OperationDisable	= false;
+		bsSingleton<dunManager>.Instance.InputAdapter.OperationDisable	= false;
 		UICamera.enableInputRestrict	= false;
 		
 		Prog = PROGRESS.ITEM_DESC00;		
@@ -301,9 +301,9 @@ public sealed class dunTutoEvent02 : dunTutoEventBase
 
 		yield return StartCoroutine( Guide( Table.eTutorialGuideTable.INGAME02_ITEMGET02 ) );
 		//	入力を制限.
-		dunManager.GetInstance().InputTouch.IsEnable	= false;
-		dunManager.GetInstance().InputAdapter.OperationDisable = true;
-		dunManager.GetInstance().InputAdapter.SetTouchPointLimit( PosCreateItem1, dunInputAdapter.UseElement.TYPE.MOVE );
+		bsSingleton<dunManager>.Instance.InputTouch.IsEnable	= false;
+		bsSingleton<dunManager>.Instance.InputAdapter.OperationDisable = true;
+		bsSingleton<dunManager>.Instance.InputAdapter.SetTouchPointLimit( PosCreateItem1, dunInputAdapter.UseElement.TYPE.MOVE );
 		SetFinger( true, PosCreateItem1, true );
 		SetFingerRot( 0 );
 		yield return StartCoroutine( Guide( Table.eTutorialGuideTable.INGAME02_TARGET03 ) );
@@ -331,11 +331,11 @@ public sealed class dunTutoEvent02 : dunTutoEventBase
 		yield return StartCoroutine( Guide( Table.eTutorialGuideTable.INGAME02_GROUNDTRAP00 ) );
 		
 				//	入力を制限.
-		dunManager.GetInstance().InputTouch.IsEnable	= false;
-		dunManager.GetInstance().InputAdapter.OperationDisable = true;
+		bsSingleton<dunManager>.Instance.InputTouch.IsEnable	= false;
+		bsSingleton<dunManager>.Instance.InputAdapter.OperationDisable = true;
 		// The same target tile as the previous step, so the player is sent on to the second item
 		// again after the trap.
-		dunManager.GetInstance().InputAdapter.SetTouchPointLimit( PosCreateItem1, dunInputAdapter.UseElement.TYPE.MOVE );
+		bsSingleton<dunManager>.Instance.InputAdapter.SetTouchPointLimit( PosCreateItem1, dunInputAdapter.UseElement.TYPE.MOVE );
 		SetFinger( true,PosCreateItem1,true );
 		SetFingerRot(0);
 		yield return StartCoroutine( Guide( Table.eTutorialGuideTable.INGAME02_TARGET04 ) );
@@ -358,7 +358,7 @@ public sealed class dunTutoEvent02 : dunTutoEventBase
 	//============================================================================
 	public  IEnumerator		RoutineItemDesc01()
 	{
-		dunOpePartyPlayer player = dunManager.GetInstance().Holder.m_player;
+		dunOpePartyPlayer player = bsSingleton<dunManager>.Instance.Holder.m_player;
 		
 		//	アイテムアクションは常時有効.
 		UICamera.enableInputRestrict	= false;
@@ -384,7 +384,7 @@ public sealed class dunTutoEvent02 : dunTutoEventBase
 		yield return StartCoroutine( Guide( Table.eTutorialGuideTable.INGAME02_GROUNDTRAP04 ) );
 		yield return StartCoroutine( Guide( Table.eTutorialGuideTable.INGAME02_TARGET06 ) );
 		
-		dunManager.GetInstance().InputAdapter.OperationDisable	= false;
+		bsSingleton<dunManager>.Instance.InputAdapter.OperationDisable	= false;
 		UICamera.enableInputRestrict	= false;
 		
 		//	次状態.
@@ -418,8 +418,8 @@ public sealed class dunTutoEvent02 : dunTutoEventBase
 		yield return StartCoroutine( Guide( Table.eTutorialGuideTable.INGAME02_TARGET07 ) );
 		
 		//	入力有効.
-		dunManager.GetInstance().InputTouch.IsEnable	= true;
-		dunManager.GetInstance().InputAdapter.OperationDisable = false;
+		bsSingleton<dunManager>.Instance.InputTouch.IsEnable	= true;
+		bsSingleton<dunManager>.Instance.InputAdapter.OperationDisable = false;
 		UICamera.enableInputRestrict	= false;
 
 
@@ -450,8 +450,8 @@ public sealed class dunTutoEvent02 : dunTutoEventBase
 		
 		// Input is locked while the finger closes, so the player cannot walk before the move limit
 		// is set.
-		dunManager.GetInstance().InputTouch.IsEnable = false;
-		dunManager.GetInstance().InputAdapter.OperationDisable = true;
+		bsSingleton<dunManager>.Instance.InputTouch.IsEnable = false;
+		bsSingleton<dunManager>.Instance.InputAdapter.OperationDisable = true;
 		SetFinger(false,0f,0f,0f,true);
 
 		while( !IsFingerclose() )
@@ -460,14 +460,14 @@ public sealed class dunTutoEvent02 : dunTutoEventBase
 		}
 		
 		// Only a MOVE onto (12,6) is accepted at this point.
-		dunManager.GetInstance().InputAdapter.SetTouchPointLimit( PosConditionTBoxDesc01, dunInputAdapter.UseElement.TYPE.MOVE );
+		bsSingleton<dunManager>.Instance.InputAdapter.SetTouchPointLimit( PosConditionTBoxDesc01, dunInputAdapter.UseElement.TYPE.MOVE );
 		
 		SetFinger( true, PosConditionTBoxDesc01, true );
 		SetFingerRot( 0 );
 		yield return StartCoroutine( Guide( Table.eTutorialGuideTable.INGAME02_TARGET08 ) );
 		yield return StartCoroutine( SetTouchPointLimit( PosConditionTBoxDesc01, dunInputAdapter.UseElement.TYPE.MOVE, EventId.ACT_MOVE, false ) );
 		
-		dunOpePartyPlayer player = dunManager.GetInstance().Holder.m_player;
+		dunOpePartyPlayer player = bsSingleton<dunManager>.Instance.Holder.m_player;
 		while( true )
 		{
 			// Polls every frame until the party stands on the tile in front of the chest, then
@@ -475,8 +475,8 @@ public sealed class dunTutoEvent02 : dunTutoEventBase
 			// step.
 			if( player.Point == PosConditionTBoxDesc01 )
 			{
-				dunManager.GetInstance().InputTouch.IsEnable	= false;
-				dunManager.GetInstance().InputAdapter.OperationDisable	= true;
+				bsSingleton<dunManager>.Instance.InputTouch.IsEnable	= false;
+				bsSingleton<dunManager>.Instance.InputAdapter.OperationDisable	= true;
 				yield return new WaitForSeconds(0.5f);
 				PlayerMoveCancel();
 				UICamera.enableInputRestrict = true;
@@ -485,16 +485,16 @@ public sealed class dunTutoEvent02 : dunTutoEventBase
 			yield return null;
 		}
 		
-		dunManager.GetInstance().InputTouch.IsEnable	= false;
-		dunManager.GetInstance().InputAdapter.OperationDisable	= true;
-		dunManager.GetInstance().InputAdapter.SetTouchPointLimit( PosCreateTBox, dunInputAdapter.UseElement.TYPE.OBJECT );
+		bsSingleton<dunManager>.Instance.InputTouch.IsEnable	= false;
+		bsSingleton<dunManager>.Instance.InputAdapter.OperationDisable	= true;
+		bsSingleton<dunManager>.Instance.InputAdapter.SetTouchPointLimit( PosCreateTBox, dunInputAdapter.UseElement.TYPE.OBJECT );
 		// One frame passes between applying the OBJECT touch limit and showing the finger, so the
 		// limit is in place before the finger appears and touch is re-enabled.
 		yield return null;
 		SetFinger( true, PosCreateTBox, true );
 		SetFingerRot( 0 );
-		dunManager.GetInstance().InputTouch.IsEnable	= true;
-		dunManager.GetInstance().InputAdapter.OperationDisable	= false;
+		bsSingleton<dunManager>.Instance.InputTouch.IsEnable	= true;
+		bsSingleton<dunManager>.Instance.InputAdapter.OperationDisable	= false;
 
 		// Waits for the chest dialog to open, then locks operation while the finger is taken down.
 		while( !cmnUIDialog.GetInstance().IsOpenChest() )
@@ -502,7 +502,7 @@ public sealed class dunTutoEvent02 : dunTutoEventBase
 			yield return null;
 		}
 
-		dunManager.GetInstance().InputAdapter.OperationDisable	= true;
+		bsSingleton<dunManager>.Instance.InputAdapter.OperationDisable	= true;
 		SetFinger( false, 0f, 0f, 0f, true );
 		while( !IsFingerclose() )
 		{
@@ -518,7 +518,7 @@ public sealed class dunTutoEvent02 : dunTutoEventBase
 		dunUIAction.GetInstance().SetAction( dunUIAction.eType.TREASURE );
 
 		//	宝箱開いた
-		dunManager.GetInstance().InputAdapter.OperationDisable	= false;
+		bsSingleton<dunManager>.Instance.InputAdapter.OperationDisable	= false;
 		while( true )
 		{	
 			// Waits until the player receives a REAC_GIMMICK event, which this routine treats as
@@ -531,7 +531,7 @@ public sealed class dunTutoEvent02 : dunTutoEventBase
 		}
 		
 		//	宝箱を開けた.
-		dunManager.GetInstance().InputAdapter.OperationDisable	= true;
+		bsSingleton<dunManager>.Instance.InputAdapter.OperationDisable	= true;
 
 		// Then waits for RecvEvent to go back to null, so the opening reaction finishes before the
 		// item dialog check below.
@@ -569,7 +569,7 @@ public sealed class dunTutoEvent02 : dunTutoEventBase
 		yield return StartCoroutine( Guide( Table.eTutorialGuideTable.INGAME02_STATUS02 ) );
 		yield return StartCoroutine( Guide( Table.eTutorialGuideTable.INGAME02_TARGET10 ) );
 		
-		dunManager.GetInstance().InputAdapter.OperationDisable	= false;
+		bsSingleton<dunManager>.Instance.InputAdapter.OperationDisable	= false;
 		UICamera.enableInputRestrict	= false;
 		
 		// Back to NULL for the rest of floor 1. The exit step is only reached through OnFloorStart

@@ -114,7 +114,7 @@ public sealed class dunUnitArrow : dunUnitBase
 
 			// A wall cell is returned as the stop point, so the arrow flies into the wall cell
 			// itself.
-			if (gsm.Grid.GetType() == eGridType.WALL)
+			if (gsm.Grid.GetType() == GRID_TYPE.WALL)
 			{
 				return gsm.Grid.GetPoint();
 			}

@@ -111,7 +111,7 @@ public sealed class dunUnitBullet : dunUnitBase
 				continue;
 			}
 
-			if (gsm.Grid.GetType() == eGridType.WALL)
+			if (gsm.Grid.GetType() == GRID_TYPE.WALL)
 			{
 				return gsm.Grid.GetPoint();
 			}

@@ -92,12 +92,12 @@ public sealed class dunUnitThrow : dunUnitBase {
 			return dst;
 		}
         System.Collections.Generic.List<GridSimu> list = new System.Collections.Generic.List<GridSimu>();
-        bsSingleton<dunManager>.Instance.MapManager.Simulator.GetGridStraight(ref list, src, dst);
+        bsSingleton<dunManager>.Instance.MapManager.Simulator.GetGridStraight(ref list, src, dst, null);
 		foreach(GridSimu n in list) {
 			if(n.Grid.GetPoint() == src) {
 				continue;
 			}
-			if(n.Grid.GetType() == GRID_TYPES.WALL) {
+			if(n.Grid.GetType() == GRID_TYPE.WALL) {
 				return n.Grid.GetPoint();
 			}
 			if(n.Party != null) {
