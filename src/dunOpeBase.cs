@@ -1,7 +1,5 @@
 using UnityEngine;
 
-public delegate void DunOpeBaseOnRemoveBase();
-public delegate void DunOpeBaseOnVisibleChange(bool visible);
 
 [System.Serializable]
 public abstract class dunOpeBase : MonoBehaviour
