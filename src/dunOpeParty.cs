@@ -2369,7 +2369,7 @@ public abstract class dunOpeParty : dunOpeBase
 				
 				dunOpePartyApplyContext applyTarget = null;
 
-				// Types from ATK up to TOTAL affect one member; types from PARTY_F up to MAX
+				// Types from ATK up to TOTAL affect one member; types from PARTY_F up to PTY_E
 				// affect the party.
 				if( c.Type >= dunOpePartyApplyRev.TYPE.ATK && c.Type < dunOpePartyApplyRev.TYPE.TOTAL )
 				{
@@ -2381,7 +2381,7 @@ public abstract class dunOpeParty : dunOpeBase
 						applyTarget = m.Apply;
 					}
 				}
-				else if( c.Type >= dunOpePartyApplyRev.TYPE.PARTY_F && c.Type < dunOpePartyApplyRev.TYPE.MAX )
+				else if( c.Type >= dunOpePartyApplyRev.TYPE.PARTY_F && c.Type < dunOpePartyApplyRev.TYPE.PTY_E )
 				{
 					applyTarget = Apply;
 				}
@@ -2406,7 +2406,7 @@ public abstract class dunOpeParty : dunOpeBase
 					var m = GetZoneMember( c.Zone );
 					applyTarget = m.Apply;
 				}
-				else if( c.Type >= dunOpePartyApplyAnt.TYPE.SP && c.Type < dunOpePartyApplyAnt.TYPE.MAX )
+				else if( c.Type >= dunOpePartyApplyAnt.TYPE.SP && c.Type < dunOpePartyApplyAnt.TYPE.PTY_E )
 				{
 					applyTarget = Apply;
 				}

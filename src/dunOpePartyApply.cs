@@ -203,6 +203,12 @@ public sealed class dunOpePartyApplyRev : dunOpePartyApplyValue
 		PTY_E,
 		PTY_MAX = 8,
 		MAX,
+		// 範囲を読む側の名前
+		ATK = MEM_B,
+		TOTAL = MEM_E,
+		MEM_U = MEM_E,
+		PARTY_F = PTY_B,
+		PTY_U = PTY_E,
 	}
 }
 
@@ -249,6 +255,12 @@ public sealed class dunOpePartyApplyAnt : dunOpePartyApplyValue
 		WASTE			= 16,
 		PTY_E,
 		PTY_MAX = 7,
+		// 範囲を読む側の名前
+		DEF = MEM_B,
+		TOTAL = MEM_E,
+		MEM_U = MEM_E,
+		SP = PTY_B,
+		PTY_U = PTY_E,
 	}
 }
 
