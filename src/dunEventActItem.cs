@@ -146,7 +146,7 @@ public sealed class dunEventActItem : dunEventAct
 			foreach (GridSimu grid_ in ary)
 			{
 				// 地面
-				if (grid_.Grid.GetType() == GRID_TYPE.PASS)
+				if (grid_.Grid.GetType() == GRID_TYPE.WALL)
 				{
 					// 自由落下かどうか、落下してたら置く
 					if (IsThrowMode)
