@@ -1,0 +1,39 @@
+using UnityEngine;
+
+/// <summary>
+/// The "communicating" guide: while a request is on its way the loading icon is shown in the
+/// middle of the 2D camera and touch input is held back. Close may be called without Open.
+/// </summary>
+public class cmnUINetGuide
+{
+	private static bool		_is_open		= false;
+	private static bool		_is_mask		= false;
+
+	public static void Open()
+	{
+		if( _is_open )
+		{
+			return;
+		}
+		GameObject cam2D		= GameObject.Find( "/" + bs.gui2D + "/" + bs.cam2D );
+		if( null == cam2D )
+		{
+			return;
+		}
+		_is_open				= true;
+		_is_mask				= UICamera.enableInputRestrict;
+		UICamera.enableInputRestrict	= true;
+		cmnUIUtility.SetVisibleLoadingIcon( true, cam2D.transform );
+	}
+
+	public static void Close()
+	{
+		if( !_is_open )
+		{
+			return;
+		}
+		_is_open				= false;
+		UICamera.enableInputRestrict	= _is_mask;
+		cmnUIUtility.SetVisibleLoadingIcon( false, null );
+	}
+}
