@@ -8,6 +8,7 @@ public class cmnUINetGuide
 {
 	private static bool		_is_open		= false;
 	private static bool		_is_mask		= false;
+	private static Vector4	_rect_mask		= Vector4.zero;
 
 	public static void Open()
 	{
@@ -22,7 +23,9 @@ public class cmnUINetGuide
 		}
 		_is_open				= true;
 		_is_mask				= UICamera.enableInputRestrict;
+		_rect_mask				= UICamera.mInputRestrict;
 		UICamera.enableInputRestrict	= true;
+		UICamera.mInputRestrict			= Vector4.zero;
 		cmnUIUtility.SetVisibleLoadingIcon( true, cam2D.transform );
 	}
 
@@ -34,6 +37,7 @@ public class cmnUINetGuide
 		}
 		_is_open				= false;
 		UICamera.enableInputRestrict	= _is_mask;
+		UICamera.mInputRestrict			= _rect_mask;
 		cmnUIUtility.SetVisibleLoadingIcon( false, null );
 	}
 }
