@@ -1,0 +1,164 @@
+using System;
+using System.Collections.Generic;
+
+namespace MvCityUiDunData
+{
+	/// <summary>
+	/// Builds the dungeon-select categories from the category and dungeon tables and the player's
+	/// progress.
+	/// </summary>
+	public static class cityUiDunData
+	{
+		private const string LEVEL_MARK = "★";
+
+		/// <summary>
+		/// Fills cate with category index and every valid dungeon of it that the user level shows
+		/// (m_dispCondition). Returns false, with cate null, for a missing or invalid category row.
+		/// </summary>
+		public static bool GetDunCateData(int index, int userLevel, out DunCateObj cate)
+		{
+			cate = null;
+			Table.MvTable_DungeonCategoryTable.Param row = bsSingleton<gdTableHolder>.Instance.DungeonCate.Item(index);
+			if (row == null || row.m_invalid != 0)
+			{
+				return false;
+			}
+
+			int coopType = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstDungeonCategoryTable_Type().COOP;
+			string title = cmnUIString.GetStringDL(row.m_name);
+			string info = cmnUIString.GetStringDL(Table.eStringDownloadTable.CITY_Dungeon_info_rank) + row.m_rank;
+			cate = new DunCateObj(
+				title,
+				true,
+				info,
+				row.m_rank,
+				(row.m_type == coopType) ? 1 : 0,
+				row.m_type,
+				row.m_category,
+				row.m_weekBit,
+				index,
+				ToDateTime(row.m_startY, row.m_startM, row.m_startD, row.m_startH),
+				ToDateTime(row.m_endY, row.m_endM, row.m_endD, row.m_endH));
+
+			long partyId = bsSingleton<gdUserData>.Instance.Party.ActiveParty.party_id;
+			List<gdUserDataCommon.Progress.Element> progress = bsSingleton<gdUserData>.Instance.Common.ProgressInfo.m_list;
+			for (int i = 0; i < Table.eDungeonTable.MAX; i++)
+			{
+				Table.MvTable_DungeonTable.Param d = bsSingleton<gdTableHolder>.Instance.Dungeon.Item(i);
+				if (d == null || d.m_invalid != 0 || d.m_category != index)
+				{
+					continue;
+				}
+				if (userLevel < d.m_dispCondition)
+				{
+					continue;
+				}
+
+				bool bPlay = (i < progress.Count) && progress[i].m_play;
+				bool bClear = (i < progress.Count) && progress[i].m_clear;
+				MvDungeonUtil.CityDungeonUtil.eStateIcon stateIcon = MvDungeonUtil.CityDungeonUtil.eStateIcon.NEW;
+				if (bClear)
+				{
+					stateIcon = MvDungeonUtil.CityDungeonUtil.eStateIcon.SUCCESS;
+				}
+				else if (bPlay)
+				{
+					stateIcon = MvDungeonUtil.CityDungeonUtil.eStateIcon.TRY;
+				}
+				// 消費なしの迷宮
+				MvDungeonUtil.CityDungeonUtil.eRightStateIcon rightStateIcon = (0 == d.m_costDp)
+					? MvDungeonUtil.CityDungeonUtil.eRightStateIcon.FREE
+					: MvDungeonUtil.CityDungeonUtil.eRightStateIcon.NONE;
+
+				string levelStar = MvDungeonUtil.CityDungeonUtil.GetLevelString(d.m_difficulty, LEVEL_MARK);
+				string status = cmnUIString.GetStringDL(Table.eStringDownloadTable.CITY_Dungeon_info_label_Objective) + MvDungeonUtil.CityDungeonUtil.GetObjectiveString(d.m_objective) + "\n"
+					+ cmnUIString.GetStringDL(Table.eStringDownloadTable.CITY_Dungeon_info_label_difficulty) + levelStar + "\n"
+					+ cmnUIString.GetStringDL(Table.eStringDownloadTable.CITY_Dungeon_info_label_kaisou) + MvDungeonUtil.CityDungeonUtil.GetKaisou(d) + cmnUIString.GetStringDL(Table.eStringDownloadTable.CITY_Dungeon_info_label_F) + "\n"
+					+ cmnUIString.GetStringDL(d.m_noteId);
+				string reward = cmnUIString.GetStringDL(Table.eStringDownloadTable.CITY_Dungeon_info_obtaining)
+					+ MvDungeonUtil.CityDungeonUtil.GetReWard(d.m_rewardIdStart, d.m_rewardIdEnd, "\n");
+
+				InNetDungeonObj net = new InNetDungeonObj(row.m_type, i, partyId, row.m_type);
+				cate.AddDunInfo(new DunInfoObj(
+					net,
+					title,
+					cmnUIString.GetStringDL(d.m_name),
+					levelStar,
+					cate.endTime,
+					MvDungeonUtil.CityDungeonUtil.GetScenarioString(d.m_scenarioId),
+					status,
+					reward,
+					false,
+					null,
+					d.m_costDp,
+					string.Empty,
+					bPlay,
+					bClear,
+					stateIcon,
+					rightStateIcon,
+					d.m_dispCondition,
+					d.m_level,
+					i));
+			}
+			return true;
+		}
+
+		/// <summary>
+		/// Tutorial dungeons (m_tutorialId 0 to 2, finished with OPTION_01 to OPTION_03): only the
+		/// first unfinished one stays, entered as a tutorial; finished ones leave the list.
+		/// </summary>
+		public static void ExceptionTutorial(ref DunCateObj cate)
+		{
+			if (cate == null)
+			{
+				return;
+			}
+			int[] flags = { Table.eTutorialTable.OPTION_01, Table.eTutorialTable.OPTION_02, Table.eTutorialTable.OPTION_03 };
+			int tutorialType = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstDungeonCategoryTable_Type().TUTORIAL;
+			bool isPending = false;
+			List<DunInfoObj> list = new List<DunInfoObj>();
+			foreach (DunInfoObj info in cate.GetList_SortLevel())
+			{
+				int tutorialId = bsSingleton<gdTableHolder>.Instance.Dungeon.Item(info.dungeonId).m_tutorialId;
+				if (tutorialId < 0 || flags.Length <= tutorialId)
+				{
+					list.Add(info);
+					continue;
+				}
+				if (bsSingleton<gdUserData>.Instance.Common.TutorialInfo.IsEnable(flags[tutorialId]) || isPending)
+				{
+					continue;
+				}
+				isPending = true;
+				info.netDungeonParam.type = tutorialType;
+				list.Add(info);
+			}
+			cate.listDunInfo = list;
+		}
+
+		/// <summary>
+		/// Dungeons open one after another in display order: every cleared one and the first one
+		/// not yet cleared are shown. A category left with nothing is disabled.
+		/// </summary>
+		public static void SelectLevel(ref DunCateObj cate)
+		{
+			List<DunInfoObj> list = new List<DunInfoObj>();
+			foreach (DunInfoObj info in cate.GetList_SortLevel())
+			{
+				list.Add(info);
+				if (!info.bClear)
+				{
+					break;
+				}
+			}
+			cate.listDunInfo = list;
+			cate.enable = (0 < list.Count);
+		}
+
+		// テーブルの日時（範囲外は丸める）
+		private static DateTime ToDateTime(int y, int m, int d, int h)
+		{
+			return new DateTime(UnityEngine.Mathf.Clamp(y, 1, 9999), UnityEngine.Mathf.Clamp(m, 1, 12), UnityEngine.Mathf.Clamp(d, 1, 31), UnityEngine.Mathf.Clamp(h, 0, 23), 0, 0);
+		}
+	}
+}
