@@ -158,7 +158,9 @@ namespace MvCityUiDunData
 		// テーブルの日時（範囲外は丸める）
 		private static DateTime ToDateTime(int y, int m, int d, int h)
 		{
-			return new DateTime(UnityEngine.Mathf.Clamp(y, 1, 9999), UnityEngine.Mathf.Clamp(m, 1, 12), UnityEngine.Mathf.Clamp(d, 1, 31), UnityEngine.Mathf.Clamp(h, 0, 23), 0, 0);
+			y = UnityEngine.Mathf.Clamp(y, 1, 9999);
+			m = UnityEngine.Mathf.Clamp(m, 1, 12);
+			return new DateTime(y, m, UnityEngine.Mathf.Clamp(d, 1, DateTime.DaysInMonth(y, m)), UnityEngine.Mathf.Clamp(h, 0, 23), 0, 0);
 		}
 	}
 }
