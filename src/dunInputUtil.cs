@@ -49,7 +49,7 @@ public static class dunInputUtil
 			return false;
 		}
 		Ray ray = cam.ScreenPointToRay( new Vector3( pos.x, pos.y, 0.0f ) );
-		return Physics.Raycast( ray, out hit, 1000.0f, GetMask( s_layerGui2D ) );
+		return Raycast( ray, out hit, GetMask( s_layerGui2D ) );
 	}
 
 	// @brief : ダンジョンの当たり判定に当たったか.
@@ -62,7 +62,7 @@ public static class dunInputUtil
 			return false;
 		}
 		RaycastHit hit;
-		if( false == Physics.Raycast( ray, out hit, 1000.0f, GetMask( s_layerDunCol ) ) )
+		if( false == Raycast( ray, out hit, GetMask( s_layerDunCol ) ) )
 		{
 			return false;
 		}
@@ -108,6 +108,27 @@ public static class dunInputUtil
 	{
 		IGrid grid = GetGrid( go );
 		return null != grid && GRID_TYPE.WALL != grid.GetType();
+	}
+
+	// レイに一番近く当たるコライダー (レイヤーのマスク内、1000まで)
+	private static bool Raycast( Ray ray, out RaycastHit hit, int mask )
+	{
+		hit = new RaycastHit();
+		bool isHit = false;
+		foreach( Collider col in Object.FindObjectsOfType< Collider >() )
+		{
+			if( !col.enabled || 0 == ( mask & ( 1 << col.gameObject.layer ) ) )
+			{
+				continue;
+			}
+			RaycastHit cur;
+			if( col.Raycast( ray, out cur, 1000.0f ) && ( !isHit || cur.distance < hit.distance ) )
+			{
+				hit = cur;
+				isHit = true;
+			}
+		}
+		return isHit;
 	}
 
 	// 自身か親にコンポーネントがあるか

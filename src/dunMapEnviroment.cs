@@ -1,26 +1,18 @@
 using UnityEngine;
 
 /// <summary>
-/// Lighting setting of one map colour set (an asset named by the colour table): ambient light and
-/// fog. LoadSetting applies it; ChangeAmbient picks the full ambient light for the high graphic
-/// levels and the plainer one for the low level.
+/// Lighting setting of one map colour set (an asset named by the colour table). LoadSetting
+/// applies it; ChangeAmbient picks the full ambient light for the high graphic levels and the
+/// plainer one for the low level.
 /// </summary>
 public sealed class dunMapEnviroment : ScriptableObject
 {
 	public Color m_ambientLight = new Color( 0.5f, 0.5f, 0.5f );		// 通常の環境光
 	public Color m_ambientLightLow = new Color( 0.7f, 0.7f, 0.7f );		// 低画質の環境光
-	public bool m_fog = false;
-	public Color m_fogColor = Color.black;
-	public float m_fogStartDistance = 0.0f;
-	public float m_fogEndDistance = 10.0f;
 
 	// @brief : 設定を反映する.
 	public void LoadSetting()
 	{
-		RenderSettings.fog = m_fog;
-		RenderSettings.fogColor = m_fogColor;
-		RenderSettings.fogStartDistance = m_fogStartDistance;
-		RenderSettings.fogEndDistance = m_fogEndDistance;
 		RenderSettings.ambientLight = m_ambientLight;
 	}
 

@@ -56,7 +56,7 @@ public class dunUnitFigure : dunUnitBase {
 	// モーションがあれば再生して終わりを待つ
 	private IEnumerator Routine_Anime(string name) {
 		Animation anime = gameObject.animation;
-		if (anime == null || anime.GetClip(name) == null) {
+		if (anime == null || anime[name] == null) {
 			yield break;
 		}
 		anime.Play(name);
