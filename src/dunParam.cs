@@ -68,9 +68,9 @@ public sealed class dunParam{
 	/// The damage factors default to 0 like any unset float, so a scene that never sets them gets
 	/// 0.
 	/// </summary>
-	[SerializeField] private float m_playerDamageFac;
-	[SerializeField] private float m_monsterDamageFac;
-	[SerializeField] private float m_monsterBreathDamageFac;
+	[SerializeField] private float m_playerDamageFac = 1.0f;
+	[SerializeField] private float m_monsterDamageFac = 1.0f;
+	[SerializeField] private float m_monsterBreathDamageFac = 1.0f;
 	[SerializeField] private bool m_isTapStraight;
 	[SerializeField] private float m_straightTime;
 	[SerializeField] private float m_reactionWaitSec;

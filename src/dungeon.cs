@@ -6,7 +6,7 @@ using UnityEngine;
 /// </summary>
 public sealed class dungeon : dunTurnUpdater, IDisposable
 {
-	public dunParam Param;
+	public dunParam Param = new dunParam();
 
 	void Awake()
 	{
