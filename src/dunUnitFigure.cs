@@ -111,13 +111,12 @@ public class dunUnitFigure : dunUnitBase {
 		}
 	}
 
-	// 発射体 (移動用の bsTweenMove 付き)
+	// 発射体 (移動用の bsTweenMove は発射体が自分で付ける)
 	private T CreateShot<T>(string name, bsPoint src) where T : dunUnitBase {
 		GameObject go = new GameObject(name);
 		Vector3 pos = dunOpeBase.ChipToWorld(src.X, src.Y);
 		pos.y = transform.position.y;
 		go.transform.position = pos;
-		go.AddComponent<bsTweenMove>();
 		return go.AddComponent<T>();
 	}
 }
