@@ -12,8 +12,6 @@ public abstract class bsTween : MonoBehaviour
     {
         linear,
         easeInQuad,
-        easeOutQuad,
-        easeInOutQuad,
     }
 
     /// <summary>
@@ -67,19 +65,6 @@ public abstract class bsTween : MonoBehaviour
         {
         case EaseType.easeInQuad:
             return ( start, end, value ) => ( end - start ) * value * value + start;
-        case EaseType.easeOutQuad:
-            return ( start, end, value ) => -( end - start ) * value * ( value - 2f ) + start;
-        case EaseType.easeInOutQuad:
-            return ( start, end, value ) =>
-            {
-                value *= 2f;
-                if( value < 1f )
-                {
-                    return ( end - start ) * 0.5f * value * value + start;
-                }
-                value -= 1f;
-                return -( end - start ) * 0.5f * ( value * ( value - 2f ) - 1f ) + start;
-            };
         default:
             return ( start, end, value ) => start + ( end - start ) * value;
         }
