@@ -18,6 +18,11 @@ namespace MvCityUiDunData
 		public static bool GetDunCateData(int index, int userLevel, out DunCateObj cate)
 		{
 			cate = null;
+			// Categories past the rows of the table do not exist.
+			if (bsSingleton<gdTableHolder>.Instance.DungeonCate.Count() <= index)
+			{
+				return false;
+			}
 			Table.MvTable_DungeonCategoryTable.Param row = bsSingleton<gdTableHolder>.Instance.DungeonCate.Item(index);
 			if (row == null || row.m_invalid != 0)
 			{
@@ -42,10 +47,10 @@ namespace MvCityUiDunData
 
 			long partyId = bsSingleton<gdUserData>.Instance.Party.ActiveParty.party_id;
 			List<gdUserDataCommon.Progress.Element> progress = bsSingleton<gdUserData>.Instance.Common.ProgressInfo.m_list;
-			for (int i = 0; i < Table.eDungeonTable.MAX; i++)
+			foreach (Table.MvTable_DungeonTable.Param d in bsSingleton<gdTableHolder>.Instance.Dungeon.GetList())
 			{
-				Table.MvTable_DungeonTable.Param d = bsSingleton<gdTableHolder>.Instance.Dungeon.Item(i);
-				if (d == null || d.m_invalid != 0 || d.m_category != index)
+				int i = d.m_id;
+				if (d.m_invalid != 0 || d.m_category != index)
 				{
 					continue;
 				}
