@@ -59,15 +59,14 @@ namespace UnityEngine
 
 		// ---- Destroy ----
 
-		public static void Destroy(Object obj, float t)
+		// at the end of the frame
+		public static void Destroy(Object obj)
 		{
 			if ((object)obj == null) { return; }
-			EngineCore.QueueDestroy(obj, t);
+			EngineCore.QueueDestroy(obj);
 		}
 
-		public static void Destroy(Object obj) { Destroy(obj, 0f); }
-
-		public static void DestroyObject(Object obj) { Destroy(obj, 0f); }
+		public static void DestroyObject(Object obj) { Destroy(obj); }
 
 		public static void DestroyImmediate(Object obj)
 		{
@@ -128,7 +127,7 @@ namespace UnityEngine
 				Dictionary<Object, Object> map = new Dictionary<Object, Object>();
 				GameObject copy = EngineCore.CloneTree(go, map);
 				copy.name = go.name + "(Clone)";
-				EngineCore.ActivateNew(copy);
+				EngineCore.SyncTree(copy);
 				return (object)comp != null ? map[comp] : copy;
 			}
 			Object clone = (Object)original.MemberwiseClone();
