@@ -354,11 +354,6 @@ namespace UserDataTbResultProtocol
 	}
 
 	[Serializable]
-	public class USER_DATA_RECORD_npc_party_data
-	{
-	}
-
-	[Serializable]
 	public class USER_DATA_RECORD_party
 	{
 		public long id;

@@ -1,0 +1,6 @@
+/// <summary>
+/// ユーザーデータ登録レスポンスプロトコル (ヘッダのみ)
+/// </summary>
+public class UserDataInsertResultProtocol : BaseResultProtocol
+{
+}
