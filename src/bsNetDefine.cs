@@ -110,7 +110,8 @@ public class bsNetDefine
         set;
     }
     /// <summary>
-    /// A non-empty redirect wins over any environment-based address. The URL is rebuilt on each
+    /// A non-empty redirect wins over any environment-based address, then the WIZ_SERVER
+    /// environment variable, then the fixed addresses. The URL is rebuilt on each
     /// read and ends with a slash, because request PHP names are appended to it.
     /// </summary>
     public static string WIZ_SERVER
@@ -120,6 +121,12 @@ public class bsNetDefine
             if(!string.IsNullOrEmpty(REDIRECT_WIZ_SERVER))
             {
                 return REDIRECT_WIZ_SERVER;
+            }
+            // 環境変数 WIZ_SERVER (例 "http://127.0.0.1:8080/wiz_server/") があれば固定アドレスより優先
+            string envServer = Environment.GetEnvironmentVariable("WIZ_SERVER");
+            if(!string.IsNullOrEmpty(envServer))
+            {
+                return envServer.EndsWith("/") ? envServer : envServer + "/";
             }
             try
             {
