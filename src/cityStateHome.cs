@@ -13,11 +13,18 @@ public class cityStateHome : cityStateBase
 		_root.transform.localScale = UnityEngine.Vector3.one;
 		_go.Add (_root);
 
-		// ホーム（メニュー、メール、クエスト、ランキング）
+		// ホーム（メニュー、メール、クエスト、ランキング、仲間）
 		_root.FindInChildren ("home_top").AddComponent<cityUIHomeTop>();
 		_root.FindInChildren ("home_mail").AddComponent<cityUIHomeMail>();
 		_root.FindInChildren ("home_quest").AddComponent<cityUIHomeQuest>();
 		_root.FindInChildren ("home_ranking").AddComponent<cityUIHomeRanking>();
+		_root.FindInChildren ("home_fellows").AddComponent<cityUIHomeFellows>();
+
+		// 仲間の申請ダイアログ
+		UnityEngine.GameObject request = cmnUIUtility.CreatePrefab(Table.eResourceTable.friend_request_dialog, false);
+		request.transform.parent = _root.transform;
+		request.transform.localScale = UnityEngine.Vector3.one;
+		request.AddComponent<cityUIHomeRequestDlg>();
 
 		// ヘッダー
 		cityUIHeader.GetInstance().DisableHeaderButton();
