@@ -150,9 +150,10 @@ public class cityUIHomeRequestDlg : MonoBehaviour
 			}
 		}
 
-		Close();
+		// Closed only after the message, since hiding this object stops the routine.
 		cmnUIDialogCtrl.GetInstance().OpenDialog(cmnUIDialog.eTYPE.NONE, cmnUIString.GetStringDL(msg), false);
 		while (cmnUIDialogCtrl.GetInstance().IsOpenDialog())
 			yield return null;
+		Close();
 	}
 }
