@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Collections;
 using UnityEngine;
-using gdUserDataCommon;
+using static gdUserDataCommon;
 using Table;
 using MvItemUtil;
 
