@@ -369,14 +369,14 @@ public enum GRID_TYPE
 	PASS,						// 通路
 	STAIRS_U,					// 上り階段
 	STAIRS_D,					// 下り階段
-	// 通れないグリッドを読む側の名前 (どれも壁)
-	OUT = WALL,
-	NULL = WALL,
-	NONE = WALL,
 	/// <summary>
 	/// MAX is the number of grid types; new types go before it.
 	/// </summary>
 	MAX,
+	// 通れないグリッドを読む側の名前 (どれも壁)
+	OUT = WALL,
+	NULL = WALL,
+	NONE = WALL,
 }
 public enum DUN_POINT_LIGHT_TYPE : int
 {
