@@ -12,6 +12,14 @@ public class BaseResultProtocol
 	public const int RESULT_SUCCESS = (int)eProtocolResult.OK;
 
 	/// <summary>
+	/// 応答コードの種類
+	/// </summary>
+	public enum ResultType
+	{
+		SUCCESS = RESULT_SUCCESS,
+	}
+
+	/// <summary>
 	/// ヘッダクラス
 	/// </summary>
 	public class HEADER

@@ -24,6 +24,7 @@ namespace UserDataTbResultProtocol
 		public int bit_count;
 		public long bit_flag;
 		public int bit_offset;
+		public string update_date;
 	}
 
 	[Serializable]
@@ -43,7 +44,7 @@ namespace UserDataTbResultProtocol
 		public int ac;
 		public int agility;
 		public int attribute;
-		public int condition_flag;
+		public long condition_flag;
 		public int day_old;
 		public int death_count;
 		public int defeat_count;

@@ -21,7 +21,8 @@ public class WorldTbResultProtocol
 	{
 		public long coop_dungeon_id;
 		public int user_id;
-		public long boss_damage;
+		public int boss_damage;
+		public string insert_date;
 	}
 
 	[Serializable]

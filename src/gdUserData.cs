@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Debug = UnityEngine.Debug;
 
 [Serializable]
 public sealed class gdUserData : bsSingleton<gdUserData>
@@ -191,9 +192,9 @@ public sealed class gdUserData : bsSingleton<gdUserData>
         // Concatenates fixed slices of three static strings after character swaps; each Substring
         // requires its source to be long enough after Replace or it throws
         // ArgumentOutOfRangeException.
-        return gd.JnrrHLwzlcIBjEc2IInyA4fGX5KTx3OK.Replace('2', 'a').Substring(3, 12)
-            + bsDispose.TtsTj14zHMuO0yVSEtFvz1oaRHfpJqbe.Replace("M", "7").Substring(5, 14)
-            + bsApplication.WBNgjgzOovr6GBw4hesBRj5Ay5JiJuyL.Replace("p", "q").Substring(1, 10);
+        return gd.BuildStamp.Replace('2', 'a').Substring(3, 12)
+            + bsDispose.BuildStamp.Replace("M", "7").Substring(5, 14)
+            + bsApplication.BuildStamp.Replace("p", "q").Substring(1, 10);
     }
 
     /// UDIDを返します
