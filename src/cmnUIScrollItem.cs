@@ -1,8 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// A row of a scrolled list: dragging the row scrolls the list it sits in, along the list's own
-/// direction.
+/// A row of a scrolled list: dragging the row scrolls the list it sits in (the lists scroll
+/// vertically).
 /// </summary>
 public class cmnUIScrollItem : MonoBehaviour
 {
@@ -19,13 +19,6 @@ public class cmnUIScrollItem : MonoBehaviour
 		{
 			return;
 		}
-		if (_scroll_view.movement == UIScrollView.Movement.Horizontal)
-		{
-			_scroll_view.MoveRelative(new Vector3(delta.x, 0.0f, 0.0f));
-		}
-		else
-		{
-			_scroll_view.MoveRelative(new Vector3(0.0f, delta.y, 0.0f));
-		}
+		_scroll_view.MoveRelative(new Vector3(0.0f, delta.y, 0.0f));
 	}
 }
