@@ -373,6 +373,10 @@ public enum GRID_TYPE
 	/// MAX is the number of grid types; new types go before it.
 	/// </summary>
 	MAX,
+	// 通れないグリッドを読む側の名前 (どれも壁)
+	OUT = WALL,
+	NULL = WALL,
+	NONE = WALL,
 }
 public enum DUN_POINT_LIGHT_TYPE : int
 {
