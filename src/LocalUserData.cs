@@ -135,12 +135,8 @@ public class LocalUserData : bsSingleton<LocalUserData>
 		Party.Sync(parties);
 
 		// チュートリアルは何も済んでいない
-		USER_DATA_RECORD_tutorial_flag tutorial = new USER_DATA_RECORD_tutorial_flag();
-		tutorial.user_id = user_id;
-		tutorial.bit_flag = 0;
-		tutorial.insert_date = now;
-		tutorial.update_date = now;
-		TutorialFlag.Sync(tutorial);
+		TutorialFlag.Clear();
+		TutorialFlag.Create(user_id);
 
 		IsUserDataCreated = true;
 	}
