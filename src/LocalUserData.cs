@@ -81,6 +81,13 @@ public class LocalUserData : bsSingleton<LocalUserData>
 	{
 	}
 
+	// 保存しないリストは読み込み後に作り直す
+	[System.Runtime.Serialization.OnDeserialized]
+	void OnDeserialized(System.Runtime.Serialization.StreamingContext context)
+	{
+		TempNPCPartyData = new List<bsNetNpcPartyData>();
+	}
+
 	//------------------------------------------------------------//
 	/** @brief  新規ユーザーの初期データを作る (ユーザーデータ登録の端末内処理)
 	 */
