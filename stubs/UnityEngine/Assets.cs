@@ -1,4 +1,4 @@
-// Stands in for the Unity engine's assets (Texture, Texture2D, Material, Shader, Font, Mesh, AudioClip, TextAsset, AnimationClip, AssetBundle): plain holders, nothing is drawn.
+// Stands in for the Unity engine's assets (Texture, Texture2D, Material, Shader, Font, Mesh, AudioClip, TextAsset, AssetBundle): plain holders, nothing is drawn.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -100,6 +100,8 @@ namespace UnityEngine
 
 		public Color color { get { return GetColor("_Color"); } set { SetColor("_Color", value); } }
 
+		internal override Object CloneAsset() { return new Material(this); }
+
 		public void SetTexture(string propertyName, Texture texture) { m_Textures[propertyName] = texture; }
 		public void SetFloat(string propertyName, float value) { m_Floats[propertyName] = value; }
 		private void SetColor(string propertyName, Color color) { m_Colors[propertyName] = color; }
@@ -122,11 +124,6 @@ namespace UnityEngine
 		public string text { get { return Encoding.UTF8.GetString(m_Bytes); } }
 		public byte[] bytes { get { return m_Bytes; } }
 
-	}
-
-	public sealed class AnimationClip : Object
-	{
-		internal float length { get; set; }
 	}
 
 	public struct BoneWeight
@@ -205,6 +202,14 @@ namespace UnityEngine
 				m_Indices = new List<int[]> { value == null ? new int[0] : (int[])value.Clone() };
 				m_Topology = new List<MeshTopology> { MeshTopology.Triangles };
 			}
+		}
+
+		internal override Object CloneAsset()
+		{
+			Mesh m = (Mesh)ShallowCopy();
+			m.m_Indices = new List<int[]>(m_Indices);
+			m.m_Topology = new List<MeshTopology>(m_Topology);
+			return m;
 		}
 
 		public int[] GetTriangles(int submesh) { return m_Topology[submesh] == MeshTopology.Triangles ? (int[])m_Indices[submesh].Clone() : new int[0]; }
