@@ -44,7 +44,7 @@ namespace UserDataTbResultProtocol
 		public int ac;
 		public int agility;
 		public int attribute;
-		public long condition_flag;
+		public int condition_flag;
 		public int day_old;
 		public int death_count;
 		public int defeat_count;
