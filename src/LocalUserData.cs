@@ -81,6 +81,13 @@ public class LocalUserData : bsSingleton<LocalUserData>
 	{
 	}
 
+	// 保存しないリストは読み込み後に作り直す
+	[System.Runtime.Serialization.OnDeserialized]
+	void OnDeserialized(System.Runtime.Serialization.StreamingContext context)
+	{
+		TempNPCPartyData = new List<bsNetNpcPartyData>();
+	}
+
 	//------------------------------------------------------------//
 	/** @brief  新規ユーザーの初期データを作る (ユーザーデータ登録の端末内処理)
 	 */
@@ -135,12 +142,8 @@ public class LocalUserData : bsSingleton<LocalUserData>
 		Party.Sync(parties);
 
 		// チュートリアルは何も済んでいない
-		USER_DATA_RECORD_tutorial_flag tutorial = new USER_DATA_RECORD_tutorial_flag();
-		tutorial.user_id = user_id;
-		tutorial.bit_flag = 0;
-		tutorial.insert_date = now;
-		tutorial.update_date = now;
-		TutorialFlag.Sync(tutorial);
+		TutorialFlag.Clear();
+		TutorialFlag.Create(user_id);
 
 		IsUserDataCreated = true;
 	}
