@@ -109,7 +109,7 @@ public class GridSimu
 		);
 		dunManager.Instance.CamCtrl.RenderCtrl.Renderables.Add(Render);
 	}
-	public void SetParty(dunOpeParty party, VER ver)
+	public void SetParty(dunOpeParty party, VER ver = VER.MAX)
 	{
 		if (ver == VER.MAX)
 		{
@@ -122,7 +122,7 @@ public class GridSimu
 			m_party[(int)ver] = party;
 		}
 	}
-	public void SetObject(dunOpeObject obj, VER ver)
+	public void SetObject(dunOpeObject obj, VER ver = VER.MAX)
 	{
 		if (ver == VER.MAX)
 		{

@@ -641,9 +641,9 @@ public sealed class dunCalcMember
 			prm = this.GetArmorParam();
 			switch (this.player.potential.personality)
 			{
-			case Table.ePersonalityTable.GOOD:		reduce_ac = (prm)?prm.m_acGoo:0;break;
-			case Table.ePersonalityTable.NEUTRAL:	reduce_ac = (prm)?prm.m_acNue:0;break;
-			case Table.ePersonalityTable.EVIL:		reduce_ac = (prm)?prm.m_acEvi:0;break;
+			case var p when p == Table.ePersonalityTable.GOOD:		reduce_ac = (prm)?prm.m_acGoo:0;break;
+			case var p when p == Table.ePersonalityTable.NEUTRAL:	reduce_ac = (prm)?prm.m_acNue:0;break;
+			case var p when p == Table.ePersonalityTable.EVIL:		reduce_ac = (prm)?prm.m_acEvi:0;break;
 			}
 			if((prm!=null) && (this.player.figure.job == Table.eJobTable.HIGH_FIGHTER))
 			{
@@ -686,9 +686,9 @@ public sealed class dunCalcMember
 			prm = this.GetShieldParam();
 			switch(this.player.potential.personality)
 			{
-			case Table.ePersonalityTable.GOOD:		shield_ac += (prm!=null)?prm.m_acGoo:0;break;
-			case Table.ePersonalityTable.NEUTRAL:	shield_ac += (prm!=null)?prm.m_acNue:0;break;
-			case Table.ePersonalityTable.EVIL:		shield_ac += (prm!=null)?prm.m_acEvi:0;break;
+			case var p when p == Table.ePersonalityTable.GOOD:		shield_ac += (prm!=null)?prm.m_acGoo:0;break;
+			case var p when p == Table.ePersonalityTable.NEUTRAL:	shield_ac += (prm!=null)?prm.m_acNue:0;break;
+			case var p when p == Table.ePersonalityTable.EVIL:		shield_ac += (prm!=null)?prm.m_acEvi:0;break;
 			}
 			if((prm!=null) && (this.player.figure.job == Table.eJobTable.HIGH_FIGHTER))
 			{
@@ -728,9 +728,9 @@ public sealed class dunCalcMember
 			prm = this.GetWeaponParam();
 			switch(this.player.potential.personality)
 			{
-			case Table.ePersonalityTable.GOOD:		total_ac += (prm)?prm.m_acGoo:0;break;
-			case Table.ePersonalityTable.NEUTRAL:	total_ac += (prm)?prm.m_acNue:0;break;
-			case Table.ePersonalityTable.EVIL:		total_ac += (prm)?prm.m_acEvi:0;break;
+			case var p when p == Table.ePersonalityTable.GOOD:		total_ac += (prm)?prm.m_acGoo:0;break;
+			case var p when p == Table.ePersonalityTable.NEUTRAL:	total_ac += (prm)?prm.m_acNue:0;break;
+			case var p when p == Table.ePersonalityTable.EVIL:		total_ac += (prm)?prm.m_acEvi:0;break;
 			}
 		}
 		else if(this.monster != null)

@@ -1316,7 +1316,7 @@ Debug.Log(type);
 			gdUserDataCommon.Item.TYPE	item_t = gdUserDataCommon.Item.TYPE.ITEM;
 			int	item_row	= dunManager.Instance.Spawn.StoleItem(src_member.party, ref item_t);
 			if (src_member.party.IsStole) {
-				list.Add(new dunCalcCommand_LOG(string.Format(dunUtil.GetDlString(eStringDownloadTable.DUNLog_ItemSteal), src_member.party.GetLogName(src_member.member.NowPos), dunUtil.GetLogItemName(item_row, item_t)), false));
+				list.Add(new dunCalcCommand_LOG(string.Format(dunUtil.GetDlString(eStringDownloadTable.DUNLog_ItemSteal), src_member.party.GetLogName(src_member.member.NowPos), dunUtil.GetLogItemName(item_row, item_t, false)), false));
 				list.Add(new dunCalcCommand_EFFECT(-1, seq_p.m_dstEffect, false));
 				list.Add(new dunCalcCommand_STOLE(seq_p.m_type));
 			}

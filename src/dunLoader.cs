@@ -7,9 +7,9 @@ public class dunLoader : bsSceneLoader {
 	public void Setup() {
 		Debug.Log("Loader Setup");
 
-		// Dungeon data is re-applied only when coming from the prepare scene. Otherwise the flag
+		// Dungeon data is re-applied only when coming from the city, where a run is prepared. Otherwise the flag
 		// stays true and only resources are awaited.
-		if (bsSingleton<bsSceneManager>.Instance.Prev == bsScene.ENUM.PREPARE) {
+		if (bsSingleton<bsSceneManager>.Instance.Prev == bsSCENEID.CITY) {
             isDunReqComplete = false;
             bsSingleton<gdUserData>.Instance.Dungeon.Apply(() => { isDunReqComplete = true; });
         }

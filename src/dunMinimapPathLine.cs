@@ -20,7 +20,7 @@ public class dunMinimapPathLine : MonoBehaviour, IDisposable
 		
 		MeshFilter mf = gameObject.AddComponent<MeshFilter>();
 		if( null == mf ) {
-			Debug.LogError( "meshFilter null" );
+			UnityEngine.Debug.LogError( "meshFilter null" );
 			return;
 		}
 

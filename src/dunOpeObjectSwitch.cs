@@ -132,7 +132,7 @@ public class dunOpeObjectSwitch : dunOpeObject
 			// The group reacts after this switch is ON, so the group sees its new state.
 			Group.MakeReaction(new List<dunOpeBase>(), this);
 		}
-		bsSingleton<bsSoundManager>.Instance.SE.Play(eSoundSETable.GIMMICK_FLOOR_SWITCH);
+		bsSingleton<bsSoundManager>.Instance.SE.Play(Table.eSoundSETable.GIMMICK_FLOOR_SWITCH);
 		yield break;
 	}
 

@@ -829,7 +829,7 @@ public sealed class dunOpePartyPlayer : dunOpePartyPlayerBase
     void Think_INP_TURN()
     {
         dunEventInpTurn e = (dunEventInpTurn)InputEvent;
-        StartCoroutine(Routine(Routine_Turn(e.Point)));
+        StartCoroutine(Routine(new System.Collections.IEnumerator[] { Routine_Turn(e.Point) }));
         InputEvent = null;
     }
 

@@ -111,14 +111,14 @@ public sealed class dunUnitPlayerFactory {
 
 		//武器&シールド
         {
-			gdEquipInfo inf = info.equip.info[(int)gdEquip.TYPE.WEAPON_R];
+			gdEquipInfo inf = info.equip.info[(int)gdEquip.TYPE.RIGHT_HAND];
 			// Any equip type other than the weapon type is treated as a shield, and an empty slot
 			// counts too.
 			bool iss = (inf.type != bsSingleton<gdTableHolder>.Instance.ConstTable.EQUIP_TYPE_WEAPON);
             list_.Add(iss ? GetRes_msh(inf.id) : GetRes_mwp(inf.id));
         }
         {
-			gdEquipInfo inf = info.equip.info[(int)gdEquip.TYPE.WEAPON_L];
+			gdEquipInfo inf = info.equip.info[(int)gdEquip.TYPE.LEFT_HAND];
 			bool iss = (inf.type != bsSingleton<gdTableHolder>.Instance.ConstTable.EQUIP_TYPE_WEAPON);
             list_.Add(iss ? GetRes_msh(inf.id) : GetRes_mwp(inf.id));
         }
@@ -151,7 +151,7 @@ public sealed class dunUnitPlayerFactory {
 
 		{		
 			//右手
-			gdEquipInfo inf = info.equip.info[(int)gdEquip.TYPE.WEAPON_R];
+			gdEquipInfo inf = info.equip.info[(int)gdEquip.TYPE.RIGHT_HAND];
 			bool iss = (inf.type != bsSingleton<gdTableHolder>.Instance.ConstTable.EQUIP_TYPE_WEAPON);
 
 			//既存装備品削除
@@ -195,7 +195,7 @@ public sealed class dunUnitPlayerFactory {
 		}
 		{		
 			//左手
-			gdEquipInfo inf = info.equip.info[(int)gdEquip.TYPE.WEAPON_L];
+			gdEquipInfo inf = info.equip.info[(int)gdEquip.TYPE.LEFT_HAND];
 			bool iss = (inf.type != bsSingleton<gdTableHolder>.Instance.ConstTable.EQUIP_TYPE_WEAPON);
 
 			GameObject n1 = bsExtensionGameObject.FindInChildren(unit, GetEquipNodeString(EQ_SIDE.LH, iss ? EQ_TYPE.S : EQ_TYPE.W, inf.id));

@@ -183,19 +183,19 @@ public class dunUtil
 
 		switch ( type )
 		{
-			case Table.eSequenceTable_Fortune.VALUE1: 
+			case var f when f == Table.eSequenceTable_Fortune.VALUE1: 
 				fortune = jparam.m_fortune1 + rparam.m_fortune1;
 				break;
-			case Table.eSequenceTable_Fortune.VALUE2: 
+			case var f when f == Table.eSequenceTable_Fortune.VALUE2: 
 				fortune = jparam.m_fortune2 + rparam.m_fortune2;
 				break;
-			case Table.eSequenceTable_Fortune.VALUE3: 
+			case var f when f == Table.eSequenceTable_Fortune.VALUE3: 
 				fortune = jparam.m_fortune3 + rparam.m_fortune3;
 				break;
-			case Table.eSequenceTable_Fortune.VALUE4: 
+			case var f when f == Table.eSequenceTable_Fortune.VALUE4: 
 				fortune = jparam.m_fortune4 + rparam.m_fortune4;
 				break;
-			case Table.eSequenceTable_Fortune.VALUE5: 
+			case var f when f == Table.eSequenceTable_Fortune.VALUE5: 
 				fortune = jparam.m_fortune5 + rparam.m_fortune5;
 				break;
 			// An unknown type leaves fortune at 0 after logging, and the formula still runs with
@@ -458,7 +458,7 @@ public class dunUtil
 		{
 			return false;
 		}
-		return (fp.m_darkness != Table.eFloorTable_Darkness.NONE);
+		return (fp.m_darkness != -1);
 	}
 
 	/**

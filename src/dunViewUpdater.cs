@@ -49,7 +49,7 @@ public class dunViewUpdater
 				return false;
 			}
 
-			gdUserData.FloorData floorData = bsSingleton<gdUserData>.Instance.Dungeon.Floor;
+			gdUserDataDungeon.FloorInfo floorData = bsSingleton<gdUserData>.Instance.Dungeon.Floor;
 			// Bright only on turns that are a multiple of m_darkness; with m_darkness 3, turns 0,
 			// 3, 6 are bright and the rest dark.
 			return floorData.m_turn % param.m_darkness == 0;
