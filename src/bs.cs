@@ -141,6 +141,8 @@ public class bs : MonoBehaviour
 		bsSingleton<bsNetworkManager>.Instance.Update();
 		// エフェクト管理クラスの更新.
 		bsSingleton<bsEffectUiManager>.Instance.Update();
+		// ユーザーデータ管理クラスの更新(ダンジョン開始コールバック).
+		bsSingleton<gdUserData>.Instance.Update();
 	}
 
     public void DownloadLocalUserData()
