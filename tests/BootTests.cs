@@ -38,6 +38,8 @@ public class BootTests
 		Assert.Equal("title", Application.loadedLevelName);
 		Assert.True(Boot.Find<copyrightMain>("/_exe") == null);
 		Assert.True(Boot.Find<titleMain>("/_exe") != null);
+		// titleMain.Start began: its first step fades the new scene in (the fade tween heads to 0).
+		Assert.Equal(0f, GameObject.Find("/_gui2D/_fade").GetComponent<TweenAlpha>().to);
 		// The first scene's _sys is kept; the title scene's own copy destroyed itself.
 		Assert.True(bs.Instance != null);
 		Assert.Single(System.Array.FindAll(Object.FindObjectsOfType<bs>(), b => b != null));
