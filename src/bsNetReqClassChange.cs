@@ -155,7 +155,7 @@ public class bsNetReqClassChange : bsNetReqBase
 			return Table.eResponseCodeTable.CLASSCHANGE_ERROR_RARITY_INVALID;
 		}
 		bool is_high = job.m_isHigh != 0;
-		long class_changed_bit = 1L << bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstFigureConditionTable_a().CLASS_CHANGED;
+		int class_changed_bit = 1 << bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstFigureConditionTable_a().CLASS_CHANGED;
 		if(is_high)
 		{
 			if((chara.condition_flag & class_changed_bit) != 0)
