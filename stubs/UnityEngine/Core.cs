@@ -8,8 +8,11 @@ namespace UnityEngine
 	public static class Time
 	{
 		internal const double Step = 1.0 / 30.0;
+		// the engine's default physics step
+		internal const double FixedStep = 0.02;
 
 		internal static double s_Time;
+		internal static double s_FixedTime;
 		internal static float s_DeltaTime;
 		internal static double s_RealTime;
 		internal static int s_FrameCount;
@@ -35,9 +38,24 @@ namespace UnityEngine
 			s_RealTime += Step;
 		}
 
+		// One fixed step if the fixed clock is behind the frame's time; deltaTime is the fixed step meanwhile.
+		internal static bool NextFixedStep()
+		{
+			if (s_TimeScale <= 0f || s_FixedTime + FixedStep * s_TimeScale > s_Time + 1E-9) { return false; }
+			s_FixedTime += FixedStep * s_TimeScale;
+			s_DeltaTime = (float)(FixedStep * s_TimeScale);
+			return true;
+		}
+
+		internal static void EndFixedSteps()
+		{
+			s_DeltaTime = (float)(Step * s_TimeScale);
+		}
+
 		internal static void Reset()
 		{
 			s_Time = 0;
+			s_FixedTime = 0;
 			s_DeltaTime = 0f;
 			s_RealTime = 0;
 			s_FrameCount = 0;
@@ -54,6 +72,7 @@ namespace UnityEngine
 		public static void LogException(Exception exception) { Console.WriteLine("Exception: " + exception); }
 		public static void Break() { Console.WriteLine("Debug.Break"); }
 
+		// a development player
 		public static bool isDebugBuild { get { return true; } }
 
 		public static void Assert(bool condition)
@@ -77,14 +96,14 @@ namespace UnityEngine
 
 		public static float value { get { return (float)s_Random.NextDouble(); } }
 
-		// max exclusive; when max <= min, min is returned (as the engine does)
+		// max exclusive; an empty range gives min
 		public static int Range(int min, int max)
 		{
 			if (max <= min) { return min; }
 			return s_Random.Next(min, max);
 		}
 
-		// both ends inclusive
+		// from min to max
 		public static float Range(float min, float max)
 		{
 			return min + (float)s_Random.NextDouble() * (max - min);
@@ -93,6 +112,7 @@ namespace UnityEngine
 		internal static void Reset() { seed = 0; }
 	}
 
+	// the size the game's screens are laid out for
 	public static class Screen
 	{
 		public static int width { get { return 960; } }
