@@ -61,7 +61,16 @@ public class cmnUIDialog : MonoBehaviour {
 		BUTTON03,
 		BUTTON04,
 		
-		MAX
+		MAX,
+
+		// Other names callers wait with: NONE is what GetResult reads while the dialog is open,
+		// YES is the OK (center) button.
+		NULL	= NONE,
+		REQUEST	= NONE,
+		CLOCK	= NONE,
+		WAIT	= NONE,
+		INIT	= INITIALIZING,
+		YES		= CENTER,
 	};
 
 	private delegate void Callback();
