@@ -97,8 +97,8 @@ public class bsSoundBGMController
 		}
 
 		// オーディオ所得
-		m_clipIntro = this.GetAudioClip( paramIntro );
-		m_clipMain = this.GetAudioClip( paramMain );
+		m_clipIntro = GetAudioClip( paramIntro );
+		m_clipMain = GetAudioClip( paramMain );
 		if( null == m_clipMain )
 		{
 			Debug.LogWarning( "m_clipMain null. bgmID:" + bgmID + "\n" );

@@ -1021,8 +1021,8 @@ Debug.Log("SET INSTANCE FACES!");
 		{
 			cmnUIVisibleCtrl.SetLabel((bsExtensionGameObject.FindInChildren(gameObject, "figure_exp")), cmnUIString.GetStringDL(Table.eStringDownloadTable.CMN_VALUE_Exp));
 			// The label shows exp + aexp, but the gauge uses exp alone.
-			int exp = Chara.potential.exp + Chara.potential.aexp;
-			cmnUIVisibleCtrl.SetLabel((bsExtensionGameObject.FindInChildren(gameObject, "figure_exp_num")), exp.ToString());
+			int exp_total = Chara.potential.exp + Chara.potential.aexp;
+			cmnUIVisibleCtrl.SetLabel((bsExtensionGameObject.FindInChildren(gameObject, "figure_exp_num")), exp_total.ToString());
 			if ( null != exp_gauge_base00 )
 			{
 				bsExtensionGameObject.FindInChildren( exp_gauge_base00.gameObject,"exp_gauge00").GetComponent<UISprite>().color = Color.white;

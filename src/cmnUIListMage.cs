@@ -436,7 +436,7 @@ public class cmnUIListMage : MonoBehaviour
                 (eType.MAGE == _magic_type)
                 ? dunUIPartySelect.eType.MAGE
                 : dunUIPartySelect.eType.PRI, spell_id );
-            cmnUIDialogCtrl.GetInstance().OpenModalDialog(cmnUIDialog.eTYPE.CHR_SELECT);
+            cmnUIDialogCtrl.GetInstance().OpenModalDialog(cmnUIDialog.eTYPE.CHR_SELECT, string.Empty);
             cmnUIDialogCtrl.GetInstance().SetCaption(string.Format(cmnUIString.GetStringDL(eStringDownloadTable.DUNDialog_SpellToFriendSelect), cmnUIString.GetStringSpell(spell_id)));
 
             cmnUIListBaseMagicAndItem.GetInstance().Invisible();

@@ -534,7 +534,7 @@ public class cmnUINetEasyLoginWindow : MonoBehaviour {
 	private IEnumerator RoutineWaitInitialize(cmnUIDialog dialog)
 	{
 		Debug.Log("RoutineWaitInitialize start");
-		while(dialog.GetResult() == cmnUIDialog.eButton.NULL)
+		while(dialog.GetResult() == cmnUIDialog.eRESULT.NULL)
 		{
 			yield return null;
 		}

@@ -46,7 +46,7 @@ public class titleUIEtcMenu : MonoBehaviour
             GameObject titleGo = bsExtensionGameObject.FindInChildren(NetWindowGo, "Label_cap_title");
             if ((bool)titleGo)
             {
-                NetText = ((Component)titleGo).GetComponent<UILabel>();
+                NetText = titleGo.GetComponent<UILabel>();
             }
             NetWindowGo.SetActive(false);
         }
