@@ -1,52 +1,45 @@
 using UnityEngine;
 
 /// <summary>
-/// TweenPosition の相対版. from/to/value は置いた時の位置 (Awake 時の localPosition) からのずれ.
+/// Tweens the local position by an offset from where the object stood when the tween was added:
+/// from and to are offsets, not positions, so the same tween works wherever the layout put it.
 /// </summary>
 public class TweenPositionRelative : UITweener
 {
 	public Vector3 from;
 	public Vector3 to;
 
-	private Transform mTrans;
-	private Vector3 mBase;
-	private bool mBaseSet = false;
+	private bool	mCached	= false;
+	private Vector3	mOrigin;
 
-	public Transform cachedTransform { get { if (mTrans == null) mTrans = transform; return mTrans; } }
-
-	// 基準位置
-	private Vector3 basePosition
+	// 基準位置（最初に値を使ったときの位置）
+	Vector3 origin
 	{
 		get
 		{
-			if (!mBaseSet)
+			if (!mCached)
 			{
-				mBase = cachedTransform.localPosition;
-				mBaseSet = true;
+				mCached = true;
+				mOrigin = transform.localPosition;
 			}
-			return mBase;
+			return mOrigin;
 		}
 	}
 
+	// 基準位置からのずれ
 	public Vector3 value
 	{
-		get { return cachedTransform.localPosition - basePosition; }
-		set { cachedTransform.localPosition = basePosition + value; }
+		get { return transform.localPosition - origin; }
+		set { transform.localPosition = origin + value; }
 	}
-
-	void Awake() { mBase = cachedTransform.localPosition; mBaseSet = true; }
 
 	protected override void OnUpdate(float factor, bool isFinished) { value = from * (1f - factor) + to * factor; }
 
-	/// <summary>
-	/// 現在のずれから pos へ動かす
-	/// </summary>
-	static public TweenPositionRelative Begin(GameObject go, float duration, Vector3 pos)
+	public static TweenPositionRelative Begin(GameObject go, float duration, Vector3 pos)
 	{
 		TweenPositionRelative comp = UITweener.Begin<TweenPositionRelative>(go, duration);
 		comp.from = comp.value;
 		comp.to = pos;
-
 		if (duration <= 0f)
 		{
 			comp.Sample(1f, true);

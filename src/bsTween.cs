@@ -2,13 +2,12 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// tween base. Startup で開始し、Update で進めて、終了時に OnFinish を呼ぶ.
+/// Base of the project's tweens (bsTweenMove, bsTweenRotate): Startup starts a run of finishTime
+/// seconds, each Update advances Percentage from 0 to 1 and calls OnUpdate, and the last step calls
+/// OnFinish. EasingFunction maps (start, end, percentage) to a value for the chosen EaseType.
 /// </summary>
 public abstract class bsTween : MonoBehaviour
 {
-    /// <summary>
-    /// 補間の種類
-    /// </summary>
     public enum EaseType
     {
         linear,
@@ -16,87 +15,58 @@ public abstract class bsTween : MonoBehaviour
     }
 
     /// <summary>
-    /// 補間関数 (開始値, 終了値, 進行率)
-    /// </summary>
-    protected Func<float, float, float, float> EasingFunction { get; private set; }
-
-    /// <summary>
-    /// 進行率 (0.0f - 1.0f)
+    /// 進み具合 (0～1)
     /// </summary>
     protected float Percentage { get; private set; }
 
     /// <summary>
-    /// 終了までの時間
+    /// 補間関数 (開始値, 終了値, 進み具合)
     /// </summary>
+    protected Func<float, float, float, float> EasingFunction { get; private set; }
+
     private float FinishTime { get; set; }
+    private float Elapsed { get; set; }
+    private bool IsRunning { get; set; }
 
     /// <summary>
-    /// 経過時間
-    /// </summary>
-    private float ElapsedTime { get; set; }
-
-    /// <summary>
-    /// 再生中
-    /// </summary>
-    private bool IsPlaying { get; set; }
-
-    /// <summary>
-    /// 開始
+    /// 開始. A time of 0 or less finishes on the next update.
     /// </summary>
     protected void Startup( float finishTime, EaseType easeType )
     {
         FinishTime = finishTime;
-        ElapsedTime = 0.0f;
-        Percentage = 0.0f;
+        Elapsed = 0f;
+        Percentage = 0f;
         EasingFunction = GetEasingFunction( easeType );
-        IsPlaying = true;
+        IsRunning = true;
     }
 
-    /// <summary>
-    /// 更新
-    /// </summary>
-    private void Update()
+    void Update()
     {
-        if( !IsPlaying )
+        if( !IsRunning )
         {
             return;
         }
-
-        ElapsedTime += Time.deltaTime;
-        // 時間 0 以下は即終了
-        Percentage = ( FinishTime > 0.0f ) ? Mathf.Clamp01( ElapsedTime / FinishTime ) : 1.0f;
-
+        Elapsed += Time.deltaTime;
+        Percentage = ( FinishTime > 0f ) ? Mathf.Clamp01( Elapsed / FinishTime ) : 1f;
         OnUpdate();
-
-        if( Percentage >= 1.0f )
+        if( Percentage >= 1f )
         {
-            IsPlaying = false;
+            IsRunning = false;
             OnFinish();
         }
     }
 
-    /// <summary>
-    /// 補間関数の取得
-    /// </summary>
+    protected abstract void OnUpdate();
+    protected abstract void OnFinish();
+
     private static Func<float, float, float, float> GetEasingFunction( EaseType easeType )
     {
         switch( easeType )
         {
-            case EaseType.easeInQuad:
-                return ( start, end, value ) => ( end - start ) * value * value + start;
-            case EaseType.linear:
-            default:
-                return ( start, end, value ) => Mathf.Lerp( start, end, value );
+        case EaseType.easeInQuad:
+            return ( start, end, value ) => ( end - start ) * value * value + start;
+        default:
+            return ( start, end, value ) => start + ( end - start ) * value;
         }
     }
-
-    /// <summary>
-    /// 更新 (派生先)
-    /// </summary>
-    protected abstract void OnUpdate();
-
-    /// <summary>
-    /// 終了 (派生先)
-    /// </summary>
-    protected abstract void OnFinish();
 }

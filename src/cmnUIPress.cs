@@ -1,17 +1,20 @@
-using System;
 using UnityEngine;
 
 /// <summary>
-/// 長押し. 付けてから PRESS_TIME 秒たつとコールバックを呼び、自分を外す (離した時に残っていればタップ扱い).
+/// Long press: added when a press starts; if it is still there after LONG_PRESS_SEC it runs the
+/// callback and removes itself, so the release that follows is not taken for a tap.
 /// </summary>
 public class cmnUIPress : MonoBehaviour
 {
-	private const float PRESS_TIME = 0.5f;
+	public delegate void Callback();
 
-	private Action	_callback = null;
-	private float	_time = 0.0f;
+	// 長押しと見なす秒数
+	private const float LONG_PRESS_SEC = 0.5f;
 
-	public void SetCallback(Action cb)
+	private Callback	_callback	= null;
+	private float		_time		= 0.0f;
+
+	public void SetCallback(Callback cb)
 	{
 		_callback = cb;
 	}
@@ -19,14 +22,13 @@ public class cmnUIPress : MonoBehaviour
 	void Update()
 	{
 		_time += Time.deltaTime;
-		if (PRESS_TIME > _time)
+		if (LONG_PRESS_SEC <= _time)
 		{
-			return;
-		}
-		Destroy(this);
-		if (null != _callback)
-		{
-			_callback();
+			Destroy(this);
+			if (_callback != null)
+			{
+				_callback();
+			}
 		}
 	}
 }

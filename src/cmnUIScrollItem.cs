@@ -1,22 +1,24 @@
 using UnityEngine;
 
 /// <summary>
-/// スクロールリストの1行. 行の上でのドラッグを親の UIScrollView に伝えて、行ごとスクロールさせる.
+/// A row of a scrolled list: dragging the row scrolls the list it sits in (the lists scroll
+/// vertically).
 /// </summary>
 public class cmnUIScrollItem : MonoBehaviour
 {
-	private UIScrollView _scrollView = null;
+	private UIScrollView _scroll_view = null;
 
 	void Start()
 	{
-		_scrollView = NGUITools.FindInParents<UIScrollView>(gameObject);
+		_scroll_view = NGUITools.FindInParents<UIScrollView>(gameObject);
 	}
 
 	void OnDrag(Vector2 delta)
 	{
-		if (null != _scrollView)
+		if (_scroll_view == null)
 		{
-			_scrollView.MoveRelative(new Vector3(0f, delta.y, 0f));
+			return;
 		}
+		_scroll_view.MoveRelative(new Vector3(0.0f, delta.y, 0.0f));
 	}
 }

@@ -1,197 +1,183 @@
-using System;
+using UnityEngine;
 using System.Collections.Generic;
 
 /// <summary>
-/// ダンジョン終了時の結果. リザルト画面が表示する成否、報酬、棺桶のキャラクター、ランクポイントを持つ.
+/// 冒険結果 (結果画面が表示する: 結果の種類、報酬、棺のキャラクター、ランクイベントのポイント)
 /// </summary>
-[Serializable]
 public class gdUserDataResult
 {
-    /// <summary>
-    /// 終了の種類
-    /// </summary>
-    public enum TYPE
-    {
-        NONE = 0,
-        SUCCESS,
-        FAIL,
-        ESCAPE,
-    }
+	/// <summary>
+	/// 結果の種類
+	/// </summary>
+	public enum TYPE
+	{
+		NONE,
+		SUCCESS,	// 踏破
+		FAIL,		// 全滅・リタイア
+		ESCAPE,		// 脱出
+	}
 
-    /// <summary>
-    /// 報酬. GOLD は id が金額で count 倍される.
-    /// </summary>
-    public class Reward
-    {
-        public enum TYPE
-        {
-            DICE = 0,
-            ITEM,
-            FIGURE,
-            WEAPON,
-            SHIELD,
-            GOLD,
-        }
-        public TYPE type;
-        public int id;
-        public int count;
-    }
+	/// <summary>
+	/// 棺 (持ち帰ったキャラクター)
+	/// </summary>
+	public class Coffin
+	{
+		public gdCharacter character;
+	}
 
-    /// <summary>
-    /// 持ち帰った棺桶のキャラクター
-    /// </summary>
-    public class Coffin
-    {
-        public gdCharacter character;
-    }
+	/// <summary>
+	/// 報酬 (GOLD は id が1個あたりの金額)
+	/// </summary>
+	public class Reward
+	{
+		public enum TYPE
+		{
+			NONE,
+			DICE,
+			ITEM,
+			FIGURE,
+			WEAPON,
+			SHIELD,
+			GOLD,
+		}
+		public TYPE type;
+		public int id;
+		public int count;
+	}
 
-    /// <summary>
-    /// ランクイベントのポイント対象になった持ち物
-    /// </summary>
-    public class RankPoint
-    {
-        public int id;
-        public gdUserDataCommon.Item.TYPE type;
-        public int num;
-    }
+	/// <summary>
+	/// ランクイベントのポイント対象 (id と種類、個数)
+	/// </summary>
+	public class RankPoint
+	{
+		public int id;
+		public gdUserDataCommon.Item.TYPE type;
+		public int num;
+	}
 
-    public gdUserDataResult()
-    {
-        Clear();
-    }
+	public TYPE Type { get; set; }
+	public List<Coffin> CoffinList { get; private set; }
+	public List<Reward> RewardList { get; private set; }
+	public List<RankPoint> RankPointList { get; private set; }
+	public bool RankPointEnable { get; private set; }
+	public int RankPointTotal { get; private set; }
 
-    public TYPE Type { get; set; }
-    public List<Reward> RewardList { get; private set; }
-    public List<Coffin> CoffinList { get; private set; }
-    public List<RankPoint> RankPointList { get; private set; }
-    public bool RankPointEnable { get; private set; }
-    public int RankPointTotal { get; private set; }
+	public gdUserDataResult()
+	{
+		Type = TYPE.NONE;
+		Clear();
+	}
 
-    /// <summary>
-    /// クリア
-    /// </summary>
-    public void Clear()
-    {
-        Type = TYPE.NONE;
-        RewardList = new List<Reward>();
-        CoffinList = new List<Coffin>();
-        RankPointList = new List<RankPoint>();
-        RankPointEnable = false;
-        RankPointTotal = 0;
-    }
+	/// <summary>
+	/// 報酬・棺・ポイントを空にする (種類はそのまま)
+	/// </summary>
+	public void Clear()
+	{
+		CoffinList = new List<Coffin>();
+		RewardList = new List<Reward>();
+		RankPointList = new List<RankPoint>();
+		RankPointEnable = false;
+		RankPointTotal = 0;
+	}
 
-    /// <summary>
-    /// 報酬を作り直す. 取得済みの抽選 (ドロップ) と、ダンジョンの報酬テーブルの範囲.
-    /// </summary>
-    public void UpdateReward(int dungeonId)
-    {
-        RewardList = new List<Reward>();
+	public void Init(ref UserDataGetResultProtocol result)
+	{
+		Type = TYPE.NONE;
+		Clear();
+	}
 
-        gdUserDataDungeon.Drawing drawing = bsSingleton<gdUserData>.Instance.Dungeon.DrawingInfo;
-        if (drawing != null && drawing.m_list != null)
-        {
-            Table.MvTable_DungeonDrawingTable tableDrawing = bsSingleton<gdTableHolder>.Instance.DungeonDrawing;
-            foreach (gdUserDataDungeon.Drawing.Element el in drawing.m_list)
-            {
-                if (!el.m_isObtaing || el.m_rewardId < 0 || el.m_rewardId >= tableDrawing.list.Count)
-                {
-                    continue;
-                }
-                Table.MvTable_DungeonDrawingTable.Param p = tableDrawing.Item(el.m_rewardId);
-                AddReward(Reward.TYPE.DICE, p.m_diceId, 1);
-                AddReward(Reward.TYPE.ITEM, p.m_itemId, 1);
-                AddReward(Reward.TYPE.FIGURE, p.m_figureId, 1);
-                AddReward(Reward.TYPE.WEAPON, p.m_weaponId, 1);
-                AddReward(Reward.TYPE.SHIELD, p.m_shieldId, 1);
-            }
-        }
+	/// <summary>
+	/// 迷宮の報酬テーブル(報酬IDの範囲)から報酬を作る
+	/// </summary>
+	public void UpdateReward(int dungeonId)
+	{
+		RewardList = new List<Reward>();
+		Table.MvTable_DungeonTable.Param dungeon = bsSingleton<gdTableHolder>.Instance.Dungeon.Item(dungeonId);
+		if (dungeon == null)
+		{
+			return;
+		}
+		Table.MvTable_DungeonRewardTable tableRew = bsSingleton<gdTableHolder>.Instance.DungeonReward;
+		for (int rewId = dungeon.m_rewardIdStart; rewId <= dungeon.m_rewardIdEnd; rewId++)
+		{
+			Table.MvTable_DungeonRewardTable.Param pRew = tableRew.Item(rewId);
+			if (pRew == null)
+			{
+				continue;
+			}
+			AddReward(Reward.TYPE.DICE, pRew.m_dice, pRew.m_count);
+			AddReward(Reward.TYPE.ITEM, pRew.m_item, pRew.m_count);
+			AddReward(Reward.TYPE.FIGURE, pRew.m_figure, pRew.m_count);
+			AddReward(Reward.TYPE.WEAPON, pRew.m_weapon, pRew.m_count);
+			AddReward(Reward.TYPE.SHIELD, pRew.m_shield, pRew.m_count);
+			AddReward(Reward.TYPE.GOLD, pRew.m_gold, pRew.m_count);
+		}
+	}
 
-        Table.MvTable_DungeonTable tableDungeon = bsSingleton<gdTableHolder>.Instance.Dungeon;
-        if (dungeonId < 0 || dungeonId >= tableDungeon.list.Count)
-        {
-            return;
-        }
-        Table.MvTable_DungeonTable.Param dungeon = tableDungeon.Item(dungeonId);
-        Table.MvTable_DungeonRewardTable tableReward = bsSingleton<gdTableHolder>.Instance.DungeonReward;
-        for (int id = dungeon.m_rewardIdStart; id <= dungeon.m_rewardIdEnd; id++)
-        {
-            if (id <= 0 || id >= tableReward.list.Count)
-            {
-                continue;
-            }
-            Table.MvTable_DungeonRewardTable.Param p = tableReward.Item(id);
-            if (p.m_invalid != 0)
-            {
-                continue;
-            }
-            AddReward(Reward.TYPE.DICE, p.m_dice, p.m_count);
-            AddReward(Reward.TYPE.ITEM, p.m_item, p.m_count);
-            AddReward(Reward.TYPE.FIGURE, p.m_figure, p.m_count);
-            AddReward(Reward.TYPE.WEAPON, p.m_weapon, p.m_count);
-            AddReward(Reward.TYPE.SHIELD, p.m_shield, p.m_count);
-            AddReward(Reward.TYPE.GOLD, p.m_gold, p.m_count);
-        }
-    }
+	void AddReward(Reward.TYPE type, int id, int count)
+	{
+		if (id <= 0)
+		{
+			return;
+		}
+		Reward reward = new Reward();
+		reward.type = type;
+		reward.id = id;
+		reward.count = count;
+		RewardList.Add(reward);
+	}
 
-    /// <summary>
-    /// 棺桶で持ち帰ったキャラクターを登録 (キャラクター追加の後に呼ぶ)
-    /// </summary>
-    public void UpdateCharacterCoffin(List<bsNetCharaData> chara)
-    {
-        CoffinList = new List<Coffin>();
-        if (chara == null)
-        {
-            return;
-        }
-        Dictionary<long, gdCharacter> list = bsSingleton<gdUserData>.Instance.Character.Character;
-        foreach (bsNetCharaData cd in chara)
-        {
-            gdCharacter c;
-            if (list.TryGetValue(cd.chara.id, out c))
-            {
-                CoffinList.Add(new Coffin { character = c });
-            }
-        }
-    }
+	/// <summary>
+	/// 棺のキャラクター (先に Character.AddCharacter で加えたもの)
+	/// </summary>
+	public void UpdateCharacterCoffin(List<bsNetCharaData> list)
+	{
+		CoffinList = new List<Coffin>();
+		if (list == null)
+		{
+			return;
+		}
+		Dictionary<long, gdCharacter> characters = bsSingleton<gdUserData>.Instance.Character.Character;
+		foreach (bsNetCharaData cd in list)
+		{
+			gdCharacter character;
+			if (cd.chara != null && characters.TryGetValue(cd.chara.id, out character))
+			{
+				Coffin coffin = new Coffin();
+				coffin.character = character;
+				CoffinList.Add(coffin);
+			}
+		}
+	}
 
-    /// <summary>
-    /// 持ち物からイベントポイントを持つものを集める
-    /// </summary>
-    public void UpdateRankPoint()
-    {
-        RankPointList = new List<RankPoint>();
-        foreach (gdUserDataCommon.Item.Element el in bsSingleton<gdUserData>.Instance.Common.ItemInfo.m_carry)
-        {
-            if (cmnUIUtility.GetItemPoint(el.m_itemId, el.m_type) <= 0)
-            {
-                continue;
-            }
-            RankPoint point = RankPointList.Find(p => p.id == el.m_itemId && p.type == el.m_type);
-            if (point == null)
-            {
-                point = new RankPoint { id = el.m_itemId, type = el.m_type, num = 0 };
-                RankPointList.Add(point);
-            }
-            // 武器防具は1件1個
-            point.num += (el.m_type == gdUserDataCommon.Item.TYPE.ITEM) ? el.m_num : 1;
-        }
-    }
+	/// <summary>
+	/// 迷宮の荷物にあるアイテムをポイント対象にする
+	/// </summary>
+	public void UpdateRankPoint()
+	{
+		RankPointList = new List<RankPoint>();
+		int dunBaggage = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().ITEM_LOCATION_TYPE_DUN_BAGGAGE;
+		foreach (UserDataTbResultProtocol.USER_DATA_RECORD_item item in bsSingleton<LocalUserData>.Instance.Item.List)
+		{
+			if (item.location_type != dunBaggage || item.count <= 0)
+			{
+				continue;
+			}
+			RankPoint point = RankPointList.Find(p => p.id == item.master_item_id);
+			if (point == null)
+			{
+				point = new RankPoint();
+				point.id = item.master_item_id;
+				point.type = gdUserDataCommon.Item.TYPE.ITEM;
+				RankPointList.Add(point);
+			}
+			point.num += item.count;
+		}
+	}
 
-    /// <summary>
-    /// ランクイベントの累計ポイント
-    /// </summary>
-    public void UpdateRankPointTotal(WorldTbResultProtocol.WORLD_RECORD_rank_event_point_total total, bool enable)
-    {
-        RankPointEnable = enable;
-        RankPointTotal = (total != null) ? total.point : 0;
-    }
-
-    private void AddReward(Reward.TYPE type, int id, int count)
-    {
-        if (id <= 0 || count <= 0)
-        {
-            return;
-        }
-        RewardList.Add(new Reward { type = type, id = id, count = count });
-    }
+	public void UpdateRankPointTotal(WorldTbResultProtocol.WORLD_RECORD_rank_event_point_total total, bool isEnable)
+	{
+		RankPointEnable = isEnable;
+		RankPointTotal = (total != null) ? total.point : 0;
+	}
 }

@@ -1,40 +1,38 @@
 using UnityEngine;
 
 /// <summary>
-/// キャラクター表示用のレンダーテクスチャ (シーンの "render_tex"). DestroyRequest で表示中のテクスチャを捨てる.
+/// Keeper of the render texture object of a scene: screens that close ask it to release the
+/// textures loaded for them, and it does so once at the end of that frame.
 /// </summary>
 public class gilgameshUITexture : MonoBehaviour
 {
 	private static gilgameshUITexture _instance = null;
+	public static gilgameshUITexture GetInstance() { return _instance; }
 
-	public static gilgameshUITexture GetInstance()
-	{
-		return _instance;
-	}
+	private bool _is_destroy_request = false;
 
 	void Awake()
 	{
-		_instance = this;
+		_instance = gameObject.GetComponent<gilgameshUITexture>();
 	}
 
 	void OnDestroy()
 	{
-		if (_instance == this)
-		{
-			_instance = null;
-		}
+		_instance = null;
 	}
 
-	//テクスチャ破棄
+	// 解放の要求（同じフレームの要求はまとめて一回）
 	public void DestroyRequest()
 	{
-		foreach (UITexture tex in gameObject.GetComponentsInChildren<UITexture>(true))
+		_is_destroy_request = true;
+	}
+
+	void LateUpdate()
+	{
+		if (_is_destroy_request)
 		{
-			if (null != tex.mainTexture)
-			{
-				Destroy(tex.mainTexture);
-				tex.mainTexture = null;
-			}
+			_is_destroy_request = false;
+			Resources.UnloadUnusedAssets();
 		}
 	}
 }

@@ -9,28 +9,20 @@ public class EventDelegate
 {
 	public delegate void Callback();
 
-	/// <summary>The delegate being run by Execute, or null outside it.</summary>
-	public static EventDelegate current;
-
 	/// <summary>A one-shot delegate is taken off its list after it has run once.</summary>
-	public bool oneShot = false;
+	internal bool oneShot = false;
 
 	Callback mCallback;
 
-	public EventDelegate() { }
+	internal EventDelegate(Callback call) { mCallback = call; }
 
-	public EventDelegate(Callback call) { mCallback = call; }
-
-	public bool isValid { get { return mCallback != null; } }
+	internal bool isValid { get { return mCallback != null; } }
 
 	/// <summary>Runs the callback. Returns false when there is nothing to run.</summary>
-	public bool Execute()
+	internal bool Execute()
 	{
 		if (mCallback == null) return false;
-		EventDelegate before = current;
-		current = this;
-		try { mCallback(); }
-		finally { current = before; }
+		mCallback();
 		return true;
 	}
 
@@ -115,6 +107,17 @@ public class EventDelegate
 		return ed;
 	}
 
+	/// <summary>Puts a delegate back on a list (a tween's onFinished after it ran) unless the list already holds its callback.</summary>
+	internal static void Add(List<EventDelegate> list, EventDelegate ev)
+	{
+		for (int i = 0, imax = list.Count; i < imax; ++i)
+		{
+			EventDelegate del = list[i];
+			if (del != null && del.Equals(ev)) return;
+		}
+		list.Add(ev);
+	}
+
 	/// <summary>Removes the delegate that runs this callback. Returns true if one was removed.</summary>
 	public static bool Remove(List<EventDelegate> list, Callback callback)
 	{
@@ -139,12 +142,23 @@ public class EventDelegate
 public class UIEventTrigger : MonoBehaviour
 {
 	/// <summary>The trigger whose lists are running, or null.</summary>
-	public static UIEventTrigger current;
+	internal static UIEventTrigger current;
 
 	public List<EventDelegate> onPress = new List<EventDelegate>();
 	public List<EventDelegate> onRelease = new List<EventDelegate>();
 	public List<EventDelegate> onSelect = new List<EventDelegate>();
 	public List<EventDelegate> onClick = new List<EventDelegate>();
+
+	/// <summary>The camera's input reaches only active objects whose collider (if they have one) is enabled.</summary>
+	bool takesInput
+	{
+		get
+		{
+			if (!gameObject.activeInHierarchy) return false;
+			Collider col = GetComponent<Collider>();
+			return col == null || col.enabled;
+		}
+	}
 
 	public void OnPress(bool pressed)
 	{
@@ -164,7 +178,7 @@ public class UIEventTrigger : MonoBehaviour
 	void Fire(List<EventDelegate> list)
 	{
 		// A list that fires another trigger's event does not run it twice.
-		if (current != null) return;
+		if (current != null || !takesInput) return;
 		current = this;
 		try { EventDelegate.Execute(list); }
 		finally { current = null; }

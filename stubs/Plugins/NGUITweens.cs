@@ -14,7 +14,7 @@ public abstract class UITweener : MonoBehaviour
 	}
 
 	/// <summary>The tween whose onFinished is running, or null.</summary>
-	public static UITweener current;
+	internal static UITweener current;
 
 	public Style style = Style.Once;
 	/// <summary>Runs on real time (as NGUI does by default), so a changed Time.timeScale does not slow UI tweens.</summary>
@@ -30,7 +30,7 @@ public abstract class UITweener : MonoBehaviour
 	float mFactor = 0f;
 
 	/// <summary>How much the factor moves per second; its sign is the play direction.</summary>
-	public float amountPerDelta
+	float amountPerDelta
 	{
 		get
 		{
@@ -94,8 +94,19 @@ public abstract class UITweener : MonoBehaviour
 			if (current == null)
 			{
 				current = this;
-				try { EventDelegate.Execute(onFinished); }
-				finally { current = null; }
+				// The callbacks run from a copy: what they add to onFinished waits for the next finish,
+				// and the lasting (not one-shot) callbacks are kept after the new ones.
+				List<EventDelegate> temp = onFinished;
+				onFinished = new List<EventDelegate>();
+				try { EventDelegate.Execute(temp); }
+				finally
+				{
+					foreach (EventDelegate ed in temp)
+					{
+						if (ed != null && !ed.oneShot) EventDelegate.Add(onFinished, ed);
+					}
+					current = null;
+				}
 			}
 		}
 		else Sample(mFactor, false);
@@ -104,7 +115,7 @@ public abstract class UITweener : MonoBehaviour
 	protected virtual void OnDisable() { mStarted = false; }
 
 	/// <summary>Applies the tween at this factor.</summary>
-	public void Sample(float factor, bool isFinished)
+	protected void Sample(float factor, bool isFinished)
 	{
 		OnUpdate(Mathf.Clamp01(factor), isFinished);
 	}

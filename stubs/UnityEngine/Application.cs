@@ -6,11 +6,6 @@ namespace UnityEngine
 {
 	public enum RuntimePlatform
 	{
-		OSXEditor = 0,
-		OSXPlayer = 1,
-		WindowsPlayer = 2,
-		WindowsEditor = 7,
-		IPhonePlayer = 8,
 		Android = 11,
 		LinuxPlayer = 13
 	}
@@ -22,8 +17,7 @@ namespace UnityEngine
 
 		public static string loadedLevelName { get { return s_LoadedLevelName; } }
 
-		public static bool isPlaying { get { return true; } }
-
+		// the stand-in plays headless on this machine
 		public static RuntimePlatform platform { get { return RuntimePlatform.LinuxPlayer; } }
 
 		public static string persistentDataPath { get { return PlayerLoop.PersistentDataPath; } }
@@ -35,6 +29,7 @@ namespace UnityEngine
 
 		public static string streamingAssetsPath { get { return Path.Combine(dataPath, "StreamingAssets"); } }
 
+		// the Pro features (render textures, image effects) draw, and nothing is drawn here
 		public static bool HasProLicense() { return false; }
 
 		public static void LoadLevel(string name)

@@ -4,21 +4,22 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
+	// Advanced by the loop by a fixed step (1/30 s), summed in double so frame times stay exact.
 	public static class Time
 	{
-		internal const float Step = 1f / 30f;
+		internal const double Step = 1.0 / 30.0;
 
-		internal static float s_Time;
+		internal static double s_Time;
 		internal static float s_DeltaTime;
-		internal static float s_RealTime;
+		internal static double s_RealTime;
 		internal static int s_FrameCount;
 		internal static float s_TimeScale = 1f;
 
-		public static float time { get { return s_Time; } }
+		public static float time { get { return (float)s_Time; } }
 		public static float deltaTime { get { return s_DeltaTime; } }
-		public static float unscaledDeltaTime { get { return Step; } }
-		public static float realtimeSinceStartup { get { return s_RealTime; } }
-		public static int frameCount { get { return s_FrameCount; } }
+		public static float unscaledDeltaTime { get { return (float)Step; } }
+		public static float realtimeSinceStartup { get { return (float)s_RealTime; } }
+		internal static int frameCount { get { return s_FrameCount; } }
 
 		public static float timeScale
 		{
@@ -29,16 +30,16 @@ namespace UnityEngine
 		internal static void Advance()
 		{
 			s_FrameCount++;
-			s_DeltaTime = Step * s_TimeScale;
-			s_Time += s_DeltaTime;
+			s_DeltaTime = (float)(Step * s_TimeScale);
+			s_Time += Step * s_TimeScale;
 			s_RealTime += Step;
 		}
 
 		internal static void Reset()
 		{
-			s_Time = 0f;
+			s_Time = 0;
 			s_DeltaTime = 0f;
-			s_RealTime = 0f;
+			s_RealTime = 0;
 			s_FrameCount = 0;
 			s_TimeScale = 1f;
 		}
@@ -49,24 +50,16 @@ namespace UnityEngine
 		public static void Log(object message) { Console.WriteLine(Text(message)); }
 		public static void Log(object message, Object context) { Log(message); }
 		public static void LogWarning(object message) { Console.WriteLine("Warning: " + Text(message)); }
-		public static void LogWarning(object message, Object context) { LogWarning(message); }
 		public static void LogError(object message) { Console.WriteLine("Error: " + Text(message)); }
-		public static void LogError(object message, Object context) { LogError(message); }
 		public static void LogException(Exception exception) { Console.WriteLine("Exception: " + exception); }
-		public static void LogException(Exception exception, Object context) { LogException(exception); }
 		public static void Break() { Console.WriteLine("Debug.Break"); }
+
+		public static bool isDebugBuild { get { return true; } }
 
 		public static void Assert(bool condition)
 		{
 			if (!condition) { Console.WriteLine("Error: Assertion failed"); }
 		}
-
-		public static void Assert(bool condition, object message)
-		{
-			if (!condition) { Console.WriteLine("Error: Assertion failed: " + Text(message)); }
-		}
-
-		public static bool isDebugBuild { get { return true; } }
 
 		private static string Text(object message) { return message == null ? "Null" : message.ToString(); }
 	}
@@ -109,15 +102,8 @@ namespace UnityEngine
 
 	public enum KeyCode
 	{
-		None = 0,
-		Backspace = 8,
-		Tab = 9,
-		Return = 13,
 		Escape = 27,
-		Space = 32,
 		F1 = 282,
-		F2 = 283,
-		F3 = 284,
 		F4 = 285
 	}
 
@@ -140,22 +126,17 @@ namespace UnityEngine
 		public TouchPhase phase;
 	}
 
+	// No input device here: no keys, buttons or touches.
 	public static class Input
 	{
-		internal static HashSet<KeyCode> s_Held = new HashSet<KeyCode>();
-		internal static List<Touch> s_Touches = new List<Touch>();
-
-		public static bool GetKey(KeyCode key) { return s_Held.Contains(key); }
+		public static bool GetKey(KeyCode key) { return false; }
 		public static bool GetKeyDown(KeyCode key) { return false; }
-		public static bool GetKeyUp(KeyCode key) { return false; }
 		public static bool GetMouseButton(int button) { return false; }
 		public static bool GetMouseButtonDown(int button) { return false; }
 		public static bool GetMouseButtonUp(int button) { return false; }
-		public static Vector3 mousePosition { get; internal set; }
-		public static int touchCount { get { return s_Touches.Count; } }
-		public static Touch GetTouch(int index) { return s_Touches[index]; }
-		public static Touch[] touches { get { return s_Touches.ToArray(); } }
-		public static bool multiTouchEnabled { get; set; }
+		public static Vector3 mousePosition { get { return Vector3.zero; } }
+		public static int touchCount { get { return 0; } }
+		public static Touch GetTouch(int index) { throw new ArgumentOutOfRangeException("index", "Index out of bounds."); }
 	}
 
 	public static class SystemInfo
@@ -173,17 +154,22 @@ namespace UnityEngine
 		public static Color ambientLight { get; set; }
 	}
 
+	// The project's layer names live in its settings, which are not here: the engine's own layers are
+	// fixed, and any other name gets the next free user layer (8..31) the first time it is asked for.
 	public struct LayerMask
 	{
-		private static readonly string[] s_Names = { "Default", "TransparentFX", "Ignore Raycast", "", "Water", "UI" };
-
-		public int value;
+		private static readonly string[] s_Names = { "Default", "TransparentFX", "Ignore Raycast", "", "Water", "UI", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "" };
 
 		public static int NameToLayer(string layerName)
 		{
+			if (string.IsNullOrEmpty(layerName)) { return -1; }
 			for (int i = 0; i < s_Names.Length; i++)
 			{
-				if (s_Names[i].Length > 0 && s_Names[i] == layerName) { return i; }
+				if (s_Names[i] == layerName) { return i; }
+			}
+			for (int i = 8; i < s_Names.Length; i++)
+			{
+				if (s_Names[i].Length == 0) { s_Names[i] = layerName; return i; }
 			}
 			return -1;
 		}
@@ -192,21 +178,15 @@ namespace UnityEngine
 		{
 			return layer >= 0 && layer < s_Names.Length ? s_Names[layer] : string.Empty;
 		}
-
-		public static implicit operator int(LayerMask mask) { return mask.value; }
-		public static implicit operator LayerMask(int intVal) { LayerMask m; m.value = intVal; return m; }
 	}
 
 	public class UnityException : Exception
 	{
-		public UnityException() { }
 		public UnityException(string message) : base(message) { }
-		public UnityException(string message, Exception innerException) : base(message, innerException) { }
 	}
 
 	public class MissingReferenceException : Exception
 	{
-		public MissingReferenceException() { }
 		public MissingReferenceException(string message) : base(message) { }
 	}
 
@@ -216,43 +196,13 @@ namespace UnityEngine
 	}
 
 	[AttributeUsage(AttributeTargets.Field)]
-	public sealed class HideInInspector : Attribute
-	{
-	}
-
-	[AttributeUsage(AttributeTargets.Field)]
 	public sealed class RangeAttribute : Attribute
 	{
-		public readonly float min;
-		public readonly float max;
-
-		public RangeAttribute(float min, float max) { this.min = min; this.max = max; }
+		public RangeAttribute(float min, float max) { }
 	}
 
 	[AttributeUsage(AttributeTargets.Class)]
 	public sealed class ExecuteInEditMode : Attribute
 	{
 	}
-
-	[AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
-	public sealed class RequireComponent : Attribute
-	{
-		public Type m_Type0;
-
-		public RequireComponent(Type requiredComponent) { m_Type0 = requiredComponent; }
-	}
-
-	[AttributeUsage(AttributeTargets.Class)]
-	public sealed class AddComponentMenu : Attribute
-	{
-		public AddComponentMenu(string menuName) { }
-	}
-}
-
-namespace UnityEngine.SocialPlatforms
-{
-}
-
-namespace UnityEngine.EventSystems
-{
 }

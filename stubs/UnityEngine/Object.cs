@@ -29,8 +29,6 @@ namespace UnityEngine
 		internal virtual string GetName() { return m_Name; }
 		internal virtual void SetName(string value) { m_Name = value ?? string.Empty; }
 
-		public int GetInstanceID() { return m_InstanceID; }
-
 		internal static bool IsAlive(Object o)
 		{
 			return (object)o != null && !o.m_Destroyed;
@@ -61,25 +59,20 @@ namespace UnityEngine
 
 		// ---- Destroy ----
 
-		public static void Destroy(Object obj, float t)
+		// at the end of the frame
+		public static void Destroy(Object obj)
 		{
 			if ((object)obj == null) { return; }
-			EngineCore.QueueDestroy(obj, t);
+			EngineCore.QueueDestroy(obj);
 		}
 
-		public static void Destroy(Object obj) { Destroy(obj, 0f); }
-
-		public static void DestroyObject(Object obj, float t) { Destroy(obj, t); }
-
-		public static void DestroyObject(Object obj) { Destroy(obj, 0f); }
+		public static void DestroyObject(Object obj) { Destroy(obj); }
 
 		public static void DestroyImmediate(Object obj)
 		{
 			if ((object)obj == null) { return; }
 			EngineCore.DestroyNow(obj);
 		}
-
-		public static void DestroyImmediate(Object obj, bool allowDestroyingAssets) { DestroyImmediate(obj); }
 
 		public static void DontDestroyOnLoad(Object target)
 		{
@@ -107,6 +100,14 @@ namespace UnityEngine
 			return found.ToArray();
 		}
 
+		public static T[] FindObjectsOfType<T>() where T : Object
+		{
+			Object[] all = FindObjectsOfType(typeof(T));
+			T[] result = new T[all.Length];
+			for (int i = 0; i < all.Length; i++) { result[i] = (T)all[i]; }
+			return result;
+		}
+
 		public static Object FindObjectOfType(Type type)
 		{
 			Object[] all = FindObjectsOfType(type);
@@ -126,11 +127,10 @@ namespace UnityEngine
 				Dictionary<Object, Object> map = new Dictionary<Object, Object>();
 				GameObject copy = EngineCore.CloneTree(go, map);
 				copy.name = go.name + "(Clone)";
-				EngineCore.ActivateNew(copy);
+				EngineCore.SyncTree(copy);
 				return (object)comp != null ? map[comp] : copy;
 			}
-			Object clone = (Object)original.MemberwiseClone();
-			clone.m_InstanceID = s_NextInstanceID++;
+			Object clone = original.CloneAsset();
 			clone.m_Name = original.name + "(Clone)";
 			return clone;
 		}
@@ -148,6 +148,9 @@ namespace UnityEngine
 			}
 			return clone;
 		}
+
+		// A copy of an asset; assets holding lists copy them too.
+		internal virtual Object CloneAsset() { return ShallowCopy(); }
 
 		internal Object ShallowCopy()
 		{

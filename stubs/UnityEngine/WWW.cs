@@ -60,7 +60,7 @@ namespace UnityEngine
 					if (http != null && string.Equals(kv.Key, "Content-Type", StringComparison.OrdinalIgnoreCase)) { http.ContentType = kv.Value; }
 					else if (http != null && string.Equals(kv.Key, "User-Agent", StringComparison.OrdinalIgnoreCase)) { http.UserAgent = kv.Value; }
 					else if (http != null && string.Equals(kv.Key, "Accept", StringComparison.OrdinalIgnoreCase)) { http.Accept = kv.Value; }
-					else { req.Headers[kv.Key] = kv.Value; }
+					else if (!WebHeaderCollection.IsRestricted(kv.Key)) { req.Headers[kv.Key] = kv.Value; }
 				}
 				if (postData != null)
 				{
@@ -77,8 +77,12 @@ namespace UnityEngine
 				HttpWebResponse resp = e.Response as HttpWebResponse;
 				if (resp != null)
 				{
-					using (resp) { ReadResponse(resp); }
-					m_Error = (int)resp.StatusCode + " " + resp.StatusDescription;
+					using (resp)
+					{
+						m_Error = (int)resp.StatusCode + " " + resp.StatusDescription;
+						try { ReadResponse(resp); }
+						catch (Exception) { }
+					}
 				}
 				else
 				{
@@ -117,7 +121,6 @@ namespace UnityEngine
 			if (!m_Done) { m_Thread.Join(); }
 		}
 
-		public string url { get { return m_Url; } }
 		public bool isDone { get { return m_Done; } }
 		public float progress { get { return m_Done ? 1f : 0f; } }
 		public string error { get { Wait(); return m_Error; } }
@@ -131,7 +134,7 @@ namespace UnityEngine
 			get
 			{
 				Wait();
-				if ((object)m_Texture == null) { m_Texture = new Texture2D(1, 1); }
+				if ((object)m_Texture == null) { m_Texture = new Texture2D(1, 1, TextureFormat.ARGB32, false); }
 				return m_Texture;
 			}
 		}
