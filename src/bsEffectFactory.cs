@@ -21,8 +21,8 @@ public sealed class bsEffectFactory
 
 		if( eEffBattleTable.NULL != effectId )
 		{
-			MvTable_EffBattleTable.Param	effBattleParam	= bsSingleton<gdTableHolder>.Instance.EffBattle[ effectId ];
-			MvTable_ResourceTable.Param		resParam		= bsSingleton<gdTableHolder>.Instance.Resource[ effBattleParam.m_resID ];
+			MvTable_EffBattleTable.Param	effBattleParam	= bsSingleton<gdTableHolder>.Instance.EffBattle.Item( effectId );
+			MvTable_ResourceTable.Param		resParam		= bsSingleton<gdTableHolder>.Instance.Resource.Item( effBattleParam.m_resID );
 			GameObject						prefab			= bsResourceManager.LoadSyncResource<GameObject>( resParam.m_path );
 			
 			// The prefab's own position is treated as a local offset. With a prefab at (0,1,0) and
@@ -77,7 +77,7 @@ public sealed class bsEffectFactory
 	
 	public static	bsEffectHandle	GetProduct( int effectId, dunUnitPedestal pedestal, dunUnitFigure figure )
 	{
-		MvTable_EffBattleTable.Param	effBattleParam	= bsSingleton<gdTableHolder>.Instance.EffBattle[ effectId ];
+		MvTable_EffBattleTable.Param	effBattleParam	= bsSingleton<gdTableHolder>.Instance.EffBattle.Item( effectId );
 		GameObject						obj				= null;
 		Vector3							offset			= new Vector3( 0.0f, 0.0f, 0.0f );
 		if( effBattleParam.m_genType==eEffBattleTable_GenType.FIGURE_FX )
@@ -122,7 +122,7 @@ public sealed class bsEffectFactory
 
 	public static	bsEffectHandle	GetProduct( int effectId, dunUnitFigure figure )
 	{
-		MvTable_EffBattleTable.Param	effBattleParam	= bsSingleton<gdTableHolder>.Instance.EffBattle[ effectId ];
+		MvTable_EffBattleTable.Param	effBattleParam	= bsSingleton<gdTableHolder>.Instance.EffBattle.Item( effectId );
 		GameObject						obj				= null;
 
 		if( effBattleParam.m_genType==eEffBattleTable_GenType.FIGURE_FX )
