@@ -1,9 +1,9 @@
-// Stands in for the sound middleware's HABIT API: only the sound category ids that the SE controller names.
-public static class HABIT
+// Stands in for the sound middleware's category ids (namespace HABIT) that bsSoundSEController names.
+namespace HABIT
 {
 	public enum SoundCategory
 	{
 		CATEGORY_100,
-		CATEGORY_BGM,
+		CATEGORY_BGM
 	}
 }
