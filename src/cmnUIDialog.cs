@@ -61,7 +61,13 @@ public class cmnUIDialog : MonoBehaviour {
 		BUTTON03,
 		BUTTON04,
 		
-		MAX
+		MAX,
+
+		// Names other screens wait on: all mean "not answered yet", which GetResult reports as NONE.
+		NULL = NONE,
+		WAIT = NONE,
+		INIT = NONE,
+		CLOCK = NONE,
 	};
 
 	private delegate void Callback();

@@ -380,7 +380,7 @@ public class cmnUITutorialWindow : cmnUITutorialWindowBase {
 
 		Debug.Log( "RoutineWaitInitialize start" );
 
-		while( dialog.GetResult() == cmnUIDialog.RESULT.NONE ) {
+		while( dialog.GetResult() == cmnUIDialog.eRESULT.NONE ) {
 			yield return null;
 		}
 
