@@ -1,0 +1,30 @@
+using UnityEngine;
+
+/// <summary>
+/// One scout die: turned so that the rolled face (1 to 6) faces the camera.
+/// </summary>
+public class diceController : MonoBehaviour
+{
+	// 出目ごとの向き（1〜6）
+	private static readonly Vector3[] s_face_rotation = {
+		new Vector3(   0f,   0f, 0f ),
+		new Vector3(  90f,   0f, 0f ),
+		new Vector3(   0f, -90f, 0f ),
+		new Vector3(   0f,  90f, 0f ),
+		new Vector3( -90f,   0f, 0f ),
+		new Vector3( 180f,   0f, 0f ),
+	};
+
+	private int _deme = 0;
+
+	public int Deme { get { return _deme; } }
+
+	public void SetDeme(int deme)
+	{
+		_deme = deme;
+		if (1 <= deme && deme <= s_face_rotation.Length)
+		{
+			transform.localEulerAngles = s_face_rotation[deme - 1];
+		}
+	}
+}
