@@ -15,13 +15,8 @@ public class diceController : MonoBehaviour
 		new Vector3( 180f,   0f, 0f ),
 	};
 
-	private int _deme = 0;
-
-	public int Deme { get { return _deme; } }
-
 	public void SetDeme(int deme)
 	{
-		_deme = deme;
 		if (1 <= deme && deme <= s_face_rotation.Length)
 		{
 			transform.localEulerAngles = s_face_rotation[deme - 1];
