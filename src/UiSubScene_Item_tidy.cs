@@ -358,7 +358,7 @@ public sealed class UiSubScene_Item_tidy : UiSubScene_Base {
 
 			// The list is deactivated before it is destroyed so the empty label and the rows do
 			// not show during the frame it takes to switch to UiSubScene_Item_Top.
-			DestroyGameObject( listGo );
+			DestroyGameObject_support6739( listGo );
 			//	サブシーンを作るように設定
 			GameObject nextSubsceneGo = new GameObject( "NextSubScene" );
 			nextSubsceneGo.transform.parent = transform.parent;

@@ -59,16 +59,16 @@ public class cityUIPartyEdit : MonoBehaviour {
 		gdUserDataParty.PartyInfo info = bsSingleton<gdUserData>.Instance.Party.Info[cityUIPartySelect.GetInstance()._active_party_no];
 		int i=0;
 		
-		// Negative chara ids mark empty slots; slots past the party's list up to max_list_size are
+		// Negative chara ids mark empty slots; slots past the party's list up to SLOT_NUM are
 		// also disabled.
-		for(;cmnUIFigureLocate.max_list_size>i && info.CharaId.Count>i;++i){
+		for(;cmnUIFigureLocate.SLOT_NUM>i && info.CharaId.Count>i;++i){
 			if(0<=info.CharaId[i]){
 				cmnUIFigureLocate.GetInstance().UpdateList(i,info.CharaId[i]);
 			}else{
 				cmnUIFigureLocate.GetInstance().DisableSlot(i);
 			}
 		}
-		for(;cmnUIFigureLocate.max_list_size>i;++i){
+		for(;cmnUIFigureLocate.SLOT_NUM>i;++i){
 			cmnUIFigureLocate.GetInstance().DisableSlot(i);
 		}
 	}

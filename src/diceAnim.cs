@@ -17,8 +17,39 @@ public class diceAnim : MonoBehaviour
 	// アニメーション名（eAnimId の順）
 	private static readonly string[] s_anim_name = { "dice_drop", "dice_shake", "dice_put", "dice_show" };
 
+	private GameObject _camera = null;
+
+	// 演出を映すカメラ（再生中だけ有効）
+	public void SetCamera(GameObject camera)
+	{
+		_camera = camera;
+	}
+
+	/// <summary>
+	/// The dice and the cup follow the animated anchors "dice_00".."dice_02" and "cup" of this
+	/// object; without an anchor they hang on this object itself.
+	/// </summary>
+	public void setDiceAndCup(GameObject dice0, GameObject dice1, GameObject dice2, GameObject cup)
+	{
+		Attach(dice0, "dice_00");
+		Attach(dice1, "dice_01");
+		Attach(dice2, "dice_02");
+		Attach(cup, "cup");
+	}
+
+	void Attach(GameObject go, string anchor_name)
+	{
+		GameObject anchor = bsExtensionGameObject.FindInChildren(gameObject, anchor_name);
+		go.transform.parent = (anchor != null) ? anchor.transform : transform;
+		go.transform.localPosition = Vector3.zero;
+	}
+
 	public void begin_anim(eAnimId id)
 	{
+		if (_camera != null)
+		{
+			_camera.SetActive(true);
+		}
 		Animation anim = GetComponent<Animation>();
 		if (anim != null)
 		{
