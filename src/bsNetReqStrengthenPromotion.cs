@@ -1,3 +1,4 @@
+using Message;
 using UnityEngine;
 using System;
 using System.Collections.Generic;
