@@ -24,7 +24,7 @@ class bsPurchase : bsSingleton<bsPurchase>
 
 	private System.Action<PurchaseData> m_callback = null;
 	private System.Action<PurchaseData> m_restore_callback = null;
-	private PurchaseData m_purchase_data;
+	private PurchaseData m_purchase_data = new PurchaseData();
 	private string m_product_id;
 	private string m_mode = MODE_INITIALIZE;
 
@@ -96,6 +96,7 @@ class bsPurchase : bsSingleton<bsPurchase>
 		m_product_id = product_id;
 		m_mode = MODE_PURCHASE;
 		m_callback = callback;
+		InAppPurchase.Purchase( product_id, OnFinishIAP );
 	}
 
 	public void GetProductInfoList( string product_ids, System.Action<ProductListResult> callback )

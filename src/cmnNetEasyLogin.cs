@@ -188,13 +188,31 @@ public class cmnNetEasyLogin : cmnNetBase
 		if(result.header.result == (int)Table.eResponseCodeTable.SUCCESS)
 		{
 			bsSingleton<bsNetworkManager>.Instance.DBMasterConst.SetEnable();
-			OnLoginStart();
+			// マスターの初回取得はサーバーから (オフラインでは端末にあるものを使う)
+			if (bsSingleton<bsNetworkManager>.Instance.IsOfflineMode)
+			{
+				OnLoginStart();
+				return;
+			}
+			SetStatus(STATUS.MASTER_FIRST);
+			bsSingleton<bsNetworkManager>.Instance.DBMaster.RequestFirst(this.CallBack_MasterFirst);
 		}
 		else
 		{
 			ChangeString("Failed to verify version!");
 			ErrorHandlingEasyLogin(result);
 		}
+	}
+
+	private void CallBack_MasterFirst(MasterTbResultProtocol result)
+	{
+		SetStatus(STATUS.CONST_MASTER_FIRST);
+		bsSingleton<bsNetworkManager>.Instance.DBMasterConst.RequestFirst(this.CallBack_ConstMasterFirst);
+	}
+
+	private void CallBack_ConstMasterFirst(MasterConstTbResultProtocol result)
+	{
+		OnLoginStart();
 	}
 
 	//-------------------------------------------------------------------
