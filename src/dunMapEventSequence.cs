@@ -253,7 +253,7 @@ public class dunMapEventSequence : MonoBehaviour
 		}
 		
 		
-		cmnUIMessageWindow.eMode mode = (type_id == Table.eTutorialGuideTable_Type.EVENT) ? cmnUIMessageWindow.eMode.Instruction : cmnUIMessageWindow.eMode.CharMessage;
+		cmnUIMessageWindow.eMode mode = (type_id == Table.eTutorialGuideTable_Type.EVENT) ? cmnUIMessageWindow.eMode.EVENT : cmnUIMessageWindow.eMode.TUTOREAL;
 		//メッセージに顔アリ、顔ナシのフラグ
 		
 			cmnUIMessageWindow.GetInstance().Open( ()=> { next = true; } );
@@ -262,7 +262,7 @@ public class dunMapEventSequence : MonoBehaviour
 			cmnUIMessageWindow.GetInstance().SetCharName(name);
    	     	cmnUIMessageWindow.GetInstance().SetTapIcon( true );
 
-			if( mode == cmnUIMessageWindow.eMode.CharMessage )
+			if( mode == cmnUIMessageWindow.eMode.TUTOREAL )
 			{
 				// Maps a speaker type onto a face id by offset, so guide types from ARAHAWI onward
 				// must be laid out in the same order as the face table entries from arahawi.

@@ -242,7 +242,7 @@ public class dunMapFriendSequence : MonoBehaviour {
 						if ( bsSingleton<bsNetworkManager>.Instance.IsOfflineMode ) {
 							cmnUIErrorDialog.Open(cmnUIErrorDialog.eType.OK,
 										          "This operation is only available in [ff0000]online[ffffff] mode.\n");
-							while ( cmnUIErrorDialog.Result() == cmnUIErrorDialog.eRES.INIT ) {
+							while ( cmnUIErrorDialog.Result() == cmnUIErrorDialog.eButton.NULL ) {
 								yield return 0;
 							}
 							break;

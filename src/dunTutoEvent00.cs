@@ -110,7 +110,7 @@ public sealed class dunTutoEvent00 : dunTutoEventBase
                     player.LookAt(AraHawi.Point);
 
                     //モンスター生成
-                    CreateMonster(PosCreateMonster, bsSingleton<gdTableHolder>.Instance.TutorialRefId[Table.eTutorialRefIdTable.EV00_ENEMY_00].m_enemyPtId);
+                    CreateMonster(PosCreateMonster, bsSingleton<gdTableHolder>.Instance.TutorialRefId.Item(Table.eTutorialRefIdTable.EV00_ENEMY_00).m_enemyPtId);
 
                     bsSingleton<dunManager>.Instance.InputAdapter.OperationDisable = true;
                     dunTutoEventBase.TutorialDisableIcon = false;

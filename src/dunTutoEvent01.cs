@@ -103,14 +103,14 @@ public sealed class dunTutoEvent01 : dunTutoEventBase
                 Prog = PROGRESS.PROGRESS_DESC;
                 CreateAraHawi(this.PosCreateAraHawi0, DIRCHAR.DIR_RIGHT);
                 player.LookAt(AraHawi.Point);
-                this.Monster0 = CreateMonster(this.PosCreateMonster0, bsSingleton<gdTableHolder>.Instance.TutorialRefId[Table.eTutorialRefIdTable.EV01_ENEMY_00].m_enemyPtId);
-                this.Monster1 = CreateMonster(this.PosCreateMonster1, bsSingleton<gdTableHolder>.Instance.TutorialRefId[Table.eTutorialRefIdTable.EV01_ENEMY_01].m_enemyPtId);
+                this.Monster0 = CreateMonster(this.PosCreateMonster0, bsSingleton<gdTableHolder>.Instance.TutorialRefId.Item(Table.eTutorialRefIdTable.EV01_ENEMY_00).m_enemyPtId);
+                this.Monster1 = CreateMonster(this.PosCreateMonster1, bsSingleton<gdTableHolder>.Instance.TutorialRefId.Item(Table.eTutorialRefIdTable.EV01_ENEMY_01).m_enemyPtId);
                 // Monsters 1 to 3 are told to move to their own spawn cell, which keeps them in
                 // place until their step releases or retargets them.
                 this.Monster1.ManualThink = (n) => { SetMonsterThink_Move(n, this.PosCreateMonster1); };
-                this.Monster2 = CreateMonster(this.PosCreateMonster2, bsSingleton<gdTableHolder>.Instance.TutorialRefId[Table.eTutorialRefIdTable.EV01_ENEMY_02].m_enemyPtId);
+                this.Monster2 = CreateMonster(this.PosCreateMonster2, bsSingleton<gdTableHolder>.Instance.TutorialRefId.Item(Table.eTutorialRefIdTable.EV01_ENEMY_02).m_enemyPtId);
                 this.Monster2.ManualThink = (n) => { SetMonsterThink_Move(n, this.PosCreateMonster2); };
-                this.Monster3 = CreateMonster(this.PosCreateMonster3, bsSingleton<gdTableHolder>.Instance.TutorialRefId[Table.eTutorialRefIdTable.EV01_ENEMY_03].m_enemyPtId);
+                this.Monster3 = CreateMonster(this.PosCreateMonster3, bsSingleton<gdTableHolder>.Instance.TutorialRefId.Item(Table.eTutorialRefIdTable.EV01_ENEMY_03).m_enemyPtId);
                 this.Monster3.ManualThink = (n) => { SetMonsterThink_Move(n, this.PosCreateMonster3); };
 
                 // Normal operation stays disabled from the start, so the player can only act where

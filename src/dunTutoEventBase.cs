@@ -24,6 +24,10 @@ public abstract class dunTutoEventBase : MonoBehaviour {
 			this.condition = _condition;
 			this.routine = _routine;
 		}
+
+		// An empty step: no condition and no routine, so the turn update passes it by.
+		public Command() : this(null, null) {
+		}
 	}
 
 	protected enum DIRCHAR : int {

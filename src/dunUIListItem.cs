@@ -247,13 +247,13 @@ public class dunUIListItem : MonoBehaviour
 
 			// Each row captures _haveItem, _pos_id and _type as they are now, so these must be set
 			// before a rebuild.
-			InfiniteItemBehavior_Dun_Item.tagData scrollData = new InfiniteItemBehavior_Dun_Item.tagData( itemData, m_charaID:_chara_id , m_haveItem:_haveItem, m_supplyCharaID:_pos_id, m_type:_type );
+			InfiniteItemBehavior_Dun_Item.tagData scrollData = new InfiniteItemBehavior_Dun_Item.tagData( itemData, _chara_id:_chara_id , _haveItem:_haveItem, _pos_id:_pos_id, _type:_type );
 
 			datas.Add( scrollData );
 			num++;
 		}
 
-		Populator_scroll.InitTableView( datas );
+		Populator_scroll.InitTableView( datas, 0 );
 
 		_InflistCon.UpdateScrollBar(0);
 

@@ -199,7 +199,7 @@ public class dunUIListItemPop : MonoBehaviour
 			// Recover items are told apart only by the icon id in the item table; weapons and
 			// shields go by type alone.
 			case eFilter.KUSURI:
-				if( info.data.m_type == gdUserDataCommon.Item.TYPE.RECOVER &&
+				if( info.data.m_type == gdUserDataCommon.Item.TYPE.ITEM &&
 				    Table.eIconTable.ITEM_MEDICINE == bsSingleton<gdTableHolder>.Instance.Item.Item(info.data.m_itemId).m_iconId )
 				{
 					this._list_info.Add(info);
@@ -207,7 +207,7 @@ public class dunUIListItemPop : MonoBehaviour
 				
 				break;
 			case eFilter.GOFU:
-				if ( info.data.m_type == gdUserDataCommon.Item.TYPE.RECOVER &&
+				if ( info.data.m_type == gdUserDataCommon.Item.TYPE.ITEM &&
 				    Table.eIconTable.ITEM_CHARM == bsSingleton<gdTableHolder>.Instance.Item.Item(info.data.m_itemId).m_iconId )
 				{
 					this._list_info.Add(info);
@@ -216,7 +216,7 @@ public class dunUIListItemPop : MonoBehaviour
 				break;
 				
 			case eFilter.KIMYOU:
-				if ( info.data.m_type == gdUserDataCommon.Item.TYPE.RECOVER &&
+				if ( info.data.m_type == gdUserDataCommon.Item.TYPE.ITEM &&
 				    Table.eIconTable.ITEM_ODDLY == bsSingleton<gdTableHolder>.Instance.Item.Item(info.data.m_itemId).m_iconId )
 				{
 					this._list_info.Add(info);
@@ -225,7 +225,7 @@ public class dunUIListItemPop : MonoBehaviour
 				break;
 				
 			case eFilter.SEISUI:
-				if ( info.data.m_type == gdUserDataCommon.Item.TYPE.RECOVER &&
+				if ( info.data.m_type == gdUserDataCommon.Item.TYPE.ITEM &&
 				    Table.eIconTable.ITEM_CASE == bsSingleton<gdTableHolder>.Instance.Item.Item(info.data.m_itemId).m_iconId )
 				{
 					this._list_info.Add(info);
@@ -234,7 +234,7 @@ public class dunUIListItemPop : MonoBehaviour
 				break;
 				
 			case eFilter.MAKIMONO:
-				if ( info.data.m_type == gdUserDataCommon.Item.TYPE.RECOVER &&
+				if ( info.data.m_type == gdUserDataCommon.Item.TYPE.ITEM &&
 				    Table.eIconTable.ITEM_SCROLL == bsSingleton<gdTableHolder>.Instance.Item.Item(info.data.m_itemId).m_iconId )
 				{
 					this._list_info.Add(info);
@@ -243,7 +243,7 @@ public class dunUIListItemPop : MonoBehaviour
 				break;
 				
 			case eFilter.ISHI:
-				if ( info.data.m_type == gdUserDataCommon.Item.TYPE.RECOVER &&
+				if ( info.data.m_type == gdUserDataCommon.Item.TYPE.ITEM &&
 				    Table.eIconTable.ITEM_STONE == bsSingleton<gdTableHolder>.Instance.Item.Item(info.data.m_itemId).m_iconId )
 				{
 					this._list_info.Add(info);
@@ -300,7 +300,7 @@ public class dunUIListItemPop : MonoBehaviour
 				delegate(MvItemUtil.CityItemUtil.tagUserItem x, MvItemUtil.CityItemUtil.tagUserItem y)
 				{
 					int ret = x.data.m_type.CompareTo(y.data.m_type);
-					if ( ret == 0 && x.data.m_type == gdUserDataCommon.Item.TYPE.RECOVER )
+					if ( ret == 0 && x.data.m_type == gdUserDataCommon.Item.TYPE.ITEM )
 					{
 						ret = bsSingleton<gdTableHolder>.Instance.Item.Item(x.data.m_itemId).m_iconId.CompareTo( bsSingleton<gdTableHolder>.Instance.Item.Item(y.data.m_itemId).m_iconId );
 						

@@ -59,7 +59,7 @@ public class dunUITopBar : MonoBehaviour {
 			bsSingleton<dunManager>.Instance.InputTouch.RequestMode = dunInputTouch.MODE.MOVE;
 		}
 		if ( dunUIPartySelect.GetInstance().IsVisible() ) {
-			dunUIPartySelect.GetInstance().SetVisible( false, dunUIPartySelect.eType.MAGIC_M );
+			dunUIPartySelect.GetInstance().SetVisible( false, dunUIPartySelect.eType.MAGIC_M, 0 );
 		}
 		Invisible();
 
