@@ -1,14 +1,12 @@
 using UnityEngine;
 
 /// <summary>
-/// UIRoot に付ける画面調整. 画面の設計サイズ (横 x 縦) を持ち、横長の画面では各画面がこの比で窓を広げる.
+/// Sits on the UI root and holds the design resolution the screens were laid out for; windows
+/// compare the screen's aspect with it to widen themselves on wider screens.
 /// </summary>
 public class bsNGUIAdjustScreen : MonoBehaviour
 {
-	[SerializeField] private int m_adjustWidth = 1136;
-	[SerializeField] private int m_adjustHeight = 640;
-
-	//設計サイズ
-	public int AdjustWidth { get { return m_adjustWidth; } }
-	public int AdjustHeight { get { return m_adjustHeight; } }
+	// 設計解像度
+	public int AdjustWidth = 1136;
+	public int AdjustHeight = 640;
 }

@@ -1,7 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// スカウトのダイス演出. カップとダイス3個のアニメーション (Drop, Shake, Put, Show) を名前で再生する.
+/// The scout dice's animations (drop, shake, put down, show the result), played by name on the
+/// Animation of the object it sits on.
 /// </summary>
 public class diceAnim : MonoBehaviour
 {
@@ -13,67 +14,53 @@ public class diceAnim : MonoBehaviour
 		Show,
 	}
 
-	private GameObject		_camera = null;
-	private GameObject[]	_targets = new GameObject[0];
+	// アニメーション名（eAnimId の順）
+	private static readonly string[] s_anim_name = { "dice_drop", "dice_shake", "dice_put", "dice_show" };
 
-	//演出を映すカメラ
-	public void SetCamera(GameObject cam)
+	private GameObject _camera = null;
+
+	// 演出を映すカメラ（再生中だけ有効）
+	public void SetCamera(GameObject camera)
 	{
-		_camera = cam;
+		_camera = camera;
 	}
 
-	//ダイスとカップの設定 (ダイスは無い時 null)
+	/// <summary>
+	/// The dice and the cup follow the animated anchors "dice_00".."dice_02" and "cup" of this
+	/// object; without an anchor they hang on this object itself.
+	/// </summary>
 	public void setDiceAndCup(GameObject dice0, GameObject dice1, GameObject dice2, GameObject cup)
 	{
-		_targets = new GameObject[] { gameObject, cup, dice0, dice1, dice2 };
+		Attach(dice0, "dice_00");
+		Attach(dice1, "dice_01");
+		Attach(dice2, "dice_02");
+		Attach(cup, "cup");
 	}
 
-	//アニメーション開始
+	void Attach(GameObject go, string anchor_name)
+	{
+		GameObject anchor = bsExtensionGameObject.FindInChildren(gameObject, anchor_name);
+		go.transform.parent = (anchor != null) ? anchor.transform : transform;
+		go.transform.localPosition = Vector3.zero;
+	}
+
 	public void begin_anim(eAnimId id)
 	{
-		string name = id.ToString();
-		if (null != _camera && !_camera.activeSelf)
+		if (_camera != null)
 		{
 			_camera.SetActive(true);
 		}
-		foreach (GameObject go in Targets())
+		Animation anim = GetComponent<Animation>();
+		if (anim != null)
 		{
-			Animation anim = go.GetComponent<Animation>();
-			if (null != anim && null != anim[name])
-			{
-				anim.Play(name);
-			}
+			anim.Play(s_anim_name[(int)id]);
 		}
 	}
 
-	//再生中か
+	// 再生中か（アニメーションが無ければ終わっている）
 	public bool IsPlaying(eAnimId id)
 	{
-		string name = id.ToString();
-		foreach (GameObject go in Targets())
-		{
-			Animation anim = go.GetComponent<Animation>();
-			if (null != anim && anim.IsPlaying(name))
-			{
-				return true;
-			}
-		}
-		return false;
-	}
-
-	private System.Collections.Generic.IEnumerable<GameObject> Targets()
-	{
-		if (_targets.Length == 0)
-		{
-			yield return gameObject;
-			yield break;
-		}
-		foreach (GameObject go in _targets)
-		{
-			if (null != go)
-			{
-				yield return go;
-			}
-		}
+		Animation anim = GetComponent<Animation>();
+		return anim != null && anim.IsPlaying(s_anim_name[(int)id]);
 	}
 }
