@@ -1,7 +1,14 @@
 // Stands in for the game server (the wiz_server PHP endpoints): an HttpListener on 127.0.0.1 that
 // decrypts the client's bsJsonForm body and answers in bsSession's framing (header line, body line).
-// Users are kept in memory. For now it serves the log-in: version_check, bridge_login,
-// bridge_user_create, user_data_insert, user_data_get, user_online_data_get, local_user_data_get.
+// Everything it is told is kept in memory: users, the session (the user of the last bridge_login, as
+// the client carries no session id), friends, friend requests, gifts, serial and invite codes, co-op
+// dungeons, NPC parties, purchase transactions and the master data. It serves the log-in
+// (version_check, bridge_login, bridge_user_create, user_data_insert, user_data_get,
+// user_online_data_get, local_user_data_get), the master download (post_master_tb[_first].php),
+// friends (friend_list/search/request/accept_request/refuse_request/remove), mail_online_receive,
+// serial_input, invite_code_input, coop_info_receive, coop_invite_reply, sync_npc_online,
+// sync_all_online, user_ref_data_get, session_keep, logout, user_remove, purchase_verify and
+// purchase_deposit. There is no store to check a receipt with, so a deposit is never paid.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -24,6 +31,31 @@ namespace WizServer
 		public const int BRIDGE_LOGIN_WIZ_UNREGISTERED = 70;
 		public const int BRIDGE_USER_CREATE_WIZ_USER_DUPLICATE = 76;
 		public const int BRIDGE_USER_CREATE_ERROR_USER_NAME_OVER = 78;
+		public const int SESSION_DISABLE = 7;
+		public const int BRIDGE_USER_CREATE_INVALID_INVITE_CODE = 74;
+		public const int COOP_INFO_RECEIVE_ERROR_COOP_DUNGEON_ID_INVALID = 122;
+		public const int COOP_INVITE_REPLY_ERROR_USER_INVALID = 123;
+		public const int COOP_INVITE_REPLY_ERROR_COOP_INVITE_ID_INVALID = 124;
+		public const int FRIEND_ACCEPT_REQUEST_USER_NOT_EXIST = 165;
+		public const int FRIEND_ACCEPT_REQUEST_REQUEST_NOT_EXIST = 166;
+		public const int FRIEND_REFUSE_REQUEST_REQUEST_NOT_FOUND = 169;
+		public const int FRIEND_REFUSE_REQUEST_REQUEST_NOT_OWN = 170;
+		public const int FRIEND_REMOVE_NOT_FRIEND = 171;
+		public const int FRIEND_REQUEST_ALREADY_FRIEND = 174;
+		public const int FRIEND_REQUEST_ALREADY_REQUESTED = 175;
+		public const int FRIEND_REQUEST_REQUEST_TO_ONESELF = 176;
+		public const int FRIEND_REQUEST_ALREADY_REQUESTED_FROM_TARGET = 177;
+		public const int FRIEND_SEARCH_INVALID_FRIEND_CODE = 178;
+		public const int FRIEND_SEARCH_USER_NOT_FOUND = 179;
+		public const int FRIEND_SEARCH_FRIEND_ALREADY = 180;
+		public const int PURCHASE_DEPOSIT_INVALID_TRANS_ID = 238;
+		public const int PURCHASE_DEPOSIT_EMPTY_RECEIPT = 239;
+		public const int PURCHASE_DEPOSIT_DUPLICATE_PURCHASE = 241;
+		public const int PURCHASE_DEPOSIT_DIFFERENT_PRODUCT_ID = 242;
+		public const int PURCHASE_DEPOSIT_INVALID_RECEIPT = 243;
+		public const int PURCHASE_VERIFY_PRODUCT_NOT_FOUND = 244;
+		public const int SERIAL_INPUT_INVALID_SERIAL = 267;
+		public const int SERIAL_INPUT_USED_SERIAL = 268;
 
 		public const int USER_NAME_MAX = 16;
 
@@ -39,12 +71,72 @@ namespace WizServer
 			public int user_data_created;
 			public string native_user_id;
 			public string user_data;	// the user data body the client registered (JSON)
+			public string ref_data;		// its reference data as the client serialized it (sync_npc_online)
+			public string party_data;	// its NPC party as the client serialized it (sync_npc_online)
+			public int invited_by;		// user_id whose invite code it took
+			public readonly Dictionary<int, string> friends = new Dictionary<int, string>();	// user_id -> insert_date
+			public readonly List<JsonData> gifts = new List<JsonData>();
+		}
+
+		public class FriendRequest
+		{
+			public long request_id;
+			public int from_user_id;
+			public int to_user_id;
+			public string request_date;
+		}
+
+		public class SerialCode
+		{
+			public readonly List<JsonData> items = new List<JsonData>();
+			public readonly HashSet<int> used_by = new HashSet<int>();
+		}
+
+		public class CoopDungeon
+		{
+			public long id;
+			public int master_dungeon_coop_id;
+			public int owner_user_id;
+			public int seed;
+			public int state;
+			public string end_date;
+			public readonly Dictionary<int, int> users = new Dictionary<int, int>();	// user_id -> state
+		}
+
+		public class CoopInvite
+		{
+			public long id;
+			public long coop_dungeon_id;
+			public int user_id;
+			public string insert_date;
+		}
+
+		public class Transaction
+		{
+			public string bridge_trans_id;
+			public int user_id;
+			public string product_id;
+			public bool deposited;
 		}
 
 		HttpListener m_listener;
 		Thread m_thread;
 		readonly Dictionary<string, User> m_users = new Dictionary<string, User>();
 		int m_lastUserId;
+		User m_session;
+		readonly List<FriendRequest> m_requests = new List<FriendRequest>();
+		long m_lastRequestId;
+		long m_lastGiftId;
+		readonly Dictionary<string, SerialCode> m_serials = new Dictionary<string, SerialCode>();
+		readonly List<JsonData> m_inviteGifts = new List<JsonData>();
+		readonly Dictionary<long, CoopDungeon> m_coops = new Dictionary<long, CoopDungeon>();
+		readonly Dictionary<long, CoopInvite> m_coopInvites = new Dictionary<long, CoopInvite>();
+		long m_lastCoopId;
+		long m_lastCoopInviteId;
+		readonly Dictionary<string, Transaction> m_transactions = new Dictionary<string, Transaction>();
+		int m_lastTransId;
+		readonly Dictionary<string, string> m_masterUpdateDates = new Dictionary<string, string>();
+		readonly Dictionary<string, string> m_masterConst = new Dictionary<string, string>();
 		readonly string m_formKey;
 		readonly string m_formIv;
 
@@ -107,6 +199,88 @@ namespace WizServer
 
 		public int UserCount { get { lock (m_users) { return m_users.Count; } } }
 
+		/// <summary>The stored account of a user id, or null.</summary>
+		public User FindUserById(int user_id)
+		{
+			lock (m_users)
+			{
+				foreach (User u in m_users.Values)
+				{
+					if (u.user_id == user_id) return u;
+				}
+				return null;
+			}
+		}
+
+		/// <summary>Registers a serial code; each user may take it once and gets one gift of the given contents.</summary>
+		public void AddSerialCode(string code, int gift_type, int contents_type, long variable_id, int count)
+		{
+			lock (m_users)
+			{
+				SerialCode serial;
+				if (!m_serials.TryGetValue(code, out serial)) m_serials[code] = serial = new SerialCode();
+				serial.items.Add(GiftContents(gift_type, contents_type, variable_id, count));
+			}
+		}
+
+		/// <summary>Adds a gift that a user gets on taking another user's invite code.</summary>
+		public void AddInviteGift(int gift_type, int contents_type, long variable_id, int count)
+		{
+			lock (m_users) { m_inviteGifts.Add(GiftContents(gift_type, contents_type, variable_id, count)); }
+		}
+
+		/// <summary>Opens a co-op dungeon of an owner; returns its id.</summary>
+		public long AddCoopDungeon(int owner_user_id, int master_dungeon_coop_id, int seed)
+		{
+			lock (m_users)
+			{
+				CoopDungeon coop = new CoopDungeon();
+				coop.id = ++m_lastCoopId;
+				coop.master_dungeon_coop_id = master_dungeon_coop_id;
+				coop.owner_user_id = owner_user_id;
+				coop.seed = seed;
+				coop.end_date = Date(DateTime.Now.AddDays(1));
+				coop.users[owner_user_id] = 1;
+				m_coops[coop.id] = coop;
+				return coop.id;
+			}
+		}
+
+		/// <summary>Invites a user to a co-op dungeon; returns the invite id.</summary>
+		public long InviteToCoop(long coop_dungeon_id, int user_id)
+		{
+			lock (m_users)
+			{
+				CoopInvite invite = new CoopInvite();
+				invite.id = ++m_lastCoopInviteId;
+				invite.coop_dungeon_id = coop_dungeon_id;
+				invite.user_id = user_id;
+				invite.insert_date = Date(DateTime.Now);
+				m_coopInvites[invite.id] = invite;
+				return invite.id;
+			}
+		}
+
+		public CoopDungeon FindCoopDungeon(long id)
+		{
+			lock (m_users) { CoopDungeon c; return m_coops.TryGetValue(id, out c) ? c : null; }
+		}
+
+		/// <summary>Sets the update date of a master table (sent in TableUpdateDate by post_master_tb[_first].php).</summary>
+		public void SetMasterTableUpdateDate(string table_name, string update_date)
+		{
+			lock (m_users) { m_masterUpdateDates[table_name] = update_date; }
+		}
+
+		/// <summary>Sets the record (one JSON object line) of a const master table, e.g. "ConstTable".</summary>
+		public void SetMasterConst(string tb_name, string record_json)
+		{
+			lock (m_users) { m_masterConst[tb_name] = record_json; }
+		}
+
+		/// <summary>The user of the current session (the last bridge_login), or null.</summary>
+		public User SessionUser { get { lock (m_users) { return m_session; } } }
+
 		void Loop()
 		{
 			while (m_listener != null && m_listener.IsListening)
@@ -133,6 +307,7 @@ namespace WizServer
 
 			int result;
 			string body;
+			string payload = null;
 			string log = php;
 			JsonData req = null;
 			try { req = JsonMapper.ToObject(plain); } catch { }
@@ -146,7 +321,7 @@ namespace WizServer
 			}
 			else
 			{
-				lock (m_users) { result = Answer(php, req, out body); }
+				lock (m_users) { result = Answer(php, req, out body, out payload); }
 			}
 
 			JsonData header = new JsonData();
@@ -154,7 +329,7 @@ namespace WizServer
 			header["result"] = result;
 			header["unix_time"] = (long)(DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalSeconds;
 			header["debug_log"] = log;
-			byte[] bytes = Encoding.UTF8.GetBytes(header.ToJson() + "\n" + body + "\n");
+			byte[] bytes = Encoding.UTF8.GetBytes(header.ToJson() + "\n" + body + "\n" + (payload ?? ""));
 			ctx.Response.StatusCode = 200;
 			ctx.Response.ContentType = "text/plain; charset=utf-8";
 			ctx.Response.ContentLength64 = bytes.Length;
@@ -186,9 +361,217 @@ namespace WizServer
 			return j;
 		}
 
-		int Answer(string php, JsonData req, out string body)
+		static string Date(DateTime t)
+		{
+			return t.ToString("yyyy-MM-dd HH:mm:ss");
+		}
+
+		static JsonData Arr()
+		{
+			JsonData a = new JsonData();
+			a.SetJsonType(JsonType.Array);
+			return a;
+		}
+
+		static JsonData Copy(JsonData j)
+		{
+			return JsonMapper.ToObject(j.ToJson());
+		}
+
+		static JsonData GiftContents(int gift_type, int contents_type, long variable_id, int count)
+		{
+			JsonData g = new JsonData();
+			g["gift_type"] = gift_type;
+			g["contents_type"] = contents_type;
+			g["variable_id"] = variable_id;
+			g["count"] = count;
+			g["string_gift_id"] = 0;
+			return g;
+		}
+
+		/// <summary>Puts a gift of the given contents into the user's gift table and returns the record.</summary>
+		JsonData GiveGift(User user, JsonData contents)
+		{
+			JsonData g = Copy(contents);
+			string now = Date(DateTime.Now);
+			g["id"] = ++m_lastGiftId;
+			g["user_id"] = user.user_id;
+			g["is_received"] = 0;
+			g["insert_date"] = now;
+			g["update_date"] = now;
+			g["end_date"] = Date(DateTime.Now.AddDays(30));
+			user.gifts.Add(g);
+			return g;
+		}
+
+		static JsonData Gifts(List<JsonData> list)
+		{
+			JsonData a = Arr();
+			foreach (JsonData g in list) a.Add(Copy(g));
+			return a;
+		}
+
+		/// <summary>The user's reference data: what it last sent, else what the server knows of it.</summary>
+		static string RefData(User user)
+		{
+			if (!string.IsNullOrEmpty(user.ref_data)) return user.ref_data;
+			JsonData j = new JsonData();
+			j["user_id"] = (long)user.user_id;
+			j["name"] = user.user_name;
+			j["level"] = 0;
+			j["face"] = 0;
+			j["total_attack"] = 0;
+			j["total_defense"] = 0;
+			return j.ToJson();
+		}
+
+		static JsonData DataString(string data)
+		{
+			JsonData j = new JsonData();
+			j["data"] = data;
+			return j;
+		}
+
+		JsonData FriendList(User user)
+		{
+			JsonData a = Arr();
+			foreach (KeyValuePair<int, string> f in user.friends)
+			{
+				JsonData j = new JsonData();
+				j["user_id"] = f.Key;
+				j["insert_date"] = f.Value;
+				a.Add(j);
+			}
+			return a;
+		}
+
+		JsonData RequestsTo(User user)
+		{
+			JsonData a = Arr();
+			foreach (FriendRequest r in m_requests)
+			{
+				if (r.to_user_id != user.user_id) continue;
+				JsonData j = new JsonData();
+				j["request_id"] = r.request_id;
+				j["user_id"] = r.from_user_id;
+				j["request_date"] = r.request_date;
+				a.Add(j);
+			}
+			return a;
+		}
+
+		JsonData RequestedBy(User user)
+		{
+			JsonData a = Arr();
+			foreach (FriendRequest r in m_requests)
+			{
+				if (r.from_user_id == user.user_id) a.Add(r.to_user_id);
+			}
+			return a;
+		}
+
+		/// <summary>The users the user knows: its friends and those who sent it a request.</summary>
+		List<User> KnownUsers(User user)
+		{
+			List<User> list = new List<User>();
+			foreach (int id in user.friends.Keys)
+			{
+				User u = FindUserById(id);
+				if (u != null && !list.Contains(u)) list.Add(u);
+			}
+			foreach (FriendRequest r in m_requests)
+			{
+				if (r.to_user_id != user.user_id) continue;
+				User u = FindUserById(r.from_user_id);
+				if (u != null && !list.Contains(u)) list.Add(u);
+			}
+			return list;
+		}
+
+		JsonData RefStrings(User user)
+		{
+			JsonData a = Arr();
+			foreach (User u in KnownUsers(user)) a.Add(DataString(RefData(u)));
+			return a;
+		}
+
+		void FillFriends(JsonData b, User user)
+		{
+			b["friend_list"] = FriendList(user);
+			b["friend_request_array"] = RequestsTo(user);
+			b["friend_requested_list"] = RequestedBy(user);
+			b["user_reference_data_array"] = RefStrings(user);
+		}
+
+		/// <summary>Other users' NPC parties, one a floor from floor 1, at most count.</summary>
+		JsonData NpcParties(User user, int count)
+		{
+			JsonData a = Arr();
+			foreach (User u in m_users.Values)
+			{
+				if (a.Count >= count) break;
+				if (u == user || string.IsNullOrEmpty(u.party_data)) continue;
+				JsonData party = JsonMapper.ToObject(u.party_data);
+				party["floor_no"] = a.Count + 1;
+				a.Add(DataString(party.ToJson()));
+			}
+			return a;
+		}
+
+		FriendRequest FindRequest(long request_id)
+		{
+			return m_requests.Find(r => r.request_id == request_id);
+		}
+
+		void RemoveUser(User user)
+		{
+			m_users.Remove(user.native_user_id);
+			m_requests.RemoveAll(r => r.from_user_id == user.user_id || r.to_user_id == user.user_id);
+			foreach (User u in m_users.Values) u.friends.Remove(user.user_id);
+			List<long> invites = new List<long>();
+			foreach (CoopInvite i in m_coopInvites.Values) if (i.user_id == user.user_id) invites.Add(i.id);
+			foreach (long id in invites) m_coopInvites.Remove(id);
+			if (m_session == user) m_session = null;
+		}
+
+		/// <summary>The const master tables asked for (all when none is named), as chunks: a head line and one record line each.</summary>
+		string MasterConstChunks(JsonData req)
+		{
+			StringBuilder sb = new StringBuilder();
+			int kind = 0;
+			foreach (KeyValuePair<string, string> t in m_masterConst)
+			{
+				bool named = false;
+				foreach (string key in m_masterConst.Keys) if (req.ContainsKey(key)) named = true;
+				if (named && !req.ContainsKey(t.Key)) continue;
+				JsonData chunk = new JsonData();
+				chunk["kind"] = ++kind;
+				chunk["record_num"] = 1;
+				chunk["tb_name"] = t.Key;
+				sb.Append(chunk.ToJson()).Append('\n').Append(t.Value).Append('\n');
+			}
+			return sb.ToString();
+		}
+
+		string MasterTables()
+		{
+			JsonData dates = Arr();
+			foreach (KeyValuePair<string, string> t in m_masterUpdateDates)
+			{
+				JsonData j = new JsonData();
+				j["table_name"] = t.Key;
+				j["update_date"] = t.Value;
+				dates.Add(j);
+			}
+			JsonData master = new JsonData();
+			master["TableUpdateDate"] = dates;
+			return master.ToJson();
+		}
+
+		int Answer(string php, JsonData req, out string body, out string payload)
 		{
 			body = "{}";
+			payload = null;
 			JsonData b = new JsonData();
 			b.SetJsonType(JsonType.Object);
 			User user;
@@ -202,6 +585,7 @@ namespace WizServer
 			case "bridge_login.php":
 				user = FindUser(Str(req, "native_session_id"));
 				if (user == null) return BRIDGE_LOGIN_WIZ_UNREGISTERED;
+				m_session = user;
 				b["is_session_enable"] = true;
 				b["user"] = UserJson(user);
 				break;
@@ -242,13 +626,231 @@ namespace WizServer
 			case "user_online_data_get.php":
 				user = FindUser(Str(req, "native_user_id"));
 				if (user == null) return ERROR;
-				foreach (string list in new[] { "friend_list", "friend_request_array", "friend_requested_list", "user_reference_data_array", "npc_party_data_array" })
-				{
-					JsonData a = new JsonData();
-					a.SetJsonType(JsonType.Array);
-					b[list] = a;
-				}
+				FillFriends(b, user);
+				b["npc_party_data_array"] = NpcParties(user, int.MaxValue);
 				break;
+
+			case "post_master_tb_first.php":
+			case "post_master_tb.php":
+				if (php == "post_master_tb.php" && m_session == null) return SESSION_DISABLE;
+				payload = Str(req, "is_const") == "1" ? MasterConstChunks(req) : MasterTables();
+				break;
+
+			case "user_remove.php":
+				user = FindUser(Str(req, "native_user_id"));
+				if (user == null) return ERROR;
+				RemoveUser(user);
+				b["val"] = 1;
+				break;
+
+			default:
+				user = m_session;
+				if (user == null) return SESSION_DISABLE;
+				return AnswerSession(php, req, user, b, out body);
+			}
+			body = b.ToJson();
+			return OK;
+		}
+
+		/// <summary>The requests of a logged-in user (the session's).</summary>
+		int AnswerSession(string php, JsonData req, User user, JsonData b, out string body)
+		{
+			body = "{}";
+			User target;
+			FriendRequest request;
+			switch (php)
+			{
+			case "session_keep.php":
+				break;
+
+			case "logout.php":
+				m_session = null;
+				break;
+
+			case "friend_list.php":
+				b["friend_list"] = FriendList(user);
+				b["user_reference_data_array"] = RefStrings(user);
+				break;
+
+			case "friend_search.php":
+			{
+				int code;
+				if (!int.TryParse(Str(req, "friend_code"), out code)) return FRIEND_SEARCH_INVALID_FRIEND_CODE;
+				target = null;
+				foreach (User u in m_users.Values) if (u.friend_code == code) target = u;
+				if (target == null || target == user) return FRIEND_SEARCH_USER_NOT_FOUND;
+				if (user.friends.ContainsKey(target.user_id)) return FRIEND_SEARCH_FRIEND_ALREADY;
+				b["user_info"] = DataString(RefData(target));
+				b["friend_list"] = FriendList(user);
+				b["user_reference_data_array"] = RefStrings(user);
+				break;
+			}
+
+			case "friend_request.php":
+			{
+				int id = Int(req, "target_user_id");
+				target = FindUserById(id);
+				if (target == null) return ERROR;
+				if (target == user) return FRIEND_REQUEST_REQUEST_TO_ONESELF;
+				if (user.friends.ContainsKey(id)) return FRIEND_REQUEST_ALREADY_FRIEND;
+				if (m_requests.Exists(r => r.from_user_id == user.user_id && r.to_user_id == id)) return FRIEND_REQUEST_ALREADY_REQUESTED;
+				if (m_requests.Exists(r => r.from_user_id == id && r.to_user_id == user.user_id)) return FRIEND_REQUEST_ALREADY_REQUESTED_FROM_TARGET;
+				request = new FriendRequest();
+				request.request_id = ++m_lastRequestId;
+				request.from_user_id = user.user_id;
+				request.to_user_id = id;
+				request.request_date = Date(DateTime.Now);
+				m_requests.Add(request);
+				FillFriends(b, user);
+				break;
+			}
+
+			case "friend_accept_request.php":
+				request = FindRequest(Int(req, "request_id"));
+				if (request == null || request.to_user_id != user.user_id) return FRIEND_ACCEPT_REQUEST_REQUEST_NOT_EXIST;
+				target = FindUserById(request.from_user_id);
+				if (target == null) return FRIEND_ACCEPT_REQUEST_USER_NOT_EXIST;
+				m_requests.Remove(request);
+				user.friends[target.user_id] = target.friends[user.user_id] = Date(DateTime.Now);
+				b["friend_list"] = FriendList(user);
+				b["user_reference_data_array"] = RefStrings(user);
+				b["friend_request_array"] = RequestsTo(user);
+				break;
+
+			case "friend_refuse_request.php":
+				request = FindRequest(Int(req, "request_id"));
+				if (request == null) return FRIEND_REFUSE_REQUEST_REQUEST_NOT_FOUND;
+				if (request.to_user_id != user.user_id) return FRIEND_REFUSE_REQUEST_REQUEST_NOT_OWN;
+				m_requests.Remove(request);
+				b["friend_list"] = FriendList(user);
+				b["user_reference_data_array"] = RefStrings(user);
+				b["friend_request_array"] = RequestsTo(user);
+				break;
+
+			case "friend_remove.php":
+			{
+				int id = Int(req, "target_user_id");
+				if (!user.friends.ContainsKey(id)) return FRIEND_REMOVE_NOT_FRIEND;
+				user.friends.Remove(id);
+				target = FindUserById(id);
+				if (target != null) target.friends.Remove(user.user_id);
+				b["friend_list"] = FriendList(user);
+				b["user_reference_data_array"] = RefStrings(user);
+				break;
+			}
+
+			case "mail_online_receive.php":
+				b["friend_request_array"] = RequestsTo(user);
+				b["user_reference_data_array"] = RefStrings(user);
+				break;
+
+			case "user_ref_data_get.php":
+			{
+				JsonData a = Arr();
+				foreach (User u in KnownUsers(user)) a.Add(JsonMapper.ToObject(RefData(u)));
+				b["user_reference_data_array"] = a;
+				break;
+			}
+
+			case "sync_npc_online.php":
+			case "sync_all_online.php":
+			{
+				JsonData data = req.ContainsKey("request_data") ? req["request_data"] : null;
+				if (data == null || !data.IsObject) return ERROR;
+				if (php == "sync_all_online.php") break;	// the others' references it holds: nothing to keep
+				user.party_data = Str(data, "party_data");
+				user.ref_data = Str(data, "ref_data");
+				b["npc_party_data_array"] = NpcParties(user, Int(data, "floor_count"));
+				break;
+			}
+
+			case "serial_input.php":
+			{
+				SerialCode serial;
+				if (!m_serials.TryGetValue(Str(req, "serial_code") ?? "", out serial)) return SERIAL_INPUT_INVALID_SERIAL;
+				if (serial.used_by.Contains(user.user_id)) return SERIAL_INPUT_USED_SERIAL;
+				serial.used_by.Add(user.user_id);
+				List<JsonData> gained = new List<JsonData>();
+				foreach (JsonData item in serial.items) gained.Add(GiveGift(user, item));
+				b["gift_table_array"] = Gifts(user.gifts);
+				b["gain_items"] = Gifts(gained);
+				break;
+			}
+
+			case "invite_code_input.php":
+			{
+				string code = Str(req, "invite_code");
+				target = null;
+				foreach (User u in m_users.Values) if (u.invite_code == code) target = u;
+				if (target == null || target == user || user.invited_by != 0) return BRIDGE_USER_CREATE_INVALID_INVITE_CODE;
+				user.invited_by = target.user_id;
+				List<JsonData> gained = new List<JsonData>();
+				foreach (JsonData item in m_inviteGifts) gained.Add(GiveGift(user, item));
+				b["gift_table_array"] = Gifts(user.gifts);
+				b["gain_items"] = Gifts(gained);
+				break;
+			}
+
+			case "coop_info_receive.php":
+			{
+				CoopDungeon coop;
+				if (!m_coops.TryGetValue(Int(req, "coop_dungeon_id"), out coop)) return COOP_INFO_RECEIVE_ERROR_COOP_DUNGEON_ID_INVALID;
+				JsonData c = new JsonData();
+				c["id"] = coop.id;
+				c["master_dungeon_coop_id"] = coop.master_dungeon_coop_id;
+				c["owner_user_id"] = coop.owner_user_id;
+				c["seed"] = coop.seed;
+				c["state"] = coop.state;
+				c["end_date"] = coop.end_date;
+				b["coop_dungeon"] = c;
+				JsonData users = Arr();
+				foreach (KeyValuePair<int, int> u in coop.users)
+				{
+					JsonData j = new JsonData();
+					j["user_id"] = u.Key;
+					j["state"] = u.Value;
+					users.Add(j);
+				}
+				b["coop_dungeon_user_array"] = users;
+				b["coop_dungeon_unlock_array"] = Arr();
+				b["coop_dungeon_boss_damage_array"] = Arr();
+				break;
+			}
+
+			case "coop_invite_reply.php":
+			{
+				CoopInvite invite;
+				if (!m_coopInvites.TryGetValue(Int(req, "coop_dungeon_invite_id"), out invite)) return COOP_INVITE_REPLY_ERROR_COOP_INVITE_ID_INVALID;
+				if (invite.user_id != user.user_id) return COOP_INVITE_REPLY_ERROR_USER_INVALID;
+				m_coopInvites.Remove(invite.id);
+				CoopDungeon coop;
+				if (Str(req, "is_join") == "true" && m_coops.TryGetValue(invite.coop_dungeon_id, out coop)) coop.users[user.user_id] = 1;
+				break;
+			}
+
+			case "purchase_verify.php":
+			{
+				string product_id = Str(req, "product_id");
+				if (string.IsNullOrEmpty(product_id)) return PURCHASE_VERIFY_PRODUCT_NOT_FOUND;
+				Transaction t = new Transaction();
+				t.bridge_trans_id = "T" + (++m_lastTransId).ToString("D8");
+				t.user_id = user.user_id;
+				t.product_id = product_id;
+				m_transactions[t.bridge_trans_id] = t;
+				b["bridge_trans_id"] = t.bridge_trans_id;
+				b["product_id"] = product_id;
+				break;
+			}
+
+			case "purchase_deposit.php":
+			{
+				Transaction t;
+				if (!m_transactions.TryGetValue(Str(req, "bridge_trans_id") ?? "", out t) || t.user_id != user.user_id) return PURCHASE_DEPOSIT_INVALID_TRANS_ID;
+				if (t.deposited) return PURCHASE_DEPOSIT_DUPLICATE_PURCHASE;
+				if (string.IsNullOrEmpty(Str(req, "purchase_info"))) return PURCHASE_DEPOSIT_EMPTY_RECEIPT;
+				// No store here to confirm the receipt with: nothing was paid.
+				return PURCHASE_DEPOSIT_INVALID_RECEIPT;
+			}
 
 			default:
 				return ERROR;
