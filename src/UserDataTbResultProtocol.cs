@@ -24,7 +24,10 @@ namespace UserDataTbResultProtocol
 		public int bit_count;
 		public long bit_flag;
 		public int bit_offset;
+		public long id;
+		public string insert_date;
 		public string update_date;
+		public int user_id;
 	}
 
 	[Serializable]

@@ -326,7 +326,7 @@ public	class		dunOpeObjectGate		: dunOpeObject
 		{
 			// ダンジョンの部屋が閉じられた
 			cmnUIDialogCtrl.GetInstance().OpenModalDialog(cmnUIDialog.eTYPE.OK, dunUtil.GetDlString(eStringDownloadTable.DUNDialog_CoopNotifyOpenButSucceeded));
-			while(cmnUIDialog.RESULT.OK > cmnUIDialog.GetInstance().GetResult())
+			while(cmnUIDialog.eRESULT.NONE >= cmnUIDialog.GetInstance().GetResult())
 			{
 				yield return null;
 			}
@@ -339,7 +339,7 @@ public	class		dunOpeObjectGate		: dunOpeObject
 		{
 			// ダンジョンの部屋が閉じられた
 			cmnUIDialogCtrl.GetInstance().OpenModalDialog(cmnUIDialog.eTYPE.OK, dunUtil.GetDlString(eStringDownloadTable.DUNDialog_CoopNotifyOpenButFaild));
-			while(cmnUIDialog.RESULT.OK > cmnUIDialog.GetInstance().GetResult())
+			while(cmnUIDialog.eRESULT.NONE >= cmnUIDialog.GetInstance().GetResult())
 			{
 				yield return null;
 			}
@@ -352,7 +352,7 @@ public	class		dunOpeObjectGate		: dunOpeObject
 		{
 			// ダンジョンの他ユーザーの鍵を開けている
 			cmnUIDialogCtrl.GetInstance().OpenModalDialog(cmnUIDialog.eTYPE.OK, dunUtil.GetDlString(eStringDownloadTable.DUNDialog_CoopNotifyOpen));
-			while(cmnUIDialog.RESULT.OK > cmnUIDialog.GetInstance().GetResult())
+			while(cmnUIDialog.eRESULT.NONE >= cmnUIDialog.GetInstance().GetResult())
 			{
 				yield return null;
 			}
@@ -369,7 +369,7 @@ public	class		dunOpeObjectGate		: dunOpeObject
 		{
 			// ダンジョンの最後の鍵を開けた
 			cmnUIDialogCtrl.GetInstance().OpenModalDialog(cmnUIDialog.eTYPE.OK, dunUtil.GetDlString(eStringDownloadTable.DUNDialog_LastKey));
-			while(cmnUIDialog.RESULT.OK > cmnUIDialog.GetInstance().GetResult())
+			while(cmnUIDialog.eRESULT.NONE >= cmnUIDialog.GetInstance().GetResult())
 			{
 				yield return null;
 			}
@@ -387,7 +387,7 @@ public	class		dunOpeObjectGate		: dunOpeObject
 		MvTable_GimmickTable.Param p = GetGimmickParam();
 		
 		cmnUIDialogCtrl.GetInstance().OpenModalDialog(cmnUIDialog.eTYPE.NONE, dunUtil.GetDlString(p.m_msgId));
-		while(cmnUIDialog.RESULT.OK > cmnUIDialog.GetInstance().GetResult())
+		while(cmnUIDialog.eRESULT.NONE >= cmnUIDialog.GetInstance().GetResult())
 		{
 			yield return null;
 		}
