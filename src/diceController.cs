@@ -1,18 +1,25 @@
 using UnityEngine;
 
 /// <summary>
-/// ダイス1個. 出目を上に向ける. 面ごとの向きはプレハブで設定する (faceRotation[出目-1]).
+/// One scout die: turned so that the rolled face (1 to 6) faces the camera.
 /// </summary>
 public class diceController : MonoBehaviour
 {
-	[SerializeField] private Vector3[] faceRotation = new Vector3[0];
+	// 出目ごとの向き（1〜6）
+	private static readonly Vector3[] s_face_rotation = {
+		new Vector3(   0f,   0f, 0f ),
+		new Vector3(  90f,   0f, 0f ),
+		new Vector3(   0f, -90f, 0f ),
+		new Vector3(   0f,  90f, 0f ),
+		new Vector3( -90f,   0f, 0f ),
+		new Vector3( 180f,   0f, 0f ),
+	};
 
-	//出目の設定
 	public void SetDeme(int deme)
 	{
-		if (0 < deme && deme <= faceRotation.Length)
+		if (1 <= deme && deme <= s_face_rotation.Length)
 		{
-			transform.localRotation = Quaternion.Euler(faceRotation[deme - 1]);
+			transform.localEulerAngles = s_face_rotation[deme - 1];
 		}
 	}
 }
