@@ -105,7 +105,7 @@ public sealed class UiSubScene_Item_Buy_dialog : UiSubScene_Base
 									CityItemUtil.GetItemBaggageNum( itemId, type ),
 									CityItemUtil.GetItemStorageNum( itemId, type ) );
 
-		int max = CityItemUtil.GetItemBaggageCountAndMax( ItemData.index, type );
+		string max = CityItemUtil.GetItemBaggageCountAndMax( ItemData.index, type );
 
 		CityItemUtil.SetText_NguiLabel( numObj, "Label_guide", mess );
 		CityItemUtil.SetText_NguiLabel( numObj, "Label_total00", cmnUIString.GetStringDL( Table.eStringDownloadTable.CITY_Item_numSelect_LabelTotal ) );

@@ -468,7 +468,7 @@ public sealed class UiSubScene_Item_Sale : UiSubScene_Base
             modelDataList.Add(tag);
             loop++;
         }
-        list.InitTableView(modelDataList);
+        list.InitTableView(modelDataList, 0);
 
 
     }

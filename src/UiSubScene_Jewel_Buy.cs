@@ -278,7 +278,7 @@ public sealed class UiSubScene_Jewel_Buy : UiSubScene_Base
 		                       "scrollbar",
 		                       "scrollview",
 		                       "uigrid",
-		                       Table.eResourceTable.item_shop_list_parts_b
+		                       Table.eResourceTable.item_shop_list_parts_b, 0
 		                       );
 
 		//一覧の初期値を作成（データ設定は後で実施）

@@ -96,7 +96,7 @@ public class cityUIHomeFellowsList : MonoBehaviour
 		if (disp) {
 			// The rows are reset before the filter popup is bound, so no stale rows stay visible
 			// while the list is being fetched.
-			_lc.PartsReset();
+			_lc.PartsReset(0);
 			
 			//フィルター
 			if (null == this.gameObject.GetComponent<cmnUIFellowPop>()) {
@@ -146,7 +146,7 @@ public class cityUIHomeFellowsList : MonoBehaviour
 		// therefore never outnumber it.
 		_lc.PartsReset(bsSingleton<gdUserData>.Instance.Friend.FriendInfo.m_list.Count);
 		Debug.Log(bsSingleton<gdUserData>.Instance.Friend.FriendInfo.m_list.Count);
-		_lc.UpdateScrollBar();
+		_lc.UpdateScrollBar(0);
 		int idx = 0;
 		foreach (var user_id in _list_user) {
 

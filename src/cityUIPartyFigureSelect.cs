@@ -348,7 +348,7 @@ public class cityUIPartyFigureSelect : MonoBehaviour {
 
   private void CallbackSlot (long chara)
   {
-    int partyno = cmnUIUtility.GetPartyNo(chara);
+    int partyno = cmnUIUtility.GetPartyNo(chara, 0);
     // In ADD and CHANGE, a character already in the active party is refused before the switch.
     if(eType.ADD == _type || eType.CHANGE == _type)
     {

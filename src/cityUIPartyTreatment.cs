@@ -428,7 +428,7 @@ public class cityUIPartyTreatment : MonoBehaviour
 				{
 					// JINGLE停止.
 					if ( m_hJINGLE != 0 ) {
-						bsSingleton<bsSoundManager>.Instance.SE.Stop( m_hJINGLE );
+						bsSingleton<bsSoundManager>.Instance.SE.Stop( m_hJINGLE, 0.1f );
 						m_hJINGLE = 0u;
 					}
 
@@ -738,7 +738,7 @@ public class cityUIPartyTreatment : MonoBehaviour
 		}
 
 		if ( m_hJINGLE != 0 ) {
-			bsSingleton<bsSoundManager>.Instance.SE.Stop( m_hJINGLE );
+			bsSingleton<bsSoundManager>.Instance.SE.Stop( m_hJINGLE, 0.1f );
 			m_hJINGLE			= 0u;
 		}
 

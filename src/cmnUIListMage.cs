@@ -434,8 +434,8 @@ public class cmnUIListMage : MonoBehaviour
             // 対象選択用ダイアログで、味方選択
             dunUIPartySelect.GetInstance().SetPartySelect(
                 (eType.MAGE == _magic_type)
-                ? dunUIPartySelect.eType.MAGE
-                : dunUIPartySelect.eType.PRI, spell_id );
+                ? dunUIPartySelect.eType.MAGIC_M
+                : dunUIPartySelect.eType.MAGIC_P, spell_id );
             cmnUIDialogCtrl.GetInstance().OpenModalDialog(cmnUIDialog.eTYPE.CHR_SELECT, string.Empty);
             cmnUIDialogCtrl.GetInstance().SetCaption(string.Format(cmnUIString.GetStringDL(eStringDownloadTable.DUNDialog_SpellToFriendSelect), cmnUIString.GetStringSpell(spell_id)));
 

@@ -253,7 +253,7 @@ public class dunUIListItem : MonoBehaviour
 			num++;
 		}
 
-		Populator_scroll.InitTableView( datas );
+		Populator_scroll.InitTableView( datas, 0 );
 
 		_InflistCon.UpdateScrollBar(0);
 
