@@ -62,7 +62,7 @@ public class cmnNetStay : cmnNetBase
 			var sendlist = bsSingleton<gdUserData> .Instance.Party.Info.Where (p => p.RescueWait != true);
 			foreach (var party in sendlist) {
 				foreach (var id in party.CharaId) {
-                    if (gdUserDataParty.IsInvalid(id))
+                    if (id == gdUserDataParty.EMPTY_CHARA_ID)
                     {
                         continue;
                     }

@@ -253,7 +253,7 @@ public class dunUIListItem : MonoBehaviour
 			num++;
 		}
 
-		Populator_scroll.InitTableView( datas, 0 );
+		Populator_scroll.InitTableView( datas );
 
 		_InflistCon.UpdateScrollBar(0);
 
