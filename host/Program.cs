@@ -40,6 +40,11 @@ public static class Scenes
 		PlayerLoop.ResourcesPath = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../src/Resources"));
 		PlayerLoop.PersistentDataPath = persistentDataPath;
 		PlayerLoop.SceneBuilder = Build;
+		// The game server is this machine's stand-in (stubs/Server), never the addresses in bsNetDefine.
+		if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("WIZ_SERVER")))
+		{
+			Environment.SetEnvironmentVariable("WIZ_SERVER", "http://127.0.0.1:8080/wiz_server/");
+		}
 	}
 
 	public static void Build(string level)
@@ -84,7 +89,7 @@ public static class Scenes
 		{
 		case bsSCENEID.COPYRIGHT: return new[] { "copyrightMain" };
 		case bsSCENEID.TITLE: return new[] { "titleMain" };
-		case bsSCENEID.DOWNLOAD: return new[] { "downloadCgManager" };
+		case bsSCENEID.DOWNLOAD: return new[] { "downloadMain" };
 		case bsSCENEID.TUTORIAL: return new[] { "tutorialMain" };
 		case bsSCENEID.CITY: return new[] { "cityMain" };
 		case bsSCENEID.DUNGEON: return new[] { "dunUIMain", "dunTurnUpdaterDialog", "dungeon" };
