@@ -1,7 +1,7 @@
 // Stands in for the game server (the wiz_server PHP endpoints): an HttpListener on 127.0.0.1 that
 // decrypts the client's bsJsonForm body and answers in bsSession's framing (header line, body line).
-// Everything it is told is kept in memory: users, the session (the user of the last bridge_login, as
-// the client carries no session id), friends, friend requests, gifts, serial and invite codes, co-op
+// Everything it is told is kept in memory: users, the session (the user of the last bridge_login or
+// bridge_user_create, as the client carries no session id), friends, friend requests, gifts, serial and invite codes, co-op
 // dungeons, NPC parties, purchase transactions and the master data. It serves the log-in
 // (version_check, bridge_login, bridge_user_create, user_data_insert, user_data_get,
 // user_online_data_get, local_user_data_get), the master download (post_master_tb[_first].php),
@@ -605,6 +605,7 @@ namespace WizServer
 				user.native_user_id = id;
 				user.user_data_created = 0;
 				m_users[id] = user;
+				m_session = user;
 				b["user"] = UserJson(user);
 				break;
 			}
