@@ -114,7 +114,7 @@ public sealed class bsResourceManager : bsSingleton<bsResourceManager>
 		string file_name = System.IO.Path.GetFileNameWithoutExtension(path);
 		string directory_name = System.IO.Path.GetDirectoryName(path);
 		// Extension is dropped because Resources.Load takes paths without one.
-		UnityEngine.Object obj = UnityEngine.Resources.Load(directory_name+"/"+file_name);
+		UnityEngine.Object obj = UnityEngine.Resources.Load(directory_name+"/"+file_name, typeof(T));
 		if( obj != null && obj is T )
 		{
 			return obj as T;

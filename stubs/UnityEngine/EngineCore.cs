@@ -28,6 +28,9 @@ namespace UnityEngine
 
 		internal static void Register(GameObject go) { s_GameObjects.Add(go); }
 
+		// A prefab asset is not part of any scene: not found, not updated, not destroyed by a level load.
+		internal static void Unregister(GameObject go) { s_GameObjects.Remove(go); }
+
 		internal static List<GameObject> AllGameObjects()
 		{
 			List<GameObject> list = new List<GameObject>();
