@@ -63,7 +63,7 @@ public class bsNetReqDungeonSuspend : bsNetReqBase
 	public bool IsSSKeyRequest(){ return true; }
 	public bool IsSSKeyResponse(){ return true; }
 	/// <summary>
-	/// Always local; RecvLocal reports success and changes no saved data.
+	/// Always local; RecvLocal marks the run suspended, which resume requires.
 	/// </summary>
 	public bool IsOnlyLocal(){ return true;}
 
@@ -180,6 +180,12 @@ public class bsNetReqDungeonSuspend : bsNetReqBase
 
 		// ボディを作成.
 		m_result.body = new DungeonSuspendResultProtocol.BODY();
+
+		UserDataTbResultProtocol.USER_DATA_RECORD_dungeon dungeon = new UserDataTbResultProtocol.USER_DATA_RECORD_dungeon();
+		dungeon.id = m_requestData.dungeon_id;
+		dungeon.state = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().DUNGEON_STATE_SUSPEND;
+		dungeon.update_date = LocalUserData.DateNow();
+		bsSingleton<LocalUserData>.Instance.Dungeon.UpdateState( dungeon );
 
 		m_result.header.result = Table.eResponseCodeTable.Success;
 	}

@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Collections.Generic;
 
 /// <summary>
-/// Suspends the current run with an empty request data object.
+/// Suspends the current run; the request names the run by its dungeon record id.
 /// </summary>
 public class cmnNetDungeonSuspend : cmnNetBase
 {
@@ -15,6 +15,7 @@ public class cmnNetDungeonSuspend : cmnNetBase
 		m_callback = callback;
 		// The same object is reused on retry, so both sends carry identical content.
 		ReqData = new bsNetReqDungeonSuspend.RequestData();
+		ReqData.dungeon_id = bsSingleton<gdUserData>.Instance.Dungeon.RecId;
 		bsNetReqDungeonSuspend.Request(OnResponseDungeonSuspend, ReqData);
 	}
 

@@ -15,7 +15,7 @@ public class DungeonCombatTests
 	static bsDBMasterConst Const { get { return bsSingleton<bsNetworkManager>.Instance.DBMasterConst; } }
 
 	// Boot, pick the offline server, create the user and put four fighters in party 1.
-	static long LoginOfflineWithParty()
+	internal static long LoginOfflineWithParty()
 	{
 		PlayerPrefs.SetInt("ServerId_Key", 2);
 		Boot.Start(bsSCENEID.COPYRIGHT, 10);
@@ -40,7 +40,7 @@ public class DungeonCombatTests
 		return 1;
 	}
 
-	static T Run<T>(Action<Action<T>> request) where T : class
+	internal static T Run<T>(Action<Action<T>> request) where T : class
 	{
 		T got = null;
 		request(r => got = r);
@@ -49,7 +49,7 @@ public class DungeonCombatTests
 		return got;
 	}
 
-	static DungeonInsertResultProtocol Enter(long party_id)
+	internal static DungeonInsertResultProtocol Enter(long party_id)
 	{
 		return Run<DungeonInsertResultProtocol>(cb => bsNetReqDungeonInsert.Request(cb, new bsNetReqDungeonInsert.RequestData {
 			dungeon_type = Const.Get_ConstDungeonCategoryTable_Type().STANDARD, dungeon_id = 2, party_id = party_id }));
@@ -89,5 +89,77 @@ public class DungeonCombatTests
 		_out.WriteLine("inn: result=" + stay.header.result + " level " + levelBefore + " -> " + after.level + ", hp " + hpBefore + " -> " + after.hp_cur + "/" + after.hp_max);
 		Assert.Equal(1, stay.header.result);
 		Assert.True(after.level > levelBefore);
+	}
+
+	[Fact]
+	public void SuspendThenResumeRestoresTheRun()
+	{
+		long party = LoginOfflineWithParty();
+		long id = Enter(party).body.dungeon_id;
+		bsSingleton<gdUserData>.Instance.Dungeon.RecId = id;	// as the dungeon start keeps it
+		int quest = Const.Get_ConstTable().DUNGEON_STATE_QUEST, suspend = Const.Get_ConstTable().DUNGEON_STATE_SUSPEND;
+		int before = Data.Dungeon.GetById(id).state;
+
+		cmnNetDungeonSuspend nds = new cmnNetDungeonSuspend(null);
+		Boot.Frames(5);
+		int suspended = Data.Dungeon.GetById(id).state;
+		cmnNetDungeonResume ndr = new cmnNetDungeonResume(null, id);
+		Boot.Frames(5);
+		int resumed = Data.Dungeon.GetById(id).state;
+		_out.WriteLine("suspend/resume: state " + before + " -> " + suspended + " (SUSPEND=" + suspend + ") -> " + resumed + " (QUEST=" + quest + ")"
+			+ ", party members in run " + Data.DungeonChara.GetDungeonCharaTableArrayByDungeonId(id).Count);
+		Assert.True(nds.IsFinished() && ndr.IsFinished());
+		Assert.Equal(suspend, suspended);
+		Assert.Equal(quest, resumed);
+		Assert.Equal(4, Data.DungeonChara.GetDungeonCharaTableArrayByDungeonId(id).Count);
+
+		// Resuming a run that is not suspended is refused by the code's own check.
+		DungeonResumeResultProtocol again = Run<DungeonResumeResultProtocol>(cb => bsNetReqDungeonResume.Request(cb, id));
+		_out.WriteLine("resume again: result=" + again.header.result);
+		Assert.Equal(Table.eResponseCodeTable.DUNGEON_RESUME_ERROR_DUNGEON_INVALID, again.header.result);
+	}
+
+	[Fact]
+	public void WipedPartyIsRevived()
+	{
+		long party = LoginOfflineWithParty();
+		long id = Enter(party).body.dungeon_id;
+		long extinct = 1L << Const.Get_ConstStatusTable_a().EXTINCT;
+		foreach (USER_DATA_RECORD_dungeon_chara c in Data.DungeonChara.GetDungeonCharaTableArrayByDungeonId(id)) c.state_flag |= extinct;
+		int price = MvItemUtil.CityItemUtil.GetPriceGoodsRelief(Table.eGoodsReliefTable.DUNGEON_REVIVAL_ALL);
+		Data.UserParam.Data.jewel_wallet = price + 5;
+
+		// The wrong price is refused first.
+		DungeonRevivalAllResultProtocol wrong = Run<DungeonRevivalAllResultProtocol>(cb => bsNetReqDungeonRevivalAll.Request(cb, id, price + 1, 7));
+		DungeonRevivalAllResultProtocol ok = Run<DungeonRevivalAllResultProtocol>(cb => bsNetReqDungeonRevivalAll.Request(cb, id, price, 7));
+		List<USER_DATA_RECORD_dungeon_chara> after = Data.DungeonChara.GetDungeonCharaTableArrayByDungeonId(id);
+		_out.WriteLine("revival: wrong price result=" + wrong.header.result + ", paid " + price + " result=" + ok.header.result
+			+ ", jewels " + (price + 5) + " -> " + Data.UserParam.Data.jewel_wallet + ", wiped members left " + after.FindAll(c => (c.state_flag & extinct) != 0).Count);
+		Assert.Equal(Table.eResponseCodeTable.DUNGEON_REVIVAL_ALL_ERROR_JEWEL_INVALID, wrong.header.result);
+		Assert.Equal(Table.eResponseCodeTable.Success, ok.header.result);
+		Assert.Equal(5, Data.UserParam.Data.jewel_wallet);
+		Assert.Empty(after.FindAll(c => (c.state_flag & extinct) != 0));
+	}
+
+	[Fact]
+	public void EscapeAndFailureEndTheRun()
+	{
+		long party = LoginOfflineWithParty();
+		long id = Enter(party).body.dungeon_id;
+		DungeonEmergencyEscapeResultProtocol esc = Run<DungeonEmergencyEscapeResultProtocol>(cb => bsNetReqDungeonEmergencyEscape.Request(cb, id));
+		_out.WriteLine("escape: result=" + esc.header.result + ", runs left " + Data.Dungeon.List.Count + ", party chara 1 hp " + Data.Chara.GetById(1).hp_cur);
+		Assert.Equal(Table.eResponseCodeTable.Success, esc.header.result);
+
+		// A failed run (the party fell).
+		long id2 = Enter(party).body.dungeon_id;
+		var req = new bsNetReqDungeonUpdate.RequestData { dungeon_id = id2, dungeon_state = Const.Get_ConstTable().DUNGEON_STATE_END_FAILURE, turn = 9, floor_no = 1, gold = 300,
+			party_chara_id_array = new List<long> { 1, 2, 3, 4 }, chara_data_array = new List<bsNetReqDungeonUpdate.CharaData>() };
+		foreach (long cid in req.party_chara_id_array)
+			req.chara_data_array.Add(new bsNetReqDungeonUpdate.CharaData { id = cid, exp = 500, hp_cur = 0, day_old = Data.Chara.GetById(cid).day_old,
+				mage_spell_count_array = new List<int>(), priest_spell_count_array = new List<int>(), special_skill_count_array = new List<int>() });
+		int gold = Data.UserParam.Data.gold_wallet;
+		DungeonUpdateResultProtocol fail = Run<DungeonUpdateResultProtocol>(cb => bsNetReqDungeonUpdate.Request(cb, req));
+		_out.WriteLine("failure: result=" + fail.header.result + ", gold " + gold + " -> " + Data.UserParam.Data.gold_wallet + ", chara 1 exp " + Data.Chara.GetById(1).exp);
+		Assert.Equal(1, fail.header.result);
 	}
 }
