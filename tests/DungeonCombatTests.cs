@@ -37,6 +37,9 @@ public class DungeonCombatTests
 		}
 		Data.Chara.Sync(charas);
 		Data.PartyMember.Sync(members);
+		// The login's user-data get fills the game's caches (cmnNetEasyLogin.OnResponseUserDataGet).
+		UserDataGetResultProtocol got = Run<UserDataGetResultProtocol>(cb => bsNetReqUserDataGet.Request(cb));
+		bsSingleton<gdUserData>.Instance.SetRecvUserData(got, bsNetCharaData.GetCharaDataArrayByCharaID(new List<long> { 1, 2, 3, 4 }));
 		return 1;
 	}
 
@@ -81,13 +84,23 @@ public class DungeonCombatTests
 		Assert.Equal(goldBefore + 300, Data.UserParam.Data.gold_wallet);
 		Assert.Equal(1000, Data.Chara.GetById(1).exp);
 
-		// The inn: a stay raises the level the exp allows and refills HP.
+		// The RESULT scene's inn stay (resultMain.Stay -> cmnNetStay -> bsNetReqStayAtInn) raises the level the exp allows.
+		var tmp = new gdUserDataParty.PartyInfo();
+		tmp.Create();
+		tmp.party_id = party;
+		tmp.CharaId.AddRange(new long[] { 1, 2, 3, 4, -1, -1 });
+		bsSingleton<gdUserData>.Instance.Party.TmpParty = tmp;
+		bsSingleton<gdUserData>.Instance.Dungeon.DungeonId = 2;
 		int levelBefore = Data.Chara.GetById(1).level;
 		int hpBefore = Data.Chara.GetById(1).hp_cur;
-		StayAtInnResultProtocol stay = Run<StayAtInnResultProtocol>(cb => bsNetReqStayAtInn.Request(cb, new bsNetReqStayAtInn.RequestData { chara_id_array = new List<long> { 1 } }));
+		bsSingleton<bsSceneManager>.Instance.Request(bsSCENEID.RESULT);
+		Boot.Frames(10);
+		resultMain result = Boot.Find<resultMain>("/_exe");
+		Assert.True(result != null);
+		result.StartCoroutine(result.Stay());
+		Boot.Frames(10);
 		USER_DATA_RECORD_chara after = Data.Chara.GetById(1);
-		_out.WriteLine("inn: result=" + stay.header.result + " level " + levelBefore + " -> " + after.level + ", hp " + hpBefore + " -> " + after.hp_cur + "/" + after.hp_max);
-		Assert.Equal(1, stay.header.result);
+		_out.WriteLine("inn: level " + levelBefore + " -> " + after.level + ", hp " + hpBefore + " -> " + after.hp_cur + "/" + after.hp_max);
 		Assert.True(after.level > levelBefore);
 	}
 
