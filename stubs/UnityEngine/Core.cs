@@ -146,17 +146,26 @@ namespace UnityEngine
 		public TouchPhase phase;
 	}
 
-	// No input device here: no keys, buttons or touches.
+	// No input device here: no keys or buttons; touches only those a caller raises for the coming frame.
 	public static class Input
 	{
+		internal static List<Touch> s_Touches = new List<Touch>();
+
+		// A finger on the screen during the next frame (the loop forgets it after that frame).
+		public static void RaiseTouch(Touch touch) { s_Touches.Add(touch); }
+
 		public static bool GetKey(KeyCode key) { return false; }
 		public static bool GetKeyDown(KeyCode key) { return false; }
 		public static bool GetMouseButton(int button) { return false; }
 		public static bool GetMouseButtonDown(int button) { return false; }
 		public static bool GetMouseButtonUp(int button) { return false; }
 		public static Vector3 mousePosition { get { return Vector3.zero; } }
-		public static int touchCount { get { return 0; } }
-		public static Touch GetTouch(int index) { throw new ArgumentOutOfRangeException("index", "Index out of bounds."); }
+		public static int touchCount { get { return s_Touches.Count; } }
+		public static Touch GetTouch(int index)
+		{
+			if (index < 0 || index >= s_Touches.Count) { throw new ArgumentOutOfRangeException("index", "Index out of bounds."); }
+			return s_Touches[index];
+		}
 	}
 
 	public static class SystemInfo

@@ -200,6 +200,8 @@ namespace UnityEngine
 
 		// ---- find ----
 
+		internal static HashSet<string> s_Missing = new HashSet<string>();
+
 		public static GameObject Find(string name)
 		{
 			if (string.IsNullOrEmpty(name)) { return null; }
@@ -215,6 +217,8 @@ namespace UnityEngine
 					Transform t = root.transform.Find(path.Substring(slash + 1));
 					if ((object)t != null && t.gameObject.activeInHierarchy) { return t.gameObject; }
 				}
+				// the scene's panels are not here: say (once) what the code looked for
+				if (s_Missing.Add(name)) { Debug.LogWarning("GameObject.Find: no active object at " + name); }
 				return null;
 			}
 			int cut = name.IndexOf('/');

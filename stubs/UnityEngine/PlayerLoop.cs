@@ -42,6 +42,7 @@ namespace UnityEngine
 		{
 			Time.Advance();
 			EngineCore.RunFrame();
+			Input.s_Touches.Clear();
 			if (QuitRequested && !s_QuitSent)
 			{
 				// as the player does when it quits
@@ -86,6 +87,8 @@ namespace UnityEngine
 			Resources.Reset();
 			Time.Reset();
 			Random.Reset();
+			Input.s_Touches.Clear();
+			GameObject.s_Missing.Clear();
 		}
 	}
 }
