@@ -57,20 +57,27 @@ public class LoginTests
 	}
 
 	[Fact]
-	public void OfflineLoginCreatesUserAndGoesToTutorial()
+	public void OfflineLoginCreatesUserOnDeviceAndGoesToTutorial()
 	{
-		StartTitle(2, null);
-		Log("offline before: IsUserDataCreated=" + bsSingleton<LocalUserData>.Instance.IsUserDataCreated + " scene=" + bsSingleton<bsSceneManager>.Instance.Current);
+		using (GameServer server = new GameServer())
+		{
+			// A server is up and named, but offline mode answers everything on the device.
+			server.Start();
+			StartTitle(2, server.BaseUrl);
+			Log("offline before: IsUserDataCreated=" + bsSingleton<LocalUserData>.Instance.IsUserDataCreated + " scene=" + bsSingleton<bsSceneManager>.Instance.Current);
 
-		cmnNetEasyLogin login = Login();
-		LocalUserData data = bsSingleton<LocalUserData>.Instance;
-		Log("offline after login: Result=" + login.Result + " IsUserDataCreated=" + data.IsUserDataCreated + " user_id=" + bsSingleton<gdUserData>.Instance.UserId + " user_name=" + bsSingleton<gdUserData>.Instance.UserName);
-		Assert.Equal(cmnNetBase.RESULT.SUCCESS, login.Result);
-		Assert.True(data.IsUserDataCreated);
+			cmnNetEasyLogin login = Login();
+			LocalUserData data = bsSingleton<LocalUserData>.Instance;
+			Log("offline after login: Result=" + login.Result + " IsUserDataCreated=" + data.IsUserDataCreated + " gold=" + data.UserParam.Data.gold_wallet + " user_name=" + bsSingleton<gdUserData>.Instance.UserName + " server users=" + server.UserCount);
+			Assert.Equal(cmnNetBase.RESULT.SUCCESS, login.Result);
+			Assert.True(data.IsUserDataCreated);
+			Assert.Equal(LocalUserData.INIT_GOLD, data.UserParam.Data.gold_wallet);
+			Assert.Equal(0, server.UserCount);
 
-		Switch();
-		Log("offline after switch: scene=" + bsSingleton<bsSceneManager>.Instance.Current);
-		Assert.Equal(bsSCENEID.TUTORIAL, bsSingleton<bsSceneManager>.Instance.Current);
+			Switch();
+			Log("offline after switch: scene=" + bsSingleton<bsSceneManager>.Instance.Current);
+			Assert.Equal(bsSCENEID.TUTORIAL, bsSingleton<bsSceneManager>.Instance.Current);
+		}
 	}
 
 	[Fact]
@@ -108,25 +115,28 @@ public class LoginTests
 	}
 
 	[Fact]
-	public void SavedUserIsLoadedAgain()
+	public void SavedUserIsLoadedAgainAndNotCreatedAnew()
 	{
 		StartTitle(2, null);
 		Login();
 		LocalUserData before = bsSingleton<LocalUserData>.Instance;
+		before.UserParam.RemoveGold(200);
+		int gold = before.UserParam.Data.gold_wallet;
 		bs.Instance.SaveLocalUserData();
 
-		// Starting again: a fresh LocalUserData, then the title's load.
+		// Starting again: a fresh LocalUserData, then the title's load and log-in, which must keep the saved user.
 		bsSingleton<LocalUserData>.UpdateInstance(new LocalUserData());
 		Assert.False(bsSingleton<LocalUserData>.Instance.IsUserDataCreated);
-		bs.Instance.LoadLocalUserData();
+		cmnNetEasyLogin again = Login();
 		LocalUserData after = bsSingleton<LocalUserData>.Instance;
-		Log("reload: before user_id=" + before.User.user_id + " name=" + before.User.user_name + " charas=" + before.Chara.Count
-			+ " / after user_id=" + after.User.user_id + " name=" + after.User.user_name + " charas=" + after.Chara.Count + " IsUserDataCreated=" + after.IsUserDataCreated);
+		Log("reload: before name=" + before.User.user_name + " gold=" + gold + " parties=" + before.Party.Count
+			+ " / after login again: Result=" + again.Result + " name=" + after.User.user_name + " gold=" + after.UserParam.Data.gold_wallet + " parties=" + after.Party.Count + " IsUserDataCreated=" + after.IsUserDataCreated);
+		Assert.Equal(cmnNetBase.RESULT.SUCCESS, again.Result);
 		Assert.NotSame(before, after);
 		Assert.True(after.IsUserDataCreated);
-		Assert.Equal(before.User.user_id, after.User.user_id);
+		Assert.Equal(LocalUserData.INIT_GOLD - 200, after.UserParam.Data.gold_wallet);
 		Assert.Equal(before.User.user_name, after.User.user_name);
-		Assert.Equal(before.Chara.Count, after.Chara.Count);
+		Assert.Equal(before.Party.Count, after.Party.Count);
 	}
 
 	[Fact]
