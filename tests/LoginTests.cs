@@ -96,7 +96,9 @@ public class LoginTests
 			Assert.Equal(1, server.UserCount);
 			Assert.True(bsSingleton<LocalUserData>.Instance.IsUserDataCreated);
 			GameServer.User user = server.FindUser(cmnNetEasyLogin.GetDeviceID().ToString());
+			Log("online server user: user_id=" + user.user_id + " user_name=" + user.user_name + " user_data_created=" + user.user_data_created);
 			Assert.Equal(user.user_id, userId);
+			Assert.Equal(1, user.user_data_created);
 			bs.Instance.SaveLocalUserData();
 
 			// The second log-in is offered the server's data; it keeps the local one (the dialog's LEFT).
