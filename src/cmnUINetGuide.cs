@@ -26,6 +26,13 @@ public class cmnUINetGuide
 		_rect_mask				= UICamera.mInputRestrict;
 		UICamera.enableInputRestrict	= true;
 		UICamera.mInputRestrict			= Vector4.zero;
+		// The loading icon is a downloaded prefab; without its resource row there is none to show.
+		Table.MvTable_ResourceTable resource = bsSingleton<gdTableHolder>.Instance.Resource;
+		if( null == resource || Table.eResourceTable.figure_loading >= resource.Count() )
+		{
+			Debug.LogWarning( "cmnUINetGuide: no loading icon (figure_loading) in the resource table" );
+			return;
+		}
 		cmnUIUtility.SetVisibleLoadingIcon( true, cam2D.transform );
 	}
 
