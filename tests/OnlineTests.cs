@@ -111,6 +111,97 @@ public class OnlineTests : IDisposable
 		Assert.Empty(FriendIds());
 	}
 
+	[Fact]
+	public void FriendSearchErrors()
+	{
+		Login(null);
+		int own = bsSingleton<gdUserData>.Instance.FriendCode;
+		int result = 0;
+		cmnNetFriendSearch search = Run(new cmnNetFriendSearch(r => { result = r.header.result; return true; }, "999999999"));
+		Log("search unknown code -> result " + result + " " + search.Result);
+		Assert.Equal((int)Table.eResponseCodeTable.FRIEND_SEARCH_USER_NOT_FOUND, result);
+		Assert.NotEqual(cmnNetBase.RESULT.SUCCESS, search.Result);
+	}
+
+	[Fact]
+	public void SerialCodeRefusedThenTaken()
+	{
+		m_server.AddSerialCode("WIZ-SERIAL-1", 1, 2, 3, 4);
+		Login(null);
+		int result = 0;
+		int gained = 0;
+		cmnNetSerialInput.ResponseSerialInput cb = r => { result = r.header.result; gained = r.body != null && r.body.gain_items != null ? r.body.gain_items.Count : 0; return true; };
+
+		cmnNetSerialInput bad = Run(new cmnNetSerialInput(cb, "NO-SUCH-CODE"));
+		Log("serial NO-SUCH-CODE -> result " + result + " " + bad.Result);
+		Assert.Equal((int)Table.eResponseCodeTable.SERIAL_INPUT_INVALID_SERIAL, result);
+		// The refused request stays at the head of the queue until the error handling clears it.
+		Assert.True(bad.IsChangeScene());
+		bad.ChangeDefaultScene();
+
+		cmnNetSerialInput good = Run(new cmnNetSerialInput(cb, "WIZ-SERIAL-1"));
+		Log("serial WIZ-SERIAL-1 -> result " + result + " " + good.Result + " gained=" + gained);
+		Assert.Equal(cmnNetBase.RESULT.SUCCESS, good.Result);
+		Assert.Equal(1, gained);
+
+		Run(new cmnNetSerialInput(cb, "WIZ-SERIAL-1"));
+		Log("serial WIZ-SERIAL-1 again -> result " + result);
+		Assert.Equal((int)Table.eResponseCodeTable.SERIAL_INPUT_USED_SERIAL, result);
+	}
+
+	[Fact]
+	public void JewelPurchaseEndsUnpaid()
+	{
+		Login(null);
+		int jewelBefore = bsSingleton<gdUserData>.Instance.Common.Jewel;
+		bool deposited = false;
+		cmnNetPurchase buy = Run(new cmnNetPurchase(r => { deposited = true; return true; }, "jewel_100", false));
+		int jewelAfter = bsSingleton<gdUserData>.Instance.Common.Jewel;
+		Log("purchase jewel_100 -> store " + InAppPurchase.STORE_ERROR + " " + buy.Result + " deposited=" + deposited + " jewel " + jewelBefore + " -> " + jewelAfter);
+		Assert.Equal(cmnNetBase.RESULT.ERROR, buy.Result);
+		Assert.False(deposited);
+		Assert.Equal(jewelBefore, jewelAfter);
+	}
+
+	[Fact]
+	public void MasterDataDownloadsIntoTables()
+	{
+		m_server.SetMasterConst("ConstTable", "{\"MAIL_RECEIVE_REQUEST_INTERVAL\":45,\"CHARA_DEFAULT_MAX\":17}");
+		Login(null);
+		MasterConstTbResultProtocol.MASTER_ConstTable table = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable();
+		Log("master ConstTable MAIL_RECEIVE_REQUEST_INTERVAL=" + table.MAIL_RECEIVE_REQUEST_INTERVAL + " CHARA_DEFAULT_MAX=" + table.CHARA_DEFAULT_MAX);
+		Assert.Equal(45, table.MAIL_RECEIVE_REQUEST_INTERVAL);
+		Assert.Equal(17, table.CHARA_DEFAULT_MAX);
+
+		// The downloaded interval throttles the online mail: a second call within it sends nothing.
+		cmnNetMailOnlineReceive.ClearTimeLastRequest();
+		Run(new cmnNetMailOnlineReceive());
+		cmnNetMailOnlineReceive again = new cmnNetMailOnlineReceive();
+		Log("mail again within interval -> " + again.Result);
+		Assert.Equal(cmnNetBase.RESULT.SUCCESS, again.Result);
+	}
+
+	[Fact]
+	public void RemoveUserLeavesNone()
+	{
+		string devA = Login(null);
+		int idA = bsSingleton<gdUserData>.Instance.UserId;
+		string devB = Login(null);
+		int before = m_server.UserCount;
+		bsNetReqRemoveUserProtocol removed = null;
+		bsNetReqRemoveUser.Request(r => removed = r, devA);
+		Assert.True(Pump(() => removed != null));
+		Log("remove user " + idA + " -> result " + removed.header.result + " users " + before + " -> " + m_server.UserCount + " A=" + (m_server.FindUser(devA) == null ? "gone" : "kept") + " B=" + (m_server.FindUser(devB) == null ? "gone" : "kept"));
+		Assert.Equal(1, removed.header.result);
+		Assert.Null(m_server.FindUser(devA));
+		Assert.NotNull(m_server.FindUser(devB));
+		bsNetReqRemoveUser.Request(r => removed = r, devB);
+		removed = null;
+		Assert.True(Pump(() => removed != null));
+		Log("remove B -> users left " + m_server.UserCount);
+		Assert.Equal(0, m_server.UserCount);
+	}
+
 	static int[] FriendIds()
 	{
 		return bsSingleton<gdUserData>.Instance.Friend.FriendInfo.m_list.ConvertAll(e => e.m_id).ToArray();
@@ -121,10 +212,4 @@ public class OnlineTests : IDisposable
 		return "[" + string.Join(",", FriendIds()) + "]";
 	}
 
-	[Fact]
-	public void LoginOnline()
-	{
-		string a = Login(null);
-		Log("A login " + bsSingleton<gdUserData>.Instance.UserId + " code=" + bsSingleton<gdUserData>.Instance.FriendCode);
-	}
 }
