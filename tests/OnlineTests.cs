@@ -10,6 +10,7 @@ public class OnlineTests : IDisposable
 {
 	readonly ITestOutputHelper m_out;
 	readonly GameServer m_server;
+	readonly string m_oldServer = Environment.GetEnvironmentVariable("WIZ_SERVER");
 
 	public OnlineTests(ITestOutputHelper output)
 	{
@@ -22,6 +23,7 @@ public class OnlineTests : IDisposable
 	public void Dispose()
 	{
 		m_server.Stop();
+		Environment.SetEnvironmentVariable("WIZ_SERVER", m_oldServer);
 	}
 
 	void Log(string s)
@@ -112,10 +114,9 @@ public class OnlineTests : IDisposable
 	}
 
 	[Fact]
-	public void FriendSearchErrors()
+	public void FriendSearchUnknownCodeRefused()
 	{
 		Login(null);
-		int own = bsSingleton<gdUserData>.Instance.FriendCode;
 		int result = 0;
 		cmnNetFriendSearch search = Run(new cmnNetFriendSearch(r => { result = r.header.result; return true; }, "999999999"));
 		Log("search unknown code -> result " + result + " " + search.Result);
