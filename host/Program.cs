@@ -69,7 +69,7 @@ public static class Scenes
 			Child(dun, "gimmick");
 			Child(dun, "map", "dunMapManager");
 			Child(dun, "light", "dunLightManager");
-			Child(dun, "camera", "dunCamCtrl");
+			Child(dun, "camera", "UnityEngine.Camera", "DepthOfField34", "Vignetting", "dunCamCtrl");
 			Child(dun, "input", "dunInputTouch");
 		}
 		GameObject scn = Root(bs.scn, "bsScene");
@@ -119,7 +119,7 @@ public static class Scenes
 	{
 		foreach (string name in components)
 		{
-			Type type = typeof(bs).Assembly.GetType(name) ?? typeof(TweenAlpha).Assembly.GetType(name);
+			Type type = typeof(bs).Assembly.GetType(name) ?? typeof(TweenAlpha).Assembly.GetType(name) ?? typeof(GameObject).Assembly.GetType(name);
 			if (type == null)
 			{
 				Debug.LogWarning("Host: component " + name + " of " + go.name + " is not in the build");
