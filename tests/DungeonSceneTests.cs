@@ -1,0 +1,109 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using Xunit;
+using Xunit.Abstractions;
+
+/// <summary>
+/// The DUNGEON scene itself: an entered run, the scene's panels (engine-scene data, built here),
+/// the party placed at the start, moves and turns through the player's input events, monsters and stairs.
+/// </summary>
+[Collection("engine")]
+public class DungeonSceneTests
+{
+	readonly ITestOutputHelper _out;
+	public DungeonSceneTests(ITestOutputHelper output) { _out = output; }
+
+	// The panel objects the dungeon scene's UI finds (dunUIMain.Awake and the components it adds),
+	// relative to /_gui2D/_cam2D, with the NGUI components the code reads there ("path:Comp,Comp").
+	static readonly string[] Panels = {
+		"dungeon/log_win/log/Label_log:UILabel",
+		"dungeon/status_dun",
+		"dungeon/infor_panel",
+		"dungeon/pt_eff_ic",
+		"dungeon/menu_btn",
+		"dungeon_menu/pt_win",
+		"dungeon_menu/chr_menu",
+		"dungeon_menu/bk",
+		"dungeon_menu/sys_menu",
+		"dungeon_menu/top_bar_guide",
+		"dungeon_menu/dun_dialog",
+		"dungeon_menu/friend_skill_dialog",
+		"dungeon_menu/map_btn",
+		// the floor banner CreateFloor opens and waits on (dunUIFloorInfo)
+		"dungeon_name/txt_set:UIWidget,TweenAlpha",
+		"dungeon_name/txt_set/Label_dun_name:UILabel",
+		"dungeon_name/txt_set/Label_dun_tips:UILabel",
+		"dungeon_name/txt_set/Label_dun_goal:UILabel",
+		"dungeon_name/now_loading",
+		"infor_win",
+	};
+
+	static GameObject Path(GameObject root, string spec)
+	{
+		string[] parts = spec.Split(':');
+		Transform t = root.transform;
+		foreach (string name in parts[0].Split('/'))
+		{
+			Transform next = t.Find(name);
+			if (next == null)
+			{
+				GameObject go = new GameObject(name);
+				go.transform.parent = t;
+				next = go.transform;
+			}
+			t = next;
+		}
+		if (parts.Length > 1)
+		{
+			foreach (string comp in parts[1].Split(','))
+			{
+				Type type = typeof(UIWidget).Assembly.GetType(comp) ?? typeof(bs).Assembly.GetType(comp);
+				if (t.gameObject.GetComponent(type) == null) { t.gameObject.AddComponent(type); }
+			}
+		}
+		return t.gameObject;
+	}
+
+	/// <summary>From now on, every DUNGEON scene the host builds gets its panels: a second /_gui2D/_cam2D
+	/// root built before the scene's own roots wake (GameObject.Find looks through every root of that name),
+	/// and /_exe/render_tex, first on a root of its own, then moved under the scene's /_exe.</summary>
+	internal static void WithDungeonPanels()
+	{
+		Action<string> host = PlayerLoop.SceneBuilder;
+		PlayerLoop.SceneBuilder = level =>
+		{
+			if (level != bsSCENEID.DUNGEON.ToLabel()) { host(level); return; }
+			GameObject cam = Path(new GameObject(bs.gui2D), bs.cam2D);
+			foreach (string p in Panels) { Path(cam, p); }
+			GameObject tmp = new GameObject(bs.exe);
+			GameObject tex = Path(tmp, "render_tex:UITexture");
+			host(level);
+			foreach (GameObject root in GameObject.FindObjectsOfType<GameObject>())
+			{
+				if (root.name == bs.exe && root != tmp && root.transform.parent == null) { tex.transform.parent = root.transform; }
+			}
+			GameObject.Destroy(tmp);
+		};
+	}
+
+	/// <summary>Offline login with four fighters in party 1, a run entered, then the DUNGEON scene.</summary>
+	internal static void EnterDungeonScene()
+	{
+		long party = DungeonCombatTests.LoginOfflineWithParty();
+		DungeonInsertResultProtocol ins = DungeonCombatTests.Enter(party);
+		Assert.Equal(1, ins.header.result);
+		WithDungeonPanels();
+		bsSingleton<bsSceneManager>.Instance.Request(bsSCENEID.DUNGEON);
+		Boot.Frames(30);
+	}
+
+	[Fact]
+	public void PartyPlacedAtTheStart()
+	{
+		EnterDungeonScene();
+		dunOpePartyPlayer pl = bsSingleton<dunManager>.Instance.Holder.m_player;
+		Assert.True(pl != null);
+		_out.WriteLine("start: " + pl.Point.X + "," + pl.Point.Y);
+	}
+}
