@@ -74,6 +74,11 @@ public static class Scenes
 		}
 		GameObject scn = Root(bs.scn, "bsScene");
 		GameObject exe = Root(bs.exe, MainComponents(scene));
+		if (scene == bsSCENEID.DUNGEON)
+		{
+			// dunUIMain.Awake puts the 3D view's texture (gilgameshUITexture) on /_exe/render_tex.
+			Child(exe, "render_tex", "UITexture");
+		}
 
 		// Activated in this order: bs.Awake makes the singletons before any other Awake, and
 		// bsScene starts before the main component.

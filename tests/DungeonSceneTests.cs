@@ -66,8 +66,7 @@ public class DungeonSceneTests
 	}
 
 	/// <summary>From now on, every DUNGEON scene the host builds gets its panels: a second /_gui2D/_cam2D
-	/// root built before the scene's own roots wake (GameObject.Find looks through every root of that name),
-	/// and /_exe/render_tex, first on a root of its own, then moved under the scene's /_exe.</summary>
+	/// root built before the scene's own roots wake (GameObject.Find looks through every root of that name).</summary>
 	internal static void WithDungeonPanels()
 	{
 		Action<string> host = PlayerLoop.SceneBuilder;
@@ -76,14 +75,7 @@ public class DungeonSceneTests
 			if (level != bsSCENEID.DUNGEON.ToLabel()) { host(level); return; }
 			GameObject cam = Path(new GameObject(bs.gui2D), bs.cam2D);
 			foreach (string p in Panels) { Path(cam, p); }
-			GameObject tmp = new GameObject(bs.exe);
-			GameObject tex = Path(tmp, "render_tex:UITexture");
 			host(level);
-			foreach (GameObject root in GameObject.FindObjectsOfType<GameObject>())
-			{
-				if (root.name == bs.exe && root != tmp && root.transform.parent == null) { tex.transform.parent = root.transform; }
-			}
-			GameObject.Destroy(tmp);
 		};
 	}
 
