@@ -76,6 +76,10 @@ public class DungeonSceneTests
 			GameObject cam = Path(new GameObject(bs.gui2D), bs.cam2D);
 			foreach (string p in Panels) { Path(cam, p); }
 			host(level);
+			// the scene's inspector values of the dungeon component (the engine never leaves a serialized class null)
+			Boot.Find<dungeon>("/" + bs.exe).Param.LogColorParam = new dunParamLogColor {
+				m_colorPlayer = Color.white, m_colorEnemy = new Color(1f, 0.3f, 0.3f), m_colorNpc = Color.green, m_colorSpell = new Color(0.3f, 1f, 1f),
+				m_colorTrap = new Color(1f, 0.3f, 1f), m_colorStatus = Color.yellow, m_colorItem = new Color(0.3f, 0.3f, 1f), m_colorGold = Color.yellow };
 		};
 	}
 
@@ -83,8 +87,14 @@ public class DungeonSceneTests
 	internal static void EnterDungeonScene()
 	{
 		long party = DungeonCombatTests.LoginOfflineWithParty();
+		// as the city's entry keeps the run (cmnNetDungeon.OnResponseDungeon, then StartSetting)
 		DungeonInsertResultProtocol ins = DungeonCombatTests.Enter(party);
 		Assert.Equal(1, ins.header.result);
+		gdUserDataDungeon dun = bsSingleton<gdUserData>.Instance.Dungeon;
+		dun.RecId = ins.body.dungeon_id;
+		dun.SetRandomSeedFirst(ins.body.seed);
+		bsSingleton<gdUserData>.Instance.Party.SetActivePartyId(party);
+		dun.StartSetting(2);
 		WithDungeonPanels();
 		bsSingleton<bsSceneManager>.Instance.Request(bsSCENEID.DUNGEON);
 		Boot.Frames(30);
