@@ -58,11 +58,33 @@ public class DungeonSceneTests
 		{
 			foreach (string comp in parts[1].Split(','))
 			{
-				Type type = typeof(UIWidget).Assembly.GetType(comp) ?? typeof(bs).Assembly.GetType(comp);
+				Type type = typeof(UIWidget).Assembly.GetType(comp) ?? typeof(bs).Assembly.GetType(comp) ?? typeof(GameObject).Assembly.GetType("UnityEngine." + comp);
 				if (t.gameObject.GetComponent(type) == null) { t.gameObject.AddComponent(type); }
 			}
 		}
 		return t.gameObject;
+	}
+
+	// The prefabs the scene instantiates (engine assets: blank here), with the child objects the code finds in them,
+	// by Resources path ("child/path:Comp,Comp").
+	static readonly string[][] Prefabs = {
+		// the party root: its turning part and the member markers ("<pedestal size><slot><a|b>", dunOpeParty.GetPositionMarker)
+		new[] { "Prefab/mpdx", "pos", "pos/10a", "pos/11a", "pos/12a", "pos/13a", "pos/14a", "pos/15a",
+			"pos/20a", "pos/21a", "pos/22a", "pos/20b", "pos/21b", "pos/22b", "pos/30a", "pos/31a", "pos/40a", "pos/41a", "pos/60a" },
+		new[] { "Prefab/mpdx000000", "model:Animation", "feet:Animation", "locator_pos" },
+	};
+
+	static readonly List<GameObject> s_prefabs = new List<GameObject>();
+
+	static void BuildPrefabs()
+	{
+		s_prefabs.Clear();
+		foreach (string[] p in Prefabs)
+		{
+			GameObject go = Resources.Load<GameObject>(p[0]);
+			for (int i = 1; i < p.Length; i++) { Path(go, p[i]); }
+			s_prefabs.Add(go);
+		}
 	}
 
 	/// <summary>From now on, every DUNGEON scene the host builds gets its panels: a second /_gui2D/_cam2D
@@ -73,6 +95,7 @@ public class DungeonSceneTests
 		PlayerLoop.SceneBuilder = level =>
 		{
 			if (level != bsSCENEID.DUNGEON.ToLabel()) { host(level); return; }
+			BuildPrefabs();
 			GameObject cam = Path(new GameObject(bs.gui2D), bs.cam2D);
 			foreach (string p in Panels) { Path(cam, p); }
 			host(level);
@@ -105,6 +128,8 @@ public class DungeonSceneTests
 	{
 		EnterDungeonScene();
 		dunOpePartyPlayer pl = bsSingleton<dunManager>.Instance.Holder.m_player;
+		var ped = bsSingleton<gdTableHolder>.Instance.Pedestal.Item(1);
+		_out.WriteLine("load " + (Resources.Load("Dungeon/blank", typeof(GameObject)) == null) + " " + ((object)Resources.Load("Dungeon/blank", typeof(GameObject)) == null)); _out.WriteLine("ped asset " + ped.m_assetId + " path " + bsSingleton<gdTableHolder>.Instance.Resource.Item(ped.m_assetId).m_path + " -> " + bsResourceManager.LoadSyncDownload<GameObject>(ped.m_assetId));
 		Assert.True(pl != null);
 		_out.WriteLine("start: " + pl.Point.X + "," + pl.Point.Y);
 	}
