@@ -43,7 +43,7 @@ public class DungeonSceneTests
 	{
 		string[] parts = spec.Split(':');
 		Transform t = root.transform;
-		foreach (string name in parts[0].Split('/'))
+		foreach (string name in parts[0].Split(new[] { '/' }, StringSplitOptions.RemoveEmptyEntries))
 		{
 			Transform next = t.Find(name);
 			if (next == null)
@@ -71,6 +71,10 @@ public class DungeonSceneTests
 		// the party root: its turning part and the member markers ("<pedestal size><slot><a|b>", dunOpeParty.GetPositionMarker)
 		new[] { "Prefab/mpdx", "pos", "pos/10a", "pos/11a", "pos/12a", "pos/13a", "pos/14a", "pos/15a",
 			"pos/20a", "pos/21a", "pos/22a", "pos/20b", "pos/21b", "pos/22b", "pos/30a", "pos/31a", "pos/40a", "pos/41a", "pos/60a" },
+		new[] { "Prefab/mpdf", ":MeshRenderer" },
+		// the minimap (dunMapManager.MiniMap, set in the scene) and its markers
+		new[] { "Scene/minimap", ":dunMinimapManager", "minimap_map:dunMinimapMap,MeshRenderer,MeshFilter", "minimap_pathline:dunMinimapPathLine" },
+		new[] { "Scene/minimap_marker", ":MeshRenderer" },
 		new[] { "Prefab/mpdx000000", "model:Animation", "feet:Animation", "locator_pos" },
 	};
 
@@ -83,6 +87,12 @@ public class DungeonSceneTests
 		{
 			GameObject go = Resources.Load<GameObject>(p[0]);
 			for (int i = 1; i < p.Length; i++) { Path(go, p[i]); }
+			// a renderer draws with a material; a mesh is a quad
+			foreach (Renderer r in go.GetComponentsInChildren<Renderer>(true)) { r.sharedMaterial = new Material(Shader.Find("Diffuse")); }
+			foreach (MeshFilter f in go.GetComponentsInChildren<MeshFilter>(true))
+			{
+				f.sharedMesh = new Mesh { vertices = new Vector3[4], uv = new Vector2[4] };
+			}
 			s_prefabs.Add(go);
 		}
 	}
@@ -98,7 +108,12 @@ public class DungeonSceneTests
 			BuildPrefabs();
 			GameObject cam = Path(new GameObject(bs.gui2D), bs.cam2D);
 			foreach (string p in Panels) { Path(cam, p); }
+			Path(cam, "minimap_camera:Camera,dunMinimapCamera");
 			host(level);
+			GameObject map = Resources.Load<GameObject>("Scene/minimap");
+			dunMinimapManager mm = map.GetComponent<dunMinimapManager>();
+			mm.MinimapPlayer = mm.MinimapMonster = mm.MinimapGate = mm.MinimapTreasureBox = Resources.Load<GameObject>("Scene/minimap_marker");
+			Boot.Find<dunMapManager>("/dungeon/map").MiniMap = map;
 			// the scene's inspector values of the dungeon component (the engine never leaves a serialized class null)
 			Boot.Find<dungeon>("/" + bs.exe).Param.LogColorParam = new dunParamLogColor {
 				m_colorPlayer = Color.white, m_colorEnemy = new Color(1f, 0.3f, 0.3f), m_colorNpc = Color.green, m_colorSpell = new Color(0.3f, 1f, 1f),
