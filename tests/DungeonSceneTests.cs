@@ -18,7 +18,18 @@ public class DungeonSceneTests
 	// relative to /_gui2D/_cam2D, with the NGUI components the code reads there ("path:Comp,Comp").
 	static readonly string[] Panels = {
 		"dungeon/log_win/log/Label_log:UILabel",
-		"dungeon/status_dun",
+		// gold, jewels, stamina, arrows, coffins (dunUIInfoStatus) and the buff slots beside them
+		"dungeon/status_dun/Label_g_num:UILabel", "dungeon/status_dun/Label_wj_num:UILabel", "dungeon/status_dun/Label_st_num:UILabel",
+		"dungeon/status_dun/Label_st_hw:UILabel", "dungeon/status_dun/status_dun_gauge:UISlider",
+		"dungeon/status_dun/status_arrow/Label_coffin_num:UILabel", "dungeon/status_dun/status_coffin/Label_coffin_num:UILabel",
+		"dungeon/status_dun/status_coffin/coffin_ic_ef:UISprite,TweenAlpha", "dungeon/status_dun/g_ic:UISprite",
+		"dungeon/status_dun/wj_ic:UISprite", "dungeon/status_dun/coffin_ic:UISprite",
+		"dungeon/buff/buff_win00/buff_ic:UISprite", "dungeon/buff/buff_win00/Label_buff:UILabel",
+		"dungeon/buff/buff_win01/buff_ic:UISprite", "dungeon/buff/buff_win01/Label_buff:UILabel",
+		"dungeon/buff/buff_win02/buff_ic:UISprite", "dungeon/buff/buff_win02/Label_buff:UILabel",
+		"dungeon/buff/buff_win03/buff_ic:UISprite", "dungeon/buff/buff_win03/Label_buff:UILabel",
+		"dungeon/buff/buff_win04/buff_ic:UISprite", "dungeon/buff/buff_win04/Label_buff:UILabel",
+		"dungeon/buff/buff_win05/buff_ic:UISprite", "dungeon/buff/buff_win05/Label_buff:UILabel",
 		"dungeon/infor_panel",
 		"dungeon/pt_eff_ic",
 		"dungeon/menu_btn",
@@ -108,6 +119,22 @@ public class DungeonSceneTests
 			BuildPrefabs();
 			GameObject cam = Path(new GameObject(bs.gui2D), bs.cam2D);
 			foreach (string p in Panels) { Path(cam, p); }
+			// the six party slots of the face panel (cmnInitFaces.InitParty)
+			for (int i = 0; i < 6; i++)
+			{
+				string slot = "dungeon_menu/pt_win/pt_ic0" + i + "/";
+				foreach (string p in new[] { "face_ic0" + i + ":UITexture,UIEventTrigger", "pt_hp_gauge0" + i + ":UISlider",
+					"pt_hp_gauge0" + i + "/Label_hp0" + i + ":UILabel", "pt_hp_gauge0" + i + "/hp_frame0" + i + ":UISprite",
+					"pt_hp_gauge0" + i + "/hp_gauge_base0" + i + ":UISlider,UISprite", "state_ic0" + i + ":UISprite", "pt_ic_bg:UISprite",
+					"job_ic0" + i + ":UISprite", "pt_ic_frame:UISprite", "juwel_ic0" + i + ":UISprite",
+					"status_ailment_ash:UILabel", "status_ailment_ash/gauge_bg_bk:UISprite", "status_ailment_ash/bg_bk:UISprite",
+					"status_ailment_dead:UILabel", "status_ailment_dead/gauge_bg_bk:UISprite", "status_ailment_dead/bg_bk:UISprite",
+					"status_ailment_stoned:UILabel", "status_ailment_stoned/gauge_bg_bk:UISprite", "status_ailment_stoned/bg_bk:UISprite" })
+				{
+					Path(cam, slot + p);
+				}
+				Path(cam, "dungeon_menu/pt_win/num_0" + (i + 1) + ":UISprite");
+			}
 			Path(cam, "minimap_camera:Camera,dunMinimapCamera");
 			host(level);
 			GameObject map = Resources.Load<GameObject>("Scene/minimap");
