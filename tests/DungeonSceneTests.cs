@@ -39,6 +39,7 @@ public class DungeonSceneTests
 		"dungeon_menu/sys_menu",
 		"dungeon_menu/top_bar_guide",
 		"dungeon_menu/dun_dialog",
+		"dialog/dialog",
 		"dungeon_menu/friend_skill_dialog",
 		"dungeon_menu/map_btn",
 		// the floor banner CreateFloor opens and waits on (dunUIFloorInfo)
@@ -100,12 +101,27 @@ public class DungeonSceneTests
 			for (int i = 1; i < p.Length; i++) { Path(go, p[i]); }
 			// a renderer draws with a material; a mesh is a quad
 			foreach (Renderer r in go.GetComponentsInChildren<Renderer>(true)) { r.sharedMaterial = new Material(Shader.Find("Diffuse")); }
+			// the pedestal's clips (move, turn, reaction, attack: dunUnitPedestal.state2anim), a fifth of a second each
+			foreach (Animation an in go.GetComponentsInChildren<Animation>(true))
+			{
+				foreach (string clip in new[] { "apdx0000", "apdx0001", "apdx0005", "apdx0011" }) { Clip(an, clip, 0.2f); }
+			}
 			foreach (MeshFilter f in go.GetComponentsInChildren<MeshFilter>(true))
 			{
 				f.sharedMesh = new Mesh { vertices = new Vector3[4], uv = new Vector2[4] };
 			}
 			s_prefabs.Add(go);
 		}
+	}
+
+	// An animation clip of a prefab (art: the engine keeps one state per clip).
+	static void Clip(Animation an, string name, float length)
+	{
+		AnimationState st = (AnimationState)Activator.CreateInstance(typeof(AnimationState), true);
+		typeof(AnimationState).GetProperty("name").SetValue(st, name, null);
+		typeof(AnimationState).GetProperty("length").SetValue(st, length, null);
+		var states = (List<AnimationState>)typeof(Animation).GetField("m_States", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(an);
+		states.Add(st);
 	}
 
 	/// <summary>From now on, every DUNGEON scene the host builds gets its panels: a second /_gui2D/_cam2D
@@ -165,14 +181,89 @@ public class DungeonSceneTests
 		Boot.Frames(30);
 	}
 
+	static dunManager Dun { get { return bsSingleton<dunManager>.Instance; } }
+	static dunOpePartyPlayer Player { get { return Dun.Holder.m_player; } }
+
+	// Frames until the floor is built and the dungeon takes input (dunMapManager.IsEnable).
+	static void WaitFloor()
+	{
+		for (int i = 0; i < 600 && !(Dun.MapManager.IsEnable && Player != null); i++) { Boot.Frames(1); }
+		Assert.True(Dun.MapManager.IsEnable, "floor not ready");
+	}
+
+	static GRID_TYPE TypeAt(bsPoint p) { return Dun.MapManager.Simulator.GetGrid(p.X, p.Y).Grid.GetType(); }
+
+	static string At(dunOpeBase o) { return "(" + o.Point.X + "," + o.Point.Y + ")"; }
+
+	// A player input as dunInputAdapter.SetMove builds it, then frames until the party stands still.
+	static void Move(bsPoint to)
+	{
+		Player.InputEvent = new dunEventInpMove { EventId = EventId.INP_MOVE, Serial = Player.Serial, Point = to, Type = dunEventInpMove.TYPE.NORMAL };
+		Settle();
+	}
+
+	static void Settle()
+	{
+		Boot.Frames(2);
+		for (int i = 0; i < 300 && (Player.InputEvent != null || Player.ActionEvent != null); i++) { Boot.Frames(1); }
+		Boot.Frames(5);
+	}
+
+	// The first neighbour (4 directions) of p of the given kind, or p itself.
+	static bsPoint Neighbour(bsPoint p, bool wall)
+	{
+		foreach (bsPoint d in new[] { new bsPoint(0, -1), new bsPoint(1, 0), new bsPoint(0, 1), new bsPoint(-1, 0) })
+		{
+			bsPoint n = new bsPoint(p.X + d.X, p.Y + d.Y);
+			if ((TypeAt(n) == GRID_TYPE.WALL) == wall) { return n; }
+		}
+		return p;
+	}
+
 	[Fact]
 	public void PartyPlacedAtTheStart()
 	{
 		EnterDungeonScene();
-		dunOpePartyPlayer pl = bsSingleton<dunManager>.Instance.Holder.m_player;
-		var ped = bsSingleton<gdTableHolder>.Instance.Pedestal.Item(1);
-		_out.WriteLine("load " + (Resources.Load("Dungeon/blank", typeof(GameObject)) == null) + " " + ((object)Resources.Load("Dungeon/blank", typeof(GameObject)) == null)); _out.WriteLine("ped asset " + ped.m_assetId + " path " + bsSingleton<gdTableHolder>.Instance.Resource.Item(ped.m_assetId).m_path + " -> " + bsResourceManager.LoadSyncDownload<GameObject>(ped.m_assetId));
-		Assert.True(pl != null);
-		_out.WriteLine("start: " + pl.Point.X + "," + pl.Point.Y);
+		WaitFloor();
+		_out.WriteLine("floor " + bsSingleton<gdUserData>.Instance.Dungeon.Floor.m_floorNum + ": party " + At(Player) + " on " + TypeAt(Player.Point)
+			+ ", " + Player.Members.Count + " members");
+		Assert.NotEqual(GRID_TYPE.WALL, TypeAt(Player.Point));
+		Assert.Equal(4, Player.Members.Count);
+	}
+
+	[Fact]
+	public void StepsAndATurn()
+	{
+		EnterDungeonScene();
+		WaitFloor();
+		for (int i = 0; i < 3; i++)
+		{
+			bsPoint from = Player.Point;
+			bsPoint to = Neighbour(from, false);
+			Move(to);
+			_out.WriteLine("step " + i + ": " + from.X + "," + from.Y + " -> " + At(Player) + " (asked " + to.X + "," + to.Y + ")");
+			Assert.Equal(to, Player.Point);
+		}
+		Transform pos = Player.transform.Find("pos");
+		float before = pos.eulerAngles.y;
+		bsPoint side = new bsPoint(Player.Point.X + 1, Player.Point.Y);
+		if (Mathf.RoundToInt(before) == 90) { side = new bsPoint(Player.Point.X - 1, Player.Point.Y); }
+		Player.InputEvent = new dunEventInpTurn { EventId = EventId.INP_TURN, Serial = Player.Serial, Point = side };
+		Settle();
+		_out.WriteLine("turn toward " + side.X + "," + side.Y + ": facing " + before + " -> " + pos.eulerAngles.y + ", still at " + At(Player));
+		Assert.NotEqual(Mathf.RoundToInt(before), Mathf.RoundToInt(pos.eulerAngles.y));
+	}
+
+	[Fact]
+	public void MoveIntoAWallIsRefused()
+	{
+		EnterDungeonScene();
+		WaitFloor();
+		bsPoint from = Player.Point;
+		bsPoint wall = Neighbour(from, true);
+		Assert.NotEqual(from, wall);
+		Move(wall);
+		_out.WriteLine("into wall " + wall.X + "," + wall.Y + ": party " + from.X + "," + from.Y + " -> " + At(Player));
+		Assert.Equal(from, Player.Point);
 	}
 }
