@@ -269,4 +269,40 @@ public class DungeonSceneTests
 		_out.WriteLine("into wall " + wall.X + "," + wall.Y + ": party " + from.X + "," + from.Y + " -> " + At(Player));
 		Assert.Equal(from, Player.Point);
 	}
+
+	// The nearest monster party (Chebyshev distance in squares), or null.
+	static dunOpePartyMonster Nearest(out int dist)
+	{
+		dunOpePartyMonster best = null;
+		dist = int.MaxValue;
+		foreach (dunOpeParty p in Dun.Holder.m_party)
+		{
+			dunOpePartyMonster m = p as dunOpePartyMonster;
+			if (m == null) { continue; }
+			int d = Math.Max(Math.Abs(m.Point.X - Player.Point.X), Math.Abs(m.Point.Y - Player.Point.Y));
+			if (d < dist) { dist = d; best = m; }
+		}
+		return best;
+	}
+
+	[Fact]
+	public void MonstersSpawnAndCloseIn()
+	{
+		EnterDungeonScene();
+		WaitFloor();
+		int before;
+		dunOpePartyMonster m = Nearest(out before);
+		Assert.True(m != null, "no monster party spawned");
+		string from = At(m);
+		// the party steps back and forth on the spot; the monsters take their turns (dunOpePartyMonster.Think)
+		bsPoint home = Player.Point, next = Neighbour(home, false);
+		int after = before;
+		for (int i = 0; i < 6 && after > 1; i++)
+		{
+			Move(i % 2 == 0 ? next : home);
+			Nearest(out after);
+		}
+		_out.WriteLine("monster " + m.name + ": " + from + " -> " + At(m) + ", party at " + At(Player) + ", nearest distance " + before + " -> " + after);
+		Assert.True(after < before, "monsters did not close in");
+	}
 }
