@@ -41,10 +41,138 @@ public class TownShopTests
 		}
 	}
 
-	[Fact]
-	public void Login()
+	/// <summary>Logs in offline and moves to the town, where the shop screens run.</summary>
+	void ToCity()
 	{
 		LoginOffline();
-		Log("gold=" + bsSingleton<LocalUserData>.Instance.UserParam.Data.gold_wallet);
+		bsSingleton<bsSceneManager>.Instance.Request(bsSCENEID.CITY);
+		Boot.Frames(20);
+		Log("scene: " + bsSingleton<bsSceneManager>.Instance.Current);
+	}
+
+	static LocalUserData Local { get { return bsSingleton<LocalUserData>.Instance; } }
+
+	static int Gold { get { return Local.UserParam.Data.gold_wallet; } }
+
+	static int ItemCount(int itemId)
+	{
+		int n = 0;
+		foreach (var r in Local.Item.List)
+		{
+			if (r.master_item_id == itemId) { n += r.count; }
+		}
+		return n;
+	}
+
+	/// <summary>The purchase as the shop's buy runner builds it: one shop row, a count, the bag.</summary>
+	static bsNetReqItemBuy.RequestData BuyRequest(int shopRow, int count)
+	{
+		var row = MvItemUtil.CityItemUtil.GetBuyItem(shopRow, DateTime.Now);
+		var req = new bsNetReqItemBuy.RequestData();
+		req.item_data_array = new List<bsNetReqItemBuy.ItemData> { new bsNetReqItemBuy.ItemData(row.index, count, true) };
+		req.gold_total = row.price * count;
+		return req;
+	}
+
+	[Fact]
+	public void ShopBuyPutsItemInBagAndTakesGold()
+	{
+		ToCity();
+		int gold = Gold;
+		int items = ItemCount(1);
+		Log("buy before: gold=" + gold + " item1=" + items);
+		int code = 0;
+		var net = new cmnNetItemBuy(r => { code = r.header.result; return true; }, BuyRequest(1, 2));
+		Wait(net);
+		Log("buy after: result=" + net.Result + " code=" + code + " gold=" + Gold + " item1=" + ItemCount(1));
+		Assert.Equal(cmnNetBase.RESULT.SUCCESS, net.Result);
+		Assert.Equal(gold - 200, Gold);
+		Assert.Equal(items + 2, ItemCount(1));
+	}
+
+	[Fact]
+	public void ShopBuyWithTooLittleGoldIsRefused()
+	{
+		ToCity();
+		int gold = Gold;
+		int code = 0;
+		var net = new cmnNetItemBuy(r => { code = r.header.result; return false; }, BuyRequest(1, gold / 100 + 1));
+		Boot.Frames(10);
+		Log("buy too dear: code=" + code + " gold " + gold + " -> " + Gold + " item1=" + ItemCount(1));
+		Assert.Equal(Table.eResponseCodeTable.ITEM_BUY_ERROR_GOLD_WALLET_SHORTAGE, code);
+		Assert.Equal(gold, Gold);
+		Assert.Equal(0, ItemCount(1));
+	}
+
+	[Fact]
+	public void NameChangeAndItsErrors()
+	{
+		ToCity();
+		string before = Local.User.user_name;
+		int code = 0;
+		var net = new cmnNetUserNameChange(r => { code = r.header.result; return true; }, "Bob");
+		Wait(net);
+		Log("name: '" + before + "' -> '" + Local.User.user_name + "' result=" + net.Result);
+		Assert.Equal(cmnNetBase.RESULT.SUCCESS, net.Result);
+		Assert.Equal("Bob", Local.User.user_name);
+
+		new cmnNetUserNameChange(r => { code = r.header.result; return false; }, "");
+		Boot.Frames(10);
+		Log("empty name: code=" + code + " name='" + Local.User.user_name + "'");
+		Assert.Equal(Table.eResponseCodeTable.USER_NAME_CHANGE_ERROR_USER_NAME_NONE, code);
+		new cmnNetUserNameChange(r => { code = r.header.result; return false; }, new string('x', 40));
+		Boot.Frames(10);
+		Log("long name: code=" + code + " name='" + Local.User.user_name + "'");
+		Assert.Equal(Table.eResponseCodeTable.USER_NAME_CHANGE_ERROR_USER_NAME_OVER, code);
+		Assert.Equal("Bob", Local.User.user_name);
+	}
+
+	static string Flags()
+	{
+		string s = "";
+		foreach (var r in Local.TutorialFlag.List)
+		{
+			s += "[off=" + r.bit_offset + " bits=" + Convert.ToString(r.bit_flag, 2) + "]";
+		}
+		return s;
+	}
+
+	[Fact]
+	public void TutorialFlagsAreSet()
+	{
+		ToCity();
+		string before = Flags();
+		var net = new cmnNetTutorial(r => true, new List<int> { 1, 2, 3 });
+		Wait(net);
+		Log("tutorial flags: " + before + " -> " + Flags() + " result=" + net.Result);
+		Assert.Equal(cmnNetBase.RESULT.SUCCESS, net.Result);
+		Assert.NotEqual(before, Flags());
+	}
+
+	[Fact]
+	public void GiftDelete()
+	{
+		ToCity();
+		int before = Local.Gift.List.Count;
+		var net = new cmnNetGiftDelete(r => true);
+		Wait(net);
+		Log("gifts: " + before + " -> " + Local.Gift.List.Count + " result=" + net.Result);
+		Assert.Equal(cmnNetBase.RESULT.SUCCESS, net.Result);
+	}
+
+	[Fact]
+	public void EnterDungeonMovesToDungeonScene()
+	{
+		ToCity();
+		long partyId = bsSingleton<gdUserData>.Instance.Party.Info[0].party_id;
+		int code = 0;
+		var net = new cmnNetDungeon(r => { code = r.header.result; return true; }, 0, 1, partyId);
+		Wait(net);
+		Log("dungeon insert: result=" + net.Result + " code=" + code + " recId=" + bsSingleton<gdUserData>.Instance.Dungeon.RecId);
+		Assert.Equal(cmnNetBase.RESULT.SUCCESS, net.Result);
+		cityMain.GetInstance().StartCoroutine(cityMain.GetInstance().ChangeScene(bsSCENEID.DUNGEON));
+		Boot.Frames(60);
+		Log("scene: " + bsSingleton<bsSceneManager>.Instance.Current + " level=" + Application.loadedLevelName);
+		Assert.Equal(bsSCENEID.DUNGEON, bsSingleton<bsSceneManager>.Instance.Current);
 	}
 }
