@@ -104,6 +104,67 @@ public class TownShopTests
 		Assert.Equal(0, ItemCount(1));
 	}
 
+	/// <summary>Buys count of shop row 1 (item 1) into the bag and returns its record.</summary>
+	UserDataTbResultProtocol.USER_DATA_RECORD_item BuyItem1(int count)
+	{
+		var net = new cmnNetItemBuy(r => true, BuyRequest(1, count));
+		Wait(net);
+		Assert.Equal(cmnNetBase.RESULT.SUCCESS, net.Result);
+		return Local.Item.List.Find(r => r.master_item_id == 1);
+	}
+
+	[Fact]
+	public void SellGivesTheShopsSellPrice()
+	{
+		ToCity();
+		var item = BuyItem1(1);
+		int gold = Gold;
+		// The sale screen's sum: the row's sell price for each entry.
+		int price = MvItemUtil.CityItemUtil.GetSellPriceForItem(bsSingleton<gdTableHolder>.Instance.BoltacItemList.Item(1, "itemID"), 1, gdUserDataCommon.Item.TYPE.ITEM);
+		var req = new bsNetReqItemSell.RequestData();
+		req.item_data_array = new List<bsNetReqItemSell.ItemData> { new bsNetReqItemSell.ItemData(item.id, 1) };
+		req.chara_equip_id_array = new List<long>();
+		req.gold_total = price;
+		var net = new cmnNetItemSell(r => true, req);
+		Wait(net);
+		Log("sell: gold " + gold + " -> " + Gold + " item1 " + 1 + " -> " + ItemCount(1) + " result=" + net.Result);
+		Assert.Equal(cmnNetBase.RESULT.SUCCESS, net.Result);
+		Assert.Equal(gold + price, Gold);
+		Assert.Equal(0, ItemCount(1));
+
+		// A total that differs from the shop's own sum is refused.
+		item = BuyItem1(1);
+		gold = Gold;
+		int code = 0;
+		req.item_data_array = new List<bsNetReqItemSell.ItemData> { new bsNetReqItemSell.ItemData(item.id, 1) };
+		req.gold_total = price + 1;
+		new cmnNetItemSell(r => { code = r.header.result; return false; }, req);
+		Boot.Frames(10);
+		Log("sell wrong total: code=" + code + " gold " + gold + " -> " + Gold);
+		Assert.Equal(Table.eResponseCodeTable.ITEM_SELL_ERROR_GOLD_TOTAL_INVALID, code);
+		Assert.Equal(gold, Gold);
+	}
+
+	[Fact]
+	public void StoragePutsItemInCloakroom()
+	{
+		ToCity();
+		var item = BuyItem1(1);
+		int bag = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().ITEM_LOCATION_TYPE_TOWN_BAGGAGE;
+		int cloak = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().ITEM_LOCATION_TYPE_CLOAKROOM;
+		Log("storage before: item " + item.id + " location=" + item.location_type + " (bag=" + bag + ", cloakroom=" + cloak + ")");
+		var req = new bsNetReqItemCloakroom.RequestData();
+		req.is_put = true;
+		req.item_data_array = new List<bsNetReqItemCloakroom.ItemData> { new bsNetReqItemCloakroom.ItemData(item.id, 1) };
+		req.chara_equip_id_array = new List<long>();
+		var net = new cmnNetItemCloakroom(r => true, req);
+		Wait(net);
+		var after = Local.Item.List.Find(r => r.master_item_id == 1);
+		Log("storage after: location=" + after.location_type + " result=" + net.Result);
+		Assert.Equal(cmnNetBase.RESULT.SUCCESS, net.Result);
+		Assert.Equal(cloak, after.location_type);
+	}
+
 	[Fact]
 	public void NameChangeAndItsErrors()
 	{
@@ -164,7 +225,7 @@ public class TownShopTests
 	public void EnterDungeonMovesToDungeonScene()
 	{
 		ToCity();
-		long partyId = bsSingleton<gdUserData>.Instance.Party.Info[0].party_id;
+		long partyId = Local.Party.List[0].id;
 		int code = 0;
 		var net = new cmnNetDungeon(r => { code = r.header.result; return true; }, 0, 1, partyId);
 		Wait(net);
