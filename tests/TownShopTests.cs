@@ -166,6 +166,42 @@ public class TownShopTests
 	}
 
 	[Fact]
+	public void BagExtensionRaisesTheBagLimit()
+	{
+		ToCity();
+		int bag = Local.UserMax.Data.item_baggage_max;
+		var goods = bsSingleton<gdTableHolder>.Instance.GoodsExtension.Item(1);
+		Log("extension before: bag max=" + bag + " jewels=" + Local.UserParam.Data.jewel_wallet);
+		var net = new cmnNetExtensionBuy(r => true, 1, goods.m_price);
+		Wait(net);
+		Log("extension after: bag max=" + Local.UserMax.Data.item_baggage_max + " jewels=" + Local.UserParam.Data.jewel_wallet + " result=" + net.Result);
+		Assert.Equal(cmnNetBase.RESULT.SUCCESS, net.Result);
+		Assert.Equal(bag + goods.m_count, Local.UserMax.Data.item_baggage_max);
+
+		// A price other than the goods row's is refused.
+		int code = 0;
+		new cmnNetExtensionBuy(r => { code = r.header.result; return false; }, 1, goods.m_price + 1);
+		Boot.Frames(10);
+		Log("extension wrong price: code=" + code + " bag max=" + Local.UserMax.Data.item_baggage_max);
+		Assert.Equal(Table.eResponseCodeTable.EXTENSION_BUY_ERROR_JEWEL_INVALID, code);
+		Assert.Equal(bag + goods.m_count, Local.UserMax.Data.item_baggage_max);
+	}
+
+	[Fact]
+	public void DungeonPointRecoverRefusedWhenFull()
+	{
+		ToCity();
+		var dun = Local.UserDungeon.Data;
+		Log("dp before: " + dun.dun_point_cur + "/" + dun.dun_point_max);
+		int price = bsSingleton<gdTableHolder>.Instance.GoodsRelief.GetList()[0].m_price;
+		int code = 0;
+		new cmnNetDungeonPointRecover(r => { code = r.header.result; return false; }, price);
+		Boot.Frames(10);
+		Log("dp recover at full: code=" + code + " dp=" + Local.UserDungeon.Data.dun_point_cur);
+		Assert.Equal(Table.eResponseCodeTable.DP_RECOVER_ERROR_DP_MAX, code);
+	}
+
+	[Fact]
 	public void NameChangeAndItsErrors()
 	{
 		ToCity();

@@ -157,6 +157,7 @@ namespace Table
 		Param Copy(ParamSeri i)
 		{
 			return new Param(){
+		      		  m_KeyLabel = i.m_KeyLabel ,
 		      		  m_KeyReference = TableFunc.MvTableFunc.ConvProxyChar(i.m_KeyReference) ,
 		      		  m_price = i.m_price ,
 		      		  m_salePrice = i.m_salePrice ,
