@@ -246,15 +246,70 @@ public class TownShopTests
 		Assert.NotEqual(before, Flags());
 	}
 
+	static string Gifts()
+	{
+		string s = "";
+		foreach (var g in Local.Gift.List)
+		{
+			s += "[id=" + g.id + " type=" + g.gift_type + " contents=" + g.contents_type + " var=" + g.variable_id + " x" + g.count + (g.is_received != 0 ? " received" : "") + "]";
+		}
+		return s;
+	}
+
 	[Fact]
-	public void GiftDelete()
+	public void HomeMailThenGiftReceiveAndDelete()
 	{
 		ToCity();
-		int before = Local.Gift.List.Count;
-		var net = new cmnNetGiftDelete(r => true);
+		Log("home before: gifts=" + Gifts() + " login bonus rows=" + Local.LoginBonus.List.Count + " achievement flags=" + Local.AchievementFlag.List.Count + " counters=" + Local.AchieveTypeCounter.List.Count);
+		cmnNetMailReceive.ClearTimeLastRequest();
+		var mail = new cmnNetMailReceive();
+		Wait(mail);
+		Log("home after: result=" + mail.Result + " gifts=" + Gifts() + " login bonus rows=" + Local.LoginBonus.List.Count + " achievement flags=" + Local.AchievementFlag.List.Count + " counters=" + Local.AchieveTypeCounter.List.Count);
+		Assert.Equal(cmnNetBase.RESULT.SUCCESS, mail.Result);
+		Assert.NotEmpty(Local.Gift.List);
+
+		var gift = Local.Gift.List[0];
+		int gold = Gold;
+		int jewel = Local.UserParam.Data.jewel_wallet;
+		var recv = new cmnNetGiftReceive(r => true, new bsNetReqGiftReceive.RequestData { gift_id = gift.id });
+		Wait(recv);
+		Log("gift receive: result=" + recv.Result + " gold " + gold + " -> " + Gold + " jewels " + jewel + " -> " + Local.UserParam.Data.jewel_wallet + " gifts=" + Gifts());
+		Assert.Equal(cmnNetBase.RESULT.SUCCESS, recv.Result);
+		Assert.NotEqual(0, Local.Gift.List.Find(g => g.id == gift.id).is_received);
+
+		var del = new cmnNetGiftDelete(r => true);
+		Wait(del);
+		Log("gift delete: result=" + del.Result + " gifts=" + Gifts());
+		Assert.Equal(cmnNetBase.RESULT.SUCCESS, del.Result);
+		Assert.Null(Local.Gift.List.Find(g => g.id == gift.id));
+	}
+
+	[Fact]
+	public void IdentifyAnUnknownItem()
+	{
+		ToCity();
+		var item = BuyItem1(1);
+		// As the dungeon leaves a found item: not yet identified.
+		int unknown = 1 << bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstItemStatusTable_a().UNKNOWN;
+		int fee = MvItemUtil.CityItemUtil.GetAppraisalFeePriceForItem(null, 1, gdUserDataCommon.Item.TYPE.ITEM);
+
+		// An item already known is refused.
+		int code = 0;
+		new cmnNetItemJudgment(r => { code = r.header.result; return false; }, new bsNetReqItemJudgment.ItemData { item_id = item.id, gold = fee }, gdUserDataCommon.Item.TYPE.ITEM);
+		Boot.Frames(10);
+		Log("identify known item: code=" + code);
+		Assert.Equal(Table.eResponseCodeTable.ITEM_JUDGMENT_ERROR_ITEM_INVALID, code);
+
+		item.state_flag |= unknown;
+		int gold = Gold;
+		Log("identify before: state=" + item.state_flag + " gold=" + gold + " fee=" + fee);
+		var net = new cmnNetItemJudgment(r => true, new bsNetReqItemJudgment.ItemData { item_id = item.id, gold = fee }, gdUserDataCommon.Item.TYPE.ITEM);
 		Wait(net);
-		Log("gifts: " + before + " -> " + Local.Gift.List.Count + " result=" + net.Result);
+		var after = Local.Item.List.Find(r => r.id == item.id);
+		Log("identify after: result=" + net.Result + " state=" + after.state_flag + " gold=" + Gold);
 		Assert.Equal(cmnNetBase.RESULT.SUCCESS, net.Result);
+		Assert.Equal(0, after.state_flag & unknown);
+		Assert.Equal(gold - fee, Gold);
 	}
 
 	[Fact]
