@@ -127,8 +127,9 @@ public class LocalUserData : bsSingleton<LocalUserData>
 		reference.update_date = now;
 		UserReference.Sync(reference);
 
-		// パーティは party_max 個 (番号は0から)
+		// パーティは party_max 個 (番号は0から)、それぞれにメンバーの席
 		List<USER_DATA_RECORD_party> parties = new List<USER_DATA_RECORD_party>();
+		List<USER_DATA_RECORD_party_member> members = new List<USER_DATA_RECORD_party_member>();
 		for (int i = 0; i < INIT_PARTY_MAX; ++i)
 		{
 			USER_DATA_RECORD_party party = new USER_DATA_RECORD_party();
@@ -138,8 +139,22 @@ public class LocalUserData : bsSingleton<LocalUserData>
 			party.insert_date = now;
 			party.update_date = now;
 			parties.Add(party);
+			// 席はパーティごとに6つ、空き (chara_id -1) で作る
+			for (int j = 0; j < 6; ++j)
+			{
+				USER_DATA_RECORD_party_member member = new USER_DATA_RECORD_party_member();
+				member.id = i * 6 + j + 1;
+				member.user_id = user_id;
+				member.party_id = party.id;
+				member.member_no = j;
+				member.chara_id = -1;
+				member.insert_date = now;
+				member.update_date = now;
+				members.Add(member);
+			}
 		}
 		Party.Sync(parties);
+		PartyMember.Sync(members);
 
 		// チュートリアルは何も済んでいない
 		TutorialFlag.Clear();

@@ -99,4 +99,109 @@ public class TownPartyTests
 		Assert.Equal(R.CHARA_GACHA_ERROR_DICE, code);
 		Assert.Empty(Local.Chara.List);
 	}
+
+	[Fact]
+	public void TrainingStrengthensWithAMaterialChara()
+	{
+		Login();
+		var ids = Draw(2);
+		var baseChara = Local.Chara.GetById(ids[0]);
+		int cost = baseChara.level * bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().STRENGTHEN_COST_BASE * 1;
+		m_out.WriteLine("before: " + Jewels() + " base " + Chara(baseChara) + " material " + Chara(Local.Chara.GetById(ids[1])));
+		int exp = baseChara.exp, gold = Local.UserParam.Data.gold_wallet;
+		var req = new bsNetReqStrengthenPromotion.RequestData { is_promotion = false, base_chara_id = ids[0], material_chara_id_array = new System.Collections.Generic.List<long> { ids[1] }, gold_total = cost };
+		Assert.Equal(1, Run<Message.StrengthenPromotionResultProtocol>(cb => new cmnNetStrengthenPromotion(r => cb(r), req)));
+		baseChara = Local.Chara.GetById(ids[0]);
+		m_out.WriteLine("after strengthen: " + Jewels() + " base " + Chara(baseChara) + " charas=" + Local.Chara.List.Count);
+		Assert.Null(Local.Chara.GetById(ids[1]));
+		Assert.True(baseChara.exp > exp || baseChara.level > 1);
+		Assert.Equal(gold - cost, Local.UserParam.Data.gold_wallet);
+
+		// Too little gold sent for the cost: the code's own error, nothing spent.
+		var ids2 = Draw(1);
+		req = new bsNetReqStrengthenPromotion.RequestData { is_promotion = false, base_chara_id = ids[0], material_chara_id_array = new System.Collections.Generic.List<long> { ids2[0] }, gold_total = cost - 1 };
+		int code = Run<Message.StrengthenPromotionResultProtocol>(cb => new cmnNetStrengthenPromotion(r => cb(r), req));
+		m_out.WriteLine("strengthen for " + (cost - 1) + " gold: result=" + code + " " + Jewels());
+		Assert.Equal(R.STRENGTHEN_PROMOTION_ERROR_GOLD_TOTAL_INVALID, code);
+		Assert.NotNull(Local.Chara.GetById(ids2[0]));
+	}
+
+	[Fact]
+	public void TrainingChangesClass()
+	{
+		Login();
+		var id = Draw(1)[0];
+		var c = Local.Chara.GetById(id);
+		int job = c.job == Table.eJobTable.PRIEST ? Table.eJobTable.FIGHTER : Table.eJobTable.PRIEST;
+		var cst = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable();
+		int price = (int)(cst.CLASS_CHANGE_COST_BASE * bsSingleton<gdTableHolder>.Instance.Rarity.Item(c.rarity).m_classCngCostRate * bsSingleton<gdTableHolder>.Instance.Job.Item(job).m_classCngCostRate);
+		Local.UserParam.AddGold(price);
+		m_out.WriteLine("before: " + Jewels() + " " + Chara(c));
+		int code = Run<BaseResultProtocol>(cb => new cmnNetClassChange(r => cb(r), new bsNetReqClassChange.RequestData { chara_id = id, job_id = Table.eJobTable.MAGICIAN, gold = price }));
+		m_out.WriteLine("to magician (iq " + c.iq + "): result=" + code);
+		Assert.Equal(R.CLASSCHANGE_ERROR_CHARACTERISTIC_INVALID, code);
+		code = Run<BaseResultProtocol>(cb => new cmnNetClassChange(r => cb(r), new bsNetReqClassChange.RequestData { chara_id = id, job_id = job, gold = price }));
+		c = Local.Chara.GetById(id);
+		m_out.WriteLine("after class change: result=" + code + " " + Jewels() + " " + Chara(c));
+		Assert.Equal(1, code);
+		Assert.Equal(job, c.job);
+		Assert.Equal(job, bsSingleton<gdTableHolder>.Instance.Figure.Item(c.master_figure_id).m_job);
+	}
+
+	[Fact]
+	public void PartyFormsRenamesAndSells()
+	{
+		Login();
+		var ids = Draw(2);
+		var party = bsSingleton<gdUserData>.Instance.Party.Info[0];
+		m_out.WriteLine("before: party " + party.party_id + " = [" + string.Join(",", party.CharaId) + "] members=" + Local.PartyMember.List.Count);
+		party.CharaId.Clear();
+		party.CharaId.Add(ids[1]);
+		Assert.Equal(1, Run<PartyFormationResultProtocol>(cb => new cmnNetPartyFormation((r, n) => cb(r))));
+		var members = Local.PartyMember.List.Where(m => m.party_id == party.party_id && m.chara_id == ids[1]).ToList();
+		m_out.WriteLine("after formation: party " + party.party_id + " members " + string.Join(",", Local.PartyMember.List.Where(m => m.party_id == party.party_id).Select(m => m.member_no + ":" + m.chara_id)));
+		Assert.Single(members);
+
+		Assert.Equal(1, Run<BaseResultProtocol>(cb => new cmnNetCharaNameChange(r => cb(r), ids[0], "Gunnar")));
+		m_out.WriteLine("after rename: " + Chara(Local.Chara.GetById(ids[0])));
+		Assert.Equal("Gunnar", Local.Chara.GetById(ids[0]).name);
+		Assert.Equal("Gunnar", bsSingleton<gdUserData>.Instance.Character.Character[ids[0]].name);
+		int code = Run<BaseResultProtocol>(cb => new cmnNetCharaNameChange(r => cb(r), ids[0], new string('x', 64)));
+		m_out.WriteLine("rename to 64 letters: result=" + code);
+		Assert.Equal(R.CHARA_NAME_CHANGE_ERROR_CHARA_NAME_OVER, code);
+
+		int price = CharaUtil.CalcSellPrice(Local.Chara.GetById(ids[0]));
+		int gold = Local.UserParam.Data.gold_wallet;
+		code = Run<CharaSellResultProtocol>(cb => new cmnNetCharaSell(r => cb(r), ids[0], price + 1));
+		m_out.WriteLine("sell for " + (price + 1) + ": result=" + code);
+		Assert.Equal(R.CHARA_SELL_ERROR_GOLD_TOTAL_INVALID, code);
+		Assert.Equal(1, Run<CharaSellResultProtocol>(cb => new cmnNetCharaSell(r => cb(r), ids[0], price)));
+		m_out.WriteLine("after sale for " + price + ": " + Jewels() + " charas=" + Local.Chara.List.Count);
+		Assert.Equal(gold + price, Local.UserParam.Data.gold_wallet);
+		Assert.Null(Local.Chara.GetById(ids[0]));
+		code = Run<CharaSellResultProtocol>(cb => new cmnNetCharaSell(r => cb(r), ids[1], CharaUtil.CalcSellPrice(Local.Chara.GetById(ids[1]))));
+		m_out.WriteLine("sell the last chara: result=" + code);
+		Assert.Equal(R.CHARA_SELL_ERROR_LAST_ONE, code);
+	}
+
+	[Fact]
+	public void PartyTreatsAStonedChara()
+	{
+		Login();
+		var id = Draw(1)[0];
+		var c = Local.Chara.GetById(id);
+		c.state_flag |= 1L << Table.eStatusTable.STONE;	// turned to stone in a dungeon
+		int price = 100 * c.level;	// the STONE row's base price times the level
+		Local.UserParam.RemoveGold(Local.UserParam.Data.gold_wallet - price + 1);
+		m_out.WriteLine("before: " + Jewels() + " state=" + c.state_flag);
+		int code = Run<TreatmentResultProtocol>(cb => new cmnNetTreatment(r => cb(r), id, price, 0, -1, -1));
+		m_out.WriteLine("treatment with " + Local.UserParam.Data.gold_wallet + " gold: result=" + code);
+		Assert.Equal(R.ERROR, code);
+		Local.UserParam.AddGold(price);
+		Assert.Equal(1, Run<TreatmentResultProtocol>(cb => new cmnNetTreatment(r => cb(r), id, price, 0, -1, -1)));
+		c = Local.Chara.GetById(id);
+		m_out.WriteLine("after treatment: " + Jewels() + " state=" + c.state_flag);
+		Assert.Equal(price - 1, Local.UserParam.Data.gold_wallet);
+		Assert.Equal(0L, c.state_flag & (1L << Table.eStatusTable.STONE));
+	}
 }
