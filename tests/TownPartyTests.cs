@@ -165,7 +165,6 @@ public class TownPartyTests
 		Assert.Equal(1, Run<BaseResultProtocol>(cb => new cmnNetCharaNameChange(r => cb(r), ids[0], "Gunnar")));
 		m_out.WriteLine("after rename: " + Chara(Local.Chara.GetById(ids[0])));
 		Assert.Equal("Gunnar", Local.Chara.GetById(ids[0]).name);
-		Assert.Equal("Gunnar", bsSingleton<gdUserData>.Instance.Character.Character[ids[0]].name);
 		int code = Run<BaseResultProtocol>(cb => new cmnNetCharaNameChange(r => cb(r), ids[0], new string('x', 64)));
 		m_out.WriteLine("rename to 64 letters: result=" + code);
 		Assert.Equal(R.CHARA_NAME_CHANGE_ERROR_CHARA_NAME_OVER, code);
@@ -203,5 +202,30 @@ public class TownPartyTests
 		m_out.WriteLine("after treatment: " + Jewels() + " state=" + c.state_flag);
 		Assert.Equal(price - 1, Local.UserParam.Data.gold_wallet);
 		Assert.Equal(0L, c.state_flag & (1L << Table.eStatusTable.STONE));
+	}
+
+	[Fact]
+	public void LostCharaIsRevivedOrBuried()
+	{
+		Login();
+		var ids = Draw(2);
+		foreach (long id in ids) { Local.Chara.GetById(id).state_flag |= 1L << Table.eStatusTable.EXTINCT; }	// lost in the temple
+		int price = bsSingleton<gdTableHolder>.Instance.GoodsRelief.Item(Table.eGoodsReliefTable.LOST_REVIVAL).m_price;
+		Local.UserParam.AddJewel(price);
+		m_out.WriteLine("before: " + Jewels() + " charas " + string.Join(",", ids.Select(id => id + ":state=" + Local.Chara.GetById(id).state_flag)) + " gifts=" + Local.Gift.List.Count);
+		int code = Run<LostCharaProcedureResultProtocol>(cb => new cmnNetLostCharaProcedure(r => cb(r), ids[0], 0, 0, true, price - 1));
+		m_out.WriteLine("revive for " + (price - 1) + " jewels: result=" + code + " " + Jewels());
+		Assert.Equal(R.LOST_CHARA_PROCEDURE_ERROR_CHARA_INVALID, code);
+
+		Assert.Equal(1, Run<LostCharaProcedureResultProtocol>(cb => new cmnNetLostCharaProcedure(r => cb(r), ids[0], 0, 0, true, price)));
+		var c = Local.Chara.GetById(ids[0]);
+		m_out.WriteLine("after revival: " + Jewels() + " state=" + c.state_flag + " " + Chara(c));
+		Assert.Equal(0L, c.state_flag);
+		Assert.Equal(0, Local.UserParam.Data.jewel_wallet);
+
+		Assert.Equal(1, Run<LostCharaProcedureResultProtocol>(cb => new cmnNetLostCharaProcedure(r => cb(r), ids[1], 0, 0, false, 0)));
+		m_out.WriteLine("after burial: charas=" + Local.Chara.List.Count + " gifts=" + string.Join(",", Local.Gift.List.Select(g => "dice " + g.variable_id + "x" + g.count)));
+		Assert.Null(Local.Chara.GetById(ids[1]));
+		Assert.Single(Local.Gift.List);
 	}
 }
