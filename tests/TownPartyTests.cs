@@ -155,8 +155,7 @@ public class TownPartyTests
 		var ids = Draw(2);
 		var party = bsSingleton<gdUserData>.Instance.Party.Info[0];
 		m_out.WriteLine("before: party " + party.party_id + " = [" + string.Join(",", party.CharaId) + "] members=" + Local.PartyMember.List.Count);
-		party.CharaId.Clear();
-		party.CharaId.Add(ids[1]);
+		party.CharaId[0] = ids[1];	// the formation screen puts the chara in the first slot
 		Assert.Equal(1, Run<PartyFormationResultProtocol>(cb => new cmnNetPartyFormation((r, n) => cb(r))));
 		var members = Local.PartyMember.List.Where(m => m.party_id == party.party_id && m.chara_id == ids[1]).ToList();
 		m_out.WriteLine("after formation: party " + party.party_id + " members " + string.Join(",", Local.PartyMember.List.Where(m => m.party_id == party.party_id).Select(m => m.member_no + ":" + m.chara_id)));
