@@ -227,4 +227,35 @@ public class TownPartyTests
 		Assert.Null(Local.Chara.GetById(ids[1]));
 		Assert.Single(Local.Gift.List);
 	}
+
+	[Fact]
+	public void PartyUnequipsAndEquipsAWeapon()
+	{
+		Login();
+		long id = Draw(1)[0];
+		var cst = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable();
+		var sword = Local.CharaEquip.GetByCharaId(id).Single();	// the figure's own weapon
+		long swordId = sword.id;
+		Func<string> gear = () => string.Join(",", Local.CharaEquip.List.Select(e => "equip " + e.id + " weapon=" + e.master_tb_id + " chara=" + e.chara_id + " part=" + e.part_type + " location=" + e.location_type));
+		m_out.WriteLine("before: " + gear());
+		var none = new bsNetReqCharaEquipChange.CharaEquipAttach { chara_id = id };
+		var toBag = new bsNetReqCharaEquipChange.CharaEquipDetach { equip_id = swordId, location_type = cst.ITEM_LOCATION_TYPE_TOWN_BAGGAGE };
+		Assert.Equal(1, Run<CharaEquipChangeResultProtocol>(cb => new cmnNetCharaEquipChange(r => cb(r), new System.Collections.Generic.List<bsNetReqCharaEquipChange.CharaEquipAttach> { none }, new System.Collections.Generic.List<bsNetReqCharaEquipChange.CharaEquipDetach> { toBag })));
+		m_out.WriteLine("after unequip: " + gear());
+		Assert.Empty(Local.CharaEquip.GetByCharaId(id));
+		Assert.Equal(cst.ITEM_LOCATION_TYPE_TOWN_BAGGAGE, Local.CharaEquip.List.Single(e => e.id == swordId).location_type);
+
+		var both = new bsNetReqCharaEquipChange.CharaEquipAttach { chara_id = id, right_hand_equip_id = swordId, left_hand_equip_id = swordId };
+		int code = Run<CharaEquipChangeResultProtocol>(cb => new cmnNetCharaEquipChange(r => cb(r), new System.Collections.Generic.List<bsNetReqCharaEquipChange.CharaEquipAttach> { both }, new System.Collections.Generic.List<bsNetReqCharaEquipChange.CharaEquipDetach>()));
+		m_out.WriteLine("one sword in both hands: result=" + code);
+		Assert.Equal(R.CHARA_EQUIP_CHANGE_ERROR_DUPLICATE, code);
+
+		var right = new bsNetReqCharaEquipChange.CharaEquipAttach { chara_id = id, right_hand_equip_id = swordId };
+		Assert.Equal(1, Run<CharaEquipChangeResultProtocol>(cb => new cmnNetCharaEquipChange(r => cb(r), new System.Collections.Generic.List<bsNetReqCharaEquipChange.CharaEquipAttach> { right }, new System.Collections.Generic.List<bsNetReqCharaEquipChange.CharaEquipDetach>())));
+		m_out.WriteLine("after equip: " + gear());
+		sword = Local.CharaEquip.GetByCharaId(id).Single();
+		Assert.Equal(swordId, sword.id);
+		Assert.Equal(cst.EQUIP_PART_TYPE_RIGHT_HAND, sword.part_type);
+		Assert.Equal(cst.ITEM_LOCATION_TYPE_EQUIP, sword.location_type);
+	}
 }
