@@ -193,7 +193,7 @@ public class TownShopTests
 		ToCity();
 		var dun = Local.UserDungeon.Data;
 		Log("dp before: " + dun.dun_point_cur + "/" + dun.dun_point_max);
-		int price = bsSingleton<gdTableHolder>.Instance.GoodsRelief.GetList()[0].m_price;
+		int price = bsSingleton<gdTableHolder>.Instance.GoodsRelief.GetList().Find(g => g.m_KeyLabel == "DUNGEON_POINT_RECOVER").m_price;
 		int code = 0;
 		new cmnNetDungeonPointRecover(r => { code = r.header.result; return false; }, price);
 		Boot.Frames(10);
@@ -310,6 +310,25 @@ public class TownShopTests
 		Assert.Equal(cmnNetBase.RESULT.SUCCESS, net.Result);
 		Assert.Equal(0, after.state_flag & unknown);
 		Assert.Equal(gold - fee, Gold);
+	}
+
+	[Fact]
+	public void DungeonListOfACategory()
+	{
+		ToCity();
+		int level = bsSingleton<gdUserData>.Instance.Common.Level;
+		MvCityUiDunData.DunCateObj cate;
+		bool ok = MvCityUiDunData.cityUiDunData.GetDunCateData(14, level, out cate);
+		Log("dungeon list: category 14 at level " + level + " ok=" + ok + " dungeons=" + (cate == null ? 0 : cate.listDunInfo.Count));
+		Assert.True(ok);
+		Assert.NotEmpty(cate.listDunInfo);
+		foreach (var d in cate.listDunInfo)
+		{
+			Log("  dungeon " + d.dungeonId + " '" + d.dunName + "' dp=" + d.costDp + " type=" + d.netDungeonParam.dungeonType);
+		}
+		// A category past the table is not shown.
+		Assert.False(MvCityUiDunData.cityUiDunData.GetDunCateData(bsSingleton<gdTableHolder>.Instance.DungeonCate.Count(), level, out cate));
+		Assert.Null(cate);
 	}
 
 	[Fact]
