@@ -331,19 +331,37 @@ public class TownShopTests
 		Assert.Null(cate);
 	}
 
+	/// <summary>Scouts one chara (dice bought with jewels given first) and forms it into the first party, as the
+	/// scout and formation screens do; returns the party id.</summary>
+	long FormParty()
+	{
+		Local.UserParam.AddJewel(50);
+		var buy = new bsNetReqDiceBuy.RequestData { dice_data_array = new List<bsNetReqDiceBuy.DiceData> { new bsNetReqDiceBuy.DiceData { master_dice_id = 2, count = 1 } }, jewel_total = 50 };
+		Wait(new cmnNetDiceBuy(r => true, buy));
+		Wait(new cmnNetCharaGacha(r => true, new bsNetReqCharaGacha.RequestData { master_gacha_id = 1, master_dice_id = 2 }));
+		var party = bsSingleton<gdUserData>.Instance.Party.Info[0];
+		party.CharaId[0] = Local.Chara.List[0].id;
+		Wait(new cmnNetPartyFormation((r, n) => true));
+		return party.party_id;
+	}
+
 	[Fact]
 	public void EnterDungeonMovesToDungeonScene()
 	{
 		ToCity();
-		long partyId = Local.Party.List[0].id;
+		long partyId = FormParty();
+		MvCityUiDunData.DunCateObj cate;
+		MvCityUiDunData.cityUiDunData.GetDunCateData(14, bsSingleton<gdUserData>.Instance.Common.Level, out cate);
+		var dun = cate.listDunInfo[0].netDungeonParam;
+		Log("dungeon before: scene=" + bsSingleton<bsSceneManager>.Instance.Current + " dp=" + Local.UserDungeon.Data.dun_point_cur + " party " + partyId + " charas=" + Local.Chara.List.Count);
 		int code = 0;
-		var net = new cmnNetDungeon(r => { code = r.header.result; return true; }, 0, 1, partyId);
+		var net = new cmnNetDungeon(r => { code = r.header.result; return true; }, dun.dungeonType, dun.dungeonId, partyId);
 		Wait(net);
-		Log("dungeon insert: result=" + net.Result + " code=" + code + " recId=" + bsSingleton<gdUserData>.Instance.Dungeon.RecId);
+		Log("dungeon insert: result=" + net.Result + " code=" + code + " recId=" + bsSingleton<gdUserData>.Instance.Dungeon.RecId + " dp=" + Local.UserDungeon.Data.dun_point_cur);
 		Assert.Equal(cmnNetBase.RESULT.SUCCESS, net.Result);
 		cityMain.GetInstance().StartCoroutine(cityMain.GetInstance().ChangeScene(bsSCENEID.DUNGEON));
 		Boot.Frames(60);
-		Log("scene: " + bsSingleton<bsSceneManager>.Instance.Current + " level=" + Application.loadedLevelName);
+		Log("scene after: " + bsSingleton<bsSceneManager>.Instance.Current + " level=" + Application.loadedLevelName);
 		Assert.Equal(bsSCENEID.DUNGEON, bsSingleton<bsSceneManager>.Instance.Current);
 	}
 }
