@@ -166,6 +166,22 @@ public class TownShopTests
 	}
 
 	[Fact]
+	public void BuffEffectBuyAddsItsChara()
+	{
+		ToCity();
+		var goods = bsSingleton<gdTableHolder>.Instance.GoodsEffect.Item(1);
+		int gold = Gold;
+		int charas = Local.Chara.List.Count;
+		Log("buff before: gold=" + gold + " charas=" + charas);
+		var net = new cmnNetBuffEffectBuy(r => true, 1, goods.m_price);
+		Wait(net);
+		Log("buff after: result=" + net.Result + " gold=" + Gold + " charas=" + Local.Chara.List.Count + (Local.Chara.List.Count > 0 ? " figure=" + Local.Chara.List[0].master_figure_id : ""));
+		Assert.Equal(cmnNetBase.RESULT.SUCCESS, net.Result);
+		Assert.Equal(charas + 1, Local.Chara.List.Count);
+		Assert.Equal(goods.m_sortnameId, Local.Chara.List[charas].master_figure_id);
+	}
+
+	[Fact]
 	public void BagExtensionRaisesTheBagLimit()
 	{
 		ToCity();
