@@ -124,6 +124,18 @@ public class TownPartyTests
 		m_out.WriteLine("strengthen for " + (cost - 1) + " gold: result=" + code + " " + Jewels());
 		Assert.Equal(R.STRENGTHEN_PROMOTION_ERROR_GOLD_TOTAL_INVALID, code);
 		Assert.NotNull(Local.Chara.GetById(ids2[0]));
+
+		// Promotion: too little gold in the wallet, then (gold given) before the level cap; the material kept.
+		int promotionCost = bsSingleton<gdTableHolder>.Instance.Rarity.Item(baseChara.rarity + 1).m_promotionCost;
+		req = new bsNetReqStrengthenPromotion.RequestData { is_promotion = true, base_chara_id = ids[0], material_chara_id_array = new System.Collections.Generic.List<long> { ids2[0] }, gold_total = promotionCost };
+		code = Run<Message.StrengthenPromotionResultProtocol>(cb => new cmnNetStrengthenPromotion(r => cb(r), req));
+		m_out.WriteLine("promotion for " + promotionCost + " with " + Jewels() + ": result=" + code);
+		Assert.Equal(R.STRENGTHEN_PROMOTION_ERROR_GOLD_WALLET_SHORTAGE, code);
+		Local.UserParam.AddGold(promotionCost);
+		code = Run<Message.StrengthenPromotionResultProtocol>(cb => new cmnNetStrengthenPromotion(r => cb(r), req));
+		m_out.WriteLine("promotion at level " + baseChara.level + " (cap " + bsSingleton<gdTableHolder>.Instance.Rarity.Item(baseChara.rarity).m_levelCap + "): result=" + code + " " + Jewels());
+		Assert.Equal(R.STRENGTHEN_PROMOTION_ERROR_BASE_CHARA_INVALID, code);
+		Assert.NotNull(Local.Chara.GetById(ids2[0]));
 	}
 
 	[Fact]
