@@ -91,7 +91,7 @@ public class TownShopTests
 	}
 
 	[Fact]
-	public void ShopBuyWithTooLittleGoldIsRefused()
+	public void ShopBuyRefusedForTooLittleGoldOrAFullBag()
 	{
 		ToCity();
 		int gold = Gold;
@@ -102,6 +102,14 @@ public class TownShopTests
 		Assert.Equal(Table.eResponseCodeTable.ITEM_BUY_ERROR_GOLD_WALLET_SHORTAGE, code);
 		Assert.Equal(gold, Gold);
 		Assert.Equal(0, ItemCount(1));
+
+		// More than the bag holds is refused before the wallet is looked at.
+		int bag = Local.UserMax.Data.item_baggage_max;
+		new cmnNetItemBuy(r => { code = r.header.result; return false; }, BuyRequest(2, bag + 1));
+		Boot.Frames(10);
+		Log("buy " + (bag + 1) + " into a bag of " + bag + ": code=" + code + " gold=" + Gold + " item2=" + ItemCount(2));
+		Assert.Equal(Table.eResponseCodeTable.ITEM_BUY_ERROR_BAGGAGE_OVER, code);
+		Assert.Equal(0, ItemCount(2));
 	}
 
 	/// <summary>Buys count of shop row 1 (item 1) into the bag and returns its record.</summary>
