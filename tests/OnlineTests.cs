@@ -167,7 +167,7 @@ public class OnlineTests : IDisposable
 	[Fact]
 	public void MasterDataDownloadsIntoTables()
 	{
-		m_server.SetMasterConst("ConstTable", "{\"MAIL_RECEIVE_REQUEST_INTERVAL\":45,\"CHARA_DEFAULT_MAX\":17}");
+		m_server.SetMasterConst("ConstTable", "{\"MAIL_RECEIVE_REQUEST_INTERVAL\":45,\"CHARA_DEFAULT_MAX\":17,\"PARTY_CHARA_MAX\":6}");
 		Login(null);
 		MasterConstTbResultProtocol.MASTER_ConstTable table = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable();
 		Log("master ConstTable MAIL_RECEIVE_REQUEST_INTERVAL=" + table.MAIL_RECEIVE_REQUEST_INTERVAL + " CHARA_DEFAULT_MAX=" + table.CHARA_DEFAULT_MAX);
