@@ -1,0 +1,273 @@
+using System;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+using Xunit.Abstractions;
+using R = Table.eResponseCodeTable;
+
+/// <summary>Town jobs (scout, training, party) from the start: offline login, then each screen's request.</summary>
+[Collection("engine")]
+public class TownPartyTests
+{
+	private readonly ITestOutputHelper m_out;
+	public TownPartyTests(ITestOutputHelper output) { m_out = output; }
+
+	private static LocalUserData Local { get { return bsSingleton<LocalUserData>.Instance; } }
+
+	/// <summary>Boots to the title, logs in offline as the login does (new user, chara data, user data).</summary>
+	private void Login()
+	{
+		Boot.Start(bsSCENEID.TITLE, 10);
+		bsSingleton<bsNetworkManager>.Instance.IsOfflineMode = true;
+		int done = 0;
+		System.Collections.Generic.List<bsNetCharaData> charas = null;
+		bsNetReqUserDataInsert.Request(r => done = r.header.result);
+		Boot.Frames(3);
+		Assert.Equal(1, done);
+		bsNetReqCharaDataGet.Request(r => charas = r.body.chara_data_array ?? new System.Collections.Generic.List<bsNetCharaData>(), new bsNetReqCharaDataGet.RequestData());
+		Boot.Frames(3);
+		bsNetReqUserDataGet.Request(r => bsSingleton<gdUserData>.Instance.SetRecvUserData(r, charas));
+		Boot.Frames(3);
+	}
+
+	/// <summary>Sends the request a cmnNet entry made and returns the result code its callback saw.</summary>
+	private static int Run<T>(Func<Func<T, bool>, object> send) where T : BaseResultProtocol
+	{
+		int code = -1;
+		send(r => { code = r.header.result; return true; });
+		Boot.Frames(3);
+		return code;
+	}
+
+	private string Jewels() { return "jewel=" + Local.UserParam.Data.jewel_wallet + " gold=" + Local.UserParam.Data.gold_wallet; }
+	private string Dice() { return "dice=[" + string.Join(",", Local.Dice.List.Select(d => d.master_dice_id + "x" + d.count)) + "]"; }
+	private static string Chara(UserDataTbResultProtocol.USER_DATA_RECORD_chara c)
+	{
+		return "chara " + c.id + " '" + c.name + "' figure=" + c.master_figure_id + " race=" + c.race + " job=" + c.job + " lv=" + c.level + " exp=" + c.exp
+			+ " hp=" + c.hp_cur + "/" + c.hp_max + " str=" + c.strength + " iq=" + c.iq + " pie=" + c.piety + " vit=" + c.vitality + " agi=" + c.agility + " luck=" + c.luck;
+	}
+
+	/// <summary>Buys dice (jewels given first) and draws, as the scout screen does; returns the new chara ids.</summary>
+	private System.Collections.Generic.List<long> Draw(int draws)
+	{
+		Local.UserParam.AddJewel(50 * draws);
+		var buy = new bsNetReqDiceBuy.RequestData { dice_data_array = new System.Collections.Generic.List<bsNetReqDiceBuy.DiceData> { new bsNetReqDiceBuy.DiceData { master_dice_id = 2, count = draws } }, jewel_total = 50 * draws };
+		Assert.Equal(1, Run<DiceBuyResultProtocol>(cb => new cmnNetDiceBuy(r => cb(r), buy)));
+		var before = Local.Chara.GetCharaIdList();
+		for (int i = 0; i < draws; i++)
+		{
+			Assert.Equal(1, Run<CharaGachaResultProtocol>(cb => new cmnNetCharaGacha(r => cb(r), new bsNetReqCharaGacha.RequestData { master_gacha_id = 1, master_dice_id = 2 })));
+		}
+		return Local.Chara.GetCharaIdList().Where(id => !before.Contains(id)).ToList();
+	}
+
+	[Fact]
+	public void ScoutBuysDiceAndDraws()
+	{
+		Login();
+		Local.UserParam.AddJewel(120);
+		m_out.WriteLine("before: " + Jewels() + " " + Dice() + " charas=" + Local.Chara.List.Count);
+		var buy = new bsNetReqDiceBuy.RequestData { dice_data_array = new System.Collections.Generic.List<bsNetReqDiceBuy.DiceData> { new bsNetReqDiceBuy.DiceData { master_dice_id = 2, count = 2 } }, jewel_total = 100 };
+		Assert.Equal(1, Run<DiceBuyResultProtocol>(cb => new cmnNetDiceBuy(r => cb(r), buy)));
+		m_out.WriteLine("after die: " + Jewels() + " " + Dice());
+		Assert.Equal(20, Local.UserParam.Data.jewel_wallet);
+		Assert.Equal(2, Local.Dice.List.First(d => d.master_dice_id == 2).count);
+
+		Assert.Equal(1, Run<CharaGachaResultProtocol>(cb => new cmnNetCharaGacha(r => cb(r), new bsNetReqCharaGacha.RequestData { master_gacha_id = 1, master_dice_id = 2 })));
+		m_out.WriteLine("after draw: " + Dice() + " charas=" + Local.Chara.List.Count);
+		var c = Local.Chara.List.Single();
+		m_out.WriteLine("new " + Chara(c));
+		Assert.NotEqual(0, c.master_figure_id);
+		Assert.True(c.hp_max > 0 && c.strength > 0);
+		Assert.Equal(1, Local.Dice.List.First(d => d.master_dice_id == 2).count);
+		Assert.Single(bsSingleton<gdUserData>.Instance.Character.CharacterList);
+	}
+
+	[Fact]
+	public void ScoutRefusesWrongJewelTotalAndMissingDice()
+	{
+		Login();
+		Local.UserParam.AddJewel(100);
+		var buy = new bsNetReqDiceBuy.RequestData { dice_data_array = new System.Collections.Generic.List<bsNetReqDiceBuy.DiceData> { new bsNetReqDiceBuy.DiceData { master_dice_id = 2, count = 1 } }, jewel_total = 10 };
+		int code = Run<DiceBuyResultProtocol>(cb => new cmnNetDiceBuy(r => cb(r), buy));
+		m_out.WriteLine("die for 10 jewels: result=" + code + " " + Jewels() + " " + Dice());
+		Assert.Equal(R.DICE_BUY_ERROR_JEWEL_TOTAL_INVALID, code);
+		Assert.Equal(100, Local.UserParam.Data.jewel_wallet);
+
+		code = Run<CharaGachaResultProtocol>(cb => new cmnNetCharaGacha(r => cb(r), new bsNetReqCharaGacha.RequestData { master_gacha_id = 1, master_dice_id = 2 }));
+		m_out.WriteLine("draw with no die: result=" + code + " charas=" + Local.Chara.List.Count);
+		Assert.Equal(R.CHARA_GACHA_ERROR_DICE, code);
+		Assert.Empty(Local.Chara.List);
+	}
+
+	[Fact]
+	public void TrainingStrengthensWithAMaterialChara()
+	{
+		Login();
+		var ids = Draw(2);
+		var baseChara = Local.Chara.GetById(ids[0]);
+		int cost = baseChara.level * bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().STRENGTHEN_COST_BASE * 1;
+		m_out.WriteLine("before: " + Jewels() + " base " + Chara(baseChara) + " material " + Chara(Local.Chara.GetById(ids[1])));
+		int exp = baseChara.exp, gold = Local.UserParam.Data.gold_wallet;
+		var req = new bsNetReqStrengthenPromotion.RequestData { is_promotion = false, base_chara_id = ids[0], material_chara_id_array = new System.Collections.Generic.List<long> { ids[1] }, gold_total = cost };
+		Assert.Equal(1, Run<Message.StrengthenPromotionResultProtocol>(cb => new cmnNetStrengthenPromotion(r => cb(r), req)));
+		baseChara = Local.Chara.GetById(ids[0]);
+		m_out.WriteLine("after strengthen: " + Jewels() + " base " + Chara(baseChara) + " charas=" + Local.Chara.List.Count);
+		Assert.Null(Local.Chara.GetById(ids[1]));
+		Assert.True(baseChara.exp > exp || baseChara.level > 1);
+		Assert.Equal(gold - cost, Local.UserParam.Data.gold_wallet);
+
+		// Too little gold sent for the cost: the code's own error, nothing spent.
+		var ids2 = Draw(1);
+		req = new bsNetReqStrengthenPromotion.RequestData { is_promotion = false, base_chara_id = ids[0], material_chara_id_array = new System.Collections.Generic.List<long> { ids2[0] }, gold_total = cost - 1 };
+		int code = Run<Message.StrengthenPromotionResultProtocol>(cb => new cmnNetStrengthenPromotion(r => cb(r), req));
+		m_out.WriteLine("strengthen for " + (cost - 1) + " gold: result=" + code + " " + Jewels());
+		Assert.Equal(R.STRENGTHEN_PROMOTION_ERROR_GOLD_TOTAL_INVALID, code);
+		Assert.NotNull(Local.Chara.GetById(ids2[0]));
+
+		// Promotion: too little gold in the wallet, then (gold given) before the level cap; the material kept.
+		int promotionCost = bsSingleton<gdTableHolder>.Instance.Rarity.Item(baseChara.rarity + 1).m_promotionCost;
+		req = new bsNetReqStrengthenPromotion.RequestData { is_promotion = true, base_chara_id = ids[0], material_chara_id_array = new System.Collections.Generic.List<long> { ids2[0] }, gold_total = promotionCost };
+		code = Run<Message.StrengthenPromotionResultProtocol>(cb => new cmnNetStrengthenPromotion(r => cb(r), req));
+		m_out.WriteLine("promotion for " + promotionCost + " with " + Jewels() + ": result=" + code);
+		Assert.Equal(R.STRENGTHEN_PROMOTION_ERROR_GOLD_WALLET_SHORTAGE, code);
+		Local.UserParam.AddGold(promotionCost);
+		code = Run<Message.StrengthenPromotionResultProtocol>(cb => new cmnNetStrengthenPromotion(r => cb(r), req));
+		m_out.WriteLine("promotion at level " + baseChara.level + " (cap " + bsSingleton<gdTableHolder>.Instance.Rarity.Item(baseChara.rarity).m_levelCap + "): result=" + code + " " + Jewels());
+		Assert.Equal(R.STRENGTHEN_PROMOTION_ERROR_BASE_CHARA_INVALID, code);
+		Assert.NotNull(Local.Chara.GetById(ids2[0]));
+	}
+
+	[Fact]
+	public void TrainingChangesClass()
+	{
+		Login();
+		var id = Draw(1)[0];
+		var c = Local.Chara.GetById(id);
+		int job = c.job == Table.eJobTable.PRIEST ? Table.eJobTable.FIGHTER : Table.eJobTable.PRIEST;
+		var cst = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable();
+		int price = (int)(cst.CLASS_CHANGE_COST_BASE * bsSingleton<gdTableHolder>.Instance.Rarity.Item(c.rarity).m_classCngCostRate * bsSingleton<gdTableHolder>.Instance.Job.Item(job).m_classCngCostRate);
+		Local.UserParam.AddGold(price);
+		m_out.WriteLine("before: " + Jewels() + " " + Chara(c));
+		int code = Run<BaseResultProtocol>(cb => new cmnNetClassChange(r => cb(r), new bsNetReqClassChange.RequestData { chara_id = id, job_id = Table.eJobTable.MAGICIAN, gold = price }));
+		m_out.WriteLine("to magician (iq " + c.iq + "): result=" + code);
+		Assert.Equal(R.CLASSCHANGE_ERROR_CHARACTERISTIC_INVALID, code);
+		code = Run<BaseResultProtocol>(cb => new cmnNetClassChange(r => cb(r), new bsNetReqClassChange.RequestData { chara_id = id, job_id = job, gold = price }));
+		c = Local.Chara.GetById(id);
+		m_out.WriteLine("after class change: result=" + code + " " + Jewels() + " " + Chara(c));
+		Assert.Equal(1, code);
+		Assert.Equal(job, c.job);
+		Assert.Equal(job, bsSingleton<gdTableHolder>.Instance.Figure.Item(c.master_figure_id).m_job);
+	}
+
+	[Fact]
+	public void PartyFormsRenamesAndSells()
+	{
+		Login();
+		var ids = Draw(2);
+		var party = bsSingleton<gdUserData>.Instance.Party.Info[0];
+		m_out.WriteLine("before: party " + party.party_id + " = [" + string.Join(",", party.CharaId) + "] members=" + Local.PartyMember.List.Count);
+		party.CharaId[0] = ids[1];	// the formation screen puts the chara in the first slot
+		Assert.Equal(1, Run<PartyFormationResultProtocol>(cb => new cmnNetPartyFormation((r, n) => cb(r))));
+		var members = Local.PartyMember.List.Where(m => m.party_id == party.party_id && m.chara_id == ids[1]).ToList();
+		m_out.WriteLine("after formation: party " + party.party_id + " members " + string.Join(",", Local.PartyMember.List.Where(m => m.party_id == party.party_id).Select(m => m.member_no + ":" + m.chara_id)));
+		Assert.Single(members);
+
+		Assert.Equal(1, Run<BaseResultProtocol>(cb => new cmnNetCharaNameChange(r => cb(r), ids[0], "Gunnar")));
+		m_out.WriteLine("after rename: " + Chara(Local.Chara.GetById(ids[0])));
+		Assert.Equal("Gunnar", Local.Chara.GetById(ids[0]).name);
+		int code = Run<BaseResultProtocol>(cb => new cmnNetCharaNameChange(r => cb(r), ids[0], new string('x', 64)));
+		m_out.WriteLine("rename to 64 letters: result=" + code);
+		Assert.Equal(R.CHARA_NAME_CHANGE_ERROR_CHARA_NAME_OVER, code);
+
+		int price = CharaUtil.CalcSellPrice(Local.Chara.GetById(ids[0]));
+		int gold = Local.UserParam.Data.gold_wallet;
+		code = Run<CharaSellResultProtocol>(cb => new cmnNetCharaSell(r => cb(r), ids[0], price + 1));
+		m_out.WriteLine("sell for " + (price + 1) + ": result=" + code);
+		Assert.Equal(R.CHARA_SELL_ERROR_GOLD_TOTAL_INVALID, code);
+		Assert.Equal(1, Run<CharaSellResultProtocol>(cb => new cmnNetCharaSell(r => cb(r), ids[0], price)));
+		m_out.WriteLine("after sale for " + price + ": " + Jewels() + " charas=" + Local.Chara.List.Count);
+		Assert.Equal(gold + price, Local.UserParam.Data.gold_wallet);
+		Assert.Null(Local.Chara.GetById(ids[0]));
+		code = Run<CharaSellResultProtocol>(cb => new cmnNetCharaSell(r => cb(r), ids[1], CharaUtil.CalcSellPrice(Local.Chara.GetById(ids[1]))));
+		m_out.WriteLine("sell the last chara: result=" + code);
+		Assert.Equal(R.CHARA_SELL_ERROR_LAST_ONE, code);
+	}
+
+	[Fact]
+	public void PartyTreatsAStonedChara()
+	{
+		Login();
+		var id = Draw(1)[0];
+		var c = Local.Chara.GetById(id);
+		c.state_flag |= 1L << Table.eStatusTable.STONE;	// turned to stone in a dungeon
+		int price = 100 * c.level;	// the STONE row's base price times the level
+		Local.UserParam.RemoveGold(Local.UserParam.Data.gold_wallet - price + 1);
+		m_out.WriteLine("before: " + Jewels() + " state=" + c.state_flag);
+		int code = Run<TreatmentResultProtocol>(cb => new cmnNetTreatment(r => cb(r), id, price, 0, -1, -1));
+		m_out.WriteLine("treatment with " + Local.UserParam.Data.gold_wallet + " gold: result=" + code);
+		Assert.Equal(R.ERROR, code);
+		Local.UserParam.AddGold(price);
+		Assert.Equal(1, Run<TreatmentResultProtocol>(cb => new cmnNetTreatment(r => cb(r), id, price, 0, -1, -1)));
+		c = Local.Chara.GetById(id);
+		m_out.WriteLine("after treatment: " + Jewels() + " state=" + c.state_flag);
+		Assert.Equal(price - 1, Local.UserParam.Data.gold_wallet);
+		Assert.Equal(0L, c.state_flag & (1L << Table.eStatusTable.STONE));
+	}
+
+	[Fact]
+	public void LostCharaIsRevivedOrBuried()
+	{
+		Login();
+		var ids = Draw(2);
+		foreach (long id in ids) { Local.Chara.GetById(id).state_flag |= 1L << Table.eStatusTable.EXTINCT; }	// lost in the temple
+		int price = bsSingleton<gdTableHolder>.Instance.GoodsRelief.Item(Table.eGoodsReliefTable.LOST_REVIVAL).m_price;
+		Local.UserParam.AddJewel(price);
+		m_out.WriteLine("before: " + Jewels() + " charas " + string.Join(",", ids.Select(id => id + ":state=" + Local.Chara.GetById(id).state_flag)) + " gifts=" + Local.Gift.List.Count);
+		int code = Run<LostCharaProcedureResultProtocol>(cb => new cmnNetLostCharaProcedure(r => cb(r), ids[0], 0, 0, true, price - 1));
+		m_out.WriteLine("revive for " + (price - 1) + " jewels: result=" + code + " " + Jewels());
+		Assert.Equal(R.LOST_CHARA_PROCEDURE_ERROR_CHARA_INVALID, code);
+
+		Assert.Equal(1, Run<LostCharaProcedureResultProtocol>(cb => new cmnNetLostCharaProcedure(r => cb(r), ids[0], 0, 0, true, price)));
+		var c = Local.Chara.GetById(ids[0]);
+		m_out.WriteLine("after revival: " + Jewels() + " state=" + c.state_flag + " " + Chara(c));
+		Assert.Equal(0L, c.state_flag);
+		Assert.Equal(0, Local.UserParam.Data.jewel_wallet);
+
+		Assert.Equal(1, Run<LostCharaProcedureResultProtocol>(cb => new cmnNetLostCharaProcedure(r => cb(r), ids[1], 0, 0, false, 0)));
+		m_out.WriteLine("after burial: charas=" + Local.Chara.List.Count + " gifts=" + string.Join(",", Local.Gift.List.Select(g => "dice " + g.variable_id + "x" + g.count)));
+		Assert.Null(Local.Chara.GetById(ids[1]));
+		Assert.Single(Local.Gift.List);
+	}
+
+	[Fact]
+	public void PartyUnequipsAndEquipsAWeapon()
+	{
+		Login();
+		long id = Draw(1)[0];
+		var cst = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable();
+		var sword = Local.CharaEquip.GetByCharaId(id).Single();	// the figure's own weapon
+		long swordId = sword.id;
+		Func<string> gear = () => string.Join(",", Local.CharaEquip.List.Select(e => "equip " + e.id + " weapon=" + e.master_tb_id + " chara=" + e.chara_id + " part=" + e.part_type + " location=" + e.location_type));
+		m_out.WriteLine("before: " + gear());
+		var none = new bsNetReqCharaEquipChange.CharaEquipAttach { chara_id = id };
+		var toBag = new bsNetReqCharaEquipChange.CharaEquipDetach { equip_id = swordId, location_type = cst.ITEM_LOCATION_TYPE_TOWN_BAGGAGE };
+		Assert.Equal(1, Run<CharaEquipChangeResultProtocol>(cb => new cmnNetCharaEquipChange(r => cb(r), new System.Collections.Generic.List<bsNetReqCharaEquipChange.CharaEquipAttach> { none }, new System.Collections.Generic.List<bsNetReqCharaEquipChange.CharaEquipDetach> { toBag })));
+		m_out.WriteLine("after unequip: " + gear());
+		Assert.Empty(Local.CharaEquip.GetByCharaId(id));
+		Assert.Equal(cst.ITEM_LOCATION_TYPE_TOWN_BAGGAGE, Local.CharaEquip.List.Single(e => e.id == swordId).location_type);
+
+		var both = new bsNetReqCharaEquipChange.CharaEquipAttach { chara_id = id, right_hand_equip_id = swordId, left_hand_equip_id = swordId };
+		int code = Run<CharaEquipChangeResultProtocol>(cb => new cmnNetCharaEquipChange(r => cb(r), new System.Collections.Generic.List<bsNetReqCharaEquipChange.CharaEquipAttach> { both }, new System.Collections.Generic.List<bsNetReqCharaEquipChange.CharaEquipDetach>()));
+		m_out.WriteLine("one sword in both hands: result=" + code);
+		Assert.Equal(R.CHARA_EQUIP_CHANGE_ERROR_DUPLICATE, code);
+
+		var right = new bsNetReqCharaEquipChange.CharaEquipAttach { chara_id = id, right_hand_equip_id = swordId };
+		Assert.Equal(1, Run<CharaEquipChangeResultProtocol>(cb => new cmnNetCharaEquipChange(r => cb(r), new System.Collections.Generic.List<bsNetReqCharaEquipChange.CharaEquipAttach> { right }, new System.Collections.Generic.List<bsNetReqCharaEquipChange.CharaEquipDetach>())));
+		m_out.WriteLine("after equip: " + gear());
+		sword = Local.CharaEquip.GetByCharaId(id).Single();
+		Assert.Equal(swordId, sword.id);
+		Assert.Equal(cst.EQUIP_PART_TYPE_RIGHT_HAND, sword.part_type);
+		Assert.Equal(cst.ITEM_LOCATION_TYPE_EQUIP, sword.location_type);
+	}
+}
