@@ -103,4 +103,44 @@ public class DungeonFightTests
 		_out.WriteLine("melee: monster hp " + before + " -> " + Hp(mon));
 		Assert.NotEqual(before, Hp(mon));
 	}
+
+	[Fact]
+	public void FireSpellBurnsAMonsterAndSpendsASlot()
+	{
+		dunOpePartyMonster mon;
+		dunOpePartyPlayer pl = Fight(out mon);
+		gdCharacter caster = Chara(pl, pl.Members[0]);
+		MvTable_SpellTable.Param spell = bsSingleton<gdTableHolder>.Instance.Spell.Item(1);
+		caster.spell.mage[spell.m_level] = caster.spell.mage_max[spell.m_level] = 2;
+		string before = Hp(mon);
+		pl.InputEvent = new dunEventInpSpell { EventId = EventId.INP_SPELL, OperatorIndex = 0, TargetIndex = 0, SpellId = 1, Point = mon.Point };
+		Call<object>(typeof(dunOpePartyPlayer), pl, "Think_INP_SPELL");
+		var act = (dunEventActSpell)pl.ActionEvent;
+		var reached = new List<dunOpeBase>();
+		Assert.True(act.Reaction(ref reached));
+		pl.Action();	// the caster's side: the slot is spent
+		mon.Reaction();	// REAC_SPELL: dunCalcSpell, then ExecuteCommand
+		_out.WriteLine("spell " + spell.m_KeyReference + ": monster hp " + before + " -> " + Hp(mon) + ", caster slots (level " + spell.m_level + ") 2 -> " + caster.spell.mage[spell.m_level]);
+		Assert.NotEqual(before, Hp(mon));
+		Assert.Equal(1, caster.spell.mage[spell.m_level]);
+	}
+
+	[Fact]
+	public void HealingItemRestoresHp()
+	{
+		dunOpePartyMonster mon;
+		dunOpePartyPlayer pl = Fight(out mon);
+		dunOpePartyMember hurt = pl.Members[1];
+		hurt.NowHP = 2;
+		var carry = bsSingleton<gdUserData>.Instance.Common.ItemInfo.m_carry;
+		carry.Insert(0, new gdUserDataCommon.Item.Element { m_itemId = 2, m_num = 1, m_type = gdUserDataCommon.Item.TYPE.ITEM });
+		pl.InputEvent = new dunEventInpItem { EventId = EventId.INP_ITEM, OperatorIndex = 0, TargetIndex = hurt.Index, ItemId = 2, Point = pl.Point, Slot = 0 };
+		Call<object>(typeof(dunOpePartyPlayer), pl, "Think_INP_ITEM");
+		var act = (dunEventActItem)pl.ActionEvent;
+		var reached = new List<dunOpeBase>();
+		Assert.True(act.Reaction(ref reached));
+		pl.Reaction();	// REAC_ITEM on the own party: dunCalcItem, then ExecuteCommand
+		_out.WriteLine("item 2 (use sequence " + bsSingleton<gdTableHolder>.Instance.Item.Item(2).m_useSeqId + "): member 1 hp 2 -> " + hurt.NowHP + "/" + hurt.MaxHP);
+		Assert.True(hurt.NowHP > 2);
+	}
 }
