@@ -143,4 +143,28 @@ public class DungeonFightTests
 		_out.WriteLine("item 2 (use sequence " + bsSingleton<gdTableHolder>.Instance.Item.Item(2).m_useSeqId + "): member 1 hp 2 -> " + hurt.NowHP + "/" + hurt.MaxHP);
 		Assert.True(hurt.NowHP > 2);
 	}
+
+	[Fact]
+	public void DownedCastersSpellAndBlowAtAnEmptyCellAreRefused()
+	{
+		dunOpePartyMonster mon;
+		dunOpePartyPlayer pl = Fight(out mon);
+		gdCharacter caster = Chara(pl, pl.Members[0]);
+		caster.spell.mage[1] = caster.spell.mage_max[1] = 2;
+		// A downed caster's spell is dropped at think time (CanAction/CanSpell): no action, no slot spent.
+		pl.Members[0].NowHP = 0;
+		pl.InputEvent = new dunEventInpSpell { EventId = EventId.INP_SPELL, OperatorIndex = 0, TargetIndex = 0, SpellId = 1, Point = mon.Point };
+		Call<object>(typeof(dunOpePartyPlayer), pl, "Think_INP_SPELL");
+		_out.WriteLine("downed caster's spell: can spell " + pl.CanSpell(pl.Members[0]) + ", action " + (pl.ActionEvent == null ? "none" : pl.ActionEvent.EventId.ToString()) + ", slots " + caster.spell.mage[1]);
+		Assert.Null(pl.ActionEvent);
+		Assert.Equal(2, caster.spell.mage[1]);
+
+		// A blow at a cell where no party stands reaches nobody.
+		var blow = new dunEventActPhysic { EventId = EventId.ACT_PHYSIC, Serial = pl.Serial, Point = new bsPoint(pl.Point.X * 2 - mon.Point.X, pl.Point.Y * 2 - mon.Point.Y) };
+		var reached = new List<dunOpeBase>();
+		bool hit = blow.Reaction(ref reached);
+		_out.WriteLine("blow at the empty side: reaction " + hit + ", parties reached " + reached.Count);
+		Assert.False(hit);
+		Assert.Empty(reached);
+	}
 }
