@@ -1,0 +1,391 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using Xunit;
+using Xunit.Abstractions;
+
+[Collection("engine")]
+public class TownShopTests
+{
+	readonly ITestOutputHelper m_out;
+
+	public TownShopTests(ITestOutputHelper output)
+	{
+		m_out = output;
+	}
+
+	void Log(string s)
+	{
+		m_out.WriteLine(s);
+		Console.WriteLine(s);
+	}
+
+	/// <summary>Boots to the title, logs in offline (server 2) as the title's login routine does.</summary>
+	void LoginOffline()
+	{
+		Boot.Start(bsSCENEID.TITLE, 10);
+		PlayerPrefs.SetInt("ServerId_Key", 2);
+		bsSingleton<bsNetworkManager>.Instance.IsOfflineMode = true;
+		bs.Instance.LoadLocalUserData();
+		cmnNetEasyLogin login = new cmnNetEasyLogin(null, true, false);
+		Wait(login);
+		Log("login: " + login.Result);
+		Assert.Equal(cmnNetBase.RESULT.SUCCESS, login.Result);
+	}
+
+	static void Wait(cmnNetBase net)
+	{
+		for (int i = 0; i < 300 && !net.IsFinished(); i++)
+		{
+			Boot.Frames(1);
+		}
+	}
+
+	/// <summary>Logs in offline and moves to the town, where the shop screens run.</summary>
+	void ToCity()
+	{
+		LoginOffline();
+		bsSingleton<bsSceneManager>.Instance.Request(bsSCENEID.CITY);
+		Boot.Frames(20);
+		Log("scene: " + bsSingleton<bsSceneManager>.Instance.Current);
+	}
+
+	static LocalUserData Local { get { return bsSingleton<LocalUserData>.Instance; } }
+
+	static int Gold { get { return Local.UserParam.Data.gold_wallet; } }
+
+	static int ItemCount(int itemId)
+	{
+		int n = 0;
+		foreach (var r in Local.Item.List)
+		{
+			if (r.master_item_id == itemId) { n += r.count; }
+		}
+		return n;
+	}
+
+	/// <summary>The purchase as the shop's buy runner builds it: one shop row, a count, the bag.</summary>
+	static bsNetReqItemBuy.RequestData BuyRequest(int shopRow, int count)
+	{
+		var row = MvItemUtil.CityItemUtil.GetBuyItem(shopRow, DateTime.Now);
+		var req = new bsNetReqItemBuy.RequestData();
+		req.item_data_array = new List<bsNetReqItemBuy.ItemData> { new bsNetReqItemBuy.ItemData(row.index, count, true) };
+		req.gold_total = row.price * count;
+		return req;
+	}
+
+	[Fact]
+	public void ShopBuyPutsItemInBagAndTakesGold()
+	{
+		ToCity();
+		int gold = Gold;
+		int items = ItemCount(1);
+		Log("buy before: gold=" + gold + " item1=" + items);
+		int code = 0;
+		var net = new cmnNetItemBuy(r => { code = r.header.result; return true; }, BuyRequest(1, 2));
+		Wait(net);
+		Log("buy after: result=" + net.Result + " code=" + code + " gold=" + Gold + " item1=" + ItemCount(1));
+		Assert.Equal(cmnNetBase.RESULT.SUCCESS, net.Result);
+		Assert.Equal(gold - 200, Gold);
+		Assert.Equal(items + 2, ItemCount(1));
+	}
+
+	[Fact]
+	public void ShopBuyRefusedForTooLittleGoldOrAFullBag()
+	{
+		ToCity();
+		int gold = Gold;
+		int code = 0;
+		var net = new cmnNetItemBuy(r => { code = r.header.result; return false; }, BuyRequest(1, gold / 100 + 1));
+		Boot.Frames(10);
+		Log("buy too dear: code=" + code + " gold " + gold + " -> " + Gold + " item1=" + ItemCount(1));
+		Assert.Equal(Table.eResponseCodeTable.ITEM_BUY_ERROR_GOLD_WALLET_SHORTAGE, code);
+		Assert.Equal(gold, Gold);
+		Assert.Equal(0, ItemCount(1));
+
+		// More than the bag holds is refused before the wallet is looked at.
+		int bag = Local.UserMax.Data.item_baggage_max;
+		new cmnNetItemBuy(r => { code = r.header.result; return false; }, BuyRequest(2, bag + 1));
+		Boot.Frames(10);
+		Log("buy " + (bag + 1) + " into a bag of " + bag + ": code=" + code + " gold=" + Gold + " item2=" + ItemCount(2));
+		Assert.Equal(Table.eResponseCodeTable.ITEM_BUY_ERROR_BAGGAGE_OVER, code);
+		Assert.Equal(0, ItemCount(2));
+	}
+
+	/// <summary>Buys count of shop row 1 (item 1) into the bag and returns its record.</summary>
+	UserDataTbResultProtocol.USER_DATA_RECORD_item BuyItem1(int count)
+	{
+		var net = new cmnNetItemBuy(r => true, BuyRequest(1, count));
+		Wait(net);
+		Assert.Equal(cmnNetBase.RESULT.SUCCESS, net.Result);
+		return Local.Item.List.Find(r => r.master_item_id == 1);
+	}
+
+	[Fact]
+	public void SellGivesTheShopsSellPrice()
+	{
+		ToCity();
+		var item = BuyItem1(1);
+		int gold = Gold;
+		// The sale screen's sum: the row's sell price for each entry.
+		int price = MvItemUtil.CityItemUtil.GetSellPriceForItem(bsSingleton<gdTableHolder>.Instance.BoltacItemList.Item(1, "itemID"), 1, gdUserDataCommon.Item.TYPE.ITEM);
+		var req = new bsNetReqItemSell.RequestData();
+		req.item_data_array = new List<bsNetReqItemSell.ItemData> { new bsNetReqItemSell.ItemData(item.id, 1) };
+		req.chara_equip_id_array = new List<long>();
+		req.gold_total = price;
+		var net = new cmnNetItemSell(r => true, req);
+		Wait(net);
+		Log("sell: gold " + gold + " -> " + Gold + " item1 " + 1 + " -> " + ItemCount(1) + " result=" + net.Result);
+		Assert.Equal(cmnNetBase.RESULT.SUCCESS, net.Result);
+		Assert.Equal(gold + price, Gold);
+		Assert.Equal(0, ItemCount(1));
+
+		// A total that differs from the shop's own sum is refused.
+		item = BuyItem1(1);
+		gold = Gold;
+		int code = 0;
+		req.item_data_array = new List<bsNetReqItemSell.ItemData> { new bsNetReqItemSell.ItemData(item.id, 1) };
+		req.gold_total = price + 1;
+		new cmnNetItemSell(r => { code = r.header.result; return false; }, req);
+		Boot.Frames(10);
+		Log("sell wrong total: code=" + code + " gold " + gold + " -> " + Gold);
+		Assert.Equal(Table.eResponseCodeTable.ITEM_SELL_ERROR_GOLD_TOTAL_INVALID, code);
+		Assert.Equal(gold, Gold);
+	}
+
+	[Fact]
+	public void StoragePutsItemInCloakroom()
+	{
+		ToCity();
+		var item = BuyItem1(1);
+		int bag = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().ITEM_LOCATION_TYPE_TOWN_BAGGAGE;
+		int cloak = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().ITEM_LOCATION_TYPE_CLOAKROOM;
+		Log("storage before: item " + item.id + " location=" + item.location_type + " (bag=" + bag + ", cloakroom=" + cloak + ")");
+		var req = new bsNetReqItemCloakroom.RequestData();
+		req.is_put = true;
+		req.item_data_array = new List<bsNetReqItemCloakroom.ItemData> { new bsNetReqItemCloakroom.ItemData(item.id, 1) };
+		req.chara_equip_id_array = new List<long>();
+		var net = new cmnNetItemCloakroom(r => true, req);
+		Wait(net);
+		var after = Local.Item.List.Find(r => r.master_item_id == 1);
+		Log("storage after: location=" + after.location_type + " result=" + net.Result);
+		Assert.Equal(cmnNetBase.RESULT.SUCCESS, net.Result);
+		Assert.Equal(cloak, after.location_type);
+	}
+
+	[Fact]
+	public void BuffEffectBuyAddsItsChara()
+	{
+		ToCity();
+		var goods = bsSingleton<gdTableHolder>.Instance.GoodsEffect.Item(1);
+		int gold = Gold;
+		int charas = Local.Chara.List.Count;
+		Log("buff before: gold=" + gold + " charas=" + charas);
+		var net = new cmnNetBuffEffectBuy(r => true, 1, goods.m_price);
+		Wait(net);
+		Log("buff after: result=" + net.Result + " gold=" + Gold + " charas=" + Local.Chara.List.Count + (Local.Chara.List.Count > 0 ? " figure=" + Local.Chara.List[0].master_figure_id : ""));
+		Assert.Equal(cmnNetBase.RESULT.SUCCESS, net.Result);
+		Assert.Equal(charas + 1, Local.Chara.List.Count);
+		Assert.Equal(goods.m_sortnameId, Local.Chara.List[charas].master_figure_id);
+	}
+
+	[Fact]
+	public void BagExtensionRaisesTheBagLimit()
+	{
+		ToCity();
+		int bag = Local.UserMax.Data.item_baggage_max;
+		var goods = bsSingleton<gdTableHolder>.Instance.GoodsExtension.Item(1);
+		Log("extension before: bag max=" + bag + " jewels=" + Local.UserParam.Data.jewel_wallet);
+		var net = new cmnNetExtensionBuy(r => true, 1, goods.m_price);
+		Wait(net);
+		Log("extension after: bag max=" + Local.UserMax.Data.item_baggage_max + " jewels=" + Local.UserParam.Data.jewel_wallet + " result=" + net.Result);
+		Assert.Equal(cmnNetBase.RESULT.SUCCESS, net.Result);
+		Assert.Equal(bag + goods.m_count, Local.UserMax.Data.item_baggage_max);
+
+		// A price other than the goods row's is refused.
+		int code = 0;
+		new cmnNetExtensionBuy(r => { code = r.header.result; return false; }, 1, goods.m_price + 1);
+		Boot.Frames(10);
+		Log("extension wrong price: code=" + code + " bag max=" + Local.UserMax.Data.item_baggage_max);
+		Assert.Equal(Table.eResponseCodeTable.EXTENSION_BUY_ERROR_JEWEL_INVALID, code);
+		Assert.Equal(bag + goods.m_count, Local.UserMax.Data.item_baggage_max);
+	}
+
+	[Fact]
+	public void DungeonPointRecoverRefusedWhenFull()
+	{
+		ToCity();
+		var dun = Local.UserDungeon.Data;
+		Log("dp before: " + dun.dun_point_cur + "/" + dun.dun_point_max);
+		int price = bsSingleton<gdTableHolder>.Instance.GoodsRelief.GetList().Find(g => g.m_KeyLabel == "DUNGEON_POINT_RECOVER").m_price;
+		int code = 0;
+		new cmnNetDungeonPointRecover(r => { code = r.header.result; return false; }, price);
+		Boot.Frames(10);
+		Log("dp recover at full: code=" + code + " dp=" + Local.UserDungeon.Data.dun_point_cur);
+		Assert.Equal(Table.eResponseCodeTable.DP_RECOVER_ERROR_DP_MAX, code);
+	}
+
+	[Fact]
+	public void NameChangeAndItsErrors()
+	{
+		ToCity();
+		string before = Local.User.user_name;
+		int code = 0;
+		var net = new cmnNetUserNameChange(r => { code = r.header.result; return true; }, "Bob");
+		Wait(net);
+		Log("name: '" + before + "' -> '" + Local.User.user_name + "' result=" + net.Result);
+		Assert.Equal(cmnNetBase.RESULT.SUCCESS, net.Result);
+		Assert.Equal("Bob", Local.User.user_name);
+
+		new cmnNetUserNameChange(r => { code = r.header.result; return false; }, "");
+		Boot.Frames(10);
+		Log("empty name: code=" + code + " name='" + Local.User.user_name + "'");
+		Assert.Equal(Table.eResponseCodeTable.USER_NAME_CHANGE_ERROR_USER_NAME_NONE, code);
+		new cmnNetUserNameChange(r => { code = r.header.result; return false; }, new string('x', 40));
+		Boot.Frames(10);
+		Log("long name: code=" + code + " name='" + Local.User.user_name + "'");
+		Assert.Equal(Table.eResponseCodeTable.USER_NAME_CHANGE_ERROR_USER_NAME_OVER, code);
+		Assert.Equal("Bob", Local.User.user_name);
+	}
+
+	static string Flags()
+	{
+		string s = "";
+		foreach (var r in Local.TutorialFlag.List)
+		{
+			s += "[off=" + r.bit_offset + " bits=" + Convert.ToString(r.bit_flag, 2) + "]";
+		}
+		return s;
+	}
+
+	[Fact]
+	public void TutorialFlagsAreSet()
+	{
+		ToCity();
+		string before = Flags();
+		var net = new cmnNetTutorial(r => true, new List<int> { 1, 2, 3 });
+		Wait(net);
+		Log("tutorial flags: " + before + " -> " + Flags() + " result=" + net.Result);
+		Assert.Equal(cmnNetBase.RESULT.SUCCESS, net.Result);
+		Assert.NotEqual(before, Flags());
+	}
+
+	static string Gifts()
+	{
+		string s = "";
+		foreach (var g in Local.Gift.List)
+		{
+			s += "[id=" + g.id + " type=" + g.gift_type + " contents=" + g.contents_type + " var=" + g.variable_id + " x" + g.count + (g.is_received != 0 ? " received" : "") + "]";
+		}
+		return s;
+	}
+
+	[Fact]
+	public void HomeMailThenGiftReceiveAndDelete()
+	{
+		ToCity();
+		Log("home before: gifts=" + Gifts() + " login bonus rows=" + Local.LoginBonus.List.Count + " achievement flags=" + Local.AchievementFlag.List.Count + " counters=" + Local.AchieveTypeCounter.List.Count);
+		cmnNetMailReceive.ClearTimeLastRequest();
+		var mail = new cmnNetMailReceive();
+		Wait(mail);
+		Log("home after: result=" + mail.Result + " gifts=" + Gifts() + " login bonus rows=" + Local.LoginBonus.List.Count + " achievement flags=" + Local.AchievementFlag.List.Count + " counters=" + Local.AchieveTypeCounter.List.Count);
+		Assert.Equal(cmnNetBase.RESULT.SUCCESS, mail.Result);
+		Assert.NotEmpty(Local.Gift.List);
+
+		var gift = Local.Gift.List[0];
+		int gold = Gold;
+		int jewel = Local.UserParam.Data.jewel_wallet;
+		var recv = new cmnNetGiftReceive(r => true, new bsNetReqGiftReceive.RequestData { gift_id = gift.id });
+		Wait(recv);
+		Log("gift receive: result=" + recv.Result + " gold " + gold + " -> " + Gold + " jewels " + jewel + " -> " + Local.UserParam.Data.jewel_wallet + " gifts=" + Gifts());
+		Assert.Equal(cmnNetBase.RESULT.SUCCESS, recv.Result);
+		Assert.NotEqual(0, Local.Gift.List.Find(g => g.id == gift.id).is_received);
+
+		var del = new cmnNetGiftDelete(r => true);
+		Wait(del);
+		Log("gift delete: result=" + del.Result + " gifts=" + Gifts());
+		Assert.Equal(cmnNetBase.RESULT.SUCCESS, del.Result);
+		Assert.Null(Local.Gift.List.Find(g => g.id == gift.id));
+	}
+
+	[Fact]
+	public void IdentifyAnUnknownItem()
+	{
+		ToCity();
+		var item = BuyItem1(1);
+		// As the dungeon leaves a found item: not yet identified.
+		int unknown = 1 << bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstItemStatusTable_a().UNKNOWN;
+		int fee = MvItemUtil.CityItemUtil.GetAppraisalFeePriceForItem(null, 1, gdUserDataCommon.Item.TYPE.ITEM);
+
+		// An item already known is refused.
+		int code = 0;
+		new cmnNetItemJudgment(r => { code = r.header.result; return false; }, new bsNetReqItemJudgment.ItemData { item_id = item.id, gold = fee }, gdUserDataCommon.Item.TYPE.ITEM);
+		Boot.Frames(10);
+		Log("identify known item: code=" + code);
+		Assert.Equal(Table.eResponseCodeTable.ITEM_JUDGMENT_ERROR_ITEM_INVALID, code);
+
+		item.state_flag |= unknown;
+		int gold = Gold;
+		Log("identify before: state=" + item.state_flag + " gold=" + gold + " fee=" + fee);
+		var net = new cmnNetItemJudgment(r => true, new bsNetReqItemJudgment.ItemData { item_id = item.id, gold = fee }, gdUserDataCommon.Item.TYPE.ITEM);
+		Wait(net);
+		var after = Local.Item.List.Find(r => r.id == item.id);
+		Log("identify after: result=" + net.Result + " state=" + after.state_flag + " gold=" + Gold);
+		Assert.Equal(cmnNetBase.RESULT.SUCCESS, net.Result);
+		Assert.Equal(0, after.state_flag & unknown);
+		Assert.Equal(gold - fee, Gold);
+	}
+
+	[Fact]
+	public void DungeonListOfACategory()
+	{
+		ToCity();
+		int level = bsSingleton<gdUserData>.Instance.Common.Level;
+		MvCityUiDunData.DunCateObj cate;
+		bool ok = MvCityUiDunData.cityUiDunData.GetDunCateData(14, level, out cate);
+		Log("dungeon list: category 14 at level " + level + " ok=" + ok + " dungeons=" + (cate == null ? 0 : cate.listDunInfo.Count));
+		Assert.True(ok);
+		Assert.NotEmpty(cate.listDunInfo);
+		foreach (var d in cate.listDunInfo)
+		{
+			Log("  dungeon " + d.dungeonId + " '" + d.dunName + "' dp=" + d.costDp + " type=" + d.netDungeonParam.dungeonType);
+		}
+		// A category past the table is not shown.
+		Assert.False(MvCityUiDunData.cityUiDunData.GetDunCateData(bsSingleton<gdTableHolder>.Instance.DungeonCate.Count(), level, out cate));
+		Assert.Null(cate);
+	}
+
+	/// <summary>Scouts one chara (dice bought with jewels given first) and forms it into the first party, as the
+	/// scout and formation screens do; returns the party id.</summary>
+	long FormParty()
+	{
+		Local.UserParam.AddJewel(50);
+		var buy = new bsNetReqDiceBuy.RequestData { dice_data_array = new List<bsNetReqDiceBuy.DiceData> { new bsNetReqDiceBuy.DiceData { master_dice_id = 2, count = 1 } }, jewel_total = 50 };
+		Wait(new cmnNetDiceBuy(r => true, buy));
+		Wait(new cmnNetCharaGacha(r => true, new bsNetReqCharaGacha.RequestData { master_gacha_id = 1, master_dice_id = 2 }));
+		var party = bsSingleton<gdUserData>.Instance.Party.Info[0];
+		party.CharaId[0] = Local.Chara.List[0].id;
+		Wait(new cmnNetPartyFormation((r, n) => true));
+		return party.party_id;
+	}
+
+	[Fact]
+	public void EnterDungeonMovesToDungeonScene()
+	{
+		ToCity();
+		long partyId = FormParty();
+		MvCityUiDunData.DunCateObj cate;
+		MvCityUiDunData.cityUiDunData.GetDunCateData(14, bsSingleton<gdUserData>.Instance.Common.Level, out cate);
+		var dun = cate.listDunInfo[0].netDungeonParam;
+		Log("dungeon before: scene=" + bsSingleton<bsSceneManager>.Instance.Current + " dp=" + Local.UserDungeon.Data.dun_point_cur + " party " + partyId + " charas=" + Local.Chara.List.Count);
+		int code = 0;
+		var net = new cmnNetDungeon(r => { code = r.header.result; return true; }, dun.dungeonType, dun.dungeonId, partyId);
+		Wait(net);
+		Log("dungeon insert: result=" + net.Result + " code=" + code + " recId=" + bsSingleton<gdUserData>.Instance.Dungeon.RecId + " dp=" + Local.UserDungeon.Data.dun_point_cur);
+		Assert.Equal(cmnNetBase.RESULT.SUCCESS, net.Result);
+		cityMain.GetInstance().StartCoroutine(cityMain.GetInstance().ChangeScene(bsSCENEID.DUNGEON));
+		Boot.Frames(60);
+		Log("scene after: " + bsSingleton<bsSceneManager>.Instance.Current + " level=" + Application.loadedLevelName);
+		Assert.Equal(bsSCENEID.DUNGEON, bsSingleton<bsSceneManager>.Instance.Current);
+	}
+}
