@@ -18,7 +18,18 @@ public class DungeonSceneTests
 	// relative to /_gui2D/_cam2D, with the NGUI components the code reads there ("path:Comp,Comp").
 	static readonly string[] Panels = {
 		"dungeon/log_win/log/Label_log:UILabel",
-		"dungeon/status_dun",
+		// gold, jewels, stamina, arrows, coffins (dunUIInfoStatus) and the buff slots beside them
+		"dungeon/status_dun/Label_g_num:UILabel", "dungeon/status_dun/Label_wj_num:UILabel", "dungeon/status_dun/Label_st_num:UILabel",
+		"dungeon/status_dun/Label_st_hw:UILabel", "dungeon/status_dun/status_dun_gauge:UISlider",
+		"dungeon/status_dun/status_arrow/Label_coffin_num:UILabel", "dungeon/status_dun/status_coffin/Label_coffin_num:UILabel",
+		"dungeon/status_dun/status_coffin/coffin_ic_ef:UISprite,TweenAlpha", "dungeon/status_dun/g_ic:UISprite",
+		"dungeon/status_dun/wj_ic:UISprite", "dungeon/status_dun/coffin_ic:UISprite",
+		"dungeon/buff/buff_win00/buff_ic:UISprite", "dungeon/buff/buff_win00/Label_buff:UILabel",
+		"dungeon/buff/buff_win01/buff_ic:UISprite", "dungeon/buff/buff_win01/Label_buff:UILabel",
+		"dungeon/buff/buff_win02/buff_ic:UISprite", "dungeon/buff/buff_win02/Label_buff:UILabel",
+		"dungeon/buff/buff_win03/buff_ic:UISprite", "dungeon/buff/buff_win03/Label_buff:UILabel",
+		"dungeon/buff/buff_win04/buff_ic:UISprite", "dungeon/buff/buff_win04/Label_buff:UILabel",
+		"dungeon/buff/buff_win05/buff_ic:UISprite", "dungeon/buff/buff_win05/Label_buff:UILabel",
 		"dungeon/infor_panel",
 		"dungeon/pt_eff_ic",
 		"dungeon/menu_btn",
@@ -28,6 +39,7 @@ public class DungeonSceneTests
 		"dungeon_menu/sys_menu",
 		"dungeon_menu/top_bar_guide",
 		"dungeon_menu/dun_dialog",
+		"dialog/dialog",
 		"dungeon_menu/friend_skill_dialog",
 		"dungeon_menu/map_btn",
 		// the floor banner CreateFloor opens and waits on (dunUIFloorInfo)
@@ -43,7 +55,7 @@ public class DungeonSceneTests
 	{
 		string[] parts = spec.Split(':');
 		Transform t = root.transform;
-		foreach (string name in parts[0].Split('/'))
+		foreach (string name in parts[0].Split(new[] { '/' }, StringSplitOptions.RemoveEmptyEntries))
 		{
 			Transform next = t.Find(name);
 			if (next == null)
@@ -71,6 +83,10 @@ public class DungeonSceneTests
 		// the party root: its turning part and the member markers ("<pedestal size><slot><a|b>", dunOpeParty.GetPositionMarker)
 		new[] { "Prefab/mpdx", "pos", "pos/10a", "pos/11a", "pos/12a", "pos/13a", "pos/14a", "pos/15a",
 			"pos/20a", "pos/21a", "pos/22a", "pos/20b", "pos/21b", "pos/22b", "pos/30a", "pos/31a", "pos/40a", "pos/41a", "pos/60a" },
+		new[] { "Prefab/mpdf", ":MeshRenderer" },
+		// the minimap (dunMapManager.MiniMap, set in the scene) and its markers
+		new[] { "Scene/minimap", ":dunMinimapManager", "minimap_map:dunMinimapMap,MeshRenderer,MeshFilter", "minimap_pathline:dunMinimapPathLine" },
+		new[] { "Scene/minimap_marker", ":MeshRenderer" },
 		new[] { "Prefab/mpdx000000", "model:Animation", "feet:Animation", "locator_pos" },
 	};
 
@@ -83,8 +99,29 @@ public class DungeonSceneTests
 		{
 			GameObject go = Resources.Load<GameObject>(p[0]);
 			for (int i = 1; i < p.Length; i++) { Path(go, p[i]); }
+			// a renderer draws with a material; a mesh is a quad
+			foreach (Renderer r in go.GetComponentsInChildren<Renderer>(true)) { r.sharedMaterial = new Material(Shader.Find("Diffuse")); }
+			// the pedestal's clips (move, turn, reaction, attack: dunUnitPedestal.state2anim), a fifth of a second each
+			foreach (Animation an in go.GetComponentsInChildren<Animation>(true))
+			{
+				foreach (string clip in new[] { "apdx0000", "apdx0001", "apdx0005", "apdx0011" }) { Clip(an, clip, 0.2f); }
+			}
+			foreach (MeshFilter f in go.GetComponentsInChildren<MeshFilter>(true))
+			{
+				f.sharedMesh = new Mesh { vertices = new Vector3[4], uv = new Vector2[4] };
+			}
 			s_prefabs.Add(go);
 		}
+	}
+
+	// An animation clip of a prefab (art: the engine keeps one state per clip).
+	static void Clip(Animation an, string name, float length)
+	{
+		AnimationState st = (AnimationState)Activator.CreateInstance(typeof(AnimationState), true);
+		typeof(AnimationState).GetProperty("name").SetValue(st, name, null);
+		typeof(AnimationState).GetProperty("length").SetValue(st, length, null);
+		var states = (List<AnimationState>)typeof(Animation).GetField("m_States", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(an);
+		states.Add(st);
 	}
 
 	/// <summary>From now on, every DUNGEON scene the host builds gets its panels: a second /_gui2D/_cam2D
@@ -98,7 +135,28 @@ public class DungeonSceneTests
 			BuildPrefabs();
 			GameObject cam = Path(new GameObject(bs.gui2D), bs.cam2D);
 			foreach (string p in Panels) { Path(cam, p); }
+			// the six party slots of the face panel (cmnInitFaces.InitParty)
+			for (int i = 0; i < 6; i++)
+			{
+				string slot = "dungeon_menu/pt_win/pt_ic0" + i + "/";
+				foreach (string p in new[] { "face_ic0" + i + ":UITexture,UIEventTrigger", "pt_hp_gauge0" + i + ":UISlider",
+					"pt_hp_gauge0" + i + "/Label_hp0" + i + ":UILabel", "pt_hp_gauge0" + i + "/hp_frame0" + i + ":UISprite",
+					"pt_hp_gauge0" + i + "/hp_gauge_base0" + i + ":UISlider,UISprite", "state_ic0" + i + ":UISprite", "pt_ic_bg:UISprite",
+					"job_ic0" + i + ":UISprite", "pt_ic_frame:UISprite", "juwel_ic0" + i + ":UISprite",
+					"status_ailment_ash:UILabel", "status_ailment_ash/gauge_bg_bk:UISprite", "status_ailment_ash/bg_bk:UISprite",
+					"status_ailment_dead:UILabel", "status_ailment_dead/gauge_bg_bk:UISprite", "status_ailment_dead/bg_bk:UISprite",
+					"status_ailment_stoned:UILabel", "status_ailment_stoned/gauge_bg_bk:UISprite", "status_ailment_stoned/bg_bk:UISprite" })
+				{
+					Path(cam, slot + p);
+				}
+				Path(cam, "dungeon_menu/pt_win/num_0" + (i + 1) + ":UISprite");
+			}
+			Path(cam, "minimap_camera:Camera,dunMinimapCamera");
 			host(level);
+			GameObject map = Resources.Load<GameObject>("Scene/minimap");
+			dunMinimapManager mm = map.GetComponent<dunMinimapManager>();
+			mm.MinimapPlayer = mm.MinimapMonster = mm.MinimapGate = mm.MinimapTreasureBox = Resources.Load<GameObject>("Scene/minimap_marker");
+			Boot.Find<dunMapManager>("/dungeon/map").MiniMap = map;
 			// the scene's inspector values of the dungeon component (the engine never leaves a serialized class null)
 			Boot.Find<dungeon>("/" + bs.exe).Param.LogColorParam = new dunParamLogColor {
 				m_colorPlayer = Color.white, m_colorEnemy = new Color(1f, 0.3f, 0.3f), m_colorNpc = Color.green, m_colorSpell = new Color(0.3f, 1f, 1f),
@@ -123,14 +181,92 @@ public class DungeonSceneTests
 		Boot.Frames(30);
 	}
 
+	static dunManager Dun { get { return bsSingleton<dunManager>.Instance; } }
+	static dunOpePartyPlayer Player { get { return Dun.Holder.m_player; } }
+
+	// Frames until the floor is built and the dungeon takes input (dunMapManager.IsEnable).
+	static void WaitFloor()
+	{
+		for (int i = 0; i < 600 && !(Dun.MapManager.IsEnable && Player != null); i++) { Boot.Frames(1); }
+		Assert.True(Dun.MapManager.IsEnable, "floor not ready");
+	}
+
+	static GRID_TYPE TypeAt(bsPoint p) { return Dun.MapManager.Simulator.GetGrid(p.X, p.Y).Grid.GetType(); }
+
+	static string At(dunOpeBase o) { return "(" + o.Point.X + "," + o.Point.Y + ")"; }
+
+	// A player input as dunInputAdapter.SetMove builds it, then frames until the party stands still.
+	static void Move(bsPoint to)
+	{
+		Player.InputEvent = new dunEventInpMove { EventId = EventId.INP_MOVE, Serial = Player.Serial, Point = to, Type = dunEventInpMove.TYPE.NORMAL };
+		Settle();
+	}
+
+	static void Settle()
+	{
+		Boot.Frames(2);
+		for (int i = 0; i < 300 && (Player.InputEvent != null || Player.ActionEvent != null); i++) { Boot.Frames(1); }
+		Boot.Frames(5);
+	}
+
+	// The first neighbour (4 directions) of p of the given kind, or p itself.
+	static bsPoint Neighbour(bsPoint p, bool wall)
+	{
+		foreach (bsPoint d in new[] { new bsPoint(0, -1), new bsPoint(1, 0), new bsPoint(0, 1), new bsPoint(-1, 0) })
+		{
+			bsPoint n = new bsPoint(p.X + d.X, p.Y + d.Y);
+			if ((TypeAt(n) == GRID_TYPE.WALL) == wall) { return n; }
+		}
+		return p;
+	}
+
 	[Fact]
 	public void PartyPlacedAtTheStart()
 	{
 		EnterDungeonScene();
-		dunOpePartyPlayer pl = bsSingleton<dunManager>.Instance.Holder.m_player;
-		var ped = bsSingleton<gdTableHolder>.Instance.Pedestal.Item(1);
-		_out.WriteLine("load " + (Resources.Load("Dungeon/blank", typeof(GameObject)) == null) + " " + ((object)Resources.Load("Dungeon/blank", typeof(GameObject)) == null)); _out.WriteLine("ped asset " + ped.m_assetId + " path " + bsSingleton<gdTableHolder>.Instance.Resource.Item(ped.m_assetId).m_path + " -> " + bsResourceManager.LoadSyncDownload<GameObject>(ped.m_assetId));
-		Assert.True(pl != null);
-		_out.WriteLine("start: " + pl.Point.X + "," + pl.Point.Y);
+		WaitFloor();
+		_out.WriteLine("floor " + bsSingleton<gdUserData>.Instance.Dungeon.Floor.m_floorNum + ": party " + At(Player) + " on " + TypeAt(Player.Point)
+			+ ", " + Player.Members.Count + " members");
+		Assert.NotEqual(GRID_TYPE.WALL, TypeAt(Player.Point));
+		Assert.Equal(4, Player.Members.Count);
+	}
+
+	[Fact]
+	public void ATurnThenSteps()
+	{
+		EnterDungeonScene();
+		WaitFloor();
+		// a turn toward a side square: the party faces it and stays (0 = up, 90 = right, as dunOpeParty.Routine_Turn)
+		Transform pos = Player.transform.Find("pos");
+		float before = pos.eulerAngles.y;
+		bsPoint side = new bsPoint(Player.Point.X + (Mathf.RoundToInt(before) == 90 ? -1 : 1), Player.Point.Y);
+		bsPoint at = Player.Point;
+		Player.InputEvent = new dunEventInpTurn { EventId = EventId.INP_TURN, Serial = Player.Serial, Point = side };
+		Settle();
+		Boot.Frames(30);
+		_out.WriteLine("turn toward " + side.X + "," + side.Y + ": facing " + before + " -> " + pos.eulerAngles.y + ", still at " + At(Player));
+		Assert.NotEqual(Mathf.RoundToInt(before), Mathf.RoundToInt(pos.eulerAngles.y));
+		Assert.Equal(at, Player.Point);
+		for (int i = 0; i < 3; i++)
+		{
+			bsPoint from = Player.Point;
+			bsPoint to = Neighbour(from, false);
+			Move(to);
+			_out.WriteLine("step " + i + ": " + from.X + "," + from.Y + " -> " + At(Player) + " (asked " + to.X + "," + to.Y + ")");
+			Assert.Equal(to, Player.Point);
+		}
+	}
+
+	[Fact]
+	public void MoveIntoAWallIsRefused()
+	{
+		EnterDungeonScene();
+		WaitFloor();
+		bsPoint from = Player.Point;
+		bsPoint wall = Neighbour(from, true);
+		Assert.NotEqual(from, wall);
+		Move(wall);
+		_out.WriteLine("into wall " + wall.X + "," + wall.Y + ": party " + from.X + "," + from.Y + " -> " + At(Player));
+		Assert.Equal(from, Player.Point);
 	}
 }
