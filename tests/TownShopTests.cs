@@ -212,7 +212,7 @@ public class TownShopTests
 	}
 
 	[Fact]
-	public void DungeonPointRecoverRefusedWhenFull()
+	public void DungeonPointRecoverRefusedWhenFullThenRestores()
 	{
 		ToCity();
 		var dun = Local.UserDungeon.Data;
@@ -223,6 +223,16 @@ public class TownShopTests
 		Boot.Frames(10);
 		Log("dp recover at full: code=" + code + " dp=" + Local.UserDungeon.Data.dun_point_cur);
 		Assert.Equal(Table.eResponseCodeTable.DP_RECOVER_ERROR_DP_MAX, code);
+
+		// Spent points and the jewels the recovery costs (a new user has none; the store answers unpaid).
+		Local.UserDungeon.Data.dun_point_cur = 0;
+		Local.UserParam.Data.jewel_wallet = price;
+		new cmnNetDungeonPointRecover(r => { code = r.header.result; return true; }, price);
+		Boot.Frames(10);
+		Log("dp recover from 0 for " + price + " jewels: code=" + code + " dp=" + Local.UserDungeon.Data.dun_point_cur + "/" + Local.UserDungeon.Data.dun_point_max + " jewels=" + Local.UserParam.Data.jewel_wallet);
+		Assert.Equal(Table.eResponseCodeTable.Success, code);
+		Assert.Equal(Local.UserDungeon.Data.dun_point_max, Local.UserDungeon.Data.dun_point_cur);
+		Assert.Equal(0, Local.UserParam.Data.jewel_wallet);
 	}
 
 	[Fact]
