@@ -71,4 +71,47 @@ public class DungeonObjectTests
 		_out.WriteLine("return spell (sequence 3): status " + before + " -> " + pl.StatusFlag);
 		Assert.Equal(dunOpeParty.STATUS_FLAG.RETURN_L, pl.StatusFlag);
 	}
+
+	[Fact]
+	public void TrappedChestOpenedFiresItsTrapOnTheOpener()
+	{
+		dunOpePartyPlayer pl = Player();
+		// An arrow-trapped chest (gimmick tb_trap_arrow) holding item 2, placed by the spawner next to the party.
+		dunMapSimulator sim = bsSingleton<dunManager>.Instance.MapManager.Simulator;
+		bsPoint at = pl.Point;
+		GridSimu g = null;
+		foreach (bsPoint d in new[] { new bsPoint(1, 0), new bsPoint(-1, 0), new bsPoint(0, 1), new bsPoint(0, -1) })
+		{
+			g = sim.GetGrid(at.X + d.X, at.Y + d.Y);
+			if (g != null && g.Party == null && g.Object == null && g.Grid.GetType() != GRID_TYPE.WALL) break;
+		}
+		int gimmick = eGimmickTable.tb_trap_arrow;
+		var box = bsSingleton<dunManager>.Instance.Spawn.CreateGimmick(gimmick, 2, 0, -1, g.Grid.GetPoint()).GetComponent<dunOpeObject>();
+		Assert.True(box is dunOpeObjectTbox);
+		Assert.Same(box, sim.GetGrid(g.Grid.GetPoint()).Object);
+
+		// Opened without trying a release: the trap fires when the roll of 1..99 is above 25.
+		// Seed 1 rolls 25 (a misfire: the chest just opens), seed 2 rolls 77 (it fires on the opener).
+		var open = new dunEventActOpenTB { EventId = EventId.ACT_OPENTB, Serial = pl.Serial, Point = g.Grid.GetPoint(), SelectTrap = 0, Index = 0 };
+		foreach (int seed in new[] { 1, 2 })
+		{
+			UnityEngine.Random.seed = seed;
+			pl.RecvEvent = null;
+			var reached = new List<dunOpeBase>();
+			Assert.True(open.Reaction(ref reached));
+			var reac = (dunEventReacOpenTB)box.RecvEvent;
+			var trap = pl.RecvEvent as dunEventReacTrap;
+			_out.WriteLine("chest opened (seed " + seed + "): box reaction " + reac.Release + ", opener gets trap " + (trap == null ? "none" : "gimmick " + trap.GimmickId + " item " + trap.ItemId) + ", parties/objects reached " + reached.Count);
+			Assert.Equal(seed == 1 ? dunEventReacOpenTB.TYPE.NONE : dunEventReacOpenTB.TYPE.TRAP_FIRE_OPEN, reac.Release);
+			Assert.Equal(seed == 1, trap == null);
+		}
+
+		// The opener's side: the trap's gimmick sequence (dunCalcGimmick), then ExecuteCommand.
+		string before = Hp(pl);
+		var commands = new List<dunCalcCommand>();
+		dunCalcGimmick.Calc(ref commands, pl);
+		Execute(pl, commands);
+		_out.WriteLine("chest trap: party hp " + before + " -> " + Hp(pl));
+		Assert.NotEqual(before, Hp(pl));
+	}
 }
