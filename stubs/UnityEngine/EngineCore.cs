@@ -254,6 +254,7 @@ namespace UnityEngine
 			{
 				if (Runs(mb) && mb.m_Started) { CallMessage(mb, "Update"); }
 			}
+			Animation.AdvanceAll();
 			RunCoroutines();
 			RunInvokes();
 			foreach (MonoBehaviour mb in snapshot)

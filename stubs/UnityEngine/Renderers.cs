@@ -294,7 +294,7 @@ namespace UnityEngine
 	}
 
 	// Keeps its states (one per clip; the clips are art of the scenes and prefabs, so none is loaded
-	// here); a played state advances with time and stops at its end (nothing is drawn).
+	// here: a clip named stands as a blank one); a played state advances with time and stops at its end (nothing is drawn).
 	public sealed class Animation : Behaviour, IEnumerable
 	{
 		private List<AnimationState> m_States = new List<AnimationState>();
@@ -304,7 +304,10 @@ namespace UnityEngine
 			get
 			{
 				foreach (AnimationState s in m_States) { if (s.name == name) { return s; } }
-				return null;
+				// the clips are art: each one named stands as a blank clip of no length
+				AnimationState blank = new AnimationState { name = name };
+				m_States.Add(blank);
+				return blank;
 			}
 		}
 
@@ -327,13 +330,9 @@ namespace UnityEngine
 		public bool Play(string animation)
 		{
 			AnimationState s = this[animation];
-			if (s == null)
-			{
-				Debug.LogWarning("The animation state " + animation + " could not be played because it couldn't be found!");
-				return false;
-			}
 			foreach (AnimationState o in m_States) { o.enabled = false; }
 			s.enabled = true;
+			if (!s_Playing.Contains(this)) { s_Playing.Add(this); }
 			return true;
 		}
 
@@ -355,13 +354,21 @@ namespace UnityEngine
 
 		public IEnumerator GetEnumerator() { return m_States.ToArray().GetEnumerator(); }
 
-		private void Update()
+		// the played animations; the frame advances them (an Animation is not a script, so it gets no Update)
+		private static List<Animation> s_Playing = new List<Animation>();
+
+		internal static void AdvanceAll()
 		{
-			foreach (AnimationState s in m_States)
+			s_Playing.RemoveAll(a => a.m_Destroyed || !a.isPlaying);
+			foreach (Animation a in s_Playing)
 			{
-				if (!s.enabled) { continue; }
-				s.time += Time.deltaTime * s.speed;
-				if (!Running(s)) { s.enabled = false; }
+				if (!a.enabled || !a.gameObject.activeInHierarchy) { continue; }
+				foreach (AnimationState s in a.m_States)
+				{
+					if (!s.enabled) { continue; }
+					s.time += Time.deltaTime * s.speed;
+					if (!Running(s)) { s.enabled = false; }
+				}
 			}
 		}
 	}
