@@ -38,7 +38,13 @@ public class DungeonSceneTests
 		"dungeon_menu/bk",
 		"dungeon_menu/sys_menu",
 		"dungeon_menu/top_bar_guide",
-		"dungeon_menu/dun_dialog",
+		// the OK/Cancel dialog under the dungeon's dialog panel (cmnUIDialog's dialog_a/dialog_b; its close tween ends each answer)
+		"dungeon_menu/dun_dialog/dialog_a/menu_win00:UISprite", "dungeon_menu/dun_dialog/bk", "dungeon_menu/dun_dialog/dialog_b:TweenScale",
+		"dungeon_menu/dun_dialog/dialog_b/dialog_win/win:UISprite", "dungeon_menu/dun_dialog/dialog_b/dialog_win/win_bg:UISprite",
+		"dungeon_menu/dun_dialog/dialog_b/Label_dialog:UILabel", "dungeon_menu/dun_dialog/dialog_b/btn_close:UIEventTrigger,UIButton",
+		"dungeon_menu/dun_dialog/dialog_b/btn_dialog_l:UIEventTrigger,UIButton", "dungeon_menu/dun_dialog/dialog_b/btn_dialog_l/Label:UILabel",
+		"dungeon_menu/dun_dialog/dialog_b/btn_dialog_r:UIEventTrigger,UIButton", "dungeon_menu/dun_dialog/dialog_b/btn_dialog_r/Label:UILabel",
+		"dungeon_menu/dun_dialog/dialog_b/btn_dialog_c:UIEventTrigger,UIButton", "dungeon_menu/dun_dialog/dialog_b/btn_dialog_c/Label:UILabel",
 		"dialog/dialog",
 		"dungeon_menu/friend_skill_dialog",
 		"dungeon_menu/map_btn",
@@ -51,7 +57,7 @@ public class DungeonSceneTests
 		"infor_win",
 	};
 
-	static GameObject Path(GameObject root, string spec)
+	internal static GameObject Path(GameObject root, string spec)
 	{
 		string[] parts = spec.Split(':');
 		Transform t = root.transform;
@@ -168,6 +174,11 @@ public class DungeonSceneTests
 	internal static void EnterDungeonScene()
 	{
 		long party = DungeonCombatTests.LoginOfflineWithParty();
+		// the fighters wear armour (the fight code expects it on every fighter: dunCalcMember.GetArmorParam)
+		foreach (gdCharacter ch in bsSingleton<gdUserData>.Instance.Character.CharacterList)
+		{
+			ch.equip.info[(int)gdEquip.TYPE.ARMOR] = new gdEquipInfo(bsSingleton<gdTableHolder>.Instance.ConstTable.EQUIP_TYPE_ARMOR, 1, 0, 0);
+		}
 		// as the city's entry keeps the run (cmnNetDungeon.OnResponseDungeon, then StartSetting)
 		DungeonInsertResultProtocol ins = DungeonCombatTests.Enter(party);
 		Assert.Equal(1, ins.header.result);
@@ -181,28 +192,28 @@ public class DungeonSceneTests
 		Boot.Frames(30);
 	}
 
-	static dunManager Dun { get { return bsSingleton<dunManager>.Instance; } }
-	static dunOpePartyPlayer Player { get { return Dun.Holder.m_player; } }
+	internal static dunManager Dun { get { return bsSingleton<dunManager>.Instance; } }
+	internal static dunOpePartyPlayer Player { get { return Dun.Holder.m_player; } }
 
 	// Frames until the floor is built and the dungeon takes input (dunMapManager.IsEnable).
-	static void WaitFloor()
+	internal static void WaitFloor()
 	{
 		for (int i = 0; i < 600 && !(Dun.MapManager.IsEnable && Player != null); i++) { Boot.Frames(1); }
 		Assert.True(Dun.MapManager.IsEnable, "floor not ready");
 	}
 
-	static GRID_TYPE TypeAt(bsPoint p) { return Dun.MapManager.Simulator.GetGrid(p.X, p.Y).Grid.GetType(); }
+	internal static GRID_TYPE TypeAt(bsPoint p) { GridSimu g = Dun.MapManager.Simulator.GetGrid(p); return g == null ? GRID_TYPE.WALL : g.Grid.GetType(); }
 
 	static string At(dunOpeBase o) { return "(" + o.Point.X + "," + o.Point.Y + ")"; }
 
 	// A player input as dunInputAdapter.SetMove builds it, then frames until the party stands still.
-	static void Move(bsPoint to)
+	internal static void Move(bsPoint to)
 	{
 		Player.InputEvent = new dunEventInpMove { EventId = EventId.INP_MOVE, Serial = Player.Serial, Point = to, Type = dunEventInpMove.TYPE.NORMAL };
 		Settle();
 	}
 
-	static void Settle()
+	internal static void Settle()
 	{
 		Boot.Frames(2);
 		for (int i = 0; i < 300 && (Player.InputEvent != null || Player.ActionEvent != null); i++) { Boot.Frames(1); }
@@ -304,5 +315,72 @@ public class DungeonSceneTests
 		}
 		_out.WriteLine("monster " + m.name + ": " + from + " -> " + At(m) + ", party at " + At(Player) + ", nearest distance " + before + " -> " + after);
 		Assert.True(after < before, "monsters did not close in");
+	}
+	// Shortest walk (4 directions, no walls) from the party to the first square of the given kind, or null.
+	internal static List<bsPoint> PathTo(GRID_TYPE kind)
+	{
+		var prev = new Dictionary<bsPoint, bsPoint>();
+		var q = new Queue<bsPoint>();
+		q.Enqueue(Player.Point);
+		prev[Player.Point] = Player.Point;
+		while (q.Count > 0)
+		{
+			bsPoint p = q.Dequeue();
+			if (TypeAt(p) == kind)
+			{
+				var path = new List<bsPoint>();
+				for (bsPoint c = p; !c.Equals(Player.Point); c = prev[c]) { path.Insert(0, c); }
+				return path;
+			}
+			foreach (bsPoint d in new[] { new bsPoint(0, -1), new bsPoint(1, 0), new bsPoint(0, 1), new bsPoint(-1, 0) })
+			{
+				bsPoint n = new bsPoint(p.X + d.X, p.Y + d.Y);
+				if (prev.ContainsKey(n) || TypeAt(n) == GRID_TYPE.WALL) { continue; }
+				prev[n] = p;
+				q.Enqueue(n);
+			}
+		}
+		return null;
+	}
+
+	// Walks the path square by square; a step a monster stops (a fight) is asked again on the next turn.
+	internal static void Walk(List<bsPoint> path)
+	{
+		for (int k = 0, tries = 0; k < path.Count && tries < 40; tries++)
+		{
+			Move(path[k]);
+			if (Player.Point.Equals(path[k])) { k++; }
+		}
+	}
+
+	// Presses a button of the open dungeon dialog (btn_dialog_l/r/c) as NGUI does on a click.
+	internal static void Press(string button)
+	{
+		for (int i = 0; i < 100 && cmnUIDialog.GetInstance().GetResult() != cmnUIDialog.eRESULT.NULL; i++) { Boot.Frames(1); }
+		GameObject btn = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/dun_dialog/dialog_b/" + button);
+		Assert.True(btn.activeInHierarchy, "dialog not open");
+		btn.GetComponent<UIEventTrigger>().OnClick();
+		Boot.Frames(10);
+	}
+
+	[Fact]
+	public void DownTheStairsToFloorTwo()
+	{
+		EnterDungeonScene();
+		WaitFloor();
+		bool down = Dun.MapManager.DungeonParam.m_stairType == Table.eDungeonTable_StairType.DOWN;
+		GRID_TYPE forward = down ? GRID_TYPE.STAIRS_D : GRID_TYPE.STAIRS_U;
+		int floor = bsSingleton<gdUserData>.Instance.Dungeon.Floor.m_floorNum;
+		_out.WriteLine("floor " + floor + ": party at " + At(Player) + " on " + TypeAt(Player.Point) + ", stair check " + Dun.MapManager.CheckStair());
+		List<bsPoint> path = PathTo(forward);
+		Assert.True(path != null, "no forward stairs");
+		Walk(path);
+		_out.WriteLine("walked " + path.Count + " squares to " + At(Player) + " on " + TypeAt(Player.Point) + ", stair check " + Dun.MapManager.CheckStair());
+		Assert.Equal(forward, TypeAt(Player.Point));
+		// the stair dialog (dunTurnUpdater.PlayerStair): OK is its right button
+		Press("btn_dialog_r");
+		for (int i = 0; i < 600 && !(bsSingleton<gdUserData>.Instance.Dungeon.Floor.m_floorNum == floor + 1 && Dun.MapManager.IsEnable && Player != null); i++) { Boot.Frames(1); }
+		_out.WriteLine("after OK: floor " + bsSingleton<gdUserData>.Instance.Dungeon.Floor.m_floorNum + ", party at " + At(Player) + " on " + TypeAt(Player.Point));
+		Assert.Equal(floor + 1, bsSingleton<gdUserData>.Instance.Dungeon.Floor.m_floorNum);
 	}
 }
