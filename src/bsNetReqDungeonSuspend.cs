@@ -187,6 +187,41 @@ public class bsNetReqDungeonSuspend : bsNetReqBase
 		dungeon.update_date = LocalUserData.DateNow();
 		bsSingleton<LocalUserData>.Instance.Dungeon.UpdateState( dungeon );
 
+		// The suspend rows the next log-in reads back (gdUserDataDungeon.UpdateDungeonSuspend).
+		LocalUserData local = bsSingleton<LocalUserData>.Instance;
+		long id = m_requestData.dungeon_id;
+		local.DungeonSuspend.RemoveByDungeonId( id );
+		local.DungeonSuspendChara.RemoveByDungeonId( id );
+		local.DungeonSuspendCharaSpellSkillCount.RemoveByDungeonId( id );
+		local.DungeonSuspendCharaState.RemoveByDungeonId( id );
+		local.DungeonSuspendPartyState.RemoveByDungeonId( id );
+		local.DungeonSuspend.Add( new UserDataTbResultProtocol.USER_DATA_RECORD_dungeon_suspend { dungeon_id = id,
+			stamina_cur = m_requestData.stamina_cur, stamina_max = m_requestData.stamina_max, arrow = m_requestData.arrow } );
+		foreach( State st in m_requestData.party_state_array ?? new List<State>() )
+		{
+			local.DungeonSuspendPartyState.Add( new UserDataTbResultProtocol.USER_DATA_RECORD_dungeon_suspend_party_state { dungeon_id = id,
+				key_ = st.key, category = st.category, rest_turn = st.rest_turn, voidable = st.voidable, value = st.value, calc = st.calc, type = st.type, mutual = st.mutual } );
+		}
+		foreach( Chara c in m_requestData.chara_array ?? new List<Chara>() )
+		{
+			local.DungeonSuspendChara.Add( new UserDataTbResultProtocol.USER_DATA_RECORD_dungeon_suspend_chara { dungeon_id = id, chara_id = c.chara_id, party_member_no = c.party_member_no } );
+			foreach( State st in c.state_array ?? new List<State>() )
+			{
+				local.DungeonSuspendCharaState.Add( new UserDataTbResultProtocol.USER_DATA_RECORD_dungeon_suspend_chara_state { dungeon_id = id, chara_id = c.chara_id,
+					key_ = st.key, category = st.category, rest_turn = st.rest_turn, voidable = st.voidable, value = st.value, calc = st.calc, type = st.type, mutual = st.mutual } );
+			}
+			List<int>[] counts = { c.mage_spell_count_array, c.priest_spell_count_array, c.special_skill_count_array };
+			int[] types = { Table.eSpellGenreTable.Mage, Table.eSpellGenreTable.Priest, Table.eSpellGenreTable.SpecialSkill };
+			for( int t = 0; t < counts.Length; t++ )
+			{
+				for( int level = 0; counts[t] != null && level < counts[t].Count; level++ )
+				{
+					local.DungeonSuspendCharaSpellSkillCount.Add( new UserDataTbResultProtocol.USER_DATA_RECORD_dungeon_suspend_chara_spell_skill_count { dungeon_id = id,
+						chara_id = c.chara_id, type = types[t], level = level, count = counts[t][level] } );
+				}
+			}
+		}
+
 		m_result.header.result = Table.eResponseCodeTable.Success;
 	}
 }

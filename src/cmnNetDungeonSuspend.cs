@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Collections.Generic;
 
 /// <summary>
-/// Suspends the current run; the request names the run by its dungeon record id.
+/// Suspends the current run; the request names the run by its dungeon record id and carries the party's state.
 /// </summary>
 public class cmnNetDungeonSuspend : cmnNetBase
 {
@@ -16,6 +16,26 @@ public class cmnNetDungeonSuspend : cmnNetBase
 		// The same object is reused on retry, so both sends carry identical content.
 		ReqData = new bsNetReqDungeonSuspend.RequestData();
 		ReqData.dungeon_id = bsSingleton<gdUserData>.Instance.Dungeon.RecId;
+		// What the resume reads back (gdUserDataDungeon.UpdateDungeonSuspend): stamina, arrows, the party's and each member's state and counts.
+		gdUserDataDungeon.PlayerInfo info = bsSingleton<gdUserData>.Instance.Dungeon.Player;
+		ReqData.stamina_cur = info.Stamina;
+		ReqData.stamina_max = info.StaminaMax;
+		ReqData.arrow = info.Arrow;
+		dunOpePartyPlayer player = bsSingleton<dunManager>.Instance.Holder.m_player;
+		MakeApplyStatus(ref ReqData.party_state_array, player.Apply);
+		ReqData.chara_array = new List<bsNetReqDungeonSuspend.Chara>();
+		gdUserDataParty.PartyInfo pi = bsSingleton<gdUserData>.Instance.Party.ActiveParty;
+		foreach (dunOpePartyMember member in player.Members) {
+			gdCharacter ch = bsSingleton<gdUserData>.Instance.Character.Character[pi.CharaId[member.DefPos]];
+			bsNetReqDungeonSuspend.Chara c = new bsNetReqDungeonSuspend.Chara();
+			c.chara_id = ch.id;
+			c.party_member_no = member.NowPos;
+			MakeApplyStatus(ref c.state_array, member.Apply);
+			c.mage_spell_count_array = MakeSpellCount(ch, 0);
+			c.priest_spell_count_array = MakeSpellCount(ch, 1);
+			c.special_skill_count_array = MakeSpellCount(ch, 2);
+			ReqData.chara_array.Add(c);
+		}
 		bsNetReqDungeonSuspend.Request(OnResponseDungeonSuspend, ReqData);
 	}
 

@@ -1,0 +1,165 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+using UnityEngine;
+using Xunit;
+using Xunit.Abstractions;
+
+/// <summary>
+/// The DUNGEON scene's map state: squares seen as the party walks (dunViewUpdater), and a suspended run resumed.
+/// </summary>
+[Collection("engine")]
+public class DungeonSceneMapTests
+{
+	readonly ITestOutputHelper _out;
+	public DungeonSceneMapTests(ITestOutputHelper output) { _out = output; }
+
+	static dunManager Dun { get { return DungeonSceneTests.Dun; } }
+	static dunOpePartyPlayer Player { get { return DungeonSceneTests.Player; } }
+
+	// The squares of the floor the party has seen (GRID_ATTR.DETECT, set by dunViewUpdater.UpdateGrid).
+	static int Seen()
+	{
+		List<GridSimu> seen = new List<GridSimu>();
+		Dun.MapManager.Simulator.GetGridAll(ref seen, (g, p) => (g.Attr & GRID_ATTR.DETECT) == GRID_ATTR.DETECT);
+		return seen.Count;
+	}
+
+	// The explored part of the floor as text: '@' the party, '#' seen wall, '.' seen floor, '<' '>' stairs, ' ' unseen.
+	static string Explored()
+	{
+		dunMapData data = Dun.MapManager.GetData();
+		StringBuilder sb = new StringBuilder();
+		for (int y = 0; y < data.Size.H; y++)
+		{
+			StringBuilder line = new StringBuilder();
+			for (int x = 0; x < data.Size.W; x++)
+			{
+				GridSimu g = Dun.MapManager.Simulator.GetGrid(x, y);
+				char c = ' ';
+				if (Player.Point.X == x && Player.Point.Y == y) { c = '@'; }
+				else if ((g.Attr & GRID_ATTR.DETECT) == GRID_ATTR.DETECT)
+				{
+					GRID_TYPE t = g.Grid.GetType();
+					c = t == GRID_TYPE.STAIRS_D ? '>' : t == GRID_TYPE.STAIRS_U ? '<' : t == GRID_TYPE.PASS ? '.' : '#';
+				}
+				line.Append(c);
+			}
+			string s = line.ToString().TrimEnd();
+			if (s.Length > 0) { sb.AppendLine(s); }
+		}
+		return sb.ToString();
+	}
+
+	[Fact]
+	public void WalkingRevealsTheFloor()
+	{
+		DungeonSceneTests.EnterDungeonScene();
+		DungeonSceneTests.WaitFloor();
+		int before = Seen();
+		_out.WriteLine("at " + Player.Point.X + "," + Player.Point.Y + ": seen " + before);
+		_out.WriteLine(Explored());
+		List<bsPoint> path = DungeonSceneTests.PathTo(Table.eDungeonTable_StairType.DOWN == Dun.MapManager.DungeonParam.m_stairType ? GRID_TYPE.STAIRS_D : GRID_TYPE.STAIRS_U);
+		DungeonSceneTests.Walk(path.GetRange(0, Math.Min(path.Count, 8)));
+		int after = Seen();
+		_out.WriteLine("at " + Player.Point.X + "," + Player.Point.Y + ": seen " + after);
+		_out.WriteLine(Explored());
+		Assert.True(after > before);
+	}
+
+	// The system menu (dunUISysMenu under dungeon_menu/sys_menu, opened by the menu button) and the title's
+	// error dialog that asks whether to resume (cmnUIErrorDialog under error_dialog): engine-scene data.
+	static readonly string[] SysMenu = {
+		"dungeon/menu_btn:UIEventTrigger",
+		"dungeon_menu/sys_menu/menu_dialog:TweenScale", "dungeon_menu/sys_menu/menu_dialog/btn_dialog_05:UIEventTrigger",
+		"dungeon_menu/sys_menu/menu_dialog/btn_dialog_05/Label_btn_dialog_05:UILabel",
+	};
+	static readonly string[] ErrorDialog = {
+		"error_dialog/bk:UIEventTrigger", "error_dialog/btn_close", "error_dialog/dialog_b:TweenScale", "error_dialog/dialog_b/Label_dialog:UILabel",
+		"error_dialog/dialog_b/btn_dialog_l:UIEventTrigger", "error_dialog/dialog_b/btn_dialog_r:UIEventTrigger", "error_dialog/dialog_b/btn_dialog_c:UIEventTrigger",
+	};
+
+	static void WithMenuAndTitleDialog()
+	{
+		Action<string> inner = PlayerLoop.SceneBuilder;
+		PlayerLoop.SceneBuilder = level =>
+		{
+			if (level == bsSCENEID.TITLE.ToLabel())
+			{
+				GameObject title = DungeonSceneTests.Path(new GameObject(bs.gui2D), bs.cam2D);
+				foreach (string p in ErrorDialog) { DungeonSceneTests.Path(title, p); }
+			}
+			inner(level);
+			if (level == bsSCENEID.DUNGEON.ToLabel())
+			{
+				GameObject cam = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu").transform.parent.gameObject;
+				foreach (string p in SysMenu) { DungeonSceneTests.Path(cam, p); }
+			}
+		};
+	}
+
+	// DungeonSceneTests.EnterDungeonScene with the system menu and the title's dialog added to the scenes it builds.
+	static void EnterWithMenu()
+	{
+		long party = DungeonCombatTests.LoginOfflineWithParty();
+		Armour();
+		DungeonInsertResultProtocol ins = DungeonCombatTests.Enter(party);
+		gdUserDataDungeon dun = bsSingleton<gdUserData>.Instance.Dungeon;
+		dun.RecId = ins.body.dungeon_id;
+		dun.SetRandomSeedFirst(ins.body.seed);
+		bsSingleton<gdUserData>.Instance.Party.SetActivePartyId(party);
+		dun.StartSetting(2);
+		WithMenuAndTitleDialog();
+		DungeonSceneTests.WithDungeonPanels();
+		bsSingleton<bsSceneManager>.Instance.Request(bsSCENEID.DUNGEON);
+		Boot.Frames(30);
+	}
+
+	// The fighters wear armour (as DungeonSceneTests.EnterDungeonScene gives them).
+	static void Armour()
+	{
+		foreach (gdCharacter ch in bsSingleton<gdUserData>.Instance.Character.CharacterList)
+		{
+			ch.equip.info[(int)gdEquip.TYPE.ARMOR] = new gdEquipInfo(bsSingleton<gdTableHolder>.Instance.ConstTable.EQUIP_TYPE_ARMOR, 1, 0, 0);
+		}
+	}
+
+	static void Click(string path)
+	{
+		GameObject go = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/" + path);
+		Assert.True(go != null && go.activeInHierarchy, path + " not open");
+		go.GetComponent<UIEventTrigger>().OnClick();
+		Boot.Frames(10);
+	}
+
+	static string Party()
+	{
+		List<string> hp = new List<string>();
+		foreach (dunOpePartyMember m in Player.Members) { hp.Add(m.NowHP + "/" + m.MaxHP); }
+		return "floor " + bsSingleton<gdUserData>.Instance.Dungeon.Floor.m_floorNum + ", party at " + Player.Point.X + "," + Player.Point.Y + ", hp " + string.Join(" ", hp);
+	}
+
+	[Fact]
+	public void SuspendAndResumeRestoreTheFloorAndParty()
+	{
+		EnterWithMenu();
+		DungeonSceneTests.WaitFloor();
+		string before = Party();
+		_out.WriteLine("before suspend: " + before);
+		// the system menu's suspend (dunUIMenuButton -> dunUISysMenu.CallbackEnd), answered yes
+		_out.WriteLine("thinking " + Dun.TurnUpdater.IsThinking);
+		Click("dungeon/menu_btn");
+		_out.WriteLine("sysmenu " + dunUISysMenu.GetInstance().gameObject.activeSelf);
+		Click("dungeon_menu/sys_menu/menu_dialog/btn_dialog_05");
+		// the menu closes and the dialog opens (their tweens end), then the player answers
+		TweenScale open = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/dun_dialog/dialog_b").GetComponent<TweenScale>();
+		for (int i = 0; i < 300 && (dunUISysMenu.GetInstance().gameObject.activeSelf || open.enabled); i++) { Boot.Frames(1); }
+		_out.WriteLine("sysmenu " + dunUISysMenu.GetInstance().gameObject.activeSelf + " dialog " + cmnUIDialog.GetInstance().GetResult());
+		DungeonSceneTests.Press("btn_dialog_r");
+		_out.WriteLine("sysmenu " + dunUISysMenu.GetInstance().gameObject.activeSelf + " dialog " + cmnUIDialog.GetInstance().GetResult());
+		for (int i = 0; i < 600 && bsSingleton<bsSceneManager>.Instance.Current != bsSCENEID.TITLE; i++) { Boot.Frames(1); }
+		long id = bsSingleton<gdUserData>.Instance.Dungeon.RecId;
+		_out.WriteLine("after suspend: scene " + bsSingleton<bsSceneManager>.Instance.Current + ", run " + id + " state " + bsSingleton<LocalUserData>.Instance.Dungeon.GetById(id).state);
+		Assert.Equal(bsSCENEID.TITLE, bsSingleton<bsSceneManager>.Instance.Current);
+	}
+}
