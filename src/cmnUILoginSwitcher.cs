@@ -56,12 +56,11 @@ public class cmnUILoginSwitcher : MonoBehaviour
 					cmnUIErrorDialog.Open(cmnUIErrorDialog.eType.NOYES, dunUtil.GetString(Table.eStringTable.TITLEDungeonSuspendConfirm));
 					cmnUIErrorDialog.SetButton(cmnUIErrorDialog.eButton.LEFT,dunUtil.GetString(Table.eStringTable.TITLEDungeonSuspendCity));
 					cmnUIErrorDialog.SetButton(cmnUIErrorDialog.eButton.RIGHT,dunUtil.GetString(Table.eStringTable.TITLEDUngeonSuspendResume));
-					while (cmnUIErrorDialog.eButton.NON == cmnUIErrorDialog.Result())
+					while (cmnUIErrorDialog.eButton.NULL == cmnUIErrorDialog.Result())
 					{
 						yield return null;
 					}
-					// Never true after the wait loop above; the continue only reopens the dialog
-					// if a result is reset to NON in between.
+					// A tap on the background (NON) reopens the dialog.
 					if(cmnUIErrorDialog.Result() == cmnUIErrorDialog.eButton.NON)
 					{
 						continue;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 using UnityEngine;
 using Xunit;
@@ -144,22 +145,49 @@ public class DungeonSceneMapTests
 	{
 		EnterWithMenu();
 		DungeonSceneTests.WaitFloor();
-		string before = Party();
-		_out.WriteLine("before suspend: " + before);
+		// down the stairs to the next floor first (the floor change records the floor and the members' HP on the run)
+		int floor = bsSingleton<gdUserData>.Instance.Dungeon.Floor.m_floorNum;
+		DungeonSceneTests.Walk(DungeonSceneTests.PathTo(Dun.MapManager.DungeonParam.m_stairType == Table.eDungeonTable_StairType.DOWN ? GRID_TYPE.STAIRS_D : GRID_TYPE.STAIRS_U));
+		DungeonSceneTests.Press("btn_dialog_r");
+		for (int i = 0; i < 600 && !(bsSingleton<gdUserData>.Instance.Dungeon.Floor.m_floorNum == floor + 1 && Dun.MapManager.IsEnable && Player != null); i++) { Boot.Frames(1); }
+		Boot.Frames(30);
+		string entry = Party();
+		// one step on the floor before suspending
+		bsPoint p = Player.Point, step = new[] { new bsPoint(p.X, p.Y - 1), new bsPoint(p.X + 1, p.Y), new bsPoint(p.X, p.Y + 1), new bsPoint(p.X - 1, p.Y) }
+			.First(n => DungeonSceneTests.TypeAt(n) == GRID_TYPE.PASS);
+		DungeonSceneTests.Move(step);
+		_out.WriteLine("floor entry: " + entry + "; at suspend: " + Party());
 		// the system menu's suspend (dunUIMenuButton -> dunUISysMenu.CallbackEnd), answered yes
-		_out.WriteLine("thinking " + Dun.TurnUpdater.IsThinking);
 		Click("dungeon/menu_btn");
-		_out.WriteLine("sysmenu " + dunUISysMenu.GetInstance().gameObject.activeSelf);
 		Click("dungeon_menu/sys_menu/menu_dialog/btn_dialog_05");
 		// the menu closes and the dialog opens (their tweens end), then the player answers
 		TweenScale open = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/dun_dialog/dialog_b").GetComponent<TweenScale>();
 		for (int i = 0; i < 300 && (dunUISysMenu.GetInstance().gameObject.activeSelf || open.enabled); i++) { Boot.Frames(1); }
-		_out.WriteLine("sysmenu " + dunUISysMenu.GetInstance().gameObject.activeSelf + " dialog " + cmnUIDialog.GetInstance().GetResult());
 		DungeonSceneTests.Press("btn_dialog_r");
-		_out.WriteLine("sysmenu " + dunUISysMenu.GetInstance().gameObject.activeSelf + " dialog " + cmnUIDialog.GetInstance().GetResult());
 		for (int i = 0; i < 600 && bsSingleton<bsSceneManager>.Instance.Current != bsSCENEID.TITLE; i++) { Boot.Frames(1); }
 		long id = bsSingleton<gdUserData>.Instance.Dungeon.RecId;
 		_out.WriteLine("after suspend: scene " + bsSingleton<bsSceneManager>.Instance.Current + ", run " + id + " state " + bsSingleton<LocalUserData>.Instance.Dungeon.GetById(id).state);
 		Assert.Equal(bsSCENEID.TITLE, bsSingleton<bsSceneManager>.Instance.Current);
+
+		// log in again from the title (as LoginTests does: titleMain.RoutineLogin up to cmnNetEasyLogin), then its switcher asks to resume: yes
+		Boot.Frames(10);
+		bsSingleton<bsNetworkManager>.Instance.IsOfflineMode = true;
+		bs.Instance.LoadLocalUserData();
+		cmnNetEasyLogin login = new cmnNetEasyLogin(null, true, false);
+		for (int i = 0; i < 600 && !login.IsFinished(); i++) { login.Update(); Boot.Frames(1); }
+		_out.WriteLine("login: " + login.Result + ", resume " + bsSingleton<gdUserData>.Instance.Dungeon.Resume + " run " + bsSingleton<gdUserData>.Instance.Dungeon.ResumeId);
+		Assert.Equal(gdUserDataDungeon.RESUME.SUSPEND, bsSingleton<gdUserData>.Instance.Dungeon.Resume);
+		Armour();
+		titleMain title = Boot.Find<titleMain>("/_exe");
+		title.StartCoroutine(title.GetComponent<cmnUILoginSwitcher>().Switch());
+		GameObject yes = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/error_dialog/dialog_b/btn_dialog_r");
+		for (int i = 0; i < 600 && !(cmnUIErrorDialog.GetInstance() != null && !yes.transform.parent.GetComponent<TweenScale>().enabled); i++) { Boot.Frames(1); }
+		yes.GetComponent<UIEventTrigger>().OnClick();
+		for (int i = 0; i < 600 && bsSingleton<bsSceneManager>.Instance.Current != bsSCENEID.DUNGEON; i++) { Boot.Frames(1); }
+		Boot.Frames(30);
+		DungeonSceneTests.WaitFloor();
+		string after = Party();
+		_out.WriteLine("after resume: " + after + ", run " + bsSingleton<gdUserData>.Instance.Dungeon.RecId + " state " + bsSingleton<LocalUserData>.Instance.Dungeon.GetById(id).state);
+		Assert.Equal(entry, after);
 	}
 }
