@@ -60,12 +60,29 @@ public class DungeonSceneMapTests
 		int before = Seen();
 		_out.WriteLine("at " + Player.Point.X + "," + Player.Point.Y + ": seen " + before);
 		_out.WriteLine(Explored());
-		List<bsPoint> path = DungeonSceneTests.PathTo(Table.eDungeonTable_StairType.DOWN == Dun.MapManager.DungeonParam.m_stairType ? GRID_TYPE.STAIRS_D : GRID_TYPE.STAIRS_U);
+		// toward the stairs, out of the first room into the corridor
+		List<bsPoint> path = DungeonSceneTests.PathTo(Dun.MapManager.DungeonParam.m_stairType == Table.eDungeonTable_StairType.DOWN ? GRID_TYPE.STAIRS_D : GRID_TYPE.STAIRS_U);
 		DungeonSceneTests.Walk(path.GetRange(0, Math.Min(path.Count, 8)));
 		int after = Seen();
 		_out.WriteLine("at " + Player.Point.X + "," + Player.Point.Y + ": seen " + after);
 		_out.WriteLine(Explored());
-		Assert.True(after > before);
+		Assert.True(after > before, "no new squares seen");
+	}
+
+	[Fact]
+	public void AStepInsideTheRoomRevealsNothingNew()
+	{
+		DungeonSceneTests.EnterDungeonScene();
+		DungeonSceneTests.WaitFloor();
+		IRoom room = Dun.MapManager.GetData().GetGrid(Player.Point.X, Player.Point.Y).GetRoom();
+		Assert.True(room != null, "party not in a room");
+		bsPoint p = Player.Point, step = new[] { new bsPoint(p.X, p.Y - 1), new bsPoint(p.X + 1, p.Y), new bsPoint(p.X, p.Y + 1), new bsPoint(p.X - 1, p.Y) }
+			.First(n => { IGrid g = Dun.MapManager.GetData().GetGrid(n.X, n.Y); return g != null && g.GetType() == GRID_TYPE.PASS && g.GetRoom() != null && g.GetRoom().GetIndex() == room.GetIndex(); });
+		int before = Seen();
+		DungeonSceneTests.Move(step);
+		_out.WriteLine("in room " + room.GetIndex() + ": " + p.X + "," + p.Y + " -> " + Player.Point.X + "," + Player.Point.Y + ", seen " + before + " -> " + Seen());
+		Assert.Equal(step, Player.Point);
+		Assert.Equal(before, Seen());
 	}
 
 	// The system menu (dunUISysMenu under dungeon_menu/sys_menu, opened by the menu button) and the title's
