@@ -150,6 +150,19 @@ public class DungeonSceneMapTests
 		Boot.Frames(10);
 	}
 
+	// The system menu's suspend (dunUIMenuButton -> dunUISysMenu.CallbackEnd), its dialog answered with the given button.
+	static void Suspend(string answer)
+	{
+		Click("dungeon/menu_btn");
+		Click("dungeon_menu/sys_menu/menu_dialog/btn_dialog_05");
+		// the menu closes and the dialog opens (their tweens end), then the player answers
+		TweenScale open = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/dun_dialog/dialog_b").GetComponent<TweenScale>();
+		for (int i = 0; i < 300 && (dunUISysMenu.GetInstance().gameObject.activeSelf || open.enabled); i++) { Boot.Frames(1); }
+		DungeonSceneTests.Press(answer);
+	}
+
+	static int RunState() { return bsSingleton<LocalUserData>.Instance.Dungeon.GetById(bsSingleton<gdUserData>.Instance.Dungeon.RecId).state; }
+
 	static string Party()
 	{
 		List<string> hp = new List<string>();
@@ -174,17 +187,12 @@ public class DungeonSceneMapTests
 			.First(n => DungeonSceneTests.TypeAt(n) == GRID_TYPE.PASS);
 		DungeonSceneTests.Move(step);
 		_out.WriteLine("floor entry: " + entry + "; at suspend: " + Party());
-		// the system menu's suspend (dunUIMenuButton -> dunUISysMenu.CallbackEnd), answered yes
-		Click("dungeon/menu_btn");
-		Click("dungeon_menu/sys_menu/menu_dialog/btn_dialog_05");
-		// the menu closes and the dialog opens (their tweens end), then the player answers
-		TweenScale open = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/dun_dialog/dialog_b").GetComponent<TweenScale>();
-		for (int i = 0; i < 300 && (dunUISysMenu.GetInstance().gameObject.activeSelf || open.enabled); i++) { Boot.Frames(1); }
-		DungeonSceneTests.Press("btn_dialog_r");
+		Suspend("btn_dialog_r");
 		for (int i = 0; i < 600 && bsSingleton<bsSceneManager>.Instance.Current != bsSCENEID.TITLE; i++) { Boot.Frames(1); }
 		long id = bsSingleton<gdUserData>.Instance.Dungeon.RecId;
-		_out.WriteLine("after suspend: scene " + bsSingleton<bsSceneManager>.Instance.Current + ", run " + id + " state " + bsSingleton<LocalUserData>.Instance.Dungeon.GetById(id).state);
+		_out.WriteLine("after suspend: scene " + bsSingleton<bsSceneManager>.Instance.Current + ", run " + id + " state " + RunState());
 		Assert.Equal(bsSCENEID.TITLE, bsSingleton<bsSceneManager>.Instance.Current);
+		Assert.Equal(bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().DUNGEON_STATE_SUSPEND, RunState());
 
 		// log in again from the title (as LoginTests does: titleMain.RoutineLogin up to cmnNetEasyLogin), then its switcher asks to resume: yes
 		Boot.Frames(10);
@@ -204,7 +212,20 @@ public class DungeonSceneMapTests
 		Boot.Frames(30);
 		DungeonSceneTests.WaitFloor();
 		string after = Party();
-		_out.WriteLine("after resume: " + after + ", run " + bsSingleton<gdUserData>.Instance.Dungeon.RecId + " state " + bsSingleton<LocalUserData>.Instance.Dungeon.GetById(id).state);
+		_out.WriteLine("after resume: " + after + ", run " + bsSingleton<gdUserData>.Instance.Dungeon.RecId + " state " + RunState());
 		Assert.Equal(entry, after);
+	}
+
+	[Fact]
+	public void NoToTheSuspendQuestionKeepsTheRunGoing()
+	{
+		EnterWithMenu();
+		DungeonSceneTests.WaitFloor();
+		Suspend("btn_dialog_l");
+		Boot.Frames(30);
+		_out.WriteLine("answered no: scene " + bsSingleton<bsSceneManager>.Instance.Current + ", menu open " + dunUISysMenu.GetInstance().gameObject.activeSelf + ", run state " + RunState());
+		Assert.Equal(bsSCENEID.DUNGEON, bsSingleton<bsSceneManager>.Instance.Current);
+		Assert.True(dunUISysMenu.GetInstance().gameObject.activeSelf, "the menu did not reopen");
+		Assert.Equal(bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().DUNGEON_STATE_QUEST, RunState());
 	}
 }
