@@ -63,7 +63,7 @@ public class bsNetReqDungeonSuspend : bsNetReqBase
 	public bool IsSSKeyRequest(){ return true; }
 	public bool IsSSKeyResponse(){ return true; }
 	/// <summary>
-	/// Always local; RecvLocal marks the run suspended, which resume requires.
+	/// Always local; RecvLocal marks the run suspended, which resume requires, and keeps what the next log-in resumes from.
 	/// </summary>
 	public bool IsOnlyLocal(){ return true;}
 

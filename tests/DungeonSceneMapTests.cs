@@ -186,7 +186,7 @@ public class DungeonSceneMapTests
 		bsPoint p = Player.Point, step = new[] { new bsPoint(p.X, p.Y - 1), new bsPoint(p.X + 1, p.Y), new bsPoint(p.X, p.Y + 1), new bsPoint(p.X - 1, p.Y) }
 			.First(n => DungeonSceneTests.TypeAt(n) == GRID_TYPE.PASS);
 		DungeonSceneTests.Move(step);
-		_out.WriteLine("floor entry: " + entry + "; at suspend: " + Party());
+		_out.WriteLine("floor entry: " + entry + "; at suspend: " + Party() + ", seen " + Seen());
 		Suspend("btn_dialog_r");
 		for (int i = 0; i < 600 && bsSingleton<bsSceneManager>.Instance.Current != bsSCENEID.TITLE; i++) { Boot.Frames(1); }
 		long id = bsSingleton<gdUserData>.Instance.Dungeon.RecId;
@@ -212,7 +212,7 @@ public class DungeonSceneMapTests
 		Boot.Frames(30);
 		DungeonSceneTests.WaitFloor();
 		string after = Party();
-		_out.WriteLine("after resume: " + after + ", run " + bsSingleton<gdUserData>.Instance.Dungeon.RecId + " state " + RunState());
+		_out.WriteLine("after resume: " + after + ", seen " + Seen() + ", run " + bsSingleton<gdUserData>.Instance.Dungeon.RecId + " state " + RunState());
 		Assert.Equal(entry, after);
 	}
 
