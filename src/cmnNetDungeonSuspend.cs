@@ -21,24 +21,21 @@ public class cmnNetDungeonSuspend : cmnNetBase
 		ReqData.stamina_cur = info.Stamina;
 		ReqData.stamina_max = info.StaminaMax;
 		ReqData.arrow = info.Arrow;
-		// The party on the floor (none when no dungeon is running).
-		dunManager dun = bsSingleton<dunManager>.Instance;
-		if (dun != null && dun.Holder.m_player != null) {
-			dunOpePartyPlayer player = dun.Holder.m_player;
-			MakeApplyStatus(ref ReqData.party_state_array, player.Apply);
-			ReqData.chara_array = new List<bsNetReqDungeonSuspend.Chara>();
-			gdUserDataParty.PartyInfo pi = bsSingleton<gdUserData>.Instance.Party.ActiveParty;
-			foreach (dunOpePartyMember member in player.Members) {
-				gdCharacter ch = bsSingleton<gdUserData>.Instance.Character.Character[pi.CharaId[member.DefPos]];
-				bsNetReqDungeonSuspend.Chara c = new bsNetReqDungeonSuspend.Chara();
-				c.chara_id = ch.id;
-				c.party_member_no = member.NowPos;
-				MakeApplyStatus(ref c.state_array, member.Apply);
-				c.mage_spell_count_array = MakeSpellCount(ch, 0);
-				c.priest_spell_count_array = MakeSpellCount(ch, 1);
-				c.special_skill_count_array = MakeSpellCount(ch, 2);
-				ReqData.chara_array.Add(c);
-			}
+		// The party on the floor.
+		dunOpePartyPlayer player = bsSingleton<dunManager>.Instance.Holder.m_player;
+		MakeApplyStatus(ref ReqData.party_state_array, player.Apply);
+		ReqData.chara_array = new List<bsNetReqDungeonSuspend.Chara>();
+		gdUserDataParty.PartyInfo pi = bsSingleton<gdUserData>.Instance.Party.ActiveParty;
+		foreach (dunOpePartyMember member in player.Members) {
+			gdCharacter ch = bsSingleton<gdUserData>.Instance.Character.Character[pi.CharaId[member.DefPos]];
+			bsNetReqDungeonSuspend.Chara c = new bsNetReqDungeonSuspend.Chara();
+			c.chara_id = ch.id;
+			c.party_member_no = member.NowPos;
+			MakeApplyStatus(ref c.state_array, member.Apply);
+			c.mage_spell_count_array = MakeSpellCount(ch, 0);
+			c.priest_spell_count_array = MakeSpellCount(ch, 1);
+			c.special_skill_count_array = MakeSpellCount(ch, 2);
+			ReqData.chara_array.Add(c);
 		}
 		bsNetReqDungeonSuspend.Request(OnResponseDungeonSuspend, ReqData);
 	}

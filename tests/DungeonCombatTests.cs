@@ -105,30 +105,13 @@ public class DungeonCombatTests
 	}
 
 	[Fact]
-	public void SuspendThenResumeRestoresTheRun()
+	public void ResumingARunNotSuspendedIsRefused()
 	{
 		long party = LoginOfflineWithParty();
 		long id = Enter(party).body.dungeon_id;
-		bsSingleton<gdUserData>.Instance.Dungeon.RecId = id;	// as the dungeon start keeps it
-		int quest = Const.Get_ConstTable().DUNGEON_STATE_QUEST, suspend = Const.Get_ConstTable().DUNGEON_STATE_SUSPEND;
-		int before = Data.Dungeon.GetById(id).state;
-
-		cmnNetDungeonSuspend nds = new cmnNetDungeonSuspend(null);
-		Boot.Frames(5);
-		int suspended = Data.Dungeon.GetById(id).state;
-		cmnNetDungeonResume ndr = new cmnNetDungeonResume(null, id);
-		Boot.Frames(5);
-		int resumed = Data.Dungeon.GetById(id).state;
-		_out.WriteLine("suspend/resume: state " + before + " -> " + suspended + " (SUSPEND=" + suspend + ") -> " + resumed + " (QUEST=" + quest + ")"
-			+ ", party members in run " + Data.DungeonChara.GetDungeonCharaTableArrayByDungeonId(id).Count);
-		Assert.True(nds.IsFinished() && ndr.IsFinished());
-		Assert.Equal(suspend, suspended);
-		Assert.Equal(quest, resumed);
-		Assert.Equal(4, Data.DungeonChara.GetDungeonCharaTableArrayByDungeonId(id).Count);
-
-		// Resuming a run that is not suspended is refused by the code's own check.
+		// the suspend and the resume themselves run through the scene (DungeonSceneMapTests); a run in quest is refused by the code's own check
 		DungeonResumeResultProtocol again = Run<DungeonResumeResultProtocol>(cb => bsNetReqDungeonResume.Request(cb, id));
-		_out.WriteLine("resume again: result=" + again.header.result);
+		_out.WriteLine("resume a run in quest: result=" + again.header.result);
 		Assert.Equal(Table.eResponseCodeTable.DUNGEON_RESUME_ERROR_DUNGEON_INVALID, again.header.result);
 	}
 
