@@ -1,0 +1,79 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using Xunit;
+using Xunit.Abstractions;
+
+/// <summary>
+/// The fight through the running DUNGEON scene: the player's input (as dunInputAdapter builds it),
+/// the turn updater's think/action/reaction, and the HP and spell slots after.
+/// </summary>
+[Collection("engine")]
+public class DungeonSceneFightTests
+{
+	readonly ITestOutputHelper _out;
+	public DungeonSceneFightTests(ITestOutputHelper output) { _out = output; }
+
+	static dunManager Dun { get { return DungeonSceneTests.Dun; } }
+	static dunOpePartyPlayer Player { get { return DungeonSceneTests.Player; } }
+
+	static string Hp(dunOpeParty party)
+	{
+		var s = new List<string>();
+		foreach (dunOpePartyMember m in party.Members) { s.Add(m.NowHP + "/" + m.MaxHP); }
+		return string.Join(" ", s.ToArray());
+	}
+
+	// The nearest monster party (Chebyshev distance), or null.
+	static dunOpePartyMonster Nearest(out int dist)
+	{
+		dunOpePartyMonster best = null;
+		dist = int.MaxValue;
+		foreach (dunOpeParty p in Dun.Holder.m_party)
+		{
+			dunOpePartyMonster m = p as dunOpePartyMonster;
+			if (m == null || m.Members.Count == 0) { continue; }
+			int d = Math.Max(Math.Abs(m.Point.X - Player.Point.X), Math.Abs(m.Point.Y - Player.Point.Y));
+			if (d < dist) { dist = d; best = m; }
+		}
+		return best;
+	}
+
+	// The scene entered, then the party steps back and forth until a monster party stands next to it
+	// and can be struck (dunMapSimulator.IsPhysicAttack).
+	dunOpePartyMonster MonsterAdjacent()
+	{
+		DungeonSceneTests.EnterDungeonScene();
+		DungeonSceneTests.WaitFloor();
+		bsPoint home = Player.Point, next = home;
+		foreach (bsPoint d in new[] { new bsPoint(0, -1), new bsPoint(1, 0), new bsPoint(0, 1), new bsPoint(-1, 0) })
+		{
+			bsPoint n = new bsPoint(home.X + d.X, home.Y + d.Y);
+			if (DungeonSceneTests.TypeAt(n) != GRID_TYPE.WALL) { next = n; break; }
+		}
+		int dist;
+		dunOpePartyMonster m = Nearest(out dist);
+		for (int i = 0; i < 30 && !(m != null && dist == 1 && Dun.MapManager.Simulator.IsPhysicAttack(Player, m)); i++)
+		{
+			DungeonSceneTests.Move(i % 2 == 0 ? next : home);
+			m = Nearest(out dist);
+		}
+		Assert.True(m != null && dist == 1, "no monster came next to the party");
+		_out.WriteLine("monster party " + m.name + " at (" + m.Point.X + "," + m.Point.Y + ") next to the party at (" + Player.Point.X + "," + Player.Point.Y + ")");
+		return m;
+	}
+
+	[Fact]
+	public void MeleeRoundHurtsTheMonsters()
+	{
+		dunOpePartyMonster mon = MonsterAdjacent();
+		string before = Hp(mon), pbefore = Hp(Player);
+		// a tap on the monster party (dunInputTouch → dunInputAdapter.PhysicParty builds INP_PHYSIC)
+		Dun.InputAdapter.PhysicParty(mon.gameObject);
+		dunEvent inp = Player.InputEvent;
+		_out.WriteLine("input " + inp.EventId + " at (" + ((dunEventInpPhysic)inp).Point.X + "," + ((dunEventInpPhysic)inp).Point.Y + ")");
+		DungeonSceneTests.Settle();
+		_out.WriteLine("melee: monster hp " + before + " -> " + Hp(mon) + "; player hp " + pbefore + " -> " + Hp(Player));
+		Assert.NotEqual(before, Hp(mon));
+	}
+}
