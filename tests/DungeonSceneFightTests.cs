@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using Table;
 using Xunit;
 using Xunit.Abstractions;
 
@@ -75,5 +76,49 @@ public class DungeonSceneFightTests
 		DungeonSceneTests.Settle();
 		_out.WriteLine("melee: monster hp " + before + " -> " + Hp(mon) + "; player hp " + pbefore + " -> " + Hp(Player));
 		Assert.NotEqual(before, Hp(mon));
+	}
+
+	static gdCharacter Chara(dunOpePartyMember m)
+	{
+		return bsSingleton<gdUserData>.Instance.Character.Character[bsSingleton<gdUserData>.Instance.Party.ActiveParty.CharaId[m.DefPos]];
+	}
+
+	[Fact]
+	public void SpellAtTheMonstersSpendsASlot()
+	{
+		dunOpePartyMonster mon = MonsterAdjacent();
+		// the front member casts mage spell 1 (as DungeonFightTests prepares a caster: two slots of its level)
+		dunOpePartyMember casterMember = Player.GetZoneMember(0);
+		gdCharacter caster = Chara(casterMember);
+		MvTable_SpellTable.Param spell = bsSingleton<gdTableHolder>.Instance.Spell.Item(1);
+		caster.spell.mage[spell.m_level] = caster.spell.mage_max[spell.m_level] = 2;
+		string before = Hp(mon);
+		// the spell list's pick (cmnUIListMage → dunInputAdapter.SetSpell), then the range tap on the monsters (dunInputRange → SelectPoint)
+		bool auto = Dun.InputAdapter.SetSpell(1, 0, 0);
+		Dun.InputAdapter.SelectPoint(mon.Point);
+		var inp = (dunEventInpSpell)Player.InputEvent;
+		_out.WriteLine("input " + inp.EventId + " spell " + inp.SpellId + " by " + inp.OperatorIndex + " at (" + inp.Point.X + "," + inp.Point.Y + ") target " + inp.TargetIndex + " (auto " + auto + ")");
+		DungeonSceneTests.Settle();
+		_out.WriteLine("spell 1: monster hp " + before + " -> " + Hp(mon) + ", caster slots (level " + spell.m_level + ") 2 -> " + caster.spell.mage[spell.m_level]);
+		Assert.Equal(1, caster.spell.mage[spell.m_level]);
+		Assert.NotEqual(before, Hp(mon));
+	}
+
+	[Fact]
+	public void HealingItemRestoresAMember()
+	{
+		MonsterAdjacent();
+		dunOpePartyMember hurt = Player.GetZoneMember(1);
+		hurt.NowHP = 2;
+		var carry = bsSingleton<gdUserData>.Instance.Common.ItemInfo.m_carry;
+		int carried = carry.Count;
+		carry.Insert(0, new gdUserDataCommon.Item.Element { m_itemId = 2, m_num = 1, m_type = gdUserDataCommon.Item.TYPE.ITEM });
+		// the item list's pick on a member (dunUIListItem → dunInputAdapter.SetItemUse); an item for one of the party queues at once
+		bool auto = Dun.InputAdapter.SetItemUse(2, 0, 1, 0);
+		var inp = (dunEventInpItem)Player.InputEvent;
+		_out.WriteLine("input " + inp.EventId + " item " + inp.ItemId + " by " + inp.OperatorIndex + " on " + inp.TargetIndex + " slot " + inp.Slot + " (auto " + auto + ")");
+		DungeonSceneTests.Settle();
+		_out.WriteLine("item 2: member 1 hp 2 -> " + hurt.NowHP + "/" + hurt.MaxHP + ", items carried " + (carried + 1) + " -> " + carry.Count);
+		Assert.True(hurt.NowHP > 2);
 	}
 }
