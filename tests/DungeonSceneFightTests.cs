@@ -42,9 +42,9 @@ public class DungeonSceneFightTests
 
 	// The scene entered, then the party steps back and forth until a monster party stands next to it
 	// and can be struck (dunMapSimulator.IsPhysicAttack).
-	dunOpePartyMonster MonsterAdjacent()
+	dunOpePartyMonster MonsterAdjacent(Action sceneData = null)
 	{
-		DungeonSceneTests.EnterDungeonScene();
+		DungeonSceneTests.EnterDungeonScene(sceneData);
 		DungeonSceneTests.WaitFloor();
 		bsPoint home = Player.Point, next = home;
 		foreach (bsPoint d in new[] { new bsPoint(0, -1), new bsPoint(1, 0), new bsPoint(0, 1), new bsPoint(-1, 0) })
@@ -120,5 +120,82 @@ public class DungeonSceneFightTests
 		DungeonSceneTests.Settle();
 		_out.WriteLine("item 2: member 1 hp 2 -> " + hurt.NowHP + "/" + hurt.MaxHP + ", items carried " + (carried + 1) + " -> " + carry.Count);
 		Assert.True(hurt.NowHP > 2);
+	}
+
+	// The spell list (dunUIMain's item_magic_list prefab: cmnUIListBaseMagicAndItem, cmnUIListMage) and its row
+	// prefab, with the children the code finds in them ("path:Comp,Comp").
+	static readonly string[][] ListPrefabs = {
+		new[] { "Prefab/item_magic_list", ":UIPanel", "tab_list_00", "item_num", "pull_down/pull_down00:UIPopupList", "pull_down/pull_down01:UIPopupList",
+			"btn_00:UIEventTrigger", "bk:UIEventTrigger", "Label_btn00:UILabel", "Label_toggle_00:UILabel", "Label_empty:UILabel",
+			"list_scroll/uigrid:UIGrid", "list_scroll/scrollview:UIPanel,UIScrollView", "list_scroll/scrollbar:UIScrollBar" },
+		new[] { "Prefab/magic_dun_list_parts", ":UIEventTrigger", "Label_list00:UILabel", "Label_list01:UILabel", "btn_infor:UIEventTrigger" },
+	};
+
+	static readonly List<GameObject> s_lists = new List<GameObject>();
+
+	// From now on a DUNGEON scene's spell list prefabs carry their children, and the message dialog (cmnUIDialog's
+	// dialog_a) its label (built after the scene's panels, before its roots wake).
+	static void WithSpellList()
+	{
+		Action<string> inner = PlayerLoop.SceneBuilder;
+		PlayerLoop.SceneBuilder = level =>
+		{
+			if (level == bsSCENEID.DUNGEON.ToLabel())
+			{
+				s_lists.Clear();
+				foreach (string[] p in ListPrefabs)
+				{
+					GameObject go = Resources.Load<GameObject>(p[0]);
+					for (int i = 1; i < p.Length; i++) { DungeonSceneTests.Path(go, p[i]); }
+					s_lists.Add(go);
+				}
+				// the level tabs (Toggle_00..06 = levels 1..7) with their slot counts
+				for (int i = 0; i < 7; i++)
+				{
+					DungeonSceneTests.Path(s_lists[0], "tab_list_01/Toggle_0" + i + ":UIEventTrigger,UIToggle");
+					DungeonSceneTests.Path(s_lists[0], "tab_list_01/Toggle_0" + i + "/Label_toggle_00_num:UILabel");
+				}
+				GameObject cam = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D);
+				foreach (string p in new[] { "dialog_win/win:UISprite", "dialog_win/win_bg:UISprite", "Label_dialog:UILabel" })
+				{
+					DungeonSceneTests.Path(cam, "dungeon_menu/dun_dialog/dialog_a/" + p);
+				}
+			}
+			inner(level);
+		};
+	}
+
+	[Fact]
+	public void SpellWithNoSlotLeftIsRefused()
+	{
+		dunOpePartyMonster mon = MonsterAdjacent(WithSpellList);
+		// the front member knows mage spell 1 (its learnt bit) but has no slot of its level left
+		gdCharacter caster = Chara(Player.GetZoneMember(0));
+		caster.spell.mage_fa = new List<ulong> { 1ul };
+		caster.spell.mage[1] = 0;
+		caster.spell.mage_max[1] = 2;
+		string before = Hp(mon);
+		// the member menu's mage button (dunUIMenu: dunUIListMage.Open), then a tap on the spell's row
+		dunUIListMage.GetInstance().Open(cmnUIListMage.eType.MAGE, cmnUIUtility.PositionToChara(0));
+		Boot.Frames(2);
+		GameObject list = cmnUIListMage.GetInstance().gameObject;
+		string tab = Find<UILabel>(list, "tab_list_01/Toggle_00/Label_toggle_00_num").text;
+		GameObject row = cmnUIListMage.GetInstance().GetButton();
+		_out.WriteLine("spell list open: level 1 slots " + tab + ", rows " + row.transform.parent.childCount);
+		row.GetComponent<UIEventTrigger>().OnClick();
+		Boot.Frames(5);
+		string msg = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/dun_dialog/dialog_a/Label_dialog").GetComponent<UILabel>().text;
+		_out.WriteLine("tap: dialog \"" + msg + "\", list shown " + list.activeSelf + ", input " + (Player.InputEvent == null ? "none" : Player.InputEvent.EventId.ToString()));
+		Assert.Equal(cmnUIString.GetStringDL(eStringDownloadTable.DUN_DialogMessageMagicNoUse), msg);
+		Assert.False(list.activeSelf);
+		Assert.Null(Player.InputEvent);
+		DungeonSceneTests.Settle();
+		_out.WriteLine("after: slots " + caster.spell.mage[1] + "/" + caster.spell.mage_max[1] + ", monster hp " + before + " -> " + Hp(mon));
+		Assert.Equal(0, caster.spell.mage[1]);
+	}
+
+	static T Find<T>(GameObject root, string path) where T : Component
+	{
+		return root.transform.Find(path).GetComponent<T>();
 	}
 }

@@ -170,8 +170,9 @@ public class DungeonSceneTests
 		};
 	}
 
-	/// <summary>Offline login with four fighters in party 1, a run entered, then the DUNGEON scene.</summary>
-	internal static void EnterDungeonScene()
+	/// <summary>Offline login with four fighters in party 1, a run entered, then the DUNGEON scene
+	/// (sceneData: a test's own wrap of PlayerLoop.SceneBuilder, run after the panels and prefabs are built, before the scene's roots wake).</summary>
+	internal static void EnterDungeonScene(Action sceneData = null)
 	{
 		long party = DungeonCombatTests.LoginOfflineWithParty();
 		// the fighters wear armour (the fight code expects it on every fighter: dunCalcMember.GetArmorParam)
@@ -187,6 +188,7 @@ public class DungeonSceneTests
 		dun.SetRandomSeedFirst(ins.body.seed);
 		bsSingleton<gdUserData>.Instance.Party.SetActivePartyId(party);
 		dun.StartSetting(2);
+		if (sceneData != null) { sceneData(); }
 		WithDungeonPanels();
 		bsSingleton<bsSceneManager>.Instance.Request(bsSCENEID.DUNGEON);
 		Boot.Frames(30);
