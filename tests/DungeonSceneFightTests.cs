@@ -64,18 +64,26 @@ public class DungeonSceneFightTests
 		return m;
 	}
 
+	static bool Alive(dunOpeParty party) { return party != null && party.Members.Exists(m => m.NowHP > 0); }
+
 	[Fact]
-	public void MeleeRoundHurtsTheMonsters()
+	public void MeleeRoundsDefeatTheMonsters()
 	{
 		dunOpePartyMonster mon = MonsterAdjacent();
-		string before = Hp(mon), pbefore = Hp(Player);
-		// a tap on the monster party (dunInputTouch → dunInputAdapter.PhysicParty builds INP_PHYSIC)
-		Dun.InputAdapter.PhysicParty(mon.gameObject);
-		dunEvent inp = Player.InputEvent;
-		_out.WriteLine("input " + inp.EventId + " at (" + ((dunEventInpPhysic)inp).Point.X + "," + ((dunEventInpPhysic)inp).Point.Y + ")");
-		DungeonSceneTests.Settle();
-		_out.WriteLine("melee: monster hp " + before + " -> " + Hp(mon) + "; player hp " + pbefore + " -> " + Hp(Player));
-		Assert.NotEqual(before, Hp(mon));
+		string first = Hp(mon), pfirst = Hp(Player);
+		// a tap on the monster party (dunInputModeMove → dunInputAdapter.PhysicParty builds INP_PHYSIC), round after round
+		for (int round = 1; round <= 10 && Alive(mon) && Alive(Player); round++)
+		{
+			string before = Hp(mon);
+			Dun.InputAdapter.PhysicParty(mon.gameObject);
+			var inp = (dunEventInpPhysic)Player.InputEvent;
+			DungeonSceneTests.Settle();
+			_out.WriteLine("round " + round + ": " + inp.EventId + " at (" + inp.Point.X + "," + inp.Point.Y + "), monster hp " + before + " -> " + (mon != null ? Hp(mon) : "gone") + ", player hp " + Hp(Player));
+			if (round == 1) { Assert.NotEqual(first, Hp(mon)); }
+		}
+		_out.WriteLine("melee: monster hp " + first + " -> " + (mon != null ? Hp(mon) : "gone") + ", party " + (Dun.Holder.m_party.Contains(mon) ? "still there" : "defeated")
+			+ "; player hp " + pfirst + " -> " + Hp(Player));
+		Assert.False(Alive(mon), "monsters still standing");
 	}
 
 	static gdCharacter Chara(dunOpePartyMember m)
