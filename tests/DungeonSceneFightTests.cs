@@ -42,9 +42,9 @@ public class DungeonSceneFightTests
 
 	// The scene entered, then the party steps back and forth until a monster party stands next to it
 	// and can be struck (dunMapSimulator.IsPhysicAttack).
-	dunOpePartyMonster MonsterAdjacent(Action sceneData = null)
+	dunOpePartyMonster MonsterAdjacent()
 	{
-		DungeonSceneTests.EnterDungeonScene(sceneData);
+		DungeonSceneTests.EnterDungeonScene(WithFightData);
 		DungeonSceneTests.WaitFloor();
 		bsPoint home = Player.Point, next = home;
 		foreach (bsPoint d in new[] { new bsPoint(0, -1), new bsPoint(1, 0), new bsPoint(0, 1), new bsPoint(-1, 0) })
@@ -64,6 +64,12 @@ public class DungeonSceneFightTests
 		return m;
 	}
 
+	// The lines the fight log shows now (dunUILog's Label_log).
+	static string Log()
+	{
+		return GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon/log_win/log/Label_log").GetComponent<UILabel>().text.Replace("\n", " | ");
+	}
+
 	static bool Alive(dunOpeParty party) { return party != null && party.Members.Exists(m => m.NowHP > 0); }
 
 	[Fact]
@@ -79,6 +85,7 @@ public class DungeonSceneFightTests
 			var inp = (dunEventInpPhysic)Player.InputEvent;
 			DungeonSceneTests.Settle();
 			_out.WriteLine("round " + round + ": " + inp.EventId + " at (" + inp.Point.X + "," + inp.Point.Y + "), monster hp " + before + " -> " + (mon != null ? Hp(mon) : "gone") + ", player hp " + Hp(Player));
+			_out.WriteLine("  log: " + Log());
 			if (round == 1) { Assert.NotEqual(first, Hp(mon)); }
 		}
 		_out.WriteLine("melee: monster hp " + first + " -> " + (mon != null ? Hp(mon) : "gone") + ", party " + (Dun.Holder.m_party.Contains(mon) ? "still there" : "defeated")
@@ -141,9 +148,18 @@ public class DungeonSceneFightTests
 
 	static readonly List<GameObject> s_lists = new List<GameObject>();
 
-	// From now on a DUNGEON scene's spell list prefabs carry their children, and the message dialog (cmnUIDialog's
-	// dialog_a) its label (built after the scene's panels, before its roots wake).
-	static void WithSpellList()
+	// The fight log's window, its history panel and button (dunUILog.Awake), and the message dialog (cmnUIDialog's
+	// dialog_a: its label and window, which SetText sizes), relative to /_gui2D/_cam2D.
+	static readonly string[] FightPanels = {
+		"dungeon/log_win/log_win:UISprite", "dungeon/log_btn:UIEventTrigger", "dungeon/log_win2:BoxCollider",
+		"dungeon/log_win2/log2/Label_log2:UILabel", "dungeon/log_win2/scrollbar_log",
+		"dungeon_menu/dun_dialog/dialog_a/dialog_win/win:UISprite", "dungeon_menu/dun_dialog/dialog_a/dialog_win/win_bg:UISprite",
+		"dungeon_menu/dun_dialog/dialog_a/Label_dialog:UILabel",
+	};
+
+	// From now on a DUNGEON scene gets the fight's panels and the spell list prefabs' children (built after the
+	// scene's own panels, before its roots wake).
+	static void WithFightData()
 	{
 		Action<string> inner = PlayerLoop.SceneBuilder;
 		PlayerLoop.SceneBuilder = level =>
@@ -164,10 +180,7 @@ public class DungeonSceneFightTests
 					DungeonSceneTests.Path(s_lists[0], "tab_list_01/Toggle_0" + i + "/Label_toggle_00_num:UILabel");
 				}
 				GameObject cam = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D);
-				foreach (string p in new[] { "dialog_win/win:UISprite", "dialog_win/win_bg:UISprite", "Label_dialog:UILabel" })
-				{
-					DungeonSceneTests.Path(cam, "dungeon_menu/dun_dialog/dialog_a/" + p);
-				}
+				foreach (string p in FightPanels) { DungeonSceneTests.Path(cam, p); }
 			}
 			inner(level);
 		};
@@ -176,7 +189,7 @@ public class DungeonSceneFightTests
 	[Fact]
 	public void SpellWithNoSlotLeftIsRefused()
 	{
-		dunOpePartyMonster mon = MonsterAdjacent(WithSpellList);
+		dunOpePartyMonster mon = MonsterAdjacent();
 		// the front member knows mage spell 1 (its learnt bit) but has no slot of its level left
 		gdCharacter caster = Chara(Player.GetZoneMember(0));
 		caster.spell.mage_fa = new List<ulong> { 1ul };
