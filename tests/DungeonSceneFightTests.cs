@@ -98,24 +98,42 @@ public class DungeonSceneFightTests
 		return bsSingleton<gdUserData>.Instance.Character.Character[bsSingleton<gdUserData>.Instance.Party.ActiveParty.CharaId[m.DefPos]];
 	}
 
+	// The front member knows mage spell 1 (its learnt bit) with the given slots of its level; the member menu's
+	// mage button opens the dungeon's spell list (dunUIMenu: dunUIListMage.Open), then a tap on the spell's row.
+	gdCharacter TapSpellRow(int slots, out GameObject list)
+	{
+		gdCharacter caster = Chara(Player.GetZoneMember(0));
+		caster.spell.mage_fa = new List<ulong> { 1ul };
+		caster.spell.mage[1] = (sbyte)slots;
+		caster.spell.mage_max[1] = 2;
+		dunUIListMage.GetInstance().Open(cmnUIListMage.eType.MAGE, cmnUIUtility.PositionToChara(0));
+		Boot.Frames(2);
+		list = cmnUIListMage.GetInstance().gameObject;
+		string tab = Find<UILabel>(list, "tab_list_01/Toggle_00/Label_toggle_00_num").text;
+		GameObject row = cmnUIListMage.GetInstance().GetButton();
+		_out.WriteLine("spell list open: level 1 slots " + tab + ", rows " + row.transform.parent.childCount);
+		row.GetComponent<UIEventTrigger>().OnClick();
+		Boot.Frames(5);
+		return caster;
+	}
+
 	[Fact]
 	public void SpellAtTheMonstersSpendsASlot()
 	{
 		dunOpePartyMonster mon = MonsterAdjacent();
-		// the front member casts mage spell 1 (as DungeonFightTests prepares a caster: two slots of its level)
-		dunOpePartyMember casterMember = Player.GetZoneMember(0);
-		gdCharacter caster = Chara(casterMember);
-		MvTable_SpellTable.Param spell = bsSingleton<gdTableHolder>.Instance.Spell.Item(1);
-		caster.spell.mage[spell.m_level] = caster.spell.mage_max[spell.m_level] = 2;
+		GameObject list;
+		gdCharacter caster = TapSpellRow(2, out list);
+		string guide = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/top_bar_guide/Label_top_guide_01").GetComponent<UILabel>().text;
+		_out.WriteLine("row tapped: list shown " + list.activeSelf + ", top bar \"" + guide + "\", touch mode " + Dun.InputTouch.RequestMode + ", pick " + Dun.InputAdapter.ElementType);
 		string before = Hp(mon);
-		// the spell list's pick (cmnUIListMage → dunInputAdapter.SetSpell), then the range tap on the monsters (dunInputRange → SelectPoint)
-		bool auto = Dun.InputAdapter.SetSpell(1, 0, 0);
+		// the range tap on the monsters (dunInputRange.OnTouchEnd → dunInputAdapter.SelectPoint)
 		Dun.InputAdapter.SelectPoint(mon.Point);
 		var inp = (dunEventInpSpell)Player.InputEvent;
-		_out.WriteLine("input " + inp.EventId + " spell " + inp.SpellId + " by " + inp.OperatorIndex + " at (" + inp.Point.X + "," + inp.Point.Y + ") target " + inp.TargetIndex + " (auto " + auto + ")");
+		_out.WriteLine("input " + inp.EventId + " spell " + inp.SpellId + " by " + inp.OperatorIndex + " at (" + inp.Point.X + "," + inp.Point.Y + ") target " + inp.TargetIndex);
 		DungeonSceneTests.Settle();
-		_out.WriteLine("spell 1: monster hp " + before + " -> " + Hp(mon) + ", caster slots (level " + spell.m_level + ") 2 -> " + caster.spell.mage[spell.m_level]);
-		Assert.Equal(1, caster.spell.mage[spell.m_level]);
+		_out.WriteLine("spell 1: monster hp " + before + " -> " + Hp(mon) + ", caster slots (level 1) 2 -> " + caster.spell.mage[1]);
+		_out.WriteLine("  log: " + Log());
+		Assert.Equal(1, caster.spell.mage[1]);
 		Assert.NotEqual(before, Hp(mon));
 	}
 
@@ -134,6 +152,7 @@ public class DungeonSceneFightTests
 		_out.WriteLine("input " + inp.EventId + " item " + inp.ItemId + " by " + inp.OperatorIndex + " on " + inp.TargetIndex + " slot " + inp.Slot + " (auto " + auto + ")");
 		DungeonSceneTests.Settle();
 		_out.WriteLine("item 2: member 1 hp 2 -> " + hurt.NowHP + "/" + hurt.MaxHP + ", items carried " + (carried + 1) + " -> " + carry.Count);
+		_out.WriteLine("  log: " + Log());
 		Assert.True(hurt.NowHP > 2);
 	}
 
@@ -155,6 +174,9 @@ public class DungeonSceneFightTests
 		"dungeon/log_win2/log2/Label_log2:UILabel", "dungeon/log_win2/scrollbar_log",
 		"dungeon_menu/dun_dialog/dialog_a/dialog_win/win:UISprite", "dungeon_menu/dun_dialog/dialog_a/dialog_win/win_bg:UISprite",
 		"dungeon_menu/dun_dialog/dialog_a/Label_dialog:UILabel",
+		// the guide bar a spell at the enemy shows while its target is picked (dunUITopBar)
+		"dungeon_menu/top_bar_guide/btn_guide_back:UIEventTrigger", "dungeon_menu/top_bar_guide/Label_btn_lt:UILabel",
+		"dungeon_menu/top_bar_guide/Label_top_guide:UILabel", "dungeon_menu/top_bar_guide/Label_top_guide_01:UILabel",
 	};
 
 	// From now on a DUNGEON scene gets the fight's panels and the spell list prefabs' children (built after the
@@ -190,23 +212,12 @@ public class DungeonSceneFightTests
 	public void SpellWithNoSlotLeftIsRefused()
 	{
 		dunOpePartyMonster mon = MonsterAdjacent();
-		// the front member knows mage spell 1 (its learnt bit) but has no slot of its level left
-		gdCharacter caster = Chara(Player.GetZoneMember(0));
-		caster.spell.mage_fa = new List<ulong> { 1ul };
-		caster.spell.mage[1] = 0;
-		caster.spell.mage_max[1] = 2;
 		string before = Hp(mon);
-		// the member menu's mage button (dunUIMenu: dunUIListMage.Open), then a tap on the spell's row
-		dunUIListMage.GetInstance().Open(cmnUIListMage.eType.MAGE, cmnUIUtility.PositionToChara(0));
-		Boot.Frames(2);
-		GameObject list = cmnUIListMage.GetInstance().gameObject;
-		string tab = Find<UILabel>(list, "tab_list_01/Toggle_00/Label_toggle_00_num").text;
-		GameObject row = cmnUIListMage.GetInstance().GetButton();
-		_out.WriteLine("spell list open: level 1 slots " + tab + ", rows " + row.transform.parent.childCount);
-		row.GetComponent<UIEventTrigger>().OnClick();
-		Boot.Frames(5);
+		GameObject list;
+		gdCharacter caster = TapSpellRow(0, out list);
+		// cmnUIListMage.CallbackUse's slot check: its message dialog, the list put away, no input
 		string msg = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/dun_dialog/dialog_a/Label_dialog").GetComponent<UILabel>().text;
-		_out.WriteLine("tap: dialog \"" + msg + "\", list shown " + list.activeSelf + ", input " + (Player.InputEvent == null ? "none" : Player.InputEvent.EventId.ToString()));
+		_out.WriteLine("row tapped: dialog \"" + msg + "\", list shown " + list.activeSelf + ", input " + (Player.InputEvent == null ? "none" : Player.InputEvent.EventId.ToString()));
 		Assert.Equal(cmnUIString.GetStringDL(eStringDownloadTable.DUN_DialogMessageMagicNoUse), msg);
 		Assert.False(list.activeSelf);
 		Assert.Null(Player.InputEvent);
