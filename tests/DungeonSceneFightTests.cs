@@ -141,17 +141,18 @@ public class DungeonSceneFightTests
 	public void HealingItemRestoresAMember()
 	{
 		MonsterAdjacent();
-		dunOpePartyMember hurt = Player.GetZoneMember(1);
+		// a back-row member (zone 3: out of the monsters' reach) is hurt
+		dunOpePartyMember hurt = Player.GetZoneMember(3);
 		hurt.NowHP = 2;
 		var carry = bsSingleton<gdUserData>.Instance.Common.ItemInfo.m_carry;
 		int carried = carry.Count;
 		carry.Insert(0, new gdUserDataCommon.Item.Element { m_itemId = 2, m_num = 1, m_type = gdUserDataCommon.Item.TYPE.ITEM });
 		// the item list's pick on a member (dunUIListItem → dunInputAdapter.SetItemUse); an item for one of the party queues at once
-		bool auto = Dun.InputAdapter.SetItemUse(2, 0, 1, 0);
+		bool auto = Dun.InputAdapter.SetItemUse(2, 0, 3, 0);
 		var inp = (dunEventInpItem)Player.InputEvent;
 		_out.WriteLine("input " + inp.EventId + " item " + inp.ItemId + " by " + inp.OperatorIndex + " on " + inp.TargetIndex + " slot " + inp.Slot + " (auto " + auto + ")");
 		DungeonSceneTests.Settle();
-		_out.WriteLine("item 2: member 1 hp 2 -> " + hurt.NowHP + "/" + hurt.MaxHP + ", items carried " + (carried + 1) + " -> " + carry.Count);
+		_out.WriteLine("item 2: back-row member hp 2 -> " + hurt.NowHP + "/" + hurt.MaxHP + ", items carried " + (carried + 1) + " -> " + carry.Count);
 		_out.WriteLine("  log: " + Log());
 		Assert.True(hurt.NowHP > 2);
 	}
@@ -229,5 +230,21 @@ public class DungeonSceneFightTests
 	static T Find<T>(GameObject root, string path) where T : Component
 	{
 		return root.transform.Find(path).GetComponent<T>();
+	}
+
+	[Fact]
+	public void BlowAtAFarMonsterGivesNoInput()
+	{
+		DungeonSceneTests.EnterDungeonScene(WithFightData);
+		DungeonSceneTests.WaitFloor();
+		int dist;
+		dunOpePartyMonster mon = Nearest(out dist);
+		Assert.True(mon != null && dist > 1, "no monster party out of reach");
+		// a tap on a monster party more than a square away (dunInputAdapter.PhysicParty's range rule): swords shoot nothing
+		Dun.InputAdapter.PhysicParty(mon.gameObject);
+		_out.WriteLine("tap on " + mon.name + " " + dist + " squares away: long range " + Player.IsFireLongRange() + ", input " + (Player.InputEvent == null ? "none" : Player.InputEvent.EventId.ToString())
+			+ ", touch mode " + Dun.InputTouch.RequestMode);
+		Assert.Null(Player.InputEvent);
+		Assert.NotEqual(dunInputTouch.MODE.RANGE, Dun.InputTouch.RequestMode);
 	}
 }
