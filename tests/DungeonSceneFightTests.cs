@@ -25,6 +25,63 @@ public class DungeonSceneFightTests
 		return string.Join(" ", s.ToArray());
 	}
 
+	// The spell list (dunUIMain's item_magic_list prefab: cmnUIListBaseMagicAndItem, cmnUIListMage) and its row
+	// prefab, with the children the code finds in them ("path:Comp,Comp").
+	static readonly string[][] ListPrefabs = {
+		new[] { "Prefab/item_magic_list", ":UIPanel", "tab_list_00", "item_num", "pull_down/pull_down00:UIPopupList", "pull_down/pull_down01:UIPopupList",
+			"btn_00:UIEventTrigger", "bk:UIEventTrigger", "Label_btn00:UILabel", "Label_toggle_00:UILabel", "Label_empty:UILabel",
+			"list_scroll/uigrid:UIGrid", "list_scroll/scrollview:UIPanel,UIScrollView", "list_scroll/scrollbar:UIScrollBar" },
+		new[] { "Prefab/magic_dun_list_parts", ":UIEventTrigger", "Label_list00:UILabel", "Label_list01:UILabel", "btn_infor:UIEventTrigger" },
+	};
+
+	static readonly List<GameObject> s_lists = new List<GameObject>();
+
+	// The fight log's window, its history panel and button (dunUILog.Awake), and the message dialog (cmnUIDialog's
+	// dialog_a: its label and window, which SetText sizes), relative to /_gui2D/_cam2D.
+	static readonly string[] FightPanels = {
+		"dungeon/log_win/log_win:UISprite", "dungeon/log_btn:UIEventTrigger", "dungeon/log_win2:BoxCollider",
+		"dungeon/log_win2/log2/Label_log2:UILabel", "dungeon/log_win2/scrollbar_log",
+		"dungeon_menu/dun_dialog/dialog_a/dialog_win/win:UISprite", "dungeon_menu/dun_dialog/dialog_a/dialog_win/win_bg:UISprite",
+		"dungeon_menu/dun_dialog/dialog_a/Label_dialog:UILabel",
+		// the guide bar a spell at the enemy shows while its target is picked (dunUITopBar)
+		"dungeon_menu/top_bar_guide/btn_guide_back:UIEventTrigger", "dungeon_menu/top_bar_guide/Label_btn_lt:UILabel",
+		"dungeon_menu/top_bar_guide/Label_top_guide:UILabel", "dungeon_menu/top_bar_guide/Label_top_guide_01:UILabel",
+	};
+
+	// From now on a DUNGEON scene gets the fight's panels and the spell list prefabs' children (built after the
+	// scene's own panels, before its roots wake).
+	static void WithFightData()
+	{
+		Action<string> inner = PlayerLoop.SceneBuilder;
+		PlayerLoop.SceneBuilder = level =>
+		{
+			if (level == bsSCENEID.DUNGEON.ToLabel())
+			{
+				s_lists.Clear();
+				foreach (string[] p in ListPrefabs)
+				{
+					GameObject go = Resources.Load<GameObject>(p[0]);
+					for (int i = 1; i < p.Length; i++) { DungeonSceneTests.Path(go, p[i]); }
+					s_lists.Add(go);
+				}
+				// the level tabs (Toggle_00..06 = levels 1..7) with their slot counts
+				for (int i = 0; i < 7; i++)
+				{
+					DungeonSceneTests.Path(s_lists[0], "tab_list_01/Toggle_0" + i + ":UIEventTrigger,UIToggle");
+					DungeonSceneTests.Path(s_lists[0], "tab_list_01/Toggle_0" + i + "/Label_toggle_00_num:UILabel");
+				}
+				GameObject cam = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D);
+				foreach (string p in FightPanels) { DungeonSceneTests.Path(cam, p); }
+			}
+			inner(level);
+		};
+	}
+
+	static T Find<T>(GameObject root, string path) where T : Component
+	{
+		return root.transform.Find(path).GetComponent<T>();
+	}
+
 	// The nearest monster party (Chebyshev distance), or null.
 	static dunOpePartyMonster Nearest(out int dist)
 	{
@@ -157,58 +214,6 @@ public class DungeonSceneFightTests
 		Assert.True(hurt.NowHP > 2);
 	}
 
-	// The spell list (dunUIMain's item_magic_list prefab: cmnUIListBaseMagicAndItem, cmnUIListMage) and its row
-	// prefab, with the children the code finds in them ("path:Comp,Comp").
-	static readonly string[][] ListPrefabs = {
-		new[] { "Prefab/item_magic_list", ":UIPanel", "tab_list_00", "item_num", "pull_down/pull_down00:UIPopupList", "pull_down/pull_down01:UIPopupList",
-			"btn_00:UIEventTrigger", "bk:UIEventTrigger", "Label_btn00:UILabel", "Label_toggle_00:UILabel", "Label_empty:UILabel",
-			"list_scroll/uigrid:UIGrid", "list_scroll/scrollview:UIPanel,UIScrollView", "list_scroll/scrollbar:UIScrollBar" },
-		new[] { "Prefab/magic_dun_list_parts", ":UIEventTrigger", "Label_list00:UILabel", "Label_list01:UILabel", "btn_infor:UIEventTrigger" },
-	};
-
-	static readonly List<GameObject> s_lists = new List<GameObject>();
-
-	// The fight log's window, its history panel and button (dunUILog.Awake), and the message dialog (cmnUIDialog's
-	// dialog_a: its label and window, which SetText sizes), relative to /_gui2D/_cam2D.
-	static readonly string[] FightPanels = {
-		"dungeon/log_win/log_win:UISprite", "dungeon/log_btn:UIEventTrigger", "dungeon/log_win2:BoxCollider",
-		"dungeon/log_win2/log2/Label_log2:UILabel", "dungeon/log_win2/scrollbar_log",
-		"dungeon_menu/dun_dialog/dialog_a/dialog_win/win:UISprite", "dungeon_menu/dun_dialog/dialog_a/dialog_win/win_bg:UISprite",
-		"dungeon_menu/dun_dialog/dialog_a/Label_dialog:UILabel",
-		// the guide bar a spell at the enemy shows while its target is picked (dunUITopBar)
-		"dungeon_menu/top_bar_guide/btn_guide_back:UIEventTrigger", "dungeon_menu/top_bar_guide/Label_btn_lt:UILabel",
-		"dungeon_menu/top_bar_guide/Label_top_guide:UILabel", "dungeon_menu/top_bar_guide/Label_top_guide_01:UILabel",
-	};
-
-	// From now on a DUNGEON scene gets the fight's panels and the spell list prefabs' children (built after the
-	// scene's own panels, before its roots wake).
-	static void WithFightData()
-	{
-		Action<string> inner = PlayerLoop.SceneBuilder;
-		PlayerLoop.SceneBuilder = level =>
-		{
-			if (level == bsSCENEID.DUNGEON.ToLabel())
-			{
-				s_lists.Clear();
-				foreach (string[] p in ListPrefabs)
-				{
-					GameObject go = Resources.Load<GameObject>(p[0]);
-					for (int i = 1; i < p.Length; i++) { DungeonSceneTests.Path(go, p[i]); }
-					s_lists.Add(go);
-				}
-				// the level tabs (Toggle_00..06 = levels 1..7) with their slot counts
-				for (int i = 0; i < 7; i++)
-				{
-					DungeonSceneTests.Path(s_lists[0], "tab_list_01/Toggle_0" + i + ":UIEventTrigger,UIToggle");
-					DungeonSceneTests.Path(s_lists[0], "tab_list_01/Toggle_0" + i + "/Label_toggle_00_num:UILabel");
-				}
-				GameObject cam = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D);
-				foreach (string p in FightPanels) { DungeonSceneTests.Path(cam, p); }
-			}
-			inner(level);
-		};
-	}
-
 	[Fact]
 	public void SpellWithNoSlotLeftIsRefused()
 	{
@@ -227,11 +232,6 @@ public class DungeonSceneFightTests
 		Assert.Equal(0, caster.spell.mage[1]);
 	}
 
-	static T Find<T>(GameObject root, string path) where T : Component
-	{
-		return root.transform.Find(path).GetComponent<T>();
-	}
-
 	[Fact]
 	public void BlowAtAFarMonsterGivesNoInput()
 	{
@@ -240,7 +240,7 @@ public class DungeonSceneFightTests
 		int dist;
 		dunOpePartyMonster mon = Nearest(out dist);
 		Assert.True(mon != null && dist > 1, "no monster party out of reach");
-		// a tap on a monster party more than a square away (dunInputAdapter.PhysicParty's range rule): swords shoot nothing
+		// a tap on a monster party more than a square away (dunInputAdapter.PhysicParty's range rule): with no bow or staff it shoots nothing
 		Dun.InputAdapter.PhysicParty(mon.gameObject);
 		_out.WriteLine("tap on " + mon.name + " " + dist + " squares away: long range " + Player.IsFireLongRange() + ", input " + (Player.InputEvent == null ? "none" : Player.InputEvent.EventId.ToString())
 			+ ", touch mode " + Dun.InputTouch.RequestMode);
