@@ -8,8 +8,8 @@ using Xunit;
 using Xunit.Abstractions;
 
 /// <summary>
-/// The fight: a melee round, a spell, an item used and a refused spell, between a player party and a
-/// monster party standing on the entered run's floor.
+/// The fight's refusals: a downed caster's spell and a blow at an empty cell, between a player party and a
+/// monster party standing on the entered run's floor (the fight itself: DungeonSceneFightTests).
 /// </summary>
 [Collection("engine")]
 public class DungeonFightTests
@@ -57,91 +57,6 @@ public class DungeonFightTests
 	static T Call<T>(Type t, object self, string name, params object[] args)
 	{
 		return (T)t.GetMethod(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke(self, args);
-	}
-
-	string Hp(dunOpeParty party)
-	{
-		var s = new List<string>();
-		foreach (dunOpePartyMember m in party.Members) s.Add(m.NowHP + "/" + m.MaxHP);
-		return string.Join(" ", s.ToArray());
-	}
-
-	static List<KeyValuePair<int, KeyValuePair<int, bool>>> Execute(dunOpeParty party, List<dunCalcCommand> commands)
-	{
-		var recvs = new List<KeyValuePair<int, KeyValuePair<int, bool>>>();
-		typeof(dunOpeParty).GetMethod("ExecuteCommand", BindingFlags.Instance | BindingFlags.NonPublic, null,
-			new[] { typeof(List<dunCalcCommand>), typeof(List<KeyValuePair<int, KeyValuePair<int, bool>>>) }, null).Invoke(party, new object[] { commands, recvs });
-		return recvs;
-	}
-
-	void Print(List<dunCalcCommand> commands)
-	{
-		foreach (dunCalcCommand c in commands)
-		{
-			var log = c as dunCalcCommand_LOG;
-			var hp = c as dunCalcCommand_HP;
-			_out.WriteLine("command: " + c.Category + (log != null ? " \"" + log.String + "\"" : "") + (hp != null ? " zone " + hp.Zone + " value " + hp.Value : ""));
-		}
-	}
-
-	[Fact]
-	public void MeleeRoundHurtsTheMonsters()
-	{
-		dunOpePartyMonster mon;
-		dunOpePartyPlayer pl = Fight(out mon);
-		string before = Hp(mon);
-		pl.InputEvent = new dunEventInpPhysic { EventId = EventId.INP_PHYSIC, Point = mon.Point };
-		Call<object>(typeof(dunOpePartyPlayer), pl, "Think_INP_PHYSIC");	// Think's dispatch, past its target-marker art
-		var reached = new List<dunOpeBase>();
-		((dunEventAct)pl.ActionEvent).Reaction(ref reached);
-		var commands = new List<dunCalcCommand>();
-		dunCalcPhysics.Calc(ref commands, mon);
-		_out.WriteLine("player hp " + Hp(pl));
-		Print(commands);
-		// The reaction's ExecuteCommand (its turn/hit animations are art, not run here).
-		Execute(mon, commands);
-		_out.WriteLine("melee: monster hp " + before + " -> " + Hp(mon));
-		Assert.NotEqual(before, Hp(mon));
-	}
-
-	[Fact]
-	public void FireSpellBurnsAMonsterAndSpendsASlot()
-	{
-		dunOpePartyMonster mon;
-		dunOpePartyPlayer pl = Fight(out mon);
-		gdCharacter caster = Chara(pl, pl.Members[0]);
-		MvTable_SpellTable.Param spell = bsSingleton<gdTableHolder>.Instance.Spell.Item(1);
-		caster.spell.mage[spell.m_level] = caster.spell.mage_max[spell.m_level] = 2;
-		string before = Hp(mon);
-		pl.InputEvent = new dunEventInpSpell { EventId = EventId.INP_SPELL, OperatorIndex = 0, TargetIndex = 0, SpellId = 1, Point = mon.Point };
-		Call<object>(typeof(dunOpePartyPlayer), pl, "Think_INP_SPELL");
-		var act = (dunEventActSpell)pl.ActionEvent;
-		var reached = new List<dunOpeBase>();
-		Assert.True(act.Reaction(ref reached));
-		pl.Action();	// the caster's side: the slot is spent
-		mon.Reaction();	// REAC_SPELL: dunCalcSpell, then ExecuteCommand
-		_out.WriteLine("spell " + spell.m_KeyReference + ": monster hp " + before + " -> " + Hp(mon) + ", caster slots (level " + spell.m_level + ") 2 -> " + caster.spell.mage[spell.m_level]);
-		Assert.NotEqual(before, Hp(mon));
-		Assert.Equal(1, caster.spell.mage[spell.m_level]);
-	}
-
-	[Fact]
-	public void HealingItemRestoresHp()
-	{
-		dunOpePartyMonster mon;
-		dunOpePartyPlayer pl = Fight(out mon);
-		dunOpePartyMember hurt = pl.Members[1];
-		hurt.NowHP = 2;
-		var carry = bsSingleton<gdUserData>.Instance.Common.ItemInfo.m_carry;
-		carry.Insert(0, new gdUserDataCommon.Item.Element { m_itemId = 2, m_num = 1, m_type = gdUserDataCommon.Item.TYPE.ITEM });
-		pl.InputEvent = new dunEventInpItem { EventId = EventId.INP_ITEM, OperatorIndex = 0, TargetIndex = hurt.Index, ItemId = 2, Point = pl.Point, Slot = 0 };
-		Call<object>(typeof(dunOpePartyPlayer), pl, "Think_INP_ITEM");
-		var act = (dunEventActItem)pl.ActionEvent;
-		var reached = new List<dunOpeBase>();
-		Assert.True(act.Reaction(ref reached));
-		pl.Reaction();	// REAC_ITEM on the own party: dunCalcItem, then ExecuteCommand
-		_out.WriteLine("item 2 (use sequence " + bsSingleton<gdTableHolder>.Instance.Item.Item(2).m_useSeqId + "): member 1 hp 2 -> " + hurt.NowHP + "/" + hurt.MaxHP);
-		Assert.True(hurt.NowHP > 2);
 	}
 
 	[Fact]
