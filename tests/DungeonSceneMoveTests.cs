@@ -21,11 +21,12 @@ public class DungeonSceneMoveTests
 	static GRID_TYPE TypeAt(bsPoint p) { return DungeonSceneTests.TypeAt(p); }
 	static string At(bsPoint p) { return "(" + p.X + "," + p.Y + ")"; }
 
-	/// <summary>From now on a DUNGEON scene gets what the touch layer needs (engine-scene data): the map chip's
-	/// hit shape, the touch object's prefabs, and the inspector values of the dungeon and its camera.</summary>
 	// the art built here stays loaded while the scene runs (Resources.UnloadUnusedAssets keeps what is referred to)
 	static readonly List<GameObject> s_art = new List<GameObject>();
 
+	/// <summary>From now on a DUNGEON scene gets what the touch layer needs (engine-scene data): the hit shapes of the
+	/// map chips and parties, the touch effect, the touch object's prefabs, the 2D camera, and the inspector values
+	/// of the dungeon and its camera.</summary>
 	static void WithTouchData(DUN_OPERATION operation)
 	{
 		Action<string> inner = PlayerLoop.SceneBuilder;
@@ -43,6 +44,11 @@ public class DungeonSceneMoveTests
 				chip.layer = LayerMask.NameToLayer("DunCol");
 				if (chip.GetComponent<BoxCollider>() == null) { chip.AddComponent<BoxCollider>().size = new Vector3(1f, 0.01f, 1f); }
 			}
+			// the party root (players and monsters alike): a low pedestal filling its square, which the rays hit first (dunInputUtil.IsPlayer / IsMonster)
+			GameObject body = bsResourceManager.LoadSyncDownload<GameObject>(Table.eResourceTable.mpdx);
+			s_art.Add(body);
+			body.layer = LayerMask.NameToLayer("DunCol");
+			if (body.GetComponent<BoxCollider>() == null) { BoxCollider b = body.AddComponent<BoxCollider>(); b.center = new Vector3(0f, 0.15f, 0f); b.size = new Vector3(1f, 0.3f, 1f); }
 			// the UI effects' blank prefab is drawn and its particle has played (the touch effect, bsEffectTouchEffect)
 			GameObject effect = Resources.Load<GameObject>("Dungeon/blank");
 			s_art.Add(effect);
@@ -63,11 +69,11 @@ public class DungeonSceneMoveTests
 			// the 2D GUI's camera (the touch effect and the GUI ray start from it)
 			GameObject cam2D = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D);
 			if (cam2D.GetComponent<Camera>() == null) { cam2D.AddComponent<Camera>(); }
-			// the dungeon's inspector values: how a tap is read, and a held tap running straight after 0.3 s
+			// the dungeon's inspector values: how a tap is read, and a held tap running straight after 0.1 s
 			dunParam param = Boot.Find<dungeon>("/" + bs.exe).Param;
 			param.Operation = operation;
 			param.IsTapStraight = true;
-			param.StraightTime = 0.3f;
+			param.StraightTime = 0.1f;
 			// the camera's inspector offsets (above and behind the party, following it or zoomed on it and a monster),
 			// so the screen looks down on the floor
 			dunCamCtrl cam = Boot.Find<dunCamCtrl>("/dungeon/camera");
@@ -160,58 +166,159 @@ public class DungeonSceneMoveTests
 		Assert.Equal(at, Player.Point);
 	}
 
-	static string Dbg(Vector2 f)
+	static bool InRoom(bsPoint p) { GridSimu g = Dun.MapManager.Simulator.GetGrid(p); return g != null && g.Grid.GetRoom() != null; }
+
+	// A square of the party's room at the mouth of a straight corridor of at least three squares (walls on both sides),
+	// the nearest to the party, and the corridor's direction; or null.
+	static bsPoint? CorridorMouth(out bsPoint dir)
 	{
-		Camera c = Dun.CamCtrl.camera;
-		Ray r = c.ScreenPointToRay(new Vector3(f.x, f.y, 0));
-		float t = -r.origin.y / r.direction.y;
-		Vector3 w = r.origin + r.direction * t;
-		bsPoint p = dunOpeBase.WorldToChip(w);
-		IGrid g = Dun.MapManager.GetData().GetGrid(p.X, p.Y);
-		GameObject ch = g == null ? null : g.GetObjct();
-		string hn = "";
-		float best = 1e9f;
-		foreach (Collider col in UnityEngine.Object.FindObjectsOfType<Collider>())
+		var seen = new HashSet<bsPoint> { Player.Point };
+		var q = new Queue<bsPoint>();
+		q.Enqueue(Player.Point);
+		while (q.Count > 0)
 		{
-			RaycastHit h;
-			if (col.Raycast(r, out h, 1000f) && h.distance < best) { best = h.distance; hn = col.gameObject.name + "@" + col.transform.position + " parent " + (col.transform.parent == null ? "-" : col.transform.parent.name) + " layer " + col.gameObject.layer; }
+			bsPoint p = q.Dequeue();
+			foreach (bsPoint d in Dirs)
+			{
+				int k = 0;
+				bsPoint side = new bsPoint(d.Y, d.X);
+				while (TypeAt(Add(p, d, k + 1)) == GRID_TYPE.PASS && !InRoom(Add(p, d, k + 1))
+					&& TypeAt(Add(Add(p, d, k + 1), side)) == GRID_TYPE.WALL && TypeAt(Add(Add(p, d, k + 1), side, -1)) == GRID_TYPE.WALL) { k++; }
+				if (k >= 3) { dir = d; return p; }
+			}
+			foreach (bsPoint d in Dirs)
+			{
+				bsPoint n = Add(p, d);
+				if (InRoom(n) && seen.Add(n)) { q.Enqueue(n); }
+			}
 		}
-		return " first " + hn + " cam " + c.transform.position + " " + c.transform.eulerAngles + " plane " + w + " chip " + At(p) + " " + (ch == null ? "null" : ch.name + " " + ch.activeInHierarchy + " " + (ch.GetComponent<BoxCollider>() != null) + " " + ch.transform.position);
+		dir = Player.Point;
+		return null;
+	}
+
+	// Where a straight run from p toward dir stops by the map's rules (dunMapSimulator.IsMoveFastStop) or the wall.
+	static bsPoint RuleStop(bsPoint p, bsPoint dir)
+	{
+		while (TypeAt(Add(p, dir)) != GRID_TYPE.WALL)
+		{
+			p = Add(p, dir);
+			if (Dun.MapManager.Simulator.IsMoveFastStop(Add(p, dir, -1), p)) { break; }
+		}
+		return p;
+	}
+
+	// A finger resting on the square ahead of the party toward dir until the party stands still (the camera follows the
+	// party, so the finger stays ahead): a step there, then, held past StraightTime in the same direction, a straight run
+	// (dunInputAdapter.SetStraight, TYPE.FAST). The squares walked, "[fast]" where the run was queued; its target in fast.
+	static string Hold(bsPoint dir, out string fast)
+	{
+		Vector2 finger = OnScreen(Add(Player.Point, dir));
+		Finger(finger, TouchPhase.Began);
+		var squares = new List<string> { At(Player.Point) };
+		fast = null;
+		for (int i = 0, still = 0; i < 600 && still < 30; i++)
+		{
+			Finger(finger, TouchPhase.Stationary);
+			dunEventInpMove input = Player.InputEvent as dunEventInpMove;
+			if (fast == null && input != null && input.Type == dunEventInpMove.TYPE.FAST) { fast = At(input.Point); squares.Add("[fast]"); }
+			if (At(Player.Point) != squares[squares.Count - 1]) { squares.Add(At(Player.Point)); }
+			still = (Player.InputEvent == null && Player.ActionEvent == null) ? still + 1 : 0;
+		}
+		Finger(finger, TouchPhase.Ended);
+		return string.Join(" ", squares.ToArray());
 	}
 
 	[Fact]
-	public void HeldTapRunsStraight()
+	public void HeldTapRunsDownACorridor()
+	{
+		Enter(DUN_OPERATION.TAP);
+		bsPoint dir;
+		bsPoint? mouth = CorridorMouth(out dir);
+		Assert.True(mouth != null, "no corridor from the room");
+		Tap(mouth.Value);
+		DungeonSceneTests.Settle();
+		Boot.Frames(30);
+		bsPoint from = Player.Point;
+		Assert.Equal(mouth.Value, from);
+		bsPoint stop = RuleStop(Add(from, dir), dir);
+		_out.WriteLine("party at " + At(from) + " at a corridor's mouth, toward " + At(dir) + ": the wall after " + At(Add(from, dir, Run(from, dir)))
+			+ ", the map's stop rule at " + At(stop));
+		string fast;
+		string run = Hold(dir, out fast);
+		_out.WriteLine("fast move toward " + fast + "; squares run: " + run + "; stopped at " + At(Player.Point) + (InRoom(Player.Point) ? " in a room" : " in the corridor"));
+		Assert.NotNull(fast);
+		Assert.Equal(stop, Player.Point);
+	}
+
+	[Fact]
+	public void FastMoveStopsBesideAMonster()
+	{
+		Enter(DUN_OPERATION.TAP);
+		int dist;
+		dunOpePartyMonster m = Nearest(out dist);
+		Assert.True(m != null, "no monster party");
+		// toward the nearest monster along its larger offset
+		bsPoint off = new bsPoint(m.Point.X - Player.Point.X, m.Point.Y - Player.Point.Y);
+		bsPoint dir = Math.Abs(off.Y) >= Math.Abs(off.X) ? new bsPoint(0, Math.Sign(off.Y)) : new bsPoint(Math.Sign(off.X), 0);
+		bsPoint from = Player.Point;
+		// the straight run as the flick ring or a held tap asks it (the run is stopped within the frame it is asked in,
+		// once a monster is beside the next square, so here it is asked before the frames run)
+		Dun.InputAdapter.SetStraight(Dun.MapManager.Simulator.GetGrid(Add(from, dir)).Grid.GetObjct());
+		dunEventInpMove input = Player.InputEvent as dunEventInpMove;
+		Assert.True(input != null && input.Type == dunEventInpMove.TYPE.FAST, "no fast move");
+		_out.WriteLine("party at " + At(from) + ", monster " + m.name + " at " + At(m.Point) + "; fast move toward " + At(input.Point));
+		var squares = new List<string> { At(from) };
+		for (int i = 0; i < 300 && (Player.InputEvent != null || Player.ActionEvent != null); i++)
+		{
+			Boot.Frames(1);
+			if (At(Player.Point) != squares[squares.Count - 1]) { squares.Add(At(Player.Point)); }
+		}
+		Nearest(out dist);
+		_out.WriteLine("squares run: " + string.Join(" ", squares.ToArray()) + "; stopped at " + At(Player.Point) + ", monster at " + At(m.Point)
+			+ ", nearest monster " + dist + " square(s) away; the map's own stop rule there: " + Dun.MapManager.Simulator.IsMoveFastStop(Add(Player.Point, dir, -1), Player.Point));
+		Assert.NotEqual(input.Point, Player.Point);
+		Assert.True(squares.Count > 1, "the party did not run");
+		Assert.Equal(1, dist);
+	}
+
+	[Fact]
+	public void TapOnAnUnseenSquareIsIgnored()
 	{
 		Enter(DUN_OPERATION.TAP);
 		bsPoint from = Player.Point;
-		bsPoint dir = Dirs[0];
-		foreach (bsPoint d in Dirs) { if (Run(from, d) > Run(from, dir)) { dir = d; } }
-		int free = Run(from, dir);
-		for (int y = from.Y - 8; y <= from.Y + 8; y++) { string line = ""; for (int x = from.X - 14; x <= from.X + 14; x++) { GridSimu g = Dun.MapManager.Simulator.GetGrid(x, y); line += (x == from.X && y == from.Y) ? "@" : g == null ? " " : g.Grid.GetType() == GRID_TYPE.WALL ? "#" : g.Party != null ? "M" : g.Grid.GetRoom() != null ? "r" : g.Grid.GetType() == GRID_TYPE.PASS ? "." : "S"; } _out.WriteLine(line); }
-		_out.WriteLine("start " + At(from) + ", direction " + At(dir) + ", " + free + " free squares to the wall");
-		// the finger rests two squares ahead (the camera follows the party, so it stays ahead): a move there,
-		// then, held past StraightTime in the same direction, a straight run (dunInputAdapter.SetStraight, TYPE.FAST)
-		Vector2 finger = OnScreen(Add(from, dir, 2));
-		Finger(finger, TouchPhase.Began);
-		var squares = new List<string> { At(from) };
-		bool fast = false;
-		int still = 0;
-		for (int i = 0; i < 600 && still < 60; i++)
+		// the nearest floor square the party has not seen yet (dunInputUtil.IsGridDetect)
+		bsPoint? unseen = null;
+		for (int r = 1; r < 6 && unseen == null; r++)
 		{
-			Finger(finger, TouchPhase.Stationary);
-			if (i < 80) { GameObject hit; dunInputUtil.IsHitDunCol(finger, out hit); IGrid g = hit == null ? null : Dun.MapManager.GetData().FindGrid(hit);
-				_out.WriteLine("f" + i + " t=" + Time.time + " p" + At(Player.Point) + " hit " + (g == null ? "-" : At(g.GetPoint())) + " in " + (Player.InputEvent == null ? "-" : Player.InputEvent.EventId.ToString()) + " act " + (Player.ActionEvent == null ? "-" : Player.ActionEvent.EventId.ToString()) + Dbg(finger)); }
-			dunEventInpMove input = Player.InputEvent as dunEventInpMove;
-			if (input != null && input.Type == dunEventInpMove.TYPE.FAST && !fast)
+			for (int dy = -r; dy <= r && unseen == null; dy++)
 			{
-				fast = true;
-				_out.WriteLine("fast move queued at " + At(Player.Point) + " to " + At(input.Point));
+				for (int dx = -r; dx <= r && unseen == null; dx++)
+				{
+					bsPoint p = new bsPoint(from.X + dx, from.Y + dy);
+					GridSimu g = Dun.MapManager.Simulator.GetGrid(p);
+					if (g != null && g.Grid.GetType() == GRID_TYPE.PASS && (g.Attr & GRID_ATTR.DETECT) == 0) { unseen = p; }
+				}
 			}
-			if (At(Player.Point) != squares[squares.Count - 1]) { squares.Add(At(Player.Point)); still = 0; }
-			else if (Player.InputEvent == null && Player.ActionEvent == null) { still++; }
 		}
-		Finger(finger, TouchPhase.Ended);
-		_out.WriteLine("squares run: " + string.Join(" ", squares.ToArray()) + "; stopped at " + At(Player.Point) + " on " + TypeAt(Player.Point));
-		Assert.True(fast, "no fast move");
+		Assert.True(unseen != null, "every square near the party is seen");
+		Tap(unseen.Value);
+		DungeonSceneTests.Settle();
+		_out.WriteLine("tap on unseen " + At(unseen.Value) + ": party " + At(from) + " -> " + At(Player.Point));
+		Assert.Equal(from, Player.Point);
+	}
+
+	// The nearest monster party (Chebyshev distance in squares), or null.
+	static dunOpePartyMonster Nearest(out int dist)
+	{
+		dunOpePartyMonster best = null;
+		dist = int.MaxValue;
+		foreach (dunOpeParty p in Dun.Holder.m_party)
+		{
+			dunOpePartyMonster m = p as dunOpePartyMonster;
+			if (m == null) { continue; }
+			int d = Math.Max(Math.Abs(m.Point.X - Player.Point.X), Math.Abs(m.Point.Y - Player.Point.Y));
+			if (d < dist) { dist = d; best = m; }
+		}
+		return best;
 	}
 }
