@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using UserDataTbResultProtocol;
 using Xunit;
 using Xunit.Abstractions;
 
@@ -28,14 +29,32 @@ public class DungeonSceneEndTests
 	// The prefabs the RESULT scene instantiates (engine assets: blank here), by Resources path, with the children the code finds.
 	static readonly string[][] ResultPrefabs = {
 		new[] { "Prefab/item_magic_list", ":UIPanel", "scrollview:UIPanel", "pull_down:UIPanel", "pull_down/pull_down00", "pull_down/pull_down01",
-			"tab_list_00", "tab_list_01", "item_num" },
+			"tab_list_00", "tab_list_01", "item_num", "btn_00:UIEventTrigger", "bk:UIEventTrigger" },
 		new[] { "Prefab/magic_dun_list_parts" },
 		new[] { "Prefab/item_magic_dialog", ":UIPanel", "magic_infor/btn_close", "item_infor/btn_close", "bk" },
-		new[] { "Prefab/input_win" },
-		new[] { "Prefab/ch_plt_01" },
+		new[] { "Prefab/input_win", "01_id_users", "input_win" },
+		// a member's plate (resultMain.Start_CharaWindow) and the level-up dialog (cmnUIDialogLvup; its open/close tween on dialog_a)
+		new[] { "Prefab/ch_plt_01", "label_exp:UILabel", "label_lv:UILabel", "Label_player_infor_00:UILabel", "label_plus:UILabel", "face_ic00:UITexture",
+			"exp_gauge_base00:UISlider", "exp_gauge_base00/exp_gauge00:UISprite", "levelup", "levelmax" },
 		new[] { "Prefab/figure_slot_a_result" },
-		new[] { "Prefab/result", "result_point_list", "result_01_reward/btn_next:UIEventTrigger", "result_01_reward/reward_plt", "result_02_figure/page_select_win", "bg" },
-		new[] { "Prefab/lv_up_dialog" },
+		new[] { "Prefab/result", "result_point_list/list_scroll/uigrid/result_list_parts", "bg/label_title:UILabel", "bg/label_result:UILabel",
+			"result_01_reward/ch_plt_01_position/figure_a", "result_01_reward/ch_plt_01_position/figure_b", "result_01_reward/ch_plt_01_position/figure_c",
+			"result_01_reward/ch_plt_01_position/figure_d", "result_01_reward/ch_plt_01_position/figure_e", "result_01_reward/ch_plt_01_position/figure_f",
+			"result_01_reward/btn_next:UIEventTrigger", "result_01_reward/btn_next/label_btn_dialog_c:UILabel", "result_01_reward/reward_plt",
+			"result_01_reward/label_reward_title:UILabel", "result_01_reward/label_reward:UILabel", "result_02_figure/page_select_win" },
+		new[] { "Prefab/lv_up_dialog", "dialog_a:TweenScale", "dialog_a/Label_cap_title00:UILabel", "dialog_a/Label_cap_title01:UILabel",
+			"dialog_a/Label_dialog_scrol:UILabel", "dialog_a/btn_dialog_c:UIEventTrigger", "dialog_a/btn_dialog_c/Label_btn_dialog_c:UILabel",
+			"dialog_a/btn_close:UIEventTrigger" },
+	};
+
+	// The scene's panels under /_gui2D/_cam2D: the common OK dialog (cmnUIDialogCtrl, cmnUIDialog).
+	static readonly string[] ResultPanels = {
+		"dialog/dialog/dialog_a/menu_win00:UISprite", "dialog/dialog/bk", "dialog/dialog/dialog_b:TweenScale",
+		"dialog/dialog/dialog_b/dialog_win/win:UISprite", "dialog/dialog/dialog_b/dialog_win/win_bg:UISprite",
+		"dialog/dialog/dialog_b/Label_dialog:UILabel", "dialog/dialog/dialog_b/btn_close:UIEventTrigger,UIButton",
+		"dialog/dialog/dialog_b/btn_dialog_l:UIEventTrigger,UIButton", "dialog/dialog/dialog_b/btn_dialog_l/Label:UILabel",
+		"dialog/dialog/dialog_b/btn_dialog_r:UIEventTrigger,UIButton", "dialog/dialog/dialog_b/btn_dialog_r/Label:UILabel",
+		"dialog/dialog/dialog_b/btn_dialog_c:UIEventTrigger,UIButton", "dialog/dialog/dialog_b/btn_dialog_c/Label:UILabel",
 	};
 
 	/// <summary>From now on, every RESULT scene the host builds gets its objects: a second /_exe root holding the scene's
@@ -51,6 +70,11 @@ public class DungeonSceneEndTests
 				GameObject go = Resources.Load<GameObject>(p[0]);
 				for (int i = 1; i < p.Length; i++) { DungeonSceneTests.Path(go, p[i]); }
 			}
+			// this root is found first by name: it holds the scene's fade too (bsFadeManager.Create)
+			GameObject gui = new GameObject(bs.gui2D);
+			DungeonSceneTests.Path(gui, bs.fade + ":UITexture,TweenAlpha");
+			GameObject cam = DungeonSceneTests.Path(gui, bs.cam2D);
+			foreach (string c in ResultPanels) { DungeonSceneTests.Path(cam, c); }
 			GameObject exe = new GameObject(bs.exe);
 			foreach (string c in ExeChildren) { DungeonSceneTests.Path(exe, c); }
 			host(level);
@@ -78,8 +102,51 @@ public class DungeonSceneEndTests
 		_out.WriteLine("scene " + Scene() + ", result " + bsSingleton<gdUserData>.Instance.Result.Type + ", gold " + gold + " -> " + Data.UserParam.Data.gold_wallet
 			+ ", runs " + runs + " -> " + Data.Dungeon.List.Count);
 		Assert.Equal(bsSCENEID.RESULT.ToLabel(), Scene());
-		Boot.Frames(300);
-		_out.WriteLine("DBG scene " + Scene());
+	}
+
+	// Escapes by the rune from the running dungeon (the first test's path) into the RESULT scene.
+	void EscapeToResult()
+	{
+		gdUserDataCommon.Item items = bsSingleton<gdUserData>.Instance.Common.ItemInfo;
+		items.AddCarryLocal(RUNE, 1, 1, false, false, false, gdUserDataCommon.Item.TYPE.ITEM);
+		Dun.InputAdapter.SetItemUse(RUNE, 0, 0, items.m_carry.Count - 1);
+		for (int i = 0; i < 1800 && Scene() != bsSCENEID.RESULT.ToLabel(); i++) { Boot.Frames(1); }
+		Assert.Equal(bsSCENEID.RESULT.ToLabel(), Scene());
+	}
+
+	static GameObject ResultObject(string path) { return GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/result/" + path); }
+
+	// Presses a RESULT button through its UIEventTrigger (as NGUI does on a click), once it is shown.
+	static void Click(string path)
+	{
+		GameObject btn = null;
+		for (int i = 0; i < 600 && (btn = ResultObject(path)) == null; i++) { Boot.Frames(1); }
+		Assert.True(btn != null, path + " not shown");
+		btn.GetComponent<UIEventTrigger>().OnClick();
+		Boot.Frames(5);
+	}
+
+	[Fact]
+	public void ResultSceneStaysAtTheInnAndReturnsToTown()
+	{
+		DungeonSceneTests.EnterDungeonScene();
+		WithResultScene();
+		DungeonSceneTests.WaitFloor();
+		// the fighters come back with the experience of their fights
+		foreach (gdCharacter ch in bsSingleton<gdUserData>.Instance.Character.CharacterList) { ch.potential.exp = 1000; }
+		USER_DATA_RECORD_chara before = Data.Chara.GetById(1);
+		int level = before.level, hp = before.hp_cur, gold = Data.UserParam.Data.gold_wallet;
+		EscapeToResult();
+		_out.WriteLine("scene " + Scene() + " (" + bsSingleton<gdUserData>.Instance.Result.Type + "): chara 1 exp " + Data.Chara.GetById(1).exp + ", level " + level);
+		// the reward window: a plate per member, then the level-up dialog of each member; OK closes it
+		for (int k = 0; k < 4; k++) { Click("result_dialog/dialog_a/btn_dialog_c"); Boot.Frames(30); }
+		USER_DATA_RECORD_chara after = Data.Chara.GetById(1);
+		_out.WriteLine("inn stay: level " + level + " -> " + after.level + ", hp " + hp + " -> " + after.hp_cur + "/" + after.hp_max + ", gold " + gold + " -> " + Data.UserParam.Data.gold_wallet);
+		Assert.True(after.level > level);
+		Click("result_01_reward/btn_next");
+		for (int i = 0; i < 1800 && Scene() == bsSCENEID.RESULT.ToLabel(); i++) { Boot.Frames(1); }
+		_out.WriteLine("next: scene " + Scene());
+		Assert.Equal(bsSCENEID.CITY.ToLabel(), Scene());
 	}
 
 	static dunManager Dun { get { return DungeonSceneTests.Dun; } }
