@@ -89,14 +89,14 @@ public class DungeonSceneEndTests
 		DungeonSceneTests.WaitFloor();
 		gdUserDataCommon.Item items = bsSingleton<gdUserData>.Instance.Common.ItemInfo;
 		Assert.True(items.AddCarryLocal(RUNE, 1, 1, false, false, false, gdUserDataCommon.Item.TYPE.ITEM));
-		int slot = items.m_carry.Count - 1;
+		int slot = items.m_carry.Count - 1, carried = items.m_carry.Count;
 		int gold = Data.UserParam.Data.gold_wallet;
 		int runs = Data.Dungeon.List.Count;
 		_out.WriteLine("scene " + Scene() + ", status " + Player.StatusFlag + ", gold " + gold + ", runs " + runs + ", carried " + items.m_carry.Count);
 		// the item menu's choice (dunUIListItem -> InputAdapter.SetItemUse): member 0 uses the rune on the party
 		Assert.True(Dun.InputAdapter.SetItemUse(RUNE, 0, 0, slot));
 		for (int i = 0; i < 600 && Dun.MapManager.ClearType == dunMapManager.CLEAR_TYPE.NULL; i++) { Boot.Frames(1); }
-		_out.WriteLine("clear type " + Dun.MapManager.ClearType + ", status " + Player.StatusFlag);
+		_out.WriteLine("clear type " + Dun.MapManager.ClearType + ", carried " + carried + " -> " + items.m_carry.Count);
 		Assert.Equal(dunMapManager.CLEAR_TYPE.RETURN, Dun.MapManager.ClearType);
 		for (int i = 0; i < 1200 && Scene() == bsSCENEID.DUNGEON.ToLabel(); i++) { Boot.Frames(1); }
 		_out.WriteLine("scene " + Scene() + ", result " + bsSingleton<gdUserData>.Instance.Result.Type + ", gold " + gold + " -> " + Data.UserParam.Data.gold_wallet
@@ -116,12 +116,14 @@ public class DungeonSceneEndTests
 
 	static GameObject ResultObject(string path) { return GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/result/" + path); }
 
-	// Presses a RESULT button through its UIEventTrigger (as NGUI does on a click), once it is shown.
-	static void Click(string path)
+	// Presses a RESULT button through its UIEventTrigger (as NGUI does on a click), once it is shown; prints the label beside it.
+	void Click(string path, string label = null)
 	{
 		GameObject btn = null;
 		for (int i = 0; i < 600 && (btn = ResultObject(path)) == null; i++) { Boot.Frames(1); }
 		Assert.True(btn != null, path + " not shown");
+		Boot.Frames(30);
+		if (label != null) { _out.WriteLine(label + ": " + ResultObject(label).GetComponent<UILabel>().text); }
 		btn.GetComponent<UIEventTrigger>().OnClick();
 		Boot.Frames(5);
 	}
@@ -139,7 +141,16 @@ public class DungeonSceneEndTests
 		EscapeToResult();
 		_out.WriteLine("scene " + Scene() + " (" + bsSingleton<gdUserData>.Instance.Result.Type + "): chara 1 exp " + Data.Chara.GetById(1).exp + ", level " + level);
 		// the reward window: a plate per member, then the level-up dialog of each member; OK closes it
-		for (int k = 0; k < 4; k++) { Click("result_dialog/dialog_a/btn_dialog_c"); Boot.Frames(30); }
+		for (int k = 0; k < 4; k++)
+		{
+			Click("result_dialog/dialog_a/btn_dialog_c", "result_dialog/dialog_a/Label_cap_title01");
+			Boot.Frames(30);
+		}
+		foreach (UILabel l in ResultObject("result_01_reward").GetComponentsInChildren<UILabel>(true))
+		{
+			if (l.name == "label_lv" || l.name == "label_exp") { _out.WriteLine("plate " + l.transform.parent.parent.name + " " + l.name + ": " + l.text); }
+		}
+		_out.WriteLine("title: " + ResultObject("bg/label_result").GetComponent<UILabel>().text);
 		USER_DATA_RECORD_chara after = Data.Chara.GetById(1);
 		_out.WriteLine("inn stay: level " + level + " -> " + after.level + ", hp " + hp + " -> " + after.hp_cur + "/" + after.hp_max + ", gold " + gold + " -> " + Data.UserParam.Data.gold_wallet);
 		Assert.True(after.level > level);
@@ -147,6 +158,20 @@ public class DungeonSceneEndTests
 		for (int i = 0; i < 1800 && Scene() == bsSCENEID.RESULT.ToLabel(); i++) { Boot.Frames(1); }
 		_out.WriteLine("next: scene " + Scene());
 		Assert.Equal(bsSCENEID.CITY.ToLabel(), Scene());
+	}
+
+	// resultMain.Stay leaves the party's empty slots out of the stay: sent, an empty slot (CHARA_ID_INVALID) is refused by the inn.
+	[Fact]
+	public void InnStayWithAnEmptySlotIsRefused()
+	{
+		DungeonCombatTests.LoginOfflineWithParty();
+		long empty = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().CHARA_ID_INVALID;
+		Data.Chara.GetById(1).exp = 1000;
+		StayAtInnResultProtocol res = DungeonCombatTests.Run<StayAtInnResultProtocol>(cb => bsNetReqStayAtInn.Request(cb,
+			new bsNetReqStayAtInn.RequestData { chara_id_array = new List<long> { 1, empty } }));
+		_out.WriteLine("stay of members 1, " + empty + ": result " + res.header.result + ", chara 1 level " + Data.Chara.GetById(1).level);
+		Assert.Equal(Table.eResponseCodeTable.STAY_AT_INN_ERROR_CHARA_ID_INVALID, res.header.result);
+		Assert.Equal(1, Data.Chara.GetById(1).level);
 	}
 
 	static dunManager Dun { get { return DungeonSceneTests.Dun; } }
