@@ -6,7 +6,7 @@ using Xunit;
 using Xunit.Abstractions;
 
 /// <summary>
-/// Ending a run from the running DUNGEON scene (the escape rune used from the player's input) and
+/// Ending a run from the running DUNGEON scene (the return spell cast from the player's input) and
 /// the RESULT scene that flow starts: its own start, the inn stay, and back to town.
 /// </summary>
 [Collection("engine")]
@@ -18,8 +18,8 @@ public class DungeonSceneEndTests
 	static LocalUserData Data { get { return bsSingleton<LocalUserData>.Instance; } }
 	static dunOpePartyPlayer Player { get { return DungeonSceneTests.Player; } }
 
-	// the escape rune: item 4 (row ITEMTABLE_003), its use sequence 4 a RETURN (row SEQUENCETABLE_003)
-	const int RUNE = 4;
+	// the return spell: spell 2 (row MAGE_001), its sequence 3 a RETURN to town (SEQUENCETABLE_002)
+	const int RETURN_SPELL = 2;
 
 	static string Scene() { return Application.loadedLevelName; }
 
@@ -32,7 +32,8 @@ public class DungeonSceneEndTests
 			"tab_list_00", "tab_list_01", "item_num", "btn_00:UIEventTrigger", "bk:UIEventTrigger" },
 		new[] { "Prefab/magic_dun_list_parts" },
 		new[] { "Prefab/item_magic_dialog", ":UIPanel", "magic_infor/btn_close", "item_infor/btn_close", "bk" },
-		new[] { "Prefab/input_win", "01_id_users", "input_win" },
+		// (input_win, the name-entry window built last in resultMain.Awake, has no ResourceTable row: rows past friend_request_dialog
+		// would give other scenes a loading icon they do not build; its creation is logged and the scene goes on)
 		// a member's plate (resultMain.Start_CharaWindow) and the level-up dialog (cmnUIDialogLvup; its open/close tween on dialog_a)
 		new[] { "Prefab/ch_plt_01", "label_exp:UILabel", "label_lv:UILabel", "Label_player_infor_00:UILabel", "label_plus:UILabel", "face_ic00:UITexture",
 			"exp_gauge_base00:UISlider", "exp_gauge_base00/exp_gauge00:UISprite", "levelup", "levelmax" },
@@ -82,34 +83,31 @@ public class DungeonSceneEndTests
 	}
 
 	[Fact]
-	public void EscapeRuneEndsTheRun()
+	public void ReturnSpellEndsTheRun()
 	{
 		DungeonSceneTests.EnterDungeonScene();
 		WithResultScene();
 		DungeonSceneTests.WaitFloor();
-		gdUserDataCommon.Item items = bsSingleton<gdUserData>.Instance.Common.ItemInfo;
-		Assert.True(items.AddCarryLocal(RUNE, 1, 1, false, false, false, gdUserDataCommon.Item.TYPE.ITEM));
-		int slot = items.m_carry.Count - 1, carried = items.m_carry.Count;
-		int gold = Data.UserParam.Data.gold_wallet;
-		int runs = Data.Dungeon.List.Count;
-		_out.WriteLine("scene " + Scene() + ", status " + Player.StatusFlag + ", gold " + gold + ", runs " + runs + ", carried " + items.m_carry.Count);
-		// the item menu's choice (dunUIListItem -> InputAdapter.SetItemUse): member 0 uses the rune on the party
-		Assert.True(Dun.InputAdapter.SetItemUse(RUNE, 0, 0, slot));
+		int gold = Data.UserParam.Data.gold_wallet, runs = Data.Dungeon.List.Count, hp = Player.Members[0].NowHP;
+		_out.WriteLine("scene " + Scene() + ", status " + Player.StatusFlag + ", gold " + gold + ", runs " + runs + ", member 0 hp " + hp);
+		// the spell list's choice (cmnUIListMage -> InputAdapter.SetSpell): member 0 casts the return spell on the party
+		Assert.True(Dun.InputAdapter.SetSpell(RETURN_SPELL, 0, 0));
+		Assert.Equal(EventId.INP_SPELL, Player.InputEvent.EventId);
 		for (int i = 0; i < 600 && Dun.MapManager.ClearType == dunMapManager.CLEAR_TYPE.NULL; i++) { Boot.Frames(1); }
-		_out.WriteLine("clear type " + Dun.MapManager.ClearType + ", carried " + carried + " -> " + items.m_carry.Count);
-		Assert.Equal(dunMapManager.CLEAR_TYPE.RETURN, Dun.MapManager.ClearType);
+		_out.WriteLine("clear type " + Dun.MapManager.ClearType);
+		Assert.Equal(dunMapManager.CLEAR_TYPE.RETURN_L, Dun.MapManager.ClearType);
 		for (int i = 0; i < 1200 && Scene() == bsSCENEID.DUNGEON.ToLabel(); i++) { Boot.Frames(1); }
 		_out.WriteLine("scene " + Scene() + ", result " + bsSingleton<gdUserData>.Instance.Result.Type + ", gold " + gold + " -> " + Data.UserParam.Data.gold_wallet
-			+ ", runs " + runs + " -> " + Data.Dungeon.List.Count);
+			+ ", runs " + runs + " -> " + Data.Dungeon.List.Count + ", chara 1 hp " + Data.Chara.GetById(1).hp_cur);
 		Assert.Equal(bsSCENEID.RESULT.ToLabel(), Scene());
+		Assert.Equal(gdUserDataResult.TYPE.ESCAPE, bsSingleton<gdUserData>.Instance.Result.Type);
+		Assert.Equal(runs - 1, Data.Dungeon.List.Count);
 	}
 
-	// Escapes by the rune from the running dungeon (the first test's path) into the RESULT scene.
+	// Casts the return spell in the running dungeon (the first test's path) and waits for the RESULT scene.
 	void EscapeToResult()
 	{
-		gdUserDataCommon.Item items = bsSingleton<gdUserData>.Instance.Common.ItemInfo;
-		items.AddCarryLocal(RUNE, 1, 1, false, false, false, gdUserDataCommon.Item.TYPE.ITEM);
-		Dun.InputAdapter.SetItemUse(RUNE, 0, 0, items.m_carry.Count - 1);
+		Dun.InputAdapter.SetSpell(RETURN_SPELL, 0, 0);
 		for (int i = 0; i < 1800 && Scene() != bsSCENEID.RESULT.ToLabel(); i++) { Boot.Frames(1); }
 		Assert.Equal(bsSCENEID.RESULT.ToLabel(), Scene());
 	}
