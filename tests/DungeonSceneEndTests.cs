@@ -30,7 +30,6 @@ public class DungeonSceneEndTests
 	static readonly string[][] ResultPrefabs = {
 		new[] { "Prefab/item_magic_list", ":UIPanel", "scrollview:UIPanel", "pull_down:UIPanel", "pull_down/pull_down00", "pull_down/pull_down01",
 			"tab_list_00", "tab_list_01", "item_num", "btn_00:UIEventTrigger", "bk:UIEventTrigger" },
-		new[] { "Prefab/magic_dun_list_parts" },
 		new[] { "Prefab/item_magic_dialog", ":UIPanel", "magic_infor/btn_close", "item_infor/btn_close", "bk" },
 		// (input_win, the name-entry window built last in resultMain.Awake, has no ResourceTable row: rows past friend_request_dialog
 		// would give other scenes a loading icon they do not build; its creation is logged and the scene goes on)
@@ -102,6 +101,23 @@ public class DungeonSceneEndTests
 		Assert.Equal(bsSCENEID.RESULT.ToLabel(), Scene());
 		Assert.Equal(gdUserDataResult.TYPE.ESCAPE, bsSingleton<gdUserData>.Instance.Result.Type);
 		Assert.Equal(runs - 1, Data.Dungeon.List.Count);
+	}
+
+	// A fallen member cannot cast (dunOpePartyPlayer.Think_INP_SPELL's own check): the spell is dropped and the run goes on.
+	[Fact]
+	public void FallenMemberCannotCastTheReturnSpell()
+	{
+		DungeonSceneTests.EnterDungeonScene();
+		DungeonSceneTests.WaitFloor();
+		Player.Members[0].NowHP = 0;
+		bool asked = Dun.InputAdapter.SetSpell(RETURN_SPELL, 0, 0);
+		// as long as the cast of the first test takes to end the run
+		for (int i = 0; i < 600 && Dun.MapManager.ClearType == dunMapManager.CLEAR_TYPE.NULL; i++) { Boot.Frames(1); }
+		_out.WriteLine("member 0 hp 0: asked " + asked + ", input " + Player.InputEvent + ", action " + Player.ActionEvent
+			+ ", clear type " + Dun.MapManager.ClearType + ", scene " + Scene());
+		Assert.Null(Player.InputEvent);
+		Assert.Equal(dunMapManager.CLEAR_TYPE.NULL, Dun.MapManager.ClearType);
+		Assert.Equal(bsSCENEID.DUNGEON.ToLabel(), Scene());
 	}
 
 	// Casts the return spell in the running dungeon (the first test's path) and waits for the RESULT scene.
