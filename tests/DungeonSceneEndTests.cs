@@ -174,6 +174,90 @@ public class DungeonSceneEndTests
 		Assert.Equal(bsSCENEID.CITY.ToLabel(), Scene());
 	}
 
+	// The first square of the shortest way (4 directions) to the stairs that passes no monster party, or null.
+	static bsPoint? StepAroundMonsters()
+	{
+		var prev = new Dictionary<bsPoint, bsPoint>();
+		var q = new Queue<bsPoint>();
+		q.Enqueue(Player.Point);
+		prev[Player.Point] = Player.Point;
+		while (q.Count > 0)
+		{
+			bsPoint p = q.Dequeue();
+			if (DungeonSceneTests.TypeAt(p) == GRID_TYPE.STAIRS_D)
+			{
+				while (!prev[p].Equals(Player.Point)) { p = prev[p]; }
+				return p;
+			}
+			foreach (bsPoint d in new[] { new bsPoint(0, -1), new bsPoint(1, 0), new bsPoint(0, 1), new bsPoint(-1, 0) })
+			{
+				bsPoint n = new bsPoint(p.X + d.X, p.Y + d.Y);
+				if (prev.ContainsKey(n) || DungeonSceneTests.TypeAt(n) == GRID_TYPE.WALL || Dun.MapManager.Simulator.GetGrid(n).Party is dunOpePartyMonster) { continue; }
+				prev[n] = p;
+				q.Enqueue(n);
+			}
+		}
+		return null;
+	}
+
+	// Walks to the forward stairs of the floor around the monsters; a monster party blocking the only way is attacked
+	// (a tap on it: INP_PHYSIC as dunInputAdapter builds it). Then the stair dialog's OK.
+	void TakeTheStairs()
+	{
+		int floor = bsSingleton<gdUserData>.Instance.Dungeon.Floor.m_floorNum, steps = 0, attacks = 0;
+		for (int k = 0; k < 300 && DungeonSceneTests.TypeAt(Player.Point) != GRID_TYPE.STAIRS_D; k++)
+		{
+			bsPoint? next = StepAroundMonsters();
+			if (next != null) { DungeonSceneTests.Move(next.Value); steps++; continue; }
+			List<bsPoint> path = DungeonSceneTests.PathTo(GRID_TYPE.STAIRS_D);
+			Assert.True(path != null, "no stairs on floor " + floor);
+			Player.InputEvent = new dunEventInpPhysic { EventId = EventId.INP_PHYSIC, Serial = Player.Serial, Point = path[0] };
+			DungeonSceneTests.Settle();
+			attacks++;
+		}
+		Assert.Equal(GRID_TYPE.STAIRS_D, DungeonSceneTests.TypeAt(Player.Point));
+		_out.WriteLine("floor " + floor + ": on the stairs after " + steps + " steps, " + attacks + " attacks");
+		DungeonSceneTests.Press("btn_dialog_r");
+	}
+
+	[Fact]
+	public void ClearedRunShowsItsRewards()
+	{
+		DungeonSceneTests.EnterDungeonScene();
+		WithResultScene();
+		// the face slots' colour tweens (a hurt member's face turns red: dunUIFaceState on face_ic0N and pt_ic_bg)
+		for (int n = 0; n < Player.Members.Count; n++)
+		{
+			string slot = "/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/pt_win/pt_ic0" + n + "/";
+			foreach (string face in new[] { slot + "face_ic0" + n, slot + "pt_ic_bg" }) { GameObject.Find(face).AddComponent<TweenColor>().enabled = false; }
+		}
+		DungeonSceneTests.WaitFloor();
+		int gold = Data.UserParam.Data.gold_wallet, runs = Data.Dungeon.List.Count, gifts = Data.Gift.List.Count;
+		// down floor by floor (DungeonTable: floors 1 to 3, no boss floor): the stairs of the last one clear the run
+		for (int floor = 0; floor < 3; floor++)
+		{
+			Assert.Equal(floor, bsSingleton<gdUserData>.Instance.Dungeon.Floor.m_floorNum);
+			TakeTheStairs();
+			for (int i = 0; i < 600 && Dun.MapManager.ClearType == dunMapManager.CLEAR_TYPE.NULL
+				&& !(bsSingleton<gdUserData>.Instance.Dungeon.Floor.m_floorNum == floor + 1 && Dun.MapManager.IsEnable && Player != null); i++) { Boot.Frames(1); }
+		}
+		_out.WriteLine("clear type " + Dun.MapManager.ClearType);
+		Assert.Equal(dunMapManager.CLEAR_TYPE.CLEAR, Dun.MapManager.ClearType);
+		for (int i = 0; i < 1800 && Scene() != bsSCENEID.RESULT.ToLabel(); i++) { Boot.Frames(1); }
+		Assert.Equal(bsSCENEID.RESULT.ToLabel(), Scene());
+		GameObject next = null;
+		for (int i = 0; i < 1200 && (next = ResultObject("result_01_reward/btn_next")) == null; i++) { Boot.Frames(1); }
+		_out.WriteLine("scene " + Scene() + " (" + bsSingleton<gdUserData>.Instance.Result.Type + "), rewards " + bsSingleton<gdUserData>.Instance.Result.RewardList.Count
+			+ ": title " + ResultObject("bg/label_result").GetComponent<UILabel>().text + ", '" + ResultObject("result_01_reward/label_reward").GetComponent<UILabel>().text.Replace("\n", " / ")
+			+ "', gold " + gold + " -> " + Data.UserParam.Data.gold_wallet + ", runs " + runs + " -> " + Data.Dungeon.List.Count
+			+ ", gifts " + gifts + " -> " + Data.Gift.List.Count);
+		Assert.Equal(gdUserDataResult.TYPE.SUCCESS, bsSingleton<gdUserData>.Instance.Result.Type);
+		// the reward row of the dungeon (DungeonRewardTable R00_DUNGEON_1_CLEAR: a Healing Potion and 100 gold) is shown and sent as gifts
+		Assert.Equal(2, bsSingleton<gdUserData>.Instance.Result.RewardList.Count);
+		Assert.Equal(gifts + 2, Data.Gift.List.Count);
+		Assert.True(next != null, "next button not shown");
+	}
+
 	// resultMain.Stay leaves the party's empty slots out of the stay: sent, an empty slot (CHARA_ID_INVALID) is refused by the inn.
 	[Fact]
 	public void InnStayWithAnEmptySlotIsRefused()
