@@ -57,13 +57,24 @@ public class DungeonSceneEndTests
 		"dialog/dialog/dialog_b/btn_dialog_c:UIEventTrigger,UIButton", "dialog/dialog/dialog_b/btn_dialog_c/Label:UILabel",
 	};
 
-	/// <summary>From now on, every RESULT scene the host builds gets its objects: a second /_exe root holding the scene's
-	/// camera and render texture, built before the scene's own roots wake, and the prefabs' children.</summary>
-	static void WithResultScene()
+	/// <summary>From now on, a DUNGEON scene gets the face slots' colour tweens (a hurt member's face turns red: dunUIFaceState
+	/// on face_ic0N and pt_ic_bg; built after the scene's own panels), and every RESULT scene the host builds gets its objects:
+	/// a second /_exe root holding the scene's camera and render texture, built before the scene's own roots wake, and the
+	/// prefabs' children.</summary>
+	static void WithEndData()
 	{
 		Action<string> host = PlayerLoop.SceneBuilder;
 		PlayerLoop.SceneBuilder = level =>
 		{
+			if (level == bsSCENEID.DUNGEON.ToLabel())
+			{
+				GameObject pt = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/pt_win");
+				for (int n = 0; n < 6; n++)
+				{
+					DungeonSceneTests.Path(pt, "pt_ic0" + n + "/face_ic0" + n + ":TweenColor");
+					DungeonSceneTests.Path(pt, "pt_ic0" + n + "/pt_ic_bg:TweenColor");
+				}
+			}
 			if (level != bsSCENEID.RESULT.ToLabel()) { host(level); return; }
 			foreach (string[] p in ResultPrefabs)
 			{
@@ -84,8 +95,7 @@ public class DungeonSceneEndTests
 	[Fact]
 	public void ReturnSpellEndsTheRun()
 	{
-		DungeonSceneTests.EnterDungeonScene();
-		WithResultScene();
+		DungeonSceneTests.EnterDungeonScene(WithEndData);
 		DungeonSceneTests.WaitFloor();
 		int gold = Data.UserParam.Data.gold_wallet, runs = Data.Dungeon.List.Count, hp = Player.Members[0].NowHP;
 		_out.WriteLine("scene " + Scene() + ", status " + Player.StatusFlag + ", gold " + gold + ", runs " + runs + ", member 0 hp " + hp);
@@ -107,7 +117,7 @@ public class DungeonSceneEndTests
 	[Fact]
 	public void FallenMemberCannotCastTheReturnSpell()
 	{
-		DungeonSceneTests.EnterDungeonScene();
+		DungeonSceneTests.EnterDungeonScene(WithEndData);
 		DungeonSceneTests.WaitFloor();
 		Player.Members[0].NowHP = 0;
 		bool asked = Dun.InputAdapter.SetSpell(RETURN_SPELL, 0, 0);
@@ -145,8 +155,7 @@ public class DungeonSceneEndTests
 	[Fact]
 	public void ResultSceneStaysAtTheInnAndReturnsToTown()
 	{
-		DungeonSceneTests.EnterDungeonScene();
-		WithResultScene();
+		DungeonSceneTests.EnterDungeonScene(WithEndData);
 		DungeonSceneTests.WaitFloor();
 		// the fighters come back with the experience of their fights
 		foreach (gdCharacter ch in bsSingleton<gdUserData>.Instance.Character.CharacterList) { ch.potential.exp = 1000; }
@@ -223,14 +232,7 @@ public class DungeonSceneEndTests
 	[Fact]
 	public void ClearedRunShowsItsRewards()
 	{
-		DungeonSceneTests.EnterDungeonScene();
-		WithResultScene();
-		// the face slots' colour tweens (a hurt member's face turns red: dunUIFaceState on face_ic0N and pt_ic_bg)
-		for (int n = 0; n < Player.Members.Count; n++)
-		{
-			string slot = "/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/pt_win/pt_ic0" + n + "/";
-			foreach (string face in new[] { slot + "face_ic0" + n, slot + "pt_ic_bg" }) { GameObject.Find(face).AddComponent<TweenColor>().enabled = false; }
-		}
+		DungeonSceneTests.EnterDungeonScene(WithEndData);
 		DungeonSceneTests.WaitFloor();
 		int gold = Data.UserParam.Data.gold_wallet, runs = Data.Dungeon.List.Count, gifts = Data.Gift.List.Count;
 		// down floor by floor (DungeonTable: floors 1 to 3, no boss floor): the stairs of the last one clear the run
