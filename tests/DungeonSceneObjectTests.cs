@@ -98,6 +98,12 @@ public class DungeonSceneObjectTests
 		return "[" + string.Join(",", s.ToArray()) + "]";
 	}
 
+	static bool MenuOpen()
+	{
+		GameObject b = Button("dialog_chest_menu", "btn_dialog_r");
+		return b != null && b.activeInHierarchy;
+	}
+
 	static GameObject Button(string dialog, string button)
 	{
 		return GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/dun_dialog/" + dialog + "/" + button);
@@ -130,10 +136,10 @@ public class DungeonSceneObjectTests
 		// an arrow-trapped chest holding item 2, as the spawner places one
 		var box = Dun.Spawn.CreateGimmick(eGimmickTable.tb_trap_arrow, 2, 0, -1, at).GetComponent<dunOpeObjectTbox>();
 		Boot.Frames(5);
-		_out.WriteLine("DBG anim " + (box.GetComponent<Animation>() != null) + " name " + box.name);
 		string hp = Hp(), carry = Carry();
 		int gold = bsSingleton<gdUserData>.Instance.Common.GoldWallet;
 		// the player taps the chest (dunInputModeMove → dunInputAdapter.SelectObject): its menu opens
+		UnityEngine.Random.seed = 3;
 		Dun.InputAdapter.SelectObject(box.gameObject);
 		Boot.Frames(5);
 		GameObject open = Button("dialog_chest_menu", "btn_dialog_r");
@@ -141,9 +147,111 @@ public class DungeonSceneObjectTests
 		_out.WriteLine("chest at (" + at.X + "," + at.Y + "): menu \"" + GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/dun_dialog/dialog_chest_menu/Label_dialog").GetComponent<UILabel>().text
 			+ "\", right button \"" + open.GetComponentInChildren<UILabel>().text + "\"");
 		Press("dialog_chest_menu", "btn_dialog_r");
-		Idle(() => box.SceneLeave);
+		dunEventReacOpenTB reac = null;
+		Idle(() => { reac = box.RecvEvent as dunEventReacOpenTB ?? reac; return box.SceneLeave; });
+		_out.WriteLine("perceived trap " + dunUIDialogTrap.GetInstance().TrapIdPerception + " (real " + box.GetGimmickParam().m_trapId + "), the chest's answer " + reac.Release);
 		_out.WriteLine("opened: box left " + box.SceneLeave + ", gold " + gold + " -> " + bsSingleton<gdUserData>.Instance.Common.GoldWallet
 			+ ", carried " + carry + " -> " + Carry() + ", party hp " + hp + " -> " + Hp());
+		// seed 3: the member misreads the trap, the try fails and the arrow hits; the item goes to the carried items
+		Assert.Equal(dunEventReacOpenTB.TYPE.TRAP_FIRE_TRY, reac.Release);
 		Assert.True(box.SceneLeave);
+		Assert.NotEqual(hp, Hp());
+		Assert.Equal("[2]", Carry());
+	}
+
+	[Fact]
+	public void ItemPickedUpFromTheFloor()
+	{
+		Enter();
+		bsPoint at = FreeNeighbour();
+		// item 2 dropped on the floor next to the party, as a full chest or a fallen monster leaves it
+		var item = Dun.Spawn.CreateDropItem(2, -1, 0, -1, gdUserDataCommon.Item.TYPE.ITEM, at, true).GetComponent<dunOpeObjectItem>();
+		string carry = Carry();
+		// the party walks onto it (dunTurnUpdater.IsOnItem plays the step at once), then the player picks it up
+		DungeonSceneTests.Move(at);
+		Assert.Equal(at, Player.Point);
+		Dun.InputAdapter.PickupObject();
+		Idle(() => item.SceneLeave);
+		_out.WriteLine("item 2 at (" + at.X + "," + at.Y + "): party on it " + Player.Point.Equals(at) + ", carried " + carry + " -> " + Carry() + ", item left the floor " + item.SceneLeave);
+		Assert.Equal("[]", carry);
+		Assert.Equal("[2]", Carry());
+	}
+
+	[Fact]
+	public void FloorTrapSteppedOn()
+	{
+		Enter();
+		bsPoint at = FreeNeighbour();
+		// a hidden spike trap on the square next to the party, as the floor's spawner places one
+		var trap = Dun.Spawn.CreateGimmick(eGimmickTable.trap_prickle, 0, 0, -1, at).GetComponent<dunOpeObjectTrap>();
+		string hp = Hp();
+		DungeonSceneTests.Move(at);
+		Idle(() => !trap.Busy);
+		_out.WriteLine("spike trap at (" + at.X + "," + at.Y + "): party " + Player.Point.X + "," + Player.Point.Y + ", trap found " + trap.Detect + ", party hp " + hp + " -> " + Hp());
+		Assert.True(trap.Detect);
+		Assert.NotEqual(hp, Hp());
+	}
+
+	[Fact]
+	public void ChestOutOfReachOrBackedOutStaysShut()
+	{
+		Enter();
+		bsPoint near = FreeNeighbour();
+		var box = Dun.Spawn.CreateGimmick(eGimmickTable.tb_trap_arrow, 2, 0, -1, near).GetComponent<dunOpeObjectTbox>();
+		bsPoint from = Player.Point;
+		// a step away from the chest: a tap on it two squares off opens nothing (dunInputAdapter.SelectObject)
+		DungeonSceneTests.Move(new bsPoint(from.X - (near.X - from.X), from.Y - (near.Y - from.Y)));
+		bool moved = !Player.Point.Equals(from);
+		Dun.InputAdapter.SelectObject(box.gameObject);
+		Boot.Frames(5);
+		bool farMenu = MenuOpen();
+		if (moved) { DungeonSceneTests.Move(from); }
+		// next to it, the menu opens; Back (left) closes it and nothing is opened
+		Dun.InputAdapter.SelectObject(box.gameObject);
+		Boot.Frames(5);
+		bool nearMenu = MenuOpen();
+		Press("dialog_chest_menu", "btn_dialog_l");
+		Idle(() => true);
+		_out.WriteLine("chest at (" + near.X + "," + near.Y + "): tapped from 2 squares (" + moved + "): menu " + farMenu + "; from next to it: menu " + nearMenu
+			+ ", after Back: input " + (Player.InputEvent == null ? "none" : Player.InputEvent.EventId.ToString()) + ", chest still there " + !box.SceneLeave + ", carried " + Carry());
+		Assert.True(moved);
+		Assert.False(farMenu);
+		Assert.True(nearMenu);
+		Assert.False(box.SceneLeave);
+		Assert.Equal("[]", Carry());
+	}
+
+	[Fact]
+	public void FoundTrapMisfiresAndNothingToPickUp()
+	{
+		Enter();
+		bsPoint from = Player.Point, at = FreeNeighbour();
+		var trap = Dun.Spawn.CreateGimmick(eGimmickTable.trap_prickle, 0, 0, -1, at).GetComponent<dunOpeObjectTrap>();
+		// nothing lies under the party: the pickup builds no input
+		Dun.InputAdapter.PickupObject();
+		bool noInput = Player.InputEvent == null;
+		// the first step springs the trap; back off, step on again: the found trap misfires (dunEventActMove)
+		DungeonSceneTests.Move(at);
+		Idle(() => !trap.Busy);
+		DungeonSceneTests.Move(from);
+		Idle(() => true);
+		string hp = Hp();
+		bool found = trap.Detect;
+		dunEventReacTrap toTrap = null, toParty = null;
+		Player.InputEvent = new dunEventInpMove { EventId = EventId.INP_MOVE, Serial = Player.Serial, Point = at, Type = dunEventInpMove.TYPE.NORMAL };
+		Idle(() =>
+		{
+			toTrap = trap.RecvEvent as dunEventReacTrap ?? toTrap;
+			toParty = Player.RecvEvent as dunEventReacTrap ?? toParty;
+			return Player.Point.Equals(at) && !trap.Busy;
+		});
+		// (a monster may strike in the same turns: the party's hp is printed, the trap's events are checked)
+		_out.WriteLine("pickup on bare floor: no input " + noInput + "; found trap (" + found + ") stepped on again: party " + Player.Point.X + "," + Player.Point.Y
+			+ ", trap fired " + (toTrap == null ? "-" : toTrap.IsAwake.ToString()) + ", trap event to the party " + (toParty != null) + ", hp " + hp + " -> " + Hp());
+		Assert.True(noInput);
+		Assert.True(found);
+		Assert.Equal(at, Player.Point);
+		Assert.False(toTrap.IsAwake);
+		Assert.Null(toParty);
 	}
 }
