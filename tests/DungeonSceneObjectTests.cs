@@ -21,9 +21,9 @@ public class DungeonSceneObjectTests
 
 	// The chest menu (cmnUIDialog's dialog_chest_menu, dunUIDialogTrap.OpenContinue) under the dungeon's dialog panel,
 	// with the face slot of the member who tries the chest (cmnInitFaces.InitFaceSlot).
-	// The message dialog (dialog_a) closes through its scale tween as the other dialogs do.
+	// The message dialog (dialog_a: its window, its text; it closes through its scale tween as the other dialogs do).
 	static readonly string[] ChestMenu = {
-		"dialog_a:TweenScale",
+		"dialog_a:TweenScale", "dialog_a/dialog_win/win:UISprite", "dialog_a/dialog_win/win_bg:UISprite", "dialog_a/Label_dialog:UILabel",
 		"dialog_chest_menu:TweenScale", "dialog_chest_menu/dialog_win/win:UISprite", "dialog_chest_menu/dialog_win/win_bg:UISprite",
 		"dialog_chest_menu/Label_dialog:UILabel", "dialog_chest_menu/btn_close:UIEventTrigger,UIButton",
 		"dialog_chest_menu/btn_dialog_l:UIEventTrigger,UIButton,TweenColor", "dialog_chest_menu/btn_dialog_l/Label:UILabel",
@@ -120,6 +120,25 @@ public class DungeonSceneObjectTests
 		Boot.Frames(10);
 	}
 
+	// A step as dunInputAdapter.SetMove builds it (DungeonSceneTests.Move without waiting out the messages).
+	static void Step(bsPoint to)
+	{
+		Player.InputEvent = new dunEventInpMove { EventId = EventId.INP_MOVE, Serial = Player.Serial, Point = to, Type = dunEventInpMove.TYPE.NORMAL };
+	}
+
+	// Frames until the message dialog (dialog_a) shows, then the player taps it away; its text, or null if none showed.
+	static string TapMessage(Action each = null)
+	{
+		GameObject msg = null;
+		for (int i = 0; i < 300 && (msg == null || !msg.activeInHierarchy); i++) { Boot.Frames(1); if (each != null) { each(); } msg = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/dun_dialog/dialog_a"); }
+		if (msg == null || !msg.activeInHierarchy) { return null; }
+		string text = msg.transform.Find("Label_dialog").GetComponent<UILabel>().text;
+		for (int i = 0; i < 100 && msg.GetComponent<TweenScale>().enabled; i++) { Boot.Frames(1); }
+		msg.GetComponent<UIEventTrigger>().OnClick();
+		Boot.Frames(10);
+		return text;
+	}
+
 	// Frames until the dungeon takes input again (the turn ended, no dialog open).
 	static void Idle(Func<bool> done)
 	{
@@ -147,6 +166,7 @@ public class DungeonSceneObjectTests
 		_out.WriteLine("chest at (" + at.X + "," + at.Y + "): menu \"" + GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/dun_dialog/dialog_chest_menu/Label_dialog").GetComponent<UILabel>().text
 			+ "\", right button \"" + open.GetComponentInChildren<UILabel>().text + "\"");
 		Press("dialog_chest_menu", "btn_dialog_r");
+		_out.WriteLine("message: \"" + TapMessage() + "\"");
 		dunEventReacOpenTB reac = null;
 		Idle(() => { reac = box.RecvEvent as dunEventReacOpenTB ?? reac; return box.SceneLeave; });
 		_out.WriteLine("perceived trap " + dunUIDialogTrap.GetInstance().TrapIdPerception + " (real " + box.GetGimmickParam().m_trapId + "), the chest's answer " + reac.Release);
@@ -185,7 +205,8 @@ public class DungeonSceneObjectTests
 		// a hidden spike trap on the square next to the party, as the floor's spawner places one
 		var trap = Dun.Spawn.CreateGimmick(eGimmickTable.trap_prickle, 0, 0, -1, at).GetComponent<dunOpeObjectTrap>();
 		string hp = Hp();
-		DungeonSceneTests.Move(at);
+		Step(at);
+		_out.WriteLine("message: \"" + TapMessage() + "\"");
 		Idle(() => !trap.Busy);
 		_out.WriteLine("spike trap at (" + at.X + "," + at.Y + "): party " + Player.Point.X + "," + Player.Point.Y + ", trap found " + trap.Detect + ", party hp " + hp + " -> " + Hp());
 		Assert.True(trap.Detect);
@@ -231,21 +252,20 @@ public class DungeonSceneObjectTests
 		Dun.InputAdapter.PickupObject();
 		bool noInput = Player.InputEvent == null;
 		// the first step springs the trap; back off, step on again: the found trap misfires (dunEventActMove)
-		DungeonSceneTests.Move(at);
+		Step(at);
+		TapMessage();
 		Idle(() => !trap.Busy);
 		DungeonSceneTests.Move(from);
 		Idle(() => true);
 		string hp = Hp();
 		bool found = trap.Detect;
 		dunEventReacTrap toTrap = null, toParty = null;
-		Player.InputEvent = new dunEventInpMove { EventId = EventId.INP_MOVE, Serial = Player.Serial, Point = at, Type = dunEventInpMove.TYPE.NORMAL };
-		Idle(() =>
-		{
-			toTrap = trap.RecvEvent as dunEventReacTrap ?? toTrap;
-			toParty = Player.RecvEvent as dunEventReacTrap ?? toParty;
-			return Player.Point.Equals(at) && !trap.Busy;
-		});
+		Action watch = () => { toTrap = trap.RecvEvent as dunEventReacTrap ?? toTrap; toParty = Player.RecvEvent as dunEventReacTrap ?? toParty; };
+		Step(at);
+		string msg = TapMessage(watch);
+		Idle(() => { watch(); return Player.Point.Equals(at) && !trap.Busy; });
 		// (a monster may strike in the same turns: the party's hp is printed, the trap's events are checked)
+		_out.WriteLine("message: \"" + msg + "\"");
 		_out.WriteLine("pickup on bare floor: no input " + noInput + "; found trap (" + found + ") stepped on again: party " + Player.Point.X + "," + Player.Point.Y
 			+ ", trap fired " + (toTrap == null ? "-" : toTrap.IsAwake.ToString()) + ", trap event to the party " + (toParty != null) + ", hp " + hp + " -> " + Hp());
 		Assert.True(noInput);
