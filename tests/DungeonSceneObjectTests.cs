@@ -62,9 +62,9 @@ public class DungeonSceneObjectTests
 		{
 			inner(level);
 			if (level != bsSCENEID.DUNGEON.ToLabel()) { return; }
-			// the chest's and the floor item's prefabs play their clips (open, drop, wait, lost) on the root's Animation
+			// the chest's, the floor item's and the chute's prefabs play their clips (open, drop, wait, lost, the hole opening) on the root's Animation
 			s_prefabs.Clear();
-			foreach (string prefab in new[] { "Prefab/mgitbox00", "Prefab/mgitem00" }) { s_prefabs.Add(DungeonSceneTests.Path(Resources.Load<GameObject>(prefab), ":Animation")); }
+			foreach (string prefab in new[] { "Prefab/mgitbox00", "Prefab/mgitem00", "Prefab/m001_mgichute00" }) { s_prefabs.Add(DungeonSceneTests.Path(Resources.Load<GameObject>(prefab), ":Animation")); }
 			GameObject dlg = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/dun_dialog");
 			foreach (string p in ChestMenu) { DungeonSceneTests.Path(dlg, p); }
 		};
@@ -211,6 +211,28 @@ public class DungeonSceneObjectTests
 		_out.WriteLine("spike trap at (" + at.X + "," + at.Y + "): party " + Player.Point.X + "," + Player.Point.Y + ", trap found " + trap.Detect + ", party hp " + hp + " -> " + Hp());
 		Assert.True(trap.Detect);
 		Assert.NotEqual(hp, Hp());
+	}
+
+	[Fact]
+	public void ChuteDropsThePartyToTheNextFloor()
+	{
+		Enter();
+		int floor = bsSingleton<gdUserData>.Instance.Dungeon.Floor.m_floorNum;
+		bsPoint from = Player.Point, at = FreeNeighbour();
+		var chute = Dun.Spawn.CreateGimmick(eGimmickTable.trap_chute, 0, 0, -1, at).GetComponent<dunOpeObjectTrap>();
+		Step(at);
+		string msg = TapMessage();
+		dunOpeParty.STATUS_FLAG flag = 0;
+		for (int i = 0; i < 900 && !(bsSingleton<gdUserData>.Instance.Dungeon.Floor.m_floorNum == floor + 1 && Dun.MapManager.IsEnable && Player != null); i++)
+		{
+			Boot.Frames(1);
+			if (Player != null) { flag |= Player.StatusFlag; }
+		}
+		_out.WriteLine("message: \"" + msg + "\"");
+		_out.WriteLine("chute at (" + at.X + "," + at.Y + ") from (" + from.X + "," + from.Y + "): status seen " + flag + ", floor " + floor + " -> "
+			+ bsSingleton<gdUserData>.Instance.Dungeon.Floor.m_floorNum + ", party at " + Player.Point.X + "," + Player.Point.Y);
+		Assert.True(chute is dunOpeObjectTrapChute);
+		Assert.Equal(floor + 1, bsSingleton<gdUserData>.Instance.Dungeon.Floor.m_floorNum);
 	}
 
 	[Fact]
