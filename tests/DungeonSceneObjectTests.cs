@@ -39,6 +39,12 @@ public class DungeonSceneObjectTests
 		"dialog_chest_menu/pt_ic00/status_ailment_stoned:UILabel", "dialog_chest_menu/pt_ic00/status_ailment_stoned/gauge_bg_bk:UISprite", "dialog_chest_menu/pt_ic00/status_ailment_stoned/bg_bk:UISprite",
 	};
 
+	// The item window: the magic and item panels, the item's name, text and icon, its close button and backdrop.
+	static readonly string[] ItemWindow = {
+		"magic_infor/btn_close", "item_infor:TweenScale", "item_infor/btn_close", "item_infor/btn_infor00:UIEventTrigger", "item_infor/Label_btn_infor00:UILabel",
+		"item_infor/Label_item_name00:UILabel", "item_infor/Label_item_name01:UILabel", "item_infor/item_ic:UISprite", "bk:UIEventTrigger",
+	};
+
 	static readonly List<GameObject> s_prefabs = new List<GameObject>();
 
 	/// <summary>As DungeonSceneTests.EnterDungeonScene, with this file's scene data added to the dungeon's dialog panel.</summary>
@@ -60,11 +66,15 @@ public class DungeonSceneObjectTests
 		Action<string> inner = PlayerLoop.SceneBuilder;
 		PlayerLoop.SceneBuilder = level =>
 		{
-			inner(level);
-			if (level != bsSCENEID.DUNGEON.ToLabel()) { return; }
+			if (level != bsSCENEID.DUNGEON.ToLabel()) { inner(level); return; }
 			// the chest's, the floor item's and the chute's prefabs play their clips (open, drop, wait, lost, the hole opening) on the root's Animation
 			s_prefabs.Clear();
 			foreach (string prefab in new[] { "Prefab/mgitbox00", "Prefab/mgitem00", "Prefab/m001_mgichute00" }) { s_prefabs.Add(DungeonSceneTests.Path(Resources.Load<GameObject>(prefab), ":Animation")); }
+			// the item window prefab (cmnUIDialogMagicAndItem, dunUIListItem._Routine_ItemInfoWindow), instantiated as the scene wakes
+			GameObject info = Resources.Load<GameObject>("Prefab/item_magic_dialog");
+			foreach (string p in ItemWindow) { DungeonSceneTests.Path(info, p); }
+			s_prefabs.Add(info);
+			inner(level);
 			GameObject dlg = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/dun_dialog");
 			foreach (string p in ChestMenu) { DungeonSceneTests.Path(dlg, p); }
 		};
@@ -191,7 +201,15 @@ public class DungeonSceneObjectTests
 		DungeonSceneTests.Move(at);
 		Assert.Equal(at, Player.Point);
 		Dun.InputAdapter.PickupObject();
+		// the item window shows what was found; the player taps it closed
+		for (int i = 0; i < 300 && !cmnUIDialogMagicAndItem.IsOpenItemDialog(); i++) { Boot.Frames(1); }
+		GameObject win = cmnUIDialogMagicAndItem.GetInstance().gameObject.FindInChildren("item_infor");
+		bool shown = win.activeInHierarchy;
+		string name = win.FindInChildren("Label_item_name00").GetComponent<UILabel>().text;
+		for (int i = 0; i < 100 && win.GetComponent<TweenScale>().enabled; i++) { Boot.Frames(1); }
+		win.FindInChildren("btn_infor00").GetComponent<UIEventTrigger>().OnClick();
 		Idle(() => item.SceneLeave);
+		_out.WriteLine("item window: shown " + shown + ", \"" + name + "\", open after the tap " + cmnUIDialogMagicAndItem.IsOpenItemDialog());
 		_out.WriteLine("item 2 at (" + at.X + "," + at.Y + "): party on it " + Player.Point.Equals(at) + ", carried " + carry + " -> " + Carry() + ", item left the floor " + item.SceneLeave);
 		Assert.Equal("[]", carry);
 		Assert.Equal("[2]", Carry());
