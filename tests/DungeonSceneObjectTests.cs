@@ -6,8 +6,8 @@ using Xunit;
 using Xunit.Abstractions;
 
 /// <summary>
-/// The dungeon's objects in the running DUNGEON scene: a chest opened through its menu dialog,
-/// an item picked up from the floor, a floor trap stepped on; all from the player's input.
+/// The dungeon's objects in the running DUNGEON scene, from the player's input: a chest opened through
+/// its menu dialog, an item picked up from the floor (its item window), a spike trap and a chute stepped on.
 /// </summary>
 [Collection("engine")]
 public class DungeonSceneObjectTests
@@ -19,10 +19,10 @@ public class DungeonSceneObjectTests
 	static dunOpePartyPlayer Player { get { return DungeonSceneTests.Player; } }
 	static gdUserDataCommon.Item Items { get { return bsSingleton<gdUserData>.Instance.Common.ItemInfo; } }
 
-	// The chest menu (cmnUIDialog's dialog_chest_menu, dunUIDialogTrap.OpenContinue) under the dungeon's dialog panel,
+	// Under the dungeon's dialog panel: the message dialog (dialog_a: its window and text; it closes through its
+	// scale tween as the other dialogs do) and the chest menu (cmnUIDialog's dialog_chest_menu, dunUIDialogTrap.OpenContinue)
 	// with the face slot of the member who tries the chest (cmnInitFaces.InitFaceSlot).
-	// The message dialog (dialog_a: its window, its text; it closes through its scale tween as the other dialogs do).
-	static readonly string[] ChestMenu = {
+	static readonly string[] Dialogs = {
 		"dialog_a:TweenScale", "dialog_a/dialog_win/win:UISprite", "dialog_a/dialog_win/win_bg:UISprite", "dialog_a/Label_dialog:UILabel",
 		"dialog_chest_menu:TweenScale", "dialog_chest_menu/dialog_win/win:UISprite", "dialog_chest_menu/dialog_win/win_bg:UISprite",
 		"dialog_chest_menu/Label_dialog:UILabel", "dialog_chest_menu/btn_close:UIEventTrigger,UIButton",
@@ -47,7 +47,7 @@ public class DungeonSceneObjectTests
 
 	static readonly List<GameObject> s_prefabs = new List<GameObject>();
 
-	/// <summary>As DungeonSceneTests.EnterDungeonScene, with this file's scene data added to the dungeon's dialog panel.</summary>
+	/// <summary>As DungeonSceneTests.EnterDungeonScene, with this file's scene data: the prefabs, and the dialogs under the dungeon's dialog panel.</summary>
 	static void Enter()
 	{
 		long party = DungeonCombatTests.LoginOfflineWithParty();
@@ -76,7 +76,7 @@ public class DungeonSceneObjectTests
 			s_prefabs.Add(info);
 			inner(level);
 			GameObject dlg = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/dun_dialog");
-			foreach (string p in ChestMenu) { DungeonSceneTests.Path(dlg, p); }
+			foreach (string p in Dialogs) { DungeonSceneTests.Path(dlg, p); }
 		};
 		bsSingleton<bsSceneManager>.Instance.Request(bsSCENEID.DUNGEON);
 		Boot.Frames(30);
@@ -311,6 +311,7 @@ public class DungeonSceneObjectTests
 		Assert.True(noInput);
 		Assert.True(found);
 		Assert.Equal(at, Player.Point);
+		Assert.NotNull(toTrap);
 		Assert.False(toTrap.IsAwake);
 		Assert.Null(toParty);
 	}
