@@ -47,40 +47,33 @@ public class DungeonSceneObjectTests
 
 	static readonly List<GameObject> s_prefabs = new List<GameObject>();
 
-	/// <summary>As DungeonSceneTests.EnterDungeonScene, with this file's scene data: the prefabs, and the dialogs under the dungeon's dialog panel.</summary>
+	/// <summary>The DUNGEON scene entered with this file's scene data, the floor ready.</summary>
 	static void Enter()
 	{
-		long party = DungeonCombatTests.LoginOfflineWithParty();
-		foreach (gdCharacter ch in bsSingleton<gdUserData>.Instance.Character.CharacterList)
-		{
-			ch.equip.info[(int)gdEquip.TYPE.ARMOR] = new gdEquipInfo(bsSingleton<gdTableHolder>.Instance.ConstTable.EQUIP_TYPE_ARMOR, 1, 0, 0);
-		}
-		DungeonInsertResultProtocol ins = DungeonCombatTests.Enter(party);
-		Assert.Equal(1, ins.header.result);
-		gdUserDataDungeon dun = bsSingleton<gdUserData>.Instance.Dungeon;
-		dun.RecId = ins.body.dungeon_id;
-		dun.SetRandomSeedFirst(ins.body.seed);
-		bsSingleton<gdUserData>.Instance.Party.SetActivePartyId(party);
-		dun.StartSetting(2);
-		DungeonSceneTests.WithDungeonPanels();
+		DungeonSceneTests.EnterDungeonScene(WithObjectData);
+		DungeonSceneTests.WaitFloor();
+	}
+
+	// This file's scene data: the prefabs, and the dialogs under the dungeon's dialog panel.
+	static void WithObjectData()
+	{
 		Action<string> inner = PlayerLoop.SceneBuilder;
 		PlayerLoop.SceneBuilder = level =>
 		{
-			if (level != bsSCENEID.DUNGEON.ToLabel()) { inner(level); return; }
-			// the chest's, the floor item's and the chute's prefabs play their clips (open, drop, wait, lost, the hole opening) on the root's Animation
-			s_prefabs.Clear();
-			foreach (string prefab in new[] { "Prefab/mgitbox00", "Prefab/mgitem00", "Prefab/m001_mgichute00" }) { s_prefabs.Add(DungeonSceneTests.Path(Resources.Load<GameObject>(prefab), ":Animation")); }
-			// the item window prefab (cmnUIDialogMagicAndItem, dunUIListItem._Routine_ItemInfoWindow), instantiated as the scene wakes
-			GameObject info = Resources.Load<GameObject>("Prefab/item_magic_dialog");
-			foreach (string p in ItemWindow) { DungeonSceneTests.Path(info, p); }
-			s_prefabs.Add(info);
+			if (level == bsSCENEID.DUNGEON.ToLabel())
+			{
+				// the chest's, the floor item's and the chute's prefabs play their clips (open, drop, wait, lost, the hole opening) on the root's Animation
+				s_prefabs.Clear();
+				foreach (string prefab in new[] { "Prefab/mgitbox00", "Prefab/mgitem00", "Prefab/m001_mgichute00" }) { s_prefabs.Add(DungeonSceneTests.Path(Resources.Load<GameObject>(prefab), ":Animation")); }
+				// the item window prefab (cmnUIDialogMagicAndItem, dunUIListItem._Routine_ItemInfoWindow)
+				GameObject info = Resources.Load<GameObject>("Prefab/item_magic_dialog");
+				foreach (string p in ItemWindow) { DungeonSceneTests.Path(info, p); }
+				s_prefabs.Add(info);
+				GameObject dlg = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/dun_dialog");
+				foreach (string p in Dialogs) { DungeonSceneTests.Path(dlg, p); }
+			}
 			inner(level);
-			GameObject dlg = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/dun_dialog");
-			foreach (string p in Dialogs) { DungeonSceneTests.Path(dlg, p); }
 		};
-		bsSingleton<bsSceneManager>.Instance.Request(bsSCENEID.DUNGEON);
-		Boot.Frames(30);
-		DungeonSceneTests.WaitFloor();
 	}
 
 	// A free floor square next to the party (no party, no object, not a wall).
