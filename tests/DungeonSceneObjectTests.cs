@@ -39,6 +39,11 @@ public class DungeonSceneObjectTests
 		"dialog_chest_menu/pt_ic00/status_ailment_stoned:UILabel", "dialog_chest_menu/pt_ic00/status_ailment_stoned/gauge_bg_bk:UISprite", "dialog_chest_menu/pt_ic00/status_ailment_stoned/bg_bk:UISprite",
 	};
 
+	// The dungeon log's window and its second (scrolling) window and button (dunUILog), where the chest and the traps write.
+	static readonly string[] Log = {
+		"dungeon/log_win/log_win:UISprite", "dungeon/log_win2/log2/Label_log2:UILabel", "dungeon/log_win2/scrollbar_log", "dungeon/log_btn:UIEventTrigger",
+	};
+
 	// The item window: the magic and item panels, the item's name, text and icon, its close button and backdrop.
 	static readonly string[] ItemWindow = {
 		"magic_infor/btn_close", "item_infor:TweenScale", "item_infor/btn_close", "item_infor/btn_infor00:UIEventTrigger", "item_infor/Label_btn_infor00:UILabel",
@@ -50,6 +55,7 @@ public class DungeonSceneObjectTests
 	/// <summary>The DUNGEON scene entered with this file's scene data, the floor ready.</summary>
 	static void Enter()
 	{
+		s_log = "";
 		DungeonSceneTests.EnterDungeonScene(WithObjectData);
 		DungeonSceneTests.WaitFloor();
 	}
@@ -69,8 +75,9 @@ public class DungeonSceneObjectTests
 				GameObject info = Resources.Load<GameObject>("Prefab/item_magic_dialog");
 				foreach (string p in ItemWindow) { DungeonSceneTests.Path(info, p); }
 				s_prefabs.Add(info);
-				GameObject dlg = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/dun_dialog");
-				foreach (string p in Dialogs) { DungeonSceneTests.Path(dlg, p); }
+				GameObject cam = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/dun_dialog").transform.parent.parent.gameObject;
+				foreach (string p in Dialogs) { DungeonSceneTests.Path(cam, "dungeon_menu/dun_dialog/" + p); }
+				foreach (string p in Log) { DungeonSceneTests.Path(cam, p); }
 			}
 			inner(level);
 		};
@@ -133,7 +140,7 @@ public class DungeonSceneObjectTests
 	static string TapMessage(Action each = null)
 	{
 		GameObject msg = null;
-		for (int i = 0; i < 300 && (msg == null || !msg.activeInHierarchy); i++) { Boot.Frames(1); if (each != null) { each(); } msg = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/dun_dialog/dialog_a"); }
+		for (int i = 0; i < 300 && (msg == null || !msg.activeInHierarchy); i++) { Frame(); if (each != null) { each(); } msg = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/dun_dialog/dialog_a"); }
 		if (msg == null || !msg.activeInHierarchy) { return null; }
 		string text = msg.transform.Find("Label_dialog").GetComponent<UILabel>().text;
 		for (int i = 0; i < 100 && msg.GetComponent<TweenScale>().enabled; i++) { Boot.Frames(1); }
@@ -142,11 +149,20 @@ public class DungeonSceneObjectTests
 		return text;
 	}
 
+	// One frame; the lines the dungeon log last showed are kept (it clears them after a while).
+	static string s_log = "";
+	static void Frame()
+	{
+		Boot.Frames(1);
+		string t = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon/log_win/log/Label_log").GetComponent<UILabel>().text;
+		if (t.Length > 0) { s_log = t.Replace("\n", " | "); }
+	}
+
 	// Frames until the dungeon takes input again (the turn ended, no dialog open).
 	static void Idle(Func<bool> done)
 	{
 		for (int i = 0; i < 1200 && !(done() && Dun.TurnUpdater.IsThinking && Player.InputEvent == null && Player.ActionEvent == null
-			&& !cmnUIDialogCtrl.GetInstance().IsOpenDialog()); i++) { Boot.Frames(1); }
+			&& !cmnUIDialogCtrl.GetInstance().IsOpenDialog()); i++) { Frame(); }
 		Boot.Frames(5);
 	}
 
@@ -172,6 +188,7 @@ public class DungeonSceneObjectTests
 		_out.WriteLine("message: \"" + TapMessage() + "\"");
 		dunEventReacOpenTB reac = null;
 		Idle(() => { reac = box.RecvEvent as dunEventReacOpenTB ?? reac; return box.SceneLeave; });
+		_out.WriteLine("log: " + s_log);
 		_out.WriteLine("perceived trap " + dunUIDialogTrap.GetInstance().TrapIdPerception + " (real " + box.GetGimmickParam().m_trapId + "), the chest's answer " + reac.Release);
 		_out.WriteLine("opened: box left " + box.SceneLeave + ", gold " + gold + " -> " + bsSingleton<gdUserData>.Instance.Common.GoldWallet
 			+ ", carried " + carry + " -> " + Carry() + ", party hp " + hp + " -> " + Hp());
@@ -202,6 +219,7 @@ public class DungeonSceneObjectTests
 		for (int i = 0; i < 100 && win.GetComponent<TweenScale>().enabled; i++) { Boot.Frames(1); }
 		win.FindInChildren("btn_infor00").GetComponent<UIEventTrigger>().OnClick();
 		Idle(() => item.SceneLeave);
+		_out.WriteLine("log: " + s_log);
 		_out.WriteLine("item window: shown " + shown + ", \"" + name + "\", open after the tap " + cmnUIDialogMagicAndItem.IsOpenItemDialog());
 		_out.WriteLine("item 2 at (" + at.X + "," + at.Y + "): party on it " + Player.Point.Equals(at) + ", carried " + carry + " -> " + Carry() + ", item left the floor " + item.SceneLeave);
 		Assert.Equal("[]", carry);
