@@ -31,31 +31,15 @@ public class DungeonObjectTests
 			new[] { typeof(List<dunCalcCommand>), typeof(List<KeyValuePair<int, KeyValuePair<int, bool>>>) }, null).Invoke(party, new object[] { commands, recvs });
 	}
 
-	static string Hp(dunOpeParty party)
-	{
-		var s = new List<string>();
-		foreach (dunOpePartyMember m in party.Members) s.Add(m.NowHP + "/" + m.MaxHP);
-		return string.Join(" ", s.ToArray());
-	}
-
 	[Fact]
-	public void TrapSequenceHurtsThePartyAndNoTrapDoesNothing()
+	public void NoTrapEventAddsNothing()
 	{
 		dunOpePartyPlayer pl = Player();
-		// No trap reaction received: the gimmick calculator adds nothing.
+		// No trap reaction received: the gimmick calculator adds nothing (a trap stepped on: DungeonSceneObjectTests).
 		var none = new List<dunCalcCommand>();
 		dunCalcGimmick.Calc(ref none, pl);
 		_out.WriteLine("no trap event: commands " + none.Count);
 		Assert.Empty(none);
-
-		string before = Hp(pl);
-		pl.RecvEvent = new dunEventReacTrap { EventId = EventId.REAC_GIMMICK, SequenceId = 1 };
-		var commands = new List<dunCalcCommand>();
-		dunCalcGimmick.Calc(ref commands, pl);
-		foreach (dunCalcCommand c in commands) _out.WriteLine("command: " + c.Category);
-		Execute(pl, commands);
-		_out.WriteLine("trap (sequence 1): party hp " + before + " -> " + Hp(pl));
-		Assert.NotEqual(before, Hp(pl));
 	}
 
 	[Fact]
@@ -105,13 +89,5 @@ public class DungeonObjectTests
 			Assert.Equal(seed == 1 ? dunEventReacOpenTB.TYPE.NONE : dunEventReacOpenTB.TYPE.TRAP_FIRE_OPEN, reac.Release);
 			Assert.Equal(seed == 1, trap == null);
 		}
-
-		// The opener's side: the trap's gimmick sequence (dunCalcGimmick), then ExecuteCommand.
-		string before = Hp(pl);
-		var commands = new List<dunCalcCommand>();
-		dunCalcGimmick.Calc(ref commands, pl);
-		Execute(pl, commands);
-		_out.WriteLine("chest trap: party hp " + before + " -> " + Hp(pl));
-		Assert.NotEqual(before, Hp(pl));
 	}
 }
