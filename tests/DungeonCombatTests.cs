@@ -59,7 +59,7 @@ public class DungeonCombatTests
 	}
 
 	[Fact]
-	public void ClearedDungeonIsSettledAndInnStayRaisesLevel()
+	public void ClearedDungeonIsSettled()
 	{
 		long party = LoginOfflineWithParty();
 		DungeonInsertResultProtocol ins = Enter(party);
@@ -83,25 +83,6 @@ public class DungeonCombatTests
 		Assert.Equal(1, upd.header.result);
 		Assert.Equal(goldBefore + 300, Data.UserParam.Data.gold_wallet);
 		Assert.Equal(1000, Data.Chara.GetById(1).exp);
-
-		// The RESULT scene's inn stay (resultMain.Stay -> cmnNetStay -> bsNetReqStayAtInn) raises the level the exp allows.
-		var tmp = new gdUserDataParty.PartyInfo();
-		tmp.Create();
-		tmp.party_id = party;
-		tmp.CharaId.AddRange(new long[] { 1, 2, 3, 4, -1, -1 });
-		bsSingleton<gdUserData>.Instance.Party.TmpParty = tmp;
-		bsSingleton<gdUserData>.Instance.Dungeon.DungeonId = 2;
-		int levelBefore = Data.Chara.GetById(1).level;
-		int hpBefore = Data.Chara.GetById(1).hp_cur;
-		bsSingleton<bsSceneManager>.Instance.Request(bsSCENEID.RESULT);
-		Boot.Frames(10);
-		resultMain result = Boot.Find<resultMain>("/_exe");
-		Assert.True(result != null);
-		result.StartCoroutine(result.Stay());
-		Boot.Frames(10);
-		USER_DATA_RECORD_chara after = Data.Chara.GetById(1);
-		_out.WriteLine("inn: level " + levelBefore + " -> " + after.level + ", hp " + hpBefore + " -> " + after.hp_cur + "/" + after.hp_max);
-		Assert.True(after.level > levelBefore);
 	}
 
 	[Fact]

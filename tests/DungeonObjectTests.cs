@@ -7,8 +7,8 @@ using Xunit;
 using Xunit.Abstractions;
 
 /// <summary>
-/// The dungeon's objects and escapes: a trap sprung on the party (dunCalcGimmick) and the return
-/// spell's escape (dunCalcCommand_RETURN), on the entered run's floor.
+/// The rules under the dungeon's objects: no trap event, and a chest's trap roll when opened without a try
+/// (the jobs themselves run through the scene: DungeonSceneObjectTests).
 /// </summary>
 [Collection("engine")]
 public class DungeonObjectTests
@@ -24,13 +24,6 @@ public class DungeonObjectTests
 		return pl;
 	}
 
-	static void Execute(dunOpeParty party, List<dunCalcCommand> commands)
-	{
-		var recvs = new List<KeyValuePair<int, KeyValuePair<int, bool>>>();
-		typeof(dunOpeParty).GetMethod("ExecuteCommand", BindingFlags.Instance | BindingFlags.NonPublic, null,
-			new[] { typeof(List<dunCalcCommand>), typeof(List<KeyValuePair<int, KeyValuePair<int, bool>>>) }, null).Invoke(party, new object[] { commands, recvs });
-	}
-
 	[Fact]
 	public void NoTrapEventAddsNothing()
 	{
@@ -40,20 +33,6 @@ public class DungeonObjectTests
 		dunCalcGimmick.Calc(ref none, pl);
 		_out.WriteLine("no trap event: commands " + none.Count);
 		Assert.Empty(none);
-	}
-
-	[Fact]
-	public void ReturnSpellSetsTheEscapeFlag()
-	{
-		dunOpePartyPlayer pl = Player();
-		MvTable_SequenceTable.Param seq = bsSingleton<gdTableHolder>.Instance.Sequence.Item(3);
-		var commands = new List<dunCalcCommand>();
-		dunCalcSequence.Calc(ref commands, null, pl, -1, seq, 100, null);
-		foreach (dunCalcCommand c in commands) _out.WriteLine("command: " + c.Category + (c is dunCalcCommand_RETURN ? " " + ((dunCalcCommand_RETURN)c).Type : ""));
-		dunOpeParty.STATUS_FLAG before = pl.StatusFlag;
-		Execute(pl, commands);
-		_out.WriteLine("return spell (sequence 3): status " + before + " -> " + pl.StatusFlag);
-		Assert.Equal(dunOpeParty.STATUS_FLAG.RETURN_L, pl.StatusFlag);
 	}
 
 	[Fact]

@@ -139,7 +139,10 @@ public class DungeonSceneTests
 		{
 			if (level != bsSCENEID.DUNGEON.ToLabel()) { host(level); return; }
 			BuildPrefabs();
-			GameObject cam = Path(new GameObject(bs.gui2D), bs.cam2D);
+			// this root is found first by name: it holds the scene's fade too (bsFadeManager.Create)
+			GameObject gui = new GameObject(bs.gui2D);
+			Path(gui, bs.fade + ":UITexture,TweenAlpha");
+			GameObject cam = Path(gui, bs.cam2D);
 			foreach (string p in Panels) { Path(cam, p); }
 			// the six party slots of the face panel (cmnInitFaces.InitParty)
 			for (int i = 0; i < 6; i++)
