@@ -250,35 +250,41 @@ public class DungeonSceneMoveTests
 		Assert.Equal(stop, Player.Point);
 	}
 
+	// The stairs next to square p (8 directions), or null.
+	static bsPoint? StairsBeside(bsPoint p)
+	{
+		for (int dy = -1; dy <= 1; dy++)
+		{
+			for (int dx = -1; dx <= 1; dx++)
+			{
+				GRID_TYPE t = TypeAt(new bsPoint(p.X + dx, p.Y + dy));
+				if (t == GRID_TYPE.STAIRS_U || t == GRID_TYPE.STAIRS_D) { return new bsPoint(p.X + dx, p.Y + dy); }
+			}
+		}
+		return null;
+	}
+
 	[Fact]
-	public void FastMoveStopsBesideAMonster()
+	public void FastMoveStopsBesideTheStairs()
 	{
 		Enter(DUN_OPERATION.TAP);
-		int dist;
-		dunOpePartyMonster m = Nearest(out dist);
-		Assert.True(m != null, "no monster party");
-		// toward the nearest monster along its larger offset
-		bsPoint off = new bsPoint(m.Point.X - Player.Point.X, m.Point.Y - Player.Point.Y);
-		bsPoint dir = Math.Abs(off.Y) >= Math.Abs(off.X) ? new bsPoint(0, Math.Sign(off.Y)) : new bsPoint(Math.Sign(off.X), 0);
 		bsPoint from = Player.Point;
-		// the straight run as the flick ring or a held tap asks it (the run is stopped within the frame it is asked in,
-		// once a monster is beside the next square, so here it is asked before the frames run)
-		Dun.InputAdapter.SetStraight(Dun.MapManager.Simulator.GetGrid(Add(from, dir)).Grid.GetObjct());
+		// a straight line of at least two squares whose first square lies beside the stairs the party came down
+		bsPoint dir = from;
+		foreach (bsPoint d in Dirs) { if (Run(from, d) >= 2 && StairsBeside(Add(from, d)) != null) { dir = d; break; } }
+		Assert.NotEqual(from, dir);
+		bsPoint first = Add(from, dir);
+		// the straight run as a held tap or the flick ring asks it (SetStraight on the square ahead); it is asked before
+		// the frames run, as the stop comes within the frame the run starts in
+		Dun.InputAdapter.SetStraight(Dun.MapManager.Simulator.GetGrid(first).Grid.GetObjct());
 		dunEventInpMove input = Player.InputEvent as dunEventInpMove;
 		Assert.True(input != null && input.Type == dunEventInpMove.TYPE.FAST, "no fast move");
-		_out.WriteLine("party at " + At(from) + ", monster " + m.name + " at " + At(m.Point) + "; fast move toward " + At(input.Point));
-		var squares = new List<string> { At(from) };
-		for (int i = 0; i < 300 && (Player.InputEvent != null || Player.ActionEvent != null); i++)
-		{
-			Boot.Frames(1);
-			if (At(Player.Point) != squares[squares.Count - 1]) { squares.Add(At(Player.Point)); }
-		}
-		Nearest(out dist);
-		_out.WriteLine("squares run: " + string.Join(" ", squares.ToArray()) + "; stopped at " + At(Player.Point) + ", monster at " + At(m.Point)
-			+ ", nearest monster " + dist + " square(s) away; the map's own stop rule there: " + Dun.MapManager.Simulator.IsMoveFastStop(Add(Player.Point, dir, -1), Player.Point));
-		Assert.NotEqual(input.Point, Player.Point);
-		Assert.True(squares.Count > 1, "the party did not run");
-		Assert.Equal(1, dist);
+		_out.WriteLine("party at " + At(from) + "; fast move toward " + At(input.Point) + "; stairs " + At(StairsBeside(first).Value) + " beside " + At(first));
+		DungeonSceneTests.Settle();
+		_out.WriteLine("stopped at " + At(Player.Point) + " (the map's stop rule there: " + Dun.MapManager.Simulator.IsMoveFastStop(from, first)
+			+ "), fast move still on: " + Dun.TurnUpdater.IsMoveFast);
+		Assert.Equal(first, Player.Point);
+		Assert.False(Dun.TurnUpdater.IsMoveFast);
 	}
 
 	[Fact]
