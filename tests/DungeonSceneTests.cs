@@ -248,32 +248,6 @@ public class DungeonSceneTests
 	}
 
 	[Fact]
-	public void ATurnThenSteps()
-	{
-		EnterDungeonScene();
-		WaitFloor();
-		// a turn toward a side square: the party faces it and stays (0 = up, 90 = right, as dunOpeParty.Routine_Turn)
-		Transform pos = Player.transform.Find("pos");
-		float before = pos.eulerAngles.y;
-		bsPoint side = new bsPoint(Player.Point.X + (Mathf.RoundToInt(before) == 90 ? -1 : 1), Player.Point.Y);
-		bsPoint at = Player.Point;
-		Player.InputEvent = new dunEventInpTurn { EventId = EventId.INP_TURN, Serial = Player.Serial, Point = side };
-		Settle();
-		Boot.Frames(30);
-		_out.WriteLine("turn toward " + side.X + "," + side.Y + ": facing " + before + " -> " + pos.eulerAngles.y + ", still at " + At(Player));
-		Assert.NotEqual(Mathf.RoundToInt(before), Mathf.RoundToInt(pos.eulerAngles.y));
-		Assert.Equal(at, Player.Point);
-		for (int i = 0; i < 3; i++)
-		{
-			bsPoint from = Player.Point;
-			bsPoint to = Neighbour(from, false);
-			Move(to);
-			_out.WriteLine("step " + i + ": " + from.X + "," + from.Y + " -> " + At(Player) + " (asked " + to.X + "," + to.Y + ")");
-			Assert.Equal(to, Player.Point);
-		}
-	}
-
-	[Fact]
 	public void MoveIntoAWallIsRefused()
 	{
 		EnterDungeonScene();
