@@ -20,7 +20,7 @@ public class DungeonSceneRangeTests
 	static gdUserDataDungeon.PlayerInfo Stock { get { return bsSingleton<gdUserData>.Instance.Dungeon.Player; } }
 
 	const int Bow = 2;		// WeaponTable row SHORT_BOW (type BOW)
-	const int Flask = 3;	// ItemTable row ITEMTABLE_002: its throw sequence is the mage's attack
+	const int Flask = 3;	// ItemTable row ITEMTABLE_002: its throw is sequence SEQUENCETABLE_004 (an attack, 2d4)
 
 	// The fight log and the guide bar a pick of the target shows (dunUILog, dunUITopBar), relative to /_gui2D/_cam2D.
 	static readonly string[] RangePanels = {
@@ -30,8 +30,10 @@ public class DungeonSceneRangeTests
 		"dungeon_menu/top_bar_guide/Label_top_guide:UILabel", "dungeon_menu/top_bar_guide/Label_top_guide_01:UILabel",
 	};
 
+	static GameObject s_throw;
+
 	// The front member's character holds the bow in its right hand and the run keeps `arrows` arrows
-	// (gdUserDataDungeon's cap and stock); the scene gets the log and guide panels.
+	// (gdUserDataDungeon's cap and stock); the scene gets the log and guide panels and the throw's prefab.
 	static void WithBow(int arrows)
 	{
 		gdUserData ud = bsSingleton<gdUserData>.Instance;
@@ -44,6 +46,8 @@ public class DungeonSceneRangeTests
 		{
 			if (level == bsSCENEID.DUNGEON.ToLabel())
 			{
+				// the thrown item's prefab plays its flight clip on the root's Animation (dunUnitThrow)
+				s_throw = DungeonSceneTests.Path(Resources.Load<GameObject>("Prefab/mgitem00"), ":Animation");
 				GameObject cam = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D);
 				foreach (string p in RangePanels) { DungeonSceneTests.Path(cam, p); }
 			}
@@ -100,5 +104,65 @@ public class DungeonSceneRangeTests
 		_out.WriteLine("  log: " + Log());
 		Assert.Equal(EventId.INP_LONGRANGE, inp.EventId);
 		Assert.NotEqual(before, Hp(mon));
+	}
+
+	[Fact]
+	public void ArrowSpendsOneFromTheStock()
+	{
+		dunOpePartyMonster mon = MonsterTwoAway(5);
+		string before = Hp(mon);
+		// the member menu's arrow button (dunUIMenu: InputAdapter.SetArrow) opens the direction pick, then the tap on the monsters
+		bool queued = Dun.InputAdapter.SetArrow(0, 0);
+		_out.WriteLine("arrow button: queued " + queued + ", touch mode " + Dun.InputTouch.RequestMode + ", pick " + Dun.InputAdapter.ElementType);
+		Dun.InputAdapter.SelectPoint(mon.Point);
+		var inp = (dunEventInpArrow)Player.InputEvent;
+		_out.WriteLine("input " + inp.EventId + " by " + inp.OperatorIndex + " at (" + inp.Point.X + "," + inp.Point.Y + ")");
+		DungeonSceneTests.Settle();
+		_out.WriteLine("arrow: arrows 5 -> " + Stock.Arrow + ", monster hp " + before + " -> " + Hp(mon));
+		_out.WriteLine("  log: " + Log());
+		Assert.Equal(EventId.INP_ARROW, inp.EventId);
+		Assert.Equal(4, Stock.Arrow);
+		Assert.NotEqual(before, Hp(mon));
+	}
+
+	[Fact]
+	public void ThrownItemHitsTheMonstersAndIsUsedUp()
+	{
+		dunOpePartyMonster mon = MonsterTwoAway(5);
+		var carry = bsSingleton<gdUserData>.Instance.Common.ItemInfo.m_carry;
+		carry.Insert(0, new gdUserDataCommon.Item.Element { m_itemId = Flask, m_num = 1, m_type = gdUserDataCommon.Item.TYPE.ITEM });
+		int carried = carry.Count;
+		string before = Hp(mon);
+		// the item list's throw (dunUIListItem.CallbackThrow → InputAdapter.SetItemThrow), then the tap on the monsters
+		Dun.InputAdapter.SetItemThrow(Flask, 0, -1, 0);
+		_out.WriteLine("throw: touch mode " + Dun.InputTouch.RequestMode + ", pick " + Dun.InputAdapter.ElementType);
+		Dun.InputAdapter.SelectPoint(mon.Point);
+		var inp = (dunEventInpItem)Player.InputEvent;
+		_out.WriteLine("input " + inp.EventId + " item " + inp.ItemId + " throw " + inp.IsThrowMode + " by " + inp.OperatorIndex + " at (" + inp.Point.X + "," + inp.Point.Y + ") slot " + inp.Slot);
+		DungeonSceneTests.Settle();
+		_out.WriteLine("thrown item " + Flask + ": monster hp " + before + " -> " + Hp(mon) + ", items carried " + carried + " -> " + carry.Count
+			+ ", slot 0 now item " + (carry.Count > 0 ? carry[0].m_itemId.ToString() : "none"));
+		_out.WriteLine("  log: " + Log());
+		Assert.True(inp.IsThrowMode);
+		Assert.NotEqual(before, Hp(mon));
+		Assert.Equal(carried - 1, carry.Count);
+	}
+
+	[Fact]
+	public void ArrowWithNoneLeftIsRefused()
+	{
+		dunOpePartyMonster mon = MonsterTwoAway(0);
+		// the arrow button with the stock empty: dunOpePartyPlayer.IsShootArrow refuses, no pick opens, no input
+		bool queued = Dun.InputAdapter.SetArrow(0, 0);
+		_out.WriteLine("arrow button, arrows " + Stock.Arrow + ": result " + queued + ", touch mode " + Dun.InputTouch.RequestMode
+			+ ", input " + (Player.InputEvent == null ? "none" : Player.InputEvent.EventId.ToString()));
+		Assert.False(queued);
+		Assert.NotEqual(dunInputTouch.MODE.RANGE, Dun.InputTouch.RequestMode);
+		Assert.Null(Player.InputEvent);
+		// nor does the far tap fire: the bow has nothing to shoot (dunOpeParty.IsFireLongRange)
+		Dun.InputAdapter.PhysicParty(mon.gameObject);
+		Boot.Frames(2);
+		_out.WriteLine("tap on the far monsters: input " + (Player.InputEvent == null ? "none" : Player.InputEvent.EventId.ToString()) + ", log: " + Log());
+		Assert.Null(Player.InputEvent);
 	}
 }
