@@ -183,32 +183,6 @@ public class DungeonSceneEndTests
 		Assert.Equal(bsSCENEID.CITY.ToLabel(), Scene());
 	}
 
-	// The first square of the shortest way (4 directions) to the stairs that passes no monster party, or null.
-	static bsPoint? StepAroundMonsters()
-	{
-		var prev = new Dictionary<bsPoint, bsPoint>();
-		var q = new Queue<bsPoint>();
-		q.Enqueue(Player.Point);
-		prev[Player.Point] = Player.Point;
-		while (q.Count > 0)
-		{
-			bsPoint p = q.Dequeue();
-			if (DungeonSceneTests.TypeAt(p) == GRID_TYPE.STAIRS_D)
-			{
-				while (!prev[p].Equals(Player.Point)) { p = prev[p]; }
-				return p;
-			}
-			foreach (bsPoint d in new[] { new bsPoint(0, -1), new bsPoint(1, 0), new bsPoint(0, 1), new bsPoint(-1, 0) })
-			{
-				bsPoint n = new bsPoint(p.X + d.X, p.Y + d.Y);
-				if (prev.ContainsKey(n) || DungeonSceneTests.TypeAt(n) == GRID_TYPE.WALL || Dun.MapManager.Simulator.GetGrid(n).Party is dunOpePartyMonster) { continue; }
-				prev[n] = p;
-				q.Enqueue(n);
-			}
-		}
-		return null;
-	}
-
 	// Walks to the forward stairs of the floor around the monsters; a monster party blocking the only way is attacked
 	// (a tap on it: INP_PHYSIC as dunInputAdapter builds it). Then the stair dialog's OK.
 	void TakeTheStairs()
@@ -216,8 +190,8 @@ public class DungeonSceneEndTests
 		int floor = bsSingleton<gdUserData>.Instance.Dungeon.Floor.m_floorNum, steps = 0, attacks = 0;
 		for (int k = 0; k < 300 && DungeonSceneTests.TypeAt(Player.Point) != GRID_TYPE.STAIRS_D; k++)
 		{
-			bsPoint? next = StepAroundMonsters();
-			if (next != null) { DungeonSceneTests.Move(next.Value); steps++; continue; }
+			List<bsPoint> around = DungeonSceneTests.PathTo(GRID_TYPE.STAIRS_D, true);
+			if (around != null) { DungeonSceneTests.Move(around[0]); steps++; continue; }
 			List<bsPoint> path = DungeonSceneTests.PathTo(GRID_TYPE.STAIRS_D);
 			Assert.True(path != null, "no stairs on floor " + floor);
 			Player.InputEvent = new dunEventInpPhysic { EventId = EventId.INP_PHYSIC, Serial = Player.Serial, Point = path[0] };

@@ -312,19 +312,4 @@ public class DungeonSceneMoveTests
 		_out.WriteLine("tap on unseen " + At(unseen.Value) + ": party " + At(from) + " -> " + At(Player.Point));
 		Assert.Equal(from, Player.Point);
 	}
-
-	// The nearest monster party (Chebyshev distance in squares), or null.
-	static dunOpePartyMonster Nearest(out int dist)
-	{
-		dunOpePartyMonster best = null;
-		dist = int.MaxValue;
-		foreach (dunOpeParty p in Dun.Holder.m_party)
-		{
-			dunOpePartyMonster m = p as dunOpePartyMonster;
-			if (m == null) { continue; }
-			int d = Math.Max(Math.Abs(m.Point.X - Player.Point.X), Math.Abs(m.Point.Y - Player.Point.Y));
-			if (d < dist) { dist = d; best = m; }
-		}
-		return best;
-	}
 }

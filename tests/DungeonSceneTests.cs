@@ -261,7 +261,7 @@ public class DungeonSceneTests
 	}
 
 	// The nearest monster party (Chebyshev distance in squares), or null.
-	static dunOpePartyMonster Nearest(out int dist)
+	internal static dunOpePartyMonster Nearest(out int dist)
 	{
 		dunOpePartyMonster best = null;
 		dist = int.MaxValue;
@@ -295,8 +295,8 @@ public class DungeonSceneTests
 		_out.WriteLine("monster " + m.name + ": " + from + " -> " + At(m) + ", party at " + At(Player) + ", nearest distance " + before + " -> " + after);
 		Assert.True(after < before, "monsters did not close in");
 	}
-	// Shortest walk (4 directions, no walls) from the party to the first square of the given kind, or null.
-	internal static List<bsPoint> PathTo(GRID_TYPE kind)
+	// Shortest walk (4 directions, no walls; around monster parties if asked) from the party to the first square of the given kind, or null.
+	internal static List<bsPoint> PathTo(GRID_TYPE kind, bool aroundMonsters = false)
 	{
 		var prev = new Dictionary<bsPoint, bsPoint>();
 		var q = new Queue<bsPoint>();
@@ -314,7 +314,7 @@ public class DungeonSceneTests
 			foreach (bsPoint d in new[] { new bsPoint(0, -1), new bsPoint(1, 0), new bsPoint(0, 1), new bsPoint(-1, 0) })
 			{
 				bsPoint n = new bsPoint(p.X + d.X, p.Y + d.Y);
-				if (prev.ContainsKey(n) || TypeAt(n) == GRID_TYPE.WALL) { continue; }
+				if (prev.ContainsKey(n) || TypeAt(n) == GRID_TYPE.WALL || (aroundMonsters && Dun.MapManager.Simulator.GetGrid(n).Party is dunOpePartyMonster)) { continue; }
 				prev[n] = p;
 				q.Enqueue(n);
 			}
