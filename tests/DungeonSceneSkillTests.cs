@@ -1,0 +1,126 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using Table;
+using Xunit;
+using Xunit.Abstractions;
+
+/// <summary>
+/// Skills and turn-end effects through the running DUNGEON scene: a member's own skill fired at its trigger
+/// (dunOpePartyMember → dunOpeParty.ApplySkill → dunCalcSkill → ExecuteCommand), and a lasting status counted down
+/// at each turn's end (dunTurnUpdater.TurnEndOrder → CallbackTurnEnd → dunOpePartyApplyContext.UpdateTurnEnd).
+/// </summary>
+[Collection("engine")]
+public class DungeonSceneSkillTests
+{
+	readonly ITestOutputHelper _out;
+	public DungeonSceneSkillTests(ITestOutputHelper output) { _out = output; }
+
+	static dunManager Dun { get { return DungeonSceneTests.Dun; } }
+	static dunOpePartyPlayer Player { get { return DungeonSceneTests.Player; } }
+
+	// Skill 1 (SkillTable): timing DAMAGE, sequence 5 (HP_RESTORE of 5 on the member itself), success 100.
+	const int HealOnDamage = 1;
+
+	// The fight log's window, its history panel and button (dunUILog.Awake), relative to /_gui2D/_cam2D.
+	static readonly string[] LogPanels = {
+		"dungeon/log_win/log_win:UISprite", "dungeon/log_btn:UIEventTrigger", "dungeon/log_win2:BoxCollider",
+		"dungeon/log_win2/log2/Label_log2:UILabel", "dungeon/log_win2/scrollbar_log",
+	};
+
+	// The characters carry the given skill (their potential's skill, which the party's members are built with),
+	// and a DUNGEON scene gets the log panels.
+	static Action SceneData(int skill)
+	{
+		return () =>
+		{
+			foreach (gdCharacter ch in bsSingleton<gdUserData>.Instance.Character.CharacterList) { ch.potential.skill = skill; }
+			Action<string> inner = PlayerLoop.SceneBuilder;
+			PlayerLoop.SceneBuilder = level =>
+			{
+				if (level == bsSCENEID.DUNGEON.ToLabel())
+				{
+					GameObject cam = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D);
+					foreach (string p in LogPanels) { DungeonSceneTests.Path(cam, p); }
+				}
+				inner(level);
+			};
+		};
+	}
+
+	static string Hp(dunOpeParty party)
+	{
+		var s = new List<string>();
+		foreach (dunOpePartyMember m in party.Members) { s.Add(m.NowHP + "/" + m.MaxHP); }
+		return string.Join(" ", s.ToArray());
+	}
+
+	static string Log()
+	{
+		return GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon/log_win/log/Label_log").GetComponent<UILabel>().text.Replace("\n", " | ");
+	}
+
+	// A square next to the party's start that is not a wall.
+	static bsPoint NextTo(bsPoint home)
+	{
+		foreach (bsPoint d in new[] { new bsPoint(0, -1), new bsPoint(1, 0), new bsPoint(0, 1), new bsPoint(-1, 0) })
+		{
+			bsPoint n = new bsPoint(home.X + d.X, home.Y + d.Y);
+			if (DungeonSceneTests.TypeAt(n) != GRID_TYPE.WALL) { return n; }
+		}
+		return home;
+	}
+
+	static dunOpePartyMonster Nearest(out int dist)
+	{
+		dunOpePartyMonster best = null;
+		dist = int.MaxValue;
+		foreach (dunOpeParty p in Dun.Holder.m_party)
+		{
+			dunOpePartyMonster m = p as dunOpePartyMonster;
+			if (m == null || m.Members.Count == 0) { continue; }
+			int d = Math.Max(Math.Abs(m.Point.X - Player.Point.X), Math.Abs(m.Point.Y - Player.Point.Y));
+			if (d < dist) { dist = d; best = m; }
+		}
+		return best;
+	}
+
+	// The party steps back and forth until a monster party stands next to it (as DungeonSceneFightTests does).
+	dunOpePartyMonster MonsterAdjacent()
+	{
+		bsPoint home = Player.Point, next = NextTo(home);
+		int dist;
+		dunOpePartyMonster m = Nearest(out dist);
+		for (int i = 0; i < 30 && !(m != null && dist == 1 && Dun.MapManager.Simulator.IsPhysicAttack(Player, m)); i++)
+		{
+			DungeonSceneTests.Move(i % 2 == 0 ? next : home);
+			m = Nearest(out dist);
+		}
+		Assert.True(m != null && dist == 1, "no monster came next to the party");
+		return m;
+	}
+
+	[Fact]
+	public void SkillHealsTheMemberHitAtTurnEnd()
+	{
+		DungeonSceneTests.EnterDungeonScene(SceneData(HealOnDamage));
+		DungeonSceneTests.WaitFloor();
+		_out.WriteLine("members' skills: " + string.Join(" ", Player.Members.ConvertAll(m => m.SkillIds[0].ToString()).ToArray()));
+		dunOpePartyMonster mon = MonsterAdjacent();
+		// every HP change of the party as the scene reports it (dunUIHPParty listens the same way)
+		var changes = new List<string>();
+		int heals = 0;
+		Player.EventOnHPChange += (index, amount, disp, attr, crit) => { changes.Add("#" + index + (amount > 0 ? " -" + amount : " +" + (-amount))); if (amount < 0) { heals++; } };
+		for (int round = 1; round <= 12 && heals == 0; round++)
+		{
+			if (mon == null || mon.Members.Count == 0) { mon = MonsterAdjacent(); }
+			string before = Hp(Player);
+			changes.Clear();
+			Dun.InputAdapter.PhysicParty(mon.gameObject);
+			DungeonSceneTests.Settle();
+			_out.WriteLine("round " + round + ": party hp " + before + " -> " + Hp(Player) + ", changes [" + string.Join(", ", changes.ToArray()) + "]");
+		}
+		_out.WriteLine("  log: " + Log());
+		Assert.True(heals > 0, "no member was hit, or its skill did not heal it");
+	}
+}
