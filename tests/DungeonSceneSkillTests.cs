@@ -110,7 +110,12 @@ public class DungeonSceneSkillTests
 		// every HP change of the party as the scene reports it (dunUIHPParty listens the same way)
 		var changes = new List<string>();
 		int heals = 0;
-		Player.EventOnHPChange += (index, amount, disp, attr, crit) => { changes.Add("#" + index + (amount > 0 ? " -" + amount : " +" + (-amount))); if (amount < 0) { heals++; } };
+		Player.EventOnHPChange += (index, amount, disp, attr, crit) =>
+		{
+			dunOpePartyMember m = Player.GetZoneMemberFromIndex(index);
+			changes.Add("member " + index + (amount > 0 ? " hit -" + amount : " skill +" + (-amount)) + " = " + m.NowHP + "/" + m.MaxHP);
+			if (amount < 0) { heals++; }
+		};
 		for (int round = 1; round <= 12 && heals == 0; round++)
 		{
 			if (mon == null || mon.Members.Count == 0) { mon = MonsterAdjacent(); }
@@ -122,5 +127,51 @@ public class DungeonSceneSkillTests
 		}
 		_out.WriteLine("  log: " + Log());
 		Assert.True(heals > 0, "no member was hit, or its skill did not heal it");
+	}
+
+	static dunOpePartyApplySts Poison(dunOpePartyMember m) { return m.Apply.Sts.Find(s => s.Type == eStatusTable.POISON); }
+
+	// The calculators' apply (ExecuteCommand's STATUS command: dunOpePartyApplyContext.Append) of a status
+	// lasting 3 turns on the front member.
+	static void Apply(dunOpePartyMember m, int status)
+	{
+		m.Apply.Append(false, new dunOpePartyApplySts(dunOpePartyApplyContext.APPLY_APPEND_DEFAULT_KEY, status, 3, 0, 0));
+	}
+
+	[Fact]
+	public void PoisonWearsOffAsThePartyWalks()
+	{
+		DungeonSceneTests.EnterDungeonScene(SceneData(0));
+		DungeonSceneTests.WaitFloor();
+		dunOpePartyMember m = Player.GetZoneMember(0);
+		m.NowHP = m.MaxHP / 2;
+		Apply(m, eStatusTable.POISON);
+		_out.WriteLine("poisoned: member hp " + m.NowHP + "/" + m.MaxHP + ", rest turns " + Poison(m).RestTurn);
+		bsPoint home = Player.Point, next = NextTo(home);
+		int turns = 0;
+		for (int step = 1; step <= 6 && Poison(m) != null; step++)
+		{
+			DungeonSceneTests.Move(step % 2 == 1 ? next : home);
+			turns = step;
+			_out.WriteLine("step " + step + " to (" + Player.Point.X + "," + Player.Point.Y + "): hp " + m.NowHP + "/" + m.MaxHP + ", poison " + (Poison(m) == null ? "worn off" : "rest turns " + Poison(m).RestTurn));
+		}
+		Assert.Null(Poison(m));
+		Assert.False(m.Apply.IsSts(eStatusTable.POISON));
+		// applied between turns, the 3 turns count from the next turn end: the extra turn the apply adds (for the
+		// turn it is applied in) is spent on the first step
+		Assert.Equal(4, turns);
+	}
+
+	[Fact]
+	public void PoisonDoesNotTakeOnAStonedMember()
+	{
+		DungeonSceneTests.EnterDungeonScene(SceneData(0));
+		DungeonSceneTests.WaitFloor();
+		dunOpePartyMember m = Player.GetZoneMember(0);
+		Apply(m, eStatusTable.STONE);
+		Apply(m, eStatusTable.POISON);
+		_out.WriteLine("stoned, then poisoned: stone " + m.Apply.IsSts(eStatusTable.STONE) + ", poison " + m.Apply.IsSts(eStatusTable.POISON) + ", statuses " + m.Apply.Sts.Count);
+		Assert.True(m.Apply.IsSts(eStatusTable.STONE));
+		Assert.False(m.Apply.IsSts(eStatusTable.POISON));
 	}
 }
