@@ -100,23 +100,24 @@ public class DungeonSceneSkillTests
 		return m;
 	}
 
-	[Fact]
-	public void SkillHealsTheMemberHitAtTurnEnd()
+	// The party, its members carrying the given skill, strikes a monster party next to it round after round
+	// (dunInputAdapter.PhysicParty, as a tap on the monsters) until done(hits, heals) holds; every HP change of the
+	// party is printed as the scene reports it (dunOpeParty.EventOnHPChange, which dunUIHPParty listens to).
+	void FightUntil(int skill, Func<int, int, bool> done, out int hits, out int heals)
 	{
-		DungeonSceneTests.EnterDungeonScene(SceneData(HealOnDamage));
+		DungeonSceneTests.EnterDungeonScene(SceneData(skill));
 		DungeonSceneTests.WaitFloor();
 		_out.WriteLine("members' skills: " + string.Join(" ", Player.Members.ConvertAll(m => m.SkillIds[0].ToString()).ToArray()));
 		dunOpePartyMonster mon = MonsterAdjacent();
-		// every HP change of the party as the scene reports it (dunUIHPParty listens the same way)
 		var changes = new List<string>();
-		int heals = 0;
+		int hit = 0, healed = 0;
 		Player.EventOnHPChange += (index, amount, disp, attr, crit) =>
 		{
 			dunOpePartyMember m = Player.GetZoneMemberFromIndex(index);
 			changes.Add("member " + index + (amount > 0 ? " hit -" + amount : " skill +" + (-amount)) + " = " + m.NowHP + "/" + m.MaxHP);
-			if (amount < 0) { heals++; }
+			if (amount > 0) { hit++; } else { healed++; }
 		};
-		for (int round = 1; round <= 12 && heals == 0; round++)
+		for (int round = 1; round <= 12 && !done(hit, healed); round++)
 		{
 			if (mon == null || mon.Members.Count == 0) { mon = MonsterAdjacent(); }
 			string before = Hp(Player);
@@ -126,7 +127,27 @@ public class DungeonSceneSkillTests
 			_out.WriteLine("round " + round + ": party hp " + before + " -> " + Hp(Player) + ", changes [" + string.Join(", ", changes.ToArray()) + "]");
 		}
 		_out.WriteLine("  log: " + Log());
+		hits = hit;
+		heals = healed;
+	}
+
+	[Fact]
+	public void SkillHealsTheMemberHitAtTurnEnd()
+	{
+		int hits, heals;
+		FightUntil(HealOnDamage, (h, r) => r > 0, out hits, out heals);
 		Assert.True(heals > 0, "no member was hit, or its skill did not heal it");
+	}
+
+	[Fact]
+	public void SkillMarkedInvalidDoesNotFire()
+	{
+		// skill 2: skill 1's row marked invalid (m_invalid): a member hit keeps its wound at turn end
+		int hits, heals;
+		FightUntil(2, (h, r) => h > 0, out hits, out heals);
+		Assert.True(hits > 0, "no member was hit");
+		Assert.Equal(0, heals);
+		Assert.True(Player.Members.Exists(m => m.NowHP < m.MaxHP));
 	}
 
 	static dunOpePartyApplySts Poison(dunOpePartyMember m) { return m.Apply.Sts.Find(s => s.Type == eStatusTable.POISON); }
