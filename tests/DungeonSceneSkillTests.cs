@@ -114,7 +114,7 @@ public class DungeonSceneSkillTests
 		Player.EventOnHPChange += (index, amount, disp, attr, crit) =>
 		{
 			dunOpePartyMember m = Player.GetZoneMemberFromIndex(index);
-			changes.Add("member " + index + (amount > 0 ? " hit -" + amount : " skill +" + (-amount)) + " = " + m.NowHP + "/" + m.MaxHP);
+			changes.Add("member " + index + (amount > 0 ? " hit -" + amount : " healed +" + (-amount)) + " = " + m.NowHP + "/" + m.MaxHP);
 			if (amount > 0) { hit++; } else { healed++; }
 		};
 		for (int round = 1; round <= 12 && !done(hit, healed); round++)
@@ -136,7 +136,8 @@ public class DungeonSceneSkillTests
 	{
 		int hits, heals;
 		FightUntil(HealOnDamage, (h, r) => r > 0, out hits, out heals);
-		Assert.True(heals > 0, "no member was hit, or its skill did not heal it");
+		Assert.True(hits > 0, "no member was hit");
+		Assert.True(heals > 0, "the skill did not heal the member hit");
 	}
 
 	[Fact]
