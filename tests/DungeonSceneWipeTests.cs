@@ -21,7 +21,7 @@ public class DungeonSceneWipeTests
 
 	// Under the dungeon's dialog panel: the message dialog (dialog_a, as DungeonSceneObjectTests builds it).
 	static readonly string[] Dialogs = {
-		"dialog_a:TweenScale,UIEventTrigger", "dialog_a/dialog_win/win:UISprite", "dialog_a/dialog_win/win_bg:UISprite", "dialog_a/Label_dialog:UILabel",
+		"dialog_a:TweenScale", "dialog_a/dialog_win/win:UISprite", "dialog_a/dialog_win/win_bg:UISprite", "dialog_a/Label_dialog:UILabel",
 	};
 	// The system menu (dunUISysMenu under sys_menu, opened by the menu button: as DungeonSceneMapTests builds it) with its
 	// retire entry, and the three-button dialog its retire question opens (cmnUIDialog's dialog_retry_menu).
@@ -35,7 +35,7 @@ public class DungeonSceneWipeTests
 		"dungeon_menu/dun_dialog/dialog_retry_menu/btn_dialog_01:UIEventTrigger,UIButton", "dungeon_menu/dun_dialog/dialog_retry_menu/btn_dialog_01/Label:UILabel",
 		"dungeon_menu/dun_dialog/dialog_retry_menu/btn_dialog_02:UIEventTrigger,UIButton", "dungeon_menu/dun_dialog/dialog_retry_menu/btn_dialog_02/Label:UILabel",
 	};
-	// The dungeon log's second window and button (dunUILog), where the trap and the fight write.
+	// The dungeon log's second window and button (dunUILog), where the fight writes.
 	static readonly string[] Log = {
 		"dungeon/log_win/log_win:UISprite", "dungeon/log_win2/log2/Label_log2:UILabel", "dungeon/log_win2/scrollbar_log", "dungeon/log_btn:UIEventTrigger",
 	};
@@ -120,7 +120,7 @@ public class DungeonSceneWipeTests
 	static string Scene() { return Application.loadedLevelName; }
 	static int Price() { return MvItemUtil.CityItemUtil.GetPriceGoodsRelief(eGoodsReliefTable.DUNGEON_REVIVAL_ALL); }
 
-	// Frames until the given dialog shows (or up to n frames).
+	// Frames until done (or n frames).
 	static void Until(Func<bool> done, int n = 600) { for (int i = 0; i < n && !done(); i++) { Boot.Frames(1); } }
 
 	[Fact]
@@ -132,18 +132,22 @@ public class DungeonSceneWipeTests
 		Data.UserParam.Data.jewel_wallet = Price() + 5;
 		Wipe();
 		int jewels = Data.UserParam.Data.jewel_wallet;
-		string hp = Hp();
+		string hp = Hp(), at = Player.Point.X + "," + Player.Point.Y;
 		// the wipe dialog's right button: revive for jewels; then its confirmation: yes
 		Press("btn_dialog_r");
 		Press("btn_dialog_r");
 		Until(() => !Player.IsDowned && Open() != null && Open().StartsWith("a:"));
-		_out.WriteLine("revived: hp " + hp + " -> " + Hp() + ", downed " + Player.IsDowned + ", jewels " + jewels + " -> " + Data.UserParam.Data.jewel_wallet
+		_out.WriteLine("revived (dunCalcRevivalAll): party at " + at + " -> " + Player.Point.X + "," + Player.Point.Y + ", hp " + hp + " -> " + Hp() + ", downed " + Player.IsDowned + ", jewels " + jewels + " -> " + Data.UserParam.Data.jewel_wallet
 			+ " (price " + Price() + "), message \"" + Open() + "\"");
 		Assert.False(Player.IsDowned);
 		Assert.True(Player.Members.TrueForAll(m => m.NowHP > 0));
 		Assert.Equal(jewels - Price(), Data.UserParam.Data.jewel_wallet);
+		// the message closes and the run goes on: the party takes its next step
 		Until(() => Open() == null);
-		Assert.Equal(bsSCENEID.DUNGEON.ToLabel(), Scene());
+		bsPoint step = FreeNeighbour();
+		DungeonSceneTests.Move(step);
+		_out.WriteLine("next step to " + step.X + "," + step.Y + ": party at " + Player.Point.X + "," + Player.Point.Y + ", scene " + Scene());
+		Assert.Equal(step, Player.Point);
 	}
 
 	static int RunState(long id)
