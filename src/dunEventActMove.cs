@@ -9,6 +9,7 @@ public sealed class dunEventActMove : dunEventAct
 	public dunEventActMove() { }
 
 	/// <summary>
+	/// A step of the player onto a switch that is off sends it a REAC_SWITCH event.
 	/// A step onto a trap cell (not a step in place) sends the trap a REAC_GIMMICK event. A trap
 	/// that is not yet detected fires and the mover gets a REAC_GIMMICK too; a detected one
 	/// misfires. Floating parties never trigger a trap.
@@ -19,6 +20,19 @@ public sealed class dunEventActMove : dunEventAct
 		if (actor == null || actor.Point == Point)
 		{
 			return false;
+		}
+		// The player stepping onto a switch that is still off presses it (dunTurnUpdater.IsOnSwitch).
+		var sw = bsSingleton<dunManager>.Instance.MapManager.Simulator.GetGrid(Point).Object as dunOpeObjectSwitch;
+		if (sw != null && actor is dunOpePartyPlayer && sw.State == dunOpeObjectSwitch.eSTATE.OFF)
+		{
+			var press = new dunEventReacSwitch();
+			press.EventId = EventId.REAC_SWITCH;
+			press.Serial = sw.Serial;
+			press.ActionSerial = actor.Serial;
+			press.Index = Index;
+			sw.RecvEvent = (press);
+			list.Add(sw);
+			return true;
 		}
 		if (actor.Apply.IsSts(Table.eStatusTable.FLOAT))
 		{

@@ -1,0 +1,126 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using Xunit;
+using Xunit.Abstractions;
+
+/// <summary>
+/// Gates, switches and mimics in the running DUNGEON scene: a floor switch that opens its door,
+/// the stairs' gate opened with the key, a mimic chest that turns into a monster party.
+/// </summary>
+[Collection("engine")]
+public class DungeonSceneGateTests
+{
+	readonly ITestOutputHelper _out;
+	public DungeonSceneGateTests(ITestOutputHelper output) { _out = output; }
+
+	static dunManager Dun { get { return DungeonSceneTests.Dun; } }
+	static dunOpePartyPlayer Player { get { return DungeonSceneTests.Player; } }
+
+	// The gimmicks' prefabs (engine assets) and the clips they play on their root's Animation.
+	static readonly string[][] Prefabs = {
+		new[] { "Prefab/m001_mgidoorc00", "A_gate_00_open_close", "A_gate_00_close_open" },
+		new[] { "Prefab/m001_mgistairgate00", "A_stairway_01_open_close", "A_stairway_01_close_open" },
+		new[] { "Prefab/m001_switchc00", "A_switch_off", "A_switch_push" },
+		new[] { "Prefab/mgitbox00" },
+	};
+
+	// the dungeon log's windows (dunUILog), where the door writes
+	static readonly string[] Log = {
+		"dungeon/log_win/log_win:UISprite", "dungeon/log_win2/log2/Label_log2:UILabel", "dungeon/log_win2/scrollbar_log", "dungeon/log_btn:UIEventTrigger",
+	};
+
+	// held while the scene runs (the engine keeps loaded assets that something refers to)
+	static readonly List<GameObject> s_prefabs = new List<GameObject>();
+
+	static void Enter()
+	{
+		DungeonSceneTests.EnterDungeonScene(() =>
+		{
+			Action<string> inner = PlayerLoop.SceneBuilder;
+			PlayerLoop.SceneBuilder = level =>
+			{
+				if (level == bsSCENEID.DUNGEON.ToLabel())
+				{
+					s_prefabs.Clear();
+					foreach (string[] p in Prefabs)
+					{
+						Animation an = DungeonSceneTests.Path(Resources.Load<GameObject>(p[0]), ":Animation").GetComponent<Animation>();
+						for (int i = 1; i < p.Length; i++) { Clip(an, p[i], 0.2f); }
+						s_prefabs.Add(an.gameObject);
+					}
+					GameObject cam = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/dun_dialog").transform.parent.parent.gameObject;
+					foreach (string p in Log) { DungeonSceneTests.Path(cam, p); }
+				}
+				inner(level);
+			};
+		});
+		DungeonSceneTests.WaitFloor();
+	}
+
+	// An animation clip of a prefab (art: the engine keeps one state per clip), as DungeonSceneTests builds them.
+	static void Clip(Animation an, string name, float length)
+	{
+		foreach (AnimationState s in an) { if (s.name == name) { return; } }
+		AnimationState st = (AnimationState)Activator.CreateInstance(typeof(AnimationState), true);
+		typeof(AnimationState).GetProperty("name").SetValue(st, name, null);
+		typeof(AnimationState).GetProperty("length").SetValue(st, length, null);
+		var states = (List<AnimationState>)typeof(Animation).GetField("m_States", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(an);
+		states.Add(st);
+	}
+
+	// The free floor squares next to the party (no party, no object, not a wall).
+	static List<bsPoint> FreeNeighbours()
+	{
+		var list = new List<bsPoint>();
+		foreach (bsPoint d in new[] { new bsPoint(1, 0), new bsPoint(-1, 0), new bsPoint(0, 1), new bsPoint(0, -1) })
+		{
+			GridSimu g = Dun.MapManager.Simulator.GetGrid(Player.Point.X + d.X, Player.Point.Y + d.Y);
+			if (g != null && g.Party == null && g.Object == null && g.Grid.GetType() == GRID_TYPE.PASS) { list.Add(g.Grid.GetPoint()); }
+		}
+		return list;
+	}
+
+	static string At(bsPoint p) { return "(" + p.X + "," + p.Y + ")"; }
+
+	// Frames until the dungeon takes input again (the turn ended, no dialog open).
+	static void Idle(Func<bool> done)
+	{
+		for (int i = 0; i < 1200 && !(done() && Dun.TurnUpdater.IsThinking && Player.InputEvent == null && Player.ActionEvent == null
+			&& !cmnUIDialogCtrl.GetInstance().IsOpenDialog()); i++) { Boot.Frames(1); }
+		Boot.Frames(5);
+	}
+
+	[Fact]
+	public void SwitchSteppedOnOpensItsDoor()
+	{
+		Enter();
+		List<bsPoint> free = FreeNeighbours();
+		Assert.True(free.Count >= 2, "no two free squares next to the party");
+		bsPoint home = Player.Point, at = free[0], on = free[1];
+		// a door and its floor switch, paired as the floor's spawner pairs them (FloorStart)
+		GameObject door = Dun.Spawn.CreateGimmick(Table.eGimmickTable.mgidoorc00, 0, 0, -1, at);
+		GameObject pad = Dun.Spawn.CreateGimmick(Table.eGimmickTable.gi_switchc00, 0, 0, -1, on);
+		Dun.Spawn.RegistDoorSwitchPair(door, Table.eGimmickTable.mgidoorc00);
+		Dun.Spawn.RegistDoorSwitchPair(pad, Table.eGimmickTable.gi_switchc00);
+		Dun.Spawn.AssociationDoorSwitchPair();
+		var gate = door.GetComponent<dunOpeObjectGate>();
+		var sw = pad.GetComponent<dunOpeObjectSwitch>();
+		Boot.Frames(5);
+		// the closed door refuses the step
+		DungeonSceneTests.Move(at);
+		bsPoint refused = Player.Point;
+		_out.WriteLine("door at " + At(at) + " locked " + gate.Rock + ", switch at " + At(on) + " " + sw.State + ": step into the door: party " + At(home) + " -> " + At(refused));
+		// the party steps onto the switch (dunTurnUpdater.IsOnSwitch): it goes on and the door opens
+		DungeonSceneTests.Move(on);
+		Idle(() => !sw.Busy);
+		_out.WriteLine("step onto the switch: party " + At(Player.Point) + ", switch " + sw.State + ", door locked " + gate.Rock);
+		DungeonSceneTests.Move(home);
+		DungeonSceneTests.Move(at);
+		_out.WriteLine("back and into the door: party " + At(Player.Point));
+		Assert.Equal(home, refused);
+		Assert.Equal(dunOpeObjectSwitch.eSTATE.ON, sw.State);
+		Assert.False(gate.Rock);
+		Assert.Equal(at, Player.Point);
+	}
+}
