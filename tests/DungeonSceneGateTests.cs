@@ -123,4 +123,47 @@ public class DungeonSceneGateTests
 		Assert.False(gate.Rock);
 		Assert.Equal(at, Player.Point);
 	}
+
+	[Fact]
+	public void StairGateOpenedWithTheKey()
+	{
+		Enter();
+		bsPoint home = Player.Point, at = FreeNeighbours()[0];
+		// the stairs' gate, locked, as the spawner places it on a key floor
+		var gate = Dun.Spawn.CreateGimmick(Table.eGimmickTable.mgistairs00, 0, 0, -1, at).GetComponent<dunOpeObjectGate>();
+		gate.Rock = true;
+		Boot.Frames(5);
+		gdUserDataDungeon run = bsSingleton<gdUserData>.Instance.Dungeon;
+		// without the key: a tap on the gate builds no input, and the step into it is refused
+		Dun.InputAdapter.SelectObject(gate.gameObject);
+		string noKey = Player.InputEvent == null ? "none" : Player.InputEvent.EventId.ToString();
+		DungeonSceneTests.Move(at);
+		bsPoint refused = Player.Point;
+		_out.WriteLine("gate at " + At(at) + " locked " + gate.Rock + ", key " + run.IsKeyGet + ": tap builds " + noKey + ", step into it: party " + At(home) + " -> " + At(refused));
+		// with the run's key (the key chest's find: IsKeyGet), the tap builds the open input
+		run.IsKeyGet = true;
+		Dun.InputAdapter.SelectObject(gate.gameObject);
+		string withKey = Player.InputEvent == null ? "none" : Player.InputEvent.EventId.ToString();
+		// the gate opens, the run is reported; the last key's message is acknowledged (OK)
+		for (int i = 0; i < 600 && !cmnUIDialogCtrl.GetInstance().IsOpenDialog() && !gate.SceneLeave; i++) { Boot.Frames(1); }
+		bool unlocked = run.IsKeyUnlock, asked = cmnUIDialogCtrl.GetInstance().IsOpenDialog();
+		string msg = asked ? GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/dun_dialog/dialog_b/Label_dialog").GetComponent<UILabel>().text : "";
+		if (asked)
+		{
+			// the dialog takes taps once its opening tween has ended
+			TweenScale tw = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/dun_dialog/dialog_b").GetComponent<TweenScale>();
+			for (int i = 0; i < 100 && tw.enabled; i++) { Boot.Frames(1); }
+			DungeonSceneTests.Press("btn_dialog_c");
+		}
+		Idle(() => gate.SceneLeave);
+		_out.WriteLine("key " + true + ": tap builds " + withKey + ", gate locked " + gate.Rock + ", unlocked while reporting " + unlocked + ", message \"" + msg + "\", gate left " + gate.SceneLeave + ", key now " + run.IsKeyGet);
+		DungeonSceneTests.Move(at);
+		_out.WriteLine("step into the gate: party " + At(Player.Point));
+		Assert.Equal("none", noKey);
+		Assert.Equal(home, refused);
+		Assert.Equal(EventId.INP_OPENST.ToString(), withKey);
+		Assert.False(gate.Rock);
+		Assert.True(gate.SceneLeave);
+		Assert.Equal(at, Player.Point);
+	}
 }
