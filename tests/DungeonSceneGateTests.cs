@@ -30,6 +30,24 @@ public class DungeonSceneGateTests
 		"dungeon/log_win/log_win:UISprite", "dungeon/log_win2/log2/Label_log2:UILabel", "dungeon/log_win2/scrollbar_log", "dungeon/log_btn:UIEventTrigger",
 	};
 
+	// the message dialog and the chest menu under the dungeon's dialog panel, as DungeonSceneObjectTests builds them
+	static readonly string[] Dialogs = {
+		"dialog_a:TweenScale", "dialog_a/dialog_win/win:UISprite", "dialog_a/dialog_win/win_bg:UISprite", "dialog_a/Label_dialog:UILabel",
+		"dialog_chest_menu:TweenScale", "dialog_chest_menu/dialog_win/win:UISprite", "dialog_chest_menu/dialog_win/win_bg:UISprite",
+		"dialog_chest_menu/Label_dialog:UILabel", "dialog_chest_menu/btn_close:UIEventTrigger,UIButton",
+		"dialog_chest_menu/btn_dialog_l:UIEventTrigger,UIButton,TweenColor", "dialog_chest_menu/btn_dialog_l/Label:UILabel",
+		"dialog_chest_menu/btn_dialog_r:UIEventTrigger,UIButton,TweenColor", "dialog_chest_menu/btn_dialog_r/Label:UILabel",
+		"dialog_chest_menu/btn_dialog_c:UIEventTrigger,UIButton,TweenColor", "dialog_chest_menu/btn_dialog_c/Label:UILabel",
+		"dialog_chest_menu/pt_ic00/Label_hp00:UILabel", "dialog_chest_menu/pt_ic00/hp_gauge_base00:UISlider,UISprite",
+		"dialog_chest_menu/pt_ic00/hp_frame00:UISprite", "dialog_chest_menu/pt_ic00/face_ic00:UITexture",
+		"dialog_chest_menu/pt_ic00/pt_ic_frame:UISprite", "dialog_chest_menu/pt_ic00/pt_ic_bg:UISprite",
+		"dialog_chest_menu/pt_ic00/job_ic00:UISprite", "dialog_chest_menu/pt_ic00/juwel_ic00:UISprite",
+		"dialog_chest_menu/pt_ic00/state_ic00:UISprite",
+		"dialog_chest_menu/pt_ic00/status_ailment_ash:UILabel", "dialog_chest_menu/pt_ic00/status_ailment_ash/gauge_bg_bk:UISprite", "dialog_chest_menu/pt_ic00/status_ailment_ash/bg_bk:UISprite",
+		"dialog_chest_menu/pt_ic00/status_ailment_dead:UILabel", "dialog_chest_menu/pt_ic00/status_ailment_dead/gauge_bg_bk:UISprite", "dialog_chest_menu/pt_ic00/status_ailment_dead/bg_bk:UISprite",
+		"dialog_chest_menu/pt_ic00/status_ailment_stoned:UILabel", "dialog_chest_menu/pt_ic00/status_ailment_stoned/gauge_bg_bk:UISprite", "dialog_chest_menu/pt_ic00/status_ailment_stoned/bg_bk:UISprite",
+	};
+
 	// held while the scene runs (the engine keeps loaded assets that something refers to)
 	static readonly List<GameObject> s_prefabs = new List<GameObject>();
 
@@ -51,6 +69,7 @@ public class DungeonSceneGateTests
 					}
 					GameObject cam = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/dun_dialog").transform.parent.parent.gameObject;
 					foreach (string p in Log) { DungeonSceneTests.Path(cam, p); }
+					foreach (string p in Dialogs) { DungeonSceneTests.Path(cam, "dungeon_menu/dun_dialog/" + p); }
 				}
 				inner(level);
 			};
@@ -165,5 +184,70 @@ public class DungeonSceneGateTests
 		Assert.False(gate.Rock);
 		Assert.True(gate.SceneLeave);
 		Assert.Equal(at, Player.Point);
+	}
+
+	static GameObject Dialog(string path) { return GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/dun_dialog/" + path); }
+
+	// Taps an open dialog's button once its opening tween has ended (cmnUIDialog ignores taps while it plays).
+	static void Tap(GameObject btn, TweenScale tw)
+	{
+		for (int i = 0; i < 100 && tw.enabled; i++) { Boot.Frames(1); }
+		btn.GetComponent<UIEventTrigger>().OnClick();
+		Boot.Frames(10);
+	}
+
+	static string Hp(dunOpeParty p)
+	{
+		var s = new List<string>();
+		foreach (dunOpePartyMember m in p.Members) { s.Add(m.NowHP + "/" + m.MaxHP); }
+		return string.Join(" ", s.ToArray());
+	}
+
+	[Fact]
+	public void MimicChestOpenedTurnsIntoMonsters()
+	{
+		Enter();
+		bsPoint at = FreeNeighbours()[0];
+		// a mimic chest (its trap row: TBTRAP_MIMIC) next to the party, as the spawner places chests
+		var box = Dun.Spawn.CreateGimmick(Table.eGimmickTable.tb_trap_mimic00, 2, 0, -1, at).GetComponent<dunOpeObjectTbox>();
+		Boot.Frames(5);
+		int parties = Dun.Holder.m_party.Count;
+		// the player taps the chest: its menu opens; Open (right). Seed 2: its trap does not go off, the mimic wakes all the same
+		UnityEngine.Random.seed = 2;
+		Dun.InputAdapter.SelectObject(box.gameObject);
+		Boot.Frames(5);
+		GameObject open = Dialog("dialog_chest_menu/btn_dialog_r");
+		Assert.True(open != null && open.activeInHierarchy, "chest menu not open");
+		Tap(open, Dialog("dialog_chest_menu").GetComponent<TweenScale>());
+		// messages on the way are tapped away; the chest opens and leaves, a monster party stands where it stood
+		string msg = "";
+		dunEventReacOpenTB reac = null;
+		for (int i = 0; i < 900 && !box.SceneLeave; i++)
+		{
+			Boot.Frames(1);
+			reac = box.RecvEvent as dunEventReacOpenTB ?? reac;
+			GameObject a = Dialog("dialog_a");
+			if (a != null && a.activeInHierarchy)
+			{
+				msg += "\"" + a.transform.Find("Label_dialog").GetComponent<UILabel>().text + "\" ";
+				Tap(a, a.GetComponent<TweenScale>());
+			}
+		}
+		Boot.Frames(10);
+		GridSimu g = Dun.MapManager.Simulator.GetGrid(at);
+		var mon = g.Party as dunOpePartyMonster;
+		_out.WriteLine("mimic at " + At(at) + ": " + box.GetType().Name + ", the chest's answer " + (reac == null ? "-" : reac.Release.ToString()) + ", messages " + msg + "; chest left " + box.SceneLeave
+			+ ", parties " + parties + " -> " + Dun.Holder.m_party.Count + ", on its square " + (mon == null ? "nobody" : mon.name + " hp " + Hp(mon)));
+		Assert.IsType<dunOpeObjectTboxMimic>(box);
+		Assert.True(box.SceneLeave);
+		Assert.NotNull(mon);
+		// it fights: a tap on it (dunInputAdapter.PhysicParty) strikes it
+		Idle(() => true);
+		string before = Hp(mon), party = Hp(Player);
+		Dun.InputAdapter.PhysicParty(mon.gameObject);
+		string input = Player.InputEvent == null ? "none" : Player.InputEvent.EventId.ToString();
+		DungeonSceneTests.Settle();
+		_out.WriteLine("tap on it: " + input + ", monster hp " + before + " -> " + Hp(mon) + ", party hp " + party + " -> " + Hp(Player));
+		Assert.NotEqual(before, Hp(mon));
 	}
 }
