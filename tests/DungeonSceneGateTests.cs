@@ -89,12 +89,14 @@ public class DungeonSceneGateTests
 	}
 
 	// The free floor squares next to the party (no party, no object, not a wall).
-	static List<bsPoint> FreeNeighbours()
+	static List<bsPoint> FreeNeighbours() { return FreeNeighbours(Player.Point); }
+
+	static List<bsPoint> FreeNeighbours(bsPoint p)
 	{
 		var list = new List<bsPoint>();
 		foreach (bsPoint d in new[] { new bsPoint(1, 0), new bsPoint(-1, 0), new bsPoint(0, 1), new bsPoint(0, -1) })
 		{
-			GridSimu g = Dun.MapManager.Simulator.GetGrid(Player.Point.X + d.X, Player.Point.Y + d.Y);
+			GridSimu g = Dun.MapManager.Simulator.GetGrid(p.X + d.X, p.Y + d.Y);
 			if (g != null && g.Party == null && g.Object == null && g.Grid.GetType() == GRID_TYPE.PASS) { list.Add(g.Grid.GetPoint()); }
 		}
 		return list;
@@ -249,5 +251,41 @@ public class DungeonSceneGateTests
 		DungeonSceneTests.Settle();
 		_out.WriteLine("tap on it: " + input + ", monster hp " + before + " -> " + Hp(mon) + ", party hp " + party + " -> " + Hp(Player));
 		Assert.NotEqual(before, Hp(mon));
+	}
+
+	[Fact]
+	public void DoorWaitsForEverySwitchOfItsGroup()
+	{
+		Enter();
+		bsPoint home = Player.Point, at = FreeNeighbours()[0], on1 = FreeNeighbours()[1];
+		bsPoint on2 = FreeNeighbours(on1).Find(p => !p.Equals(home));
+		// a door and two floor switches of its group
+		GameObject door = Dun.Spawn.CreateGimmick(Table.eGimmickTable.mgidoorc00, 0, 0, -1, at);
+		GameObject pad1 = Dun.Spawn.CreateGimmick(Table.eGimmickTable.gi_switchc00, 0, 0, -1, on1);
+		GameObject pad2 = Dun.Spawn.CreateGimmick(Table.eGimmickTable.gi_switchc00, 0, 0, -1, on2);
+		Dun.Spawn.RegistDoorSwitchPair(door, Table.eGimmickTable.mgidoorc00);
+		Dun.Spawn.RegistDoorSwitchPair(pad1, Table.eGimmickTable.gi_switchc00);
+		Dun.Spawn.RegistDoorSwitchPair(pad2, Table.eGimmickTable.gi_switchc00);
+		Dun.Spawn.AssociationDoorSwitchPair();
+		var gate = door.GetComponent<dunOpeObjectGate>();
+		var sw1 = pad1.GetComponent<dunOpeObjectSwitch>();
+		var sw2 = pad2.GetComponent<dunOpeObjectSwitch>();
+		Boot.Frames(5);
+		// a door driven by switches is not opened by a tap (dunOpeObjectGate.canSelect)
+		Dun.InputAdapter.SelectObject(door);
+		string tap = Player.InputEvent == null ? "none" : Player.InputEvent.EventId.ToString();
+		// the first switch alone leaves the door shut
+		DungeonSceneTests.Move(on1);
+		Idle(() => !sw1.Busy);
+		string first = "switches " + sw1.State + "/" + sw2.State + ", door locked " + gate.Rock;
+		// the second one opens it
+		DungeonSceneTests.Move(on2);
+		Idle(() => !sw2.Busy);
+		_out.WriteLine("door at " + At(at) + ", switches at " + At(on1) + " " + At(on2) + ": tap on the door builds " + tap
+			+ "; on the first: " + first + "; on the second: switches " + sw1.State + "/" + sw2.State + ", door locked " + gate.Rock);
+		Assert.Equal("none", tap);
+		Assert.Equal("switches ON/OFF, door locked True", first);
+		Assert.Equal(on2, Player.Point);
+		Assert.False(gate.Rock);
 	}
 }
