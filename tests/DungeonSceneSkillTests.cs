@@ -19,7 +19,7 @@ public class DungeonSceneSkillTests
 	static dunManager Dun { get { return DungeonSceneTests.Dun; } }
 	static dunOpePartyPlayer Player { get { return DungeonSceneTests.Player; } }
 
-	// Skill 1 (SkillTable): timing DAMAGE, sequence 5 (HP_RESTORE of 5 on the member itself), success 100.
+	// Skill 1 (SkillTable): timing DAMAGE, sequence 6 (HP_RESTORE of 5 on the member itself), success 100.
 	const int HealOnDamage = 1;
 
 	// The fight log's window, its history panel and button (dunUILog.Awake), relative to /_gui2D/_cam2D.
