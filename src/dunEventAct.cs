@@ -16,6 +16,40 @@ public abstract class dunEventAct : dunEvent
 	public bool Throuth { get; set; }
 
 	/// <summary>
+	/// The first party on the straight line from the actor to point, stopping at a wall; a point
+	/// off the straight lines reaches only the party on its own cell.
+	/// </summary>
+	protected dunOpeParty GetFirstPartyOnLine(bsPoint point)
+	{
+		dunMapSimulator simu = bsSingleton<dunManager>.Instance.MapManager.Simulator;
+		var actor = bsSingleton<dunManager>.Instance.Holder.FindFromSerial(Serial) as dunOpeParty;
+		dunOpeParty target = null;
+
+		var line = new List<GridSimu>();
+		if (actor != null && actor.Point != point && simu.GetGridStraight(ref line, actor.Point, point, null))
+		{
+			foreach (GridSimu g in line)
+			{
+				if (g == null || g.Grid.GetType() == GRID_TYPE.WALL)
+				{
+					break;
+				}
+				if (g.Party != null && g.Party.Serial != Serial && !g.Party.SceneLeave)
+				{
+					target = g.Party;
+					break;
+				}
+			}
+		}
+		else
+		{
+			GridSimu g = simu.GetGrid(point);
+			target = (g != null) ? g.Party : null;
+		}
+		return target;
+	}
+
+	/// <summary>
 	/// Hands a sequence's reaction to every party it reaches and adds them to the list. SELF
 	/// targets reach the actor; room and floor targets reach every other party in the room of the
 	/// target cell or on the floor, with Range set to the distance from that cell; the other

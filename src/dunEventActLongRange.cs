@@ -16,31 +16,7 @@ public sealed class dunEventActLongRange : dunEventAct
 	/// </summary>
 	public override bool Reaction(ref List<dunOpeBase> list)
 	{
-		dunMapSimulator simu = bsSingleton<dunManager>.Instance.MapManager.Simulator;
-		var actor = bsSingleton<dunManager>.Instance.Holder.FindFromSerial(Serial) as dunOpeParty;
-		dunOpeParty target = null;
-
-		var line = new List<GridSimu>();
-		if (actor != null && actor.Point != Point && simu.GetGridStraight(ref line, actor.Point, Point, null))
-		{
-			foreach (GridSimu g in line)
-			{
-				if (g == null || g.Grid.GetType() == GRID_TYPE.WALL)
-				{
-					break;
-				}
-				if (g.Party != null && g.Party.Serial != Serial && !g.Party.SceneLeave)
-				{
-					target = g.Party;
-					break;
-				}
-			}
-		}
-		else
-		{
-			GridSimu g = simu.GetGrid(Point);
-			target = (g != null) ? g.Party : null;
-		}
+		dunOpeParty target = GetFirstPartyOnLine(Point);
 		if (target == null || target.SceneLeave || target.Serial == Serial)
 		{
 			return false;

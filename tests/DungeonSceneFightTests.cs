@@ -36,18 +36,6 @@ public class DungeonSceneFightTests
 
 	static readonly List<GameObject> s_lists = new List<GameObject>();
 
-	// The fight log's window, its history panel and button (dunUILog.Awake), and the message dialog (cmnUIDialog's
-	// dialog_a: its label and window, which SetText sizes), relative to /_gui2D/_cam2D.
-	static readonly string[] FightPanels = {
-		"dungeon/log_win/log_win:UISprite", "dungeon/log_btn:UIEventTrigger", "dungeon/log_win2:BoxCollider",
-		"dungeon/log_win2/log2/Label_log2:UILabel", "dungeon/log_win2/scrollbar_log",
-		"dungeon_menu/dun_dialog/dialog_a/dialog_win/win:UISprite", "dungeon_menu/dun_dialog/dialog_a/dialog_win/win_bg:UISprite",
-		"dungeon_menu/dun_dialog/dialog_a/Label_dialog:UILabel",
-		// the guide bar a spell at the enemy shows while its target is picked (dunUITopBar)
-		"dungeon_menu/top_bar_guide/btn_guide_back:UIEventTrigger", "dungeon_menu/top_bar_guide/Label_btn_lt:UILabel",
-		"dungeon_menu/top_bar_guide/Label_top_guide:UILabel", "dungeon_menu/top_bar_guide/Label_top_guide_01:UILabel",
-	};
-
 	// From now on a DUNGEON scene gets the fight's panels and the spell list prefabs' children (built after the
 	// scene's own panels, before its roots wake).
 	static void WithFightData()
@@ -71,7 +59,6 @@ public class DungeonSceneFightTests
 					DungeonSceneTests.Path(s_lists[0], "tab_list_01/Toggle_0" + i + "/Label_toggle_00_num:UILabel");
 				}
 				GameObject cam = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D);
-				foreach (string p in FightPanels) { DungeonSceneTests.Path(cam, p); }
 			}
 			inner(level);
 		};

@@ -25,29 +25,6 @@ public class DungeonSceneGateTests
 		new[] { "Prefab/mgitbox00" },
 	};
 
-	// the dungeon log's windows (dunUILog), where the door writes
-	static readonly string[] Log = {
-		"dungeon/log_win/log_win:UISprite", "dungeon/log_win2/log2/Label_log2:UILabel", "dungeon/log_win2/scrollbar_log", "dungeon/log_btn:UIEventTrigger",
-	};
-
-	// the message dialog and the chest menu under the dungeon's dialog panel, as DungeonSceneObjectTests builds them
-	static readonly string[] Dialogs = {
-		"dialog_a:TweenScale", "dialog_a/dialog_win/win:UISprite", "dialog_a/dialog_win/win_bg:UISprite", "dialog_a/Label_dialog:UILabel",
-		"dialog_chest_menu:TweenScale", "dialog_chest_menu/dialog_win/win:UISprite", "dialog_chest_menu/dialog_win/win_bg:UISprite",
-		"dialog_chest_menu/Label_dialog:UILabel", "dialog_chest_menu/btn_close:UIEventTrigger,UIButton",
-		"dialog_chest_menu/btn_dialog_l:UIEventTrigger,UIButton,TweenColor", "dialog_chest_menu/btn_dialog_l/Label:UILabel",
-		"dialog_chest_menu/btn_dialog_r:UIEventTrigger,UIButton,TweenColor", "dialog_chest_menu/btn_dialog_r/Label:UILabel",
-		"dialog_chest_menu/btn_dialog_c:UIEventTrigger,UIButton,TweenColor", "dialog_chest_menu/btn_dialog_c/Label:UILabel",
-		"dialog_chest_menu/pt_ic00/Label_hp00:UILabel", "dialog_chest_menu/pt_ic00/hp_gauge_base00:UISlider,UISprite",
-		"dialog_chest_menu/pt_ic00/hp_frame00:UISprite", "dialog_chest_menu/pt_ic00/face_ic00:UITexture",
-		"dialog_chest_menu/pt_ic00/pt_ic_frame:UISprite", "dialog_chest_menu/pt_ic00/pt_ic_bg:UISprite",
-		"dialog_chest_menu/pt_ic00/job_ic00:UISprite", "dialog_chest_menu/pt_ic00/juwel_ic00:UISprite",
-		"dialog_chest_menu/pt_ic00/state_ic00:UISprite",
-		"dialog_chest_menu/pt_ic00/status_ailment_ash:UILabel", "dialog_chest_menu/pt_ic00/status_ailment_ash/gauge_bg_bk:UISprite", "dialog_chest_menu/pt_ic00/status_ailment_ash/bg_bk:UISprite",
-		"dialog_chest_menu/pt_ic00/status_ailment_dead:UILabel", "dialog_chest_menu/pt_ic00/status_ailment_dead/gauge_bg_bk:UISprite", "dialog_chest_menu/pt_ic00/status_ailment_dead/bg_bk:UISprite",
-		"dialog_chest_menu/pt_ic00/status_ailment_stoned:UILabel", "dialog_chest_menu/pt_ic00/status_ailment_stoned/gauge_bg_bk:UISprite", "dialog_chest_menu/pt_ic00/status_ailment_stoned/bg_bk:UISprite",
-	};
-
 	// held while the scene runs (the engine keeps loaded assets that something refers to)
 	static readonly List<GameObject> s_prefabs = new List<GameObject>();
 
@@ -68,8 +45,7 @@ public class DungeonSceneGateTests
 						s_prefabs.Add(an.gameObject);
 					}
 					GameObject cam = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/dun_dialog").transform.parent.parent.gameObject;
-					foreach (string p in Log) { DungeonSceneTests.Path(cam, p); }
-					foreach (string p in Dialogs) { DungeonSceneTests.Path(cam, "dungeon_menu/dun_dialog/" + p); }
+					foreach (string p in DungeonSceneObjectTests.Dialogs) { DungeonSceneTests.Path(cam, "dungeon_menu/dun_dialog/" + p); }
 				}
 				inner(level);
 			};

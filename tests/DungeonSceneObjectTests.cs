@@ -19,11 +19,9 @@ public class DungeonSceneObjectTests
 	static dunOpePartyPlayer Player { get { return DungeonSceneTests.Player; } }
 	static gdUserDataCommon.Item Items { get { return bsSingleton<gdUserData>.Instance.Common.ItemInfo; } }
 
-	// Under the dungeon's dialog panel: the message dialog (dialog_a: its window and text; it closes through its
-	// scale tween as the other dialogs do) and the chest menu (cmnUIDialog's dialog_chest_menu, dunUIDialogTrap.OpenContinue)
+	// Under the dungeon's dialog panel: the chest menu (cmnUIDialog's dialog_chest_menu, dunUIDialogTrap.OpenContinue)
 	// with the face slot of the member who tries the chest (cmnInitFaces.InitFaceSlot).
-	static readonly string[] Dialogs = {
-		"dialog_a:TweenScale", "dialog_a/dialog_win/win:UISprite", "dialog_a/dialog_win/win_bg:UISprite", "dialog_a/Label_dialog:UILabel",
+	internal static readonly string[] Dialogs = {
 		"dialog_chest_menu:TweenScale", "dialog_chest_menu/dialog_win/win:UISprite", "dialog_chest_menu/dialog_win/win_bg:UISprite",
 		"dialog_chest_menu/Label_dialog:UILabel", "dialog_chest_menu/btn_close:UIEventTrigger,UIButton",
 		"dialog_chest_menu/btn_dialog_l:UIEventTrigger,UIButton,TweenColor", "dialog_chest_menu/btn_dialog_l/Label:UILabel",
@@ -37,11 +35,6 @@ public class DungeonSceneObjectTests
 		"dialog_chest_menu/pt_ic00/status_ailment_ash:UILabel", "dialog_chest_menu/pt_ic00/status_ailment_ash/gauge_bg_bk:UISprite", "dialog_chest_menu/pt_ic00/status_ailment_ash/bg_bk:UISprite",
 		"dialog_chest_menu/pt_ic00/status_ailment_dead:UILabel", "dialog_chest_menu/pt_ic00/status_ailment_dead/gauge_bg_bk:UISprite", "dialog_chest_menu/pt_ic00/status_ailment_dead/bg_bk:UISprite",
 		"dialog_chest_menu/pt_ic00/status_ailment_stoned:UILabel", "dialog_chest_menu/pt_ic00/status_ailment_stoned/gauge_bg_bk:UISprite", "dialog_chest_menu/pt_ic00/status_ailment_stoned/bg_bk:UISprite",
-	};
-
-	// The dungeon log's window and its second (scrolling) window and button (dunUILog), where the chest and the traps write.
-	static readonly string[] Log = {
-		"dungeon/log_win/log_win:UISprite", "dungeon/log_win2/log2/Label_log2:UILabel", "dungeon/log_win2/scrollbar_log", "dungeon/log_btn:UIEventTrigger",
 	};
 
 	// The item window: the magic and item panels, the item's name, text and icon, its close button and backdrop.
@@ -77,7 +70,6 @@ public class DungeonSceneObjectTests
 				s_prefabs.Add(info);
 				GameObject cam = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/dun_dialog").transform.parent.parent.gameObject;
 				foreach (string p in Dialogs) { DungeonSceneTests.Path(cam, "dungeon_menu/dun_dialog/" + p); }
-				foreach (string p in Log) { DungeonSceneTests.Path(cam, p); }
 			}
 			inner(level);
 		};

@@ -22,14 +22,6 @@ public class DungeonSceneRangeTests
 	const int Bow = 2;		// WeaponTable row SHORT_BOW (type BOW)
 	const int Flask = 3;	// ItemTable row ITEMTABLE_002: its throw is sequence SEQUENCETABLE_004 (an attack, 2d4)
 
-	// The fight log and the guide bar a pick of the target shows (dunUILog, dunUITopBar), relative to /_gui2D/_cam2D.
-	static readonly string[] RangePanels = {
-		"dungeon/log_win/log_win:UISprite", "dungeon/log_btn:UIEventTrigger", "dungeon/log_win2:BoxCollider",
-		"dungeon/log_win2/log2/Label_log2:UILabel", "dungeon/log_win2/scrollbar_log",
-		"dungeon_menu/top_bar_guide/btn_guide_back:UIEventTrigger", "dungeon_menu/top_bar_guide/Label_btn_lt:UILabel",
-		"dungeon_menu/top_bar_guide/Label_top_guide:UILabel", "dungeon_menu/top_bar_guide/Label_top_guide_01:UILabel",
-	};
-
 	static GameObject s_throw;
 
 	// The front member's character holds the bow in its right hand and the run keeps `arrows` arrows
@@ -49,7 +41,6 @@ public class DungeonSceneRangeTests
 				// the thrown item's prefab plays its flight clip on the root's Animation (dunUnitThrow)
 				s_throw = DungeonSceneTests.Path(Resources.Load<GameObject>("Prefab/mgitem00"), ":Animation");
 				GameObject cam = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D);
-				foreach (string p in RangePanels) { DungeonSceneTests.Path(cam, p); }
 			}
 			inner(level);
 		};

@@ -22,12 +22,6 @@ public class DungeonSceneSkillTests
 	// Skill 1 (SkillTable): timing DAMAGE, sequence 6 (HP_RESTORE of 5 on the member itself), success 100.
 	const int HealOnDamage = 1;
 
-	// The fight log's window, its history panel and button (dunUILog.Awake), relative to /_gui2D/_cam2D.
-	static readonly string[] LogPanels = {
-		"dungeon/log_win/log_win:UISprite", "dungeon/log_btn:UIEventTrigger", "dungeon/log_win2:BoxCollider",
-		"dungeon/log_win2/log2/Label_log2:UILabel", "dungeon/log_win2/scrollbar_log",
-	};
-
 	// The characters carry the given skill (their potential's skill, which the party's members are built with),
 	// and a DUNGEON scene gets the log panels.
 	static Action SceneData(int skill)
@@ -41,7 +35,6 @@ public class DungeonSceneSkillTests
 				if (level == bsSCENEID.DUNGEON.ToLabel())
 				{
 					GameObject cam = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D);
-					foreach (string p in LogPanels) { DungeonSceneTests.Path(cam, p); }
 				}
 				inner(level);
 			};

@@ -38,6 +38,15 @@ public class DungeonSceneTests
 		"dungeon_menu/bk",
 		"dungeon_menu/sys_menu",
 		"dungeon_menu/top_bar_guide",
+		// the guide bar a pick of the target shows (dunUITopBar)
+		"dungeon_menu/top_bar_guide/btn_guide_back:UIEventTrigger", "dungeon_menu/top_bar_guide/Label_btn_lt:UILabel",
+		"dungeon_menu/top_bar_guide/Label_top_guide:UILabel", "dungeon_menu/top_bar_guide/Label_top_guide_01:UILabel",
+		// the log's window, its history panel and button (dunUILog), where the fight, the chests and the traps write
+		"dungeon/log_win/log_win:UISprite", "dungeon/log_btn:UIEventTrigger", "dungeon/log_win2:BoxCollider",
+		"dungeon/log_win2/log2/Label_log2:UILabel", "dungeon/log_win2/scrollbar_log",
+		// the message dialog (cmnUIDialog's dialog_a: its window and text, which SetText sizes)
+		"dungeon_menu/dun_dialog/dialog_a:TweenScale", "dungeon_menu/dun_dialog/dialog_a/dialog_win/win:UISprite",
+		"dungeon_menu/dun_dialog/dialog_a/dialog_win/win_bg:UISprite", "dungeon_menu/dun_dialog/dialog_a/Label_dialog:UILabel",
 		// the OK/Cancel dialog under the dungeon's dialog panel (cmnUIDialog's dialog_a/dialog_b; its close tween ends each answer)
 		"dungeon_menu/dun_dialog/dialog_a/menu_win00:UISprite", "dungeon_menu/dun_dialog/bk", "dungeon_menu/dun_dialog/dialog_b:TweenScale",
 		"dungeon_menu/dun_dialog/dialog_b/dialog_win/win:UISprite", "dungeon_menu/dun_dialog/dialog_b/dialog_win/win_bg:UISprite",

@@ -19,10 +19,6 @@ public class DungeonSceneWipeTests
 	static dunOpePartyPlayer Player { get { return DungeonSceneTests.Player; } }
 	static LocalUserData Data { get { return bsSingleton<LocalUserData>.Instance; } }
 
-	// Under the dungeon's dialog panel: the message dialog (dialog_a, as DungeonSceneObjectTests builds it).
-	static readonly string[] Dialogs = {
-		"dialog_a:TweenScale", "dialog_a/dialog_win/win:UISprite", "dialog_a/dialog_win/win_bg:UISprite", "dialog_a/Label_dialog:UILabel",
-	};
 	// The system menu (dunUISysMenu under sys_menu, opened by the menu button: as DungeonSceneMapTests builds it) with its
 	// retire entry, and the three-button dialog its retire question opens (cmnUIDialog's dialog_retry_menu).
 	static readonly string[] SysMenu = {
@@ -35,11 +31,6 @@ public class DungeonSceneWipeTests
 		"dungeon_menu/dun_dialog/dialog_retry_menu/btn_dialog_01:UIEventTrigger,UIButton", "dungeon_menu/dun_dialog/dialog_retry_menu/btn_dialog_01/Label:UILabel",
 		"dungeon_menu/dun_dialog/dialog_retry_menu/btn_dialog_02:UIEventTrigger,UIButton", "dungeon_menu/dun_dialog/dialog_retry_menu/btn_dialog_02/Label:UILabel",
 	};
-	// The dungeon log's second window and button (dunUILog), where the fight writes.
-	static readonly string[] Log = {
-		"dungeon/log_win/log_win:UISprite", "dungeon/log_win2/log2/Label_log2:UILabel", "dungeon/log_win2/scrollbar_log", "dungeon/log_btn:UIEventTrigger",
-	};
-
 	static void WithWipeData()
 	{
 		Action<string> inner = PlayerLoop.SceneBuilder;
@@ -48,8 +39,6 @@ public class DungeonSceneWipeTests
 			if (level == bsSCENEID.DUNGEON.ToLabel())
 			{
 				GameObject cam = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/dun_dialog").transform.parent.parent.gameObject;
-				foreach (string p in Dialogs) { DungeonSceneTests.Path(cam, "dungeon_menu/dun_dialog/" + p); }
-				foreach (string p in Log) { DungeonSceneTests.Path(cam, p); }
 				foreach (string p in SysMenu) { DungeonSceneTests.Path(cam, p); }
 				// a hurt member's face turns red (dunUIFaceState's colour tweens on face_ic0N and pt_ic_bg)
 				for (int n = 0; n < 6; n++)
