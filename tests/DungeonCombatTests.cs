@@ -97,7 +97,7 @@ public class DungeonCombatTests
 	}
 
 	[Fact]
-	public void WipedPartyIsRevived()
+	public void WrongRevivalPriceIsRefused()
 	{
 		long party = LoginOfflineWithParty();
 		long id = Enter(party).body.dungeon_id;
@@ -105,17 +105,11 @@ public class DungeonCombatTests
 		foreach (USER_DATA_RECORD_dungeon_chara c in Data.DungeonChara.GetDungeonCharaTableArrayByDungeonId(id)) c.state_flag |= extinct;
 		int price = MvItemUtil.CityItemUtil.GetPriceGoodsRelief(Table.eGoodsReliefTable.DUNGEON_REVIVAL_ALL);
 		Data.UserParam.Data.jewel_wallet = price + 5;
-
-		// The wrong price is refused first.
+		// the revival itself runs through the scene's wipe dialog (DungeonSceneWipeTests); a price other than the table's is refused
 		DungeonRevivalAllResultProtocol wrong = Run<DungeonRevivalAllResultProtocol>(cb => bsNetReqDungeonRevivalAll.Request(cb, id, price + 1, 7));
-		DungeonRevivalAllResultProtocol ok = Run<DungeonRevivalAllResultProtocol>(cb => bsNetReqDungeonRevivalAll.Request(cb, id, price, 7));
-		List<USER_DATA_RECORD_dungeon_chara> after = Data.DungeonChara.GetDungeonCharaTableArrayByDungeonId(id);
-		_out.WriteLine("revival: wrong price result=" + wrong.header.result + ", paid " + price + " result=" + ok.header.result
-			+ ", jewels " + (price + 5) + " -> " + Data.UserParam.Data.jewel_wallet + ", wiped members left " + after.FindAll(c => (c.state_flag & extinct) != 0).Count);
+		_out.WriteLine("revival: wrong price result=" + wrong.header.result + ", jewels " + (price + 5) + " -> " + Data.UserParam.Data.jewel_wallet);
 		Assert.Equal(Table.eResponseCodeTable.DUNGEON_REVIVAL_ALL_ERROR_JEWEL_INVALID, wrong.header.result);
-		Assert.Equal(Table.eResponseCodeTable.Success, ok.header.result);
-		Assert.Equal(5, Data.UserParam.Data.jewel_wallet);
-		Assert.Empty(after.FindAll(c => (c.state_flag & extinct) != 0));
+		Assert.Equal(price + 5, Data.UserParam.Data.jewel_wallet);
 	}
 
 	[Fact]
