@@ -131,8 +131,6 @@ namespace WizServer
 		readonly List<JsonData> m_inviteGifts = new List<JsonData>();
 		readonly Dictionary<long, CoopDungeon> m_coops = new Dictionary<long, CoopDungeon>();
 		readonly Dictionary<long, CoopInvite> m_coopInvites = new Dictionary<long, CoopInvite>();
-		long m_lastCoopId;
-		long m_lastCoopInviteId;
 		readonly Dictionary<string, Transaction> m_transactions = new Dictionary<string, Transaction>();
 		int m_lastTransId;
 		readonly Dictionary<string, string> m_masterUpdateDates = new Dictionary<string, string>();
@@ -223,63 +221,11 @@ namespace WizServer
 			}
 		}
 
-		/// <summary>Adds a gift that a user gets on taking another user's invite code.</summary>
-		public void AddInviteGift(int gift_type, int contents_type, long variable_id, int count)
-		{
-			lock (m_users) { m_inviteGifts.Add(GiftContents(gift_type, contents_type, variable_id, count)); }
-		}
-
-		/// <summary>Opens a co-op dungeon of an owner; returns its id.</summary>
-		public long AddCoopDungeon(int owner_user_id, int master_dungeon_coop_id, int seed)
-		{
-			lock (m_users)
-			{
-				CoopDungeon coop = new CoopDungeon();
-				coop.id = ++m_lastCoopId;
-				coop.master_dungeon_coop_id = master_dungeon_coop_id;
-				coop.owner_user_id = owner_user_id;
-				coop.seed = seed;
-				coop.end_date = Date(DateTime.Now.AddDays(1));
-				coop.users[owner_user_id] = 1;
-				m_coops[coop.id] = coop;
-				return coop.id;
-			}
-		}
-
-		/// <summary>Invites a user to a co-op dungeon; returns the invite id.</summary>
-		public long InviteToCoop(long coop_dungeon_id, int user_id)
-		{
-			lock (m_users)
-			{
-				CoopInvite invite = new CoopInvite();
-				invite.id = ++m_lastCoopInviteId;
-				invite.coop_dungeon_id = coop_dungeon_id;
-				invite.user_id = user_id;
-				invite.insert_date = Date(DateTime.Now);
-				m_coopInvites[invite.id] = invite;
-				return invite.id;
-			}
-		}
-
-		public CoopDungeon FindCoopDungeon(long id)
-		{
-			lock (m_users) { CoopDungeon c; return m_coops.TryGetValue(id, out c) ? c : null; }
-		}
-
-		/// <summary>Sets the update date of a master table (sent in TableUpdateDate by post_master_tb[_first].php).</summary>
-		public void SetMasterTableUpdateDate(string table_name, string update_date)
-		{
-			lock (m_users) { m_masterUpdateDates[table_name] = update_date; }
-		}
-
 		/// <summary>Sets the record (one JSON object line) of a const master table, e.g. "ConstTable".</summary>
 		public void SetMasterConst(string tb_name, string record_json)
 		{
 			lock (m_users) { m_masterConst[tb_name] = record_json; }
 		}
-
-		/// <summary>The user of the current session (the last bridge_login), or null.</summary>
-		public User SessionUser { get { lock (m_users) { return m_session; } } }
 
 		void Loop()
 		{

@@ -68,12 +68,6 @@ namespace UnityEngine
 
 		public static void DestroyObject(Object obj) { Destroy(obj); }
 
-		public static void DestroyImmediate(Object obj)
-		{
-			if ((object)obj == null) { return; }
-			EngineCore.DestroyNow(obj);
-		}
-
 		public static void DontDestroyOnLoad(Object target)
 		{
 			GameObject go = target as GameObject;

@@ -82,11 +82,6 @@ namespace UnityEngine
 		}
 		public static void SetInt(string key, int value) { Values[key] = value; }
 
-		public static float GetFloat(string key, float defaultValue)
-		{
-			object v;
-			return Values.TryGetValue(key, out v) && v is float ? (float)v : defaultValue;
-		}
 		public static void SetFloat(string key, float value) { Values[key] = value; }
 
 		public static string GetString(string key, string defaultValue)
@@ -99,7 +94,6 @@ namespace UnityEngine
 
 		public static bool HasKey(string key) { return Values.ContainsKey(key); }
 		public static void DeleteKey(string key) { Values.Remove(key); }
-		public static void DeleteAll() { Values.Clear(); }
 
 		// Forgets what is in memory; the file is read again on next use.
 		internal static void ResetMemory() { s_Values = null; }
