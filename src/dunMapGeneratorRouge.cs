@@ -14,8 +14,8 @@ public class dunMapGeneratorRouge : dunMapGeneratorObj
 	public int m_minRoom = 0;	// 部屋の最小サイズ
 	public int m_mrgRoom = 0;	// 区画内の部屋のマージン
 
-	// 矩形
-	private struct Box
+	// 矩形 (dunMapGeneratorSiren も使う)
+	internal struct Box
 	{
 		public int x, y, width, height;
 		public Box(int x, int y, int width, int height) { this.x = x; this.y = y; this.width = width; this.height = height; }
@@ -61,9 +61,9 @@ public class dunMapGeneratorRouge : dunMapGeneratorObj
 		CreateArea(size);
 		CreateRoom();
 		CreatePass();
-		CreateStair();
+		CreateStair(m_map, m_area.ConvertAll(a => a.room));
 		OutputLog(m_map);
-		CreateGrid(ref room, ref grid, size);
+		CreateGrid(m_map, m_area.ConvertAll(a => a.room), ref room, ref grid, size);
 	}
 
 	// @brief : 破棄直前処理.
@@ -177,21 +177,21 @@ public class dunMapGeneratorRouge : dunMapGeneratorObj
 			if (s.vertical) {
 				int y0 = Random.Range(low.room.y, low.room.yMax);
 				int y1 = Random.Range(high.room.y, high.room.yMax);
-				DrawPass(low.room.xMax, y0, s.line, y0);
-				DrawPass(s.line, y1, high.room.x - 1, y1);
-				DrawPass(s.line, y0, s.line, y1);
+				DrawPass(m_map, low.room.xMax, y0, s.line, y0);
+				DrawPass(m_map, s.line, y1, high.room.x - 1, y1);
+				DrawPass(m_map, s.line, y0, s.line, y1);
 			} else {
 				int x0 = Random.Range(low.room.x, low.room.xMax);
 				int x1 = Random.Range(high.room.x, high.room.xMax);
-				DrawPass(x0, low.room.yMax, x0, s.line);
-				DrawPass(x1, s.line, x1, high.room.y - 1);
-				DrawPass(x0, s.line, x1, s.line);
+				DrawPass(m_map, x0, low.room.yMax, x0, s.line);
+				DrawPass(m_map, x1, s.line, x1, high.room.y - 1);
+				DrawPass(m_map, x0, s.line, x1, s.line);
 			}
 		}
 	}
 
 	// @brief : 縦か横の直線で通路を引く. 部屋は上書きしない.
-	private void DrawPass(int x0, int y0, int x1, int y1)
+	internal static void DrawPass(char[,] map, int x0, int y0, int x1, int y1)
 	{
 		int dx = (int)Mathf.Sign(x1 - x0);
 		int dy = (int)Mathf.Sign(y1 - y0);
@@ -200,8 +200,8 @@ public class dunMapGeneratorRouge : dunMapGeneratorObj
 		int x = x0;
 		int y = y0;
 		while (true) {
-			if (m_map[y, x] == dunMapGenerator.SIG_WALL) {
-				m_map[y, x] = dunMapGenerator.SIG_PASS;
+			if (map[y, x] == dunMapGenerator.SIG_WALL) {
+				map[y, x] = dunMapGenerator.SIG_PASS;
 			}
 			if (x == x1 && y == y1) { break; }
 			x += dx;
@@ -210,26 +210,26 @@ public class dunMapGeneratorRouge : dunMapGeneratorObj
 	}
 
 	// @brief : 上り階段と下り階段を別の部屋に置く (部屋が1つなら同じ部屋).
-	private void CreateStair()
+	internal static void CreateStair(char[,] map, List<Box> rooms)
 	{
-		int up = Random.Range(0, m_area.Count);
+		int up = Random.Range(0, rooms.Count);
 		int down = up;
-		if (m_area.Count > 1) {
-			down = (up + Random.Range(1, m_area.Count)) % m_area.Count;
+		if (rooms.Count > 1) {
+			down = (up + Random.Range(1, rooms.Count)) % rooms.Count;
 		}
-		PutStair(m_area[up].room, dunMapGenerator.SIG_STUP);
-		PutStair(m_area[down].room, dunMapGenerator.SIG_STDW);
+		PutStair(map, rooms[up], dunMapGenerator.SIG_STUP);
+		PutStair(map, rooms[down], dunMapGenerator.SIG_STDW);
 	}
 
 	// 通路に接しない部屋の床に置く (入口を塞がない)
-	private void PutStair(Box r, char sig)
+	private static void PutStair(char[,] map, Box r, char sig)
 	{
 		List<bsPoint> cand = new List<bsPoint>();
 		for (int y = r.y; y < r.yMax; ++y) {
 			for (int x = r.x; x < r.xMax; ++x) {
-				if (m_map[y, x] != dunMapGenerator.SIG_ROOM) { continue; }
-				if (m_map[y, x - 1] == dunMapGenerator.SIG_PASS || m_map[y, x + 1] == dunMapGenerator.SIG_PASS ||
-					m_map[y - 1, x] == dunMapGenerator.SIG_PASS || m_map[y + 1, x] == dunMapGenerator.SIG_PASS) {
+				if (map[y, x] != dunMapGenerator.SIG_ROOM) { continue; }
+				if (map[y, x - 1] == dunMapGenerator.SIG_PASS || map[y, x + 1] == dunMapGenerator.SIG_PASS ||
+					map[y - 1, x] == dunMapGenerator.SIG_PASS || map[y + 1, x] == dunMapGenerator.SIG_PASS) {
 					continue;
 				}
 				cand.Add(new bsPoint(x, y));
@@ -237,17 +237,17 @@ public class dunMapGeneratorRouge : dunMapGeneratorObj
 		}
 		if (cand.Count == 0) { return; }
 		bsPoint p = cand[Random.Range(0, cand.Count)];
-		m_map[p.Y, p.X] = sig;
+		map[p.Y, p.X] = sig;
 	}
 
 	// @brief : 文字マップからグリッドと部屋を作る.
-	private void CreateGrid(ref List<Room> room, ref Grid[,] grid, bsSize size)
+	internal static void CreateGrid(char[,] map, List<Box> rooms, ref List<Room> room, ref Grid[,] grid, bsSize size)
 	{
 		grid = new Grid[size.H, size.W];
 		for (int y = 0; y < size.H; ++y) {
 			for (int x = 0; x < size.W; ++x) {
 				var g = new Grid();
-				switch (m_map[y, x]) {
+				switch (map[y, x]) {
 				case dunMapGenerator.SIG_WALL:	g.Type = GRID_TYPE.WALL;		break;
 				case dunMapGenerator.SIG_STUP:	g.Type = GRID_TYPE.STAIRS_U;	break;
 				case dunMapGenerator.SIG_STDW:	g.Type = GRID_TYPE.STAIRS_D;	break;
@@ -257,7 +257,7 @@ public class dunMapGeneratorRouge : dunMapGeneratorObj
 				grid[y, x] = g;
 			}
 		}
-		foreach (Area a in m_area) {
+		foreach (Box b in rooms) {
 			var r = new Room();
 			r.List = new List<Grid>();
 			r.AroundPass = new List<Grid>();
@@ -265,8 +265,8 @@ public class dunMapGeneratorRouge : dunMapGeneratorObj
 			r.Entrance = new List<Grid>();
 			r.Index = room.Count;
 			room.Add(r);
-			for (int y = a.room.y; y < a.room.yMax; ++y) {
-				for (int x = a.room.x; x < a.room.xMax; ++x) {
+			for (int y = b.y; y < b.yMax; ++y) {
+				for (int x = b.x; x < b.xMax; ++x) {
 					grid[y, x].Room = r;
 					r.List.Add(grid[y, x]);
 				}

@@ -25,20 +25,12 @@ public class dunMapGeneratorSiren : dunMapGeneratorObj
 	public int m_joinDepth = 0;	// 1ブロックから出せる道の数 (0で無制限)
 	public int m_joinTest = 0;	// 道の追加の試行回数
 
-	// 矩形
-	private struct Box
-	{
-		public int x, y, width, height;
-		public Box(int x, int y, int width, int height) { this.x = x; this.y = y; this.width = width; this.height = height; }
-		public int xMax { get { return x + width; } }
-		public int yMax { get { return y + height; } }
-	}
 	// ブロック
 	private class Block
 	{
 		public int bx, by;
 		public bool isRoom;		// false なら通路の交差点のみ
-		public Box room;		// 部屋 (交差点なら1マス)
+		public dunMapGeneratorRouge.Box room;		// 部屋 (交差点なら1マス)
 		public bool joined;		// 木に入ったか
 		public int linkCount;
 	}
@@ -76,9 +68,9 @@ public class dunMapGeneratorSiren : dunMapGeneratorObj
 		CreateLink(bw, bh);
 		JoinLink(bw, bh);
 		CreatePass(bw, bh);
-		CreateStair();
+		dunMapGeneratorRouge.CreateStair(m_map, GetRoomBlocks().ConvertAll(b => b.room));
 		OutputLog(m_map);
-		CreateGrid(ref room, ref grid, size);
+		dunMapGeneratorRouge.CreateGrid(m_map, GetRoomBlocks().ConvertAll(b => b.room), ref room, ref grid, size);
 	}
 
 	// @brief : 破棄直前処理.
@@ -127,14 +119,14 @@ public class dunMapGeneratorSiren : dunMapGeneratorObj
 			if (b.isRoom) {
 				int w = Random.Range(min, maxW + 1);
 				int h = Random.Range(min, maxH + 1);
-				b.room = new Box(left + Random.Range(0, maxW - w + 1), top + Random.Range(0, maxH - h + 1), w, h);
+				b.room = new dunMapGeneratorRouge.Box(left + Random.Range(0, maxW - w + 1), top + Random.Range(0, maxH - h + 1), w, h);
 				for (int y = b.room.y; y < b.room.yMax; ++y) {
 					for (int x = b.room.x; x < b.room.xMax; ++x) {
 						m_map[y, x] = dunMapGenerator.SIG_ROOM;
 					}
 				}
 			} else {
-				b.room = new Box(left + Random.Range(0, maxW), top + Random.Range(0, maxH), 1, 1);
+				b.room = new dunMapGeneratorRouge.Box(left + Random.Range(0, maxW), top + Random.Range(0, maxH), 1, 1);
 				m_map[b.room.y, b.room.x] = dunMapGenerator.SIG_PASS;
 			}
 		}
@@ -257,9 +249,9 @@ public class dunMapGeneratorSiren : dunMapGeneratorObj
 					int x0 = a.isRoom ? a.room.xMax : a.room.x;
 					int x1 = b.isRoom ? b.room.x - 1 : b.room.x;
 					int c = Random.Range(a.room.xMax, b.room.x);
-					DrawPass(x0, y0, c, y0);
-					DrawPass(c, y0, c, y1);
-					DrawPass(c, y1, x1, y1);
+					dunMapGeneratorRouge.DrawPass(m_map, x0, y0, c, y0);
+					dunMapGeneratorRouge.DrawPass(m_map, c, y0, c, y1);
+					dunMapGeneratorRouge.DrawPass(m_map, c, y1, x1, y1);
 				}
 				if (m_link[by, bx, 1]) {
 					Block b = m_block[by + 1, bx];
@@ -268,61 +260,12 @@ public class dunMapGeneratorSiren : dunMapGeneratorObj
 					int y0 = a.isRoom ? a.room.yMax : a.room.y;
 					int y1 = b.isRoom ? b.room.y - 1 : b.room.y;
 					int c = Random.Range(a.room.yMax, b.room.y);
-					DrawPass(x0, y0, x0, c);
-					DrawPass(x0, c, x1, c);
-					DrawPass(x1, c, x1, y1);
+					dunMapGeneratorRouge.DrawPass(m_map, x0, y0, x0, c);
+					dunMapGeneratorRouge.DrawPass(m_map, x0, c, x1, c);
+					dunMapGeneratorRouge.DrawPass(m_map, x1, c, x1, y1);
 				}
 			}
 		}
-	}
-
-	// @brief : 縦か横の直線で通路を引く. 部屋は上書きしない.
-	private void DrawPass(int x0, int y0, int x1, int y1)
-	{
-		int dx = (x0 == x1) ? 0 : (x1 > x0 ? 1 : -1);
-		int dy = (y0 == y1) ? 0 : (y1 > y0 ? 1 : -1);
-		int x = x0;
-		int y = y0;
-		while (true) {
-			if (m_map[y, x] == dunMapGenerator.SIG_WALL) {
-				m_map[y, x] = dunMapGenerator.SIG_PASS;
-			}
-			if (x == x1 && y == y1) { break; }
-			x += dx;
-			y += dy;
-		}
-	}
-
-	// @brief : 上り階段と下り階段を別の部屋に置く (部屋が1つなら同じ部屋).
-	private void CreateStair()
-	{
-		List<Block> rooms = GetRoomBlocks();
-		int up = Random.Range(0, rooms.Count);
-		int down = up;
-		if (rooms.Count > 1) {
-			down = (up + Random.Range(1, rooms.Count)) % rooms.Count;
-		}
-		PutStair(rooms[up].room, dunMapGenerator.SIG_STUP);
-		PutStair(rooms[down].room, dunMapGenerator.SIG_STDW);
-	}
-
-	// 通路に接しない部屋の床に置く (入口を塞がない)
-	private void PutStair(Box r, char sig)
-	{
-		List<bsPoint> cand = new List<bsPoint>();
-		for (int y = r.y; y < r.yMax; ++y) {
-			for (int x = r.x; x < r.xMax; ++x) {
-				if (m_map[y, x] != dunMapGenerator.SIG_ROOM) { continue; }
-				if (m_map[y, x - 1] == dunMapGenerator.SIG_PASS || m_map[y, x + 1] == dunMapGenerator.SIG_PASS ||
-					m_map[y - 1, x] == dunMapGenerator.SIG_PASS || m_map[y + 1, x] == dunMapGenerator.SIG_PASS) {
-					continue;
-				}
-				cand.Add(new bsPoint(x, y));
-			}
-		}
-		if (cand.Count == 0) { return; }
-		bsPoint p = cand[Random.Range(0, cand.Count)];
-		m_map[p.Y, p.X] = sig;
 	}
 
 	private List<Block> GetRoomBlocks()
@@ -332,39 +275,5 @@ public class dunMapGeneratorSiren : dunMapGeneratorObj
 			if (b.isRoom) { list.Add(b); }
 		}
 		return list;
-	}
-
-	// @brief : 文字マップからグリッドと部屋を作る.
-	private void CreateGrid(ref List<Room> room, ref Grid[,] grid, bsSize size)
-	{
-		grid = new Grid[size.H, size.W];
-		for (int y = 0; y < size.H; ++y) {
-			for (int x = 0; x < size.W; ++x) {
-				var g = new Grid();
-				switch (m_map[y, x]) {
-				case dunMapGenerator.SIG_WALL:	g.Type = GRID_TYPE.WALL;		break;
-				case dunMapGenerator.SIG_STUP:	g.Type = GRID_TYPE.STAIRS_U;	break;
-				case dunMapGenerator.SIG_STDW:	g.Type = GRID_TYPE.STAIRS_D;	break;
-				default:						g.Type = GRID_TYPE.PASS;		break;
-				}
-				g.Point = new bsPoint(x, y);
-				grid[y, x] = g;
-			}
-		}
-		foreach (Block b in GetRoomBlocks()) {
-			var r = new Room();
-			r.List = new List<Grid>();
-			r.AroundPass = new List<Grid>();
-			r.AroundWall = new List<Grid>();
-			r.Entrance = new List<Grid>();
-			r.Index = room.Count;
-			room.Add(r);
-			for (int y = b.room.y; y < b.room.yMax; ++y) {
-				for (int x = b.room.x; x < b.room.xMax; ++x) {
-					grid[y, x].Room = r;
-					r.List.Add(grid[y, x]);
-				}
-			}
-		}
 	}
 }
