@@ -1,14 +1,15 @@
 // Stands in for the game server (the wiz_server PHP endpoints): an HttpListener on 127.0.0.1 that
 // decrypts the client's bsJsonForm body and answers in bsSession's framing (header line, body line).
 // Everything it is told is kept in memory: users, the session (the user of the last bridge_login or
-// bridge_user_create, as the client carries no session id), friends, friend requests, gifts, serial and invite codes, co-op
-// dungeons, NPC parties, purchase transactions and the master data. It serves the log-in
-// (version_check, bridge_login, bridge_user_create, user_data_insert, user_data_get,
-// user_online_data_get, local_user_data_get), the master download (post_master_tb[_first].php),
-// friends (friend_list/search/request/accept_request/refuse_request/remove), mail_online_receive,
-// serial_input, invite_code_input, coop_info_receive, coop_invite_reply, sync_npc_online,
-// sync_all_online, user_ref_data_get, session_keep, logout, user_remove, purchase_verify and
-// purchase_deposit. There is no store to check a receipt with, so a deposit is never paid.
+// bridge_user_create, as the client carries no session id), friends, friend requests, gifts, serial
+// codes, who took whose invite code, NPC parties, purchase transactions and the const master data.
+// It serves the log-in (version_check, bridge_login, bridge_user_create, user_data_insert,
+// user_data_get, user_online_data_get, local_user_data_get), the master download
+// (post_master_tb[_first].php), friends (friend_list/search/request/accept_request/refuse_request/
+// remove), mail_online_receive, serial_input (a serial code, or another user's invite code),
+// sync_npc_online, sync_all_online, user_ref_data_get, session_keep, logout, user_remove,
+// purchase_verify and purchase_deposit. There is no store to check a receipt with, so a deposit is
+// never paid. No co-op dungeon can exist here: the co-op requests get ERROR, as any page not served.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -32,10 +33,6 @@ namespace WizServer
 		public const int BRIDGE_USER_CREATE_WIZ_USER_DUPLICATE = 76;
 		public const int BRIDGE_USER_CREATE_ERROR_USER_NAME_OVER = 78;
 		public const int SESSION_DISABLE = 7;
-		public const int BRIDGE_USER_CREATE_INVALID_INVITE_CODE = 74;
-		public const int COOP_INFO_RECEIVE_ERROR_COOP_DUNGEON_ID_INVALID = 122;
-		public const int COOP_INVITE_REPLY_ERROR_USER_INVALID = 123;
-		public const int COOP_INVITE_REPLY_ERROR_COOP_INVITE_ID_INVALID = 124;
 		public const int FRIEND_ACCEPT_REQUEST_USER_NOT_EXIST = 165;
 		public const int FRIEND_ACCEPT_REQUEST_REQUEST_NOT_EXIST = 166;
 		public const int FRIEND_REFUSE_REQUEST_REQUEST_NOT_FOUND = 169;
@@ -92,25 +89,6 @@ namespace WizServer
 			public readonly HashSet<int> used_by = new HashSet<int>();
 		}
 
-		public class CoopDungeon
-		{
-			public long id;
-			public int master_dungeon_coop_id;
-			public int owner_user_id;
-			public int seed;
-			public int state;
-			public string end_date;
-			public readonly Dictionary<int, int> users = new Dictionary<int, int>();	// user_id -> state
-		}
-
-		public class CoopInvite
-		{
-			public long id;
-			public long coop_dungeon_id;
-			public int user_id;
-			public string insert_date;
-		}
-
 		public class Transaction
 		{
 			public string bridge_trans_id;
@@ -128,12 +106,8 @@ namespace WizServer
 		long m_lastRequestId;
 		long m_lastGiftId;
 		readonly Dictionary<string, SerialCode> m_serials = new Dictionary<string, SerialCode>();
-		readonly List<JsonData> m_inviteGifts = new List<JsonData>();
-		readonly Dictionary<long, CoopDungeon> m_coops = new Dictionary<long, CoopDungeon>();
-		readonly Dictionary<long, CoopInvite> m_coopInvites = new Dictionary<long, CoopInvite>();
 		readonly Dictionary<string, Transaction> m_transactions = new Dictionary<string, Transaction>();
 		int m_lastTransId;
-		readonly Dictionary<string, string> m_masterUpdateDates = new Dictionary<string, string>();
 		readonly Dictionary<string, string> m_masterConst = new Dictionary<string, string>();
 		readonly string m_formKey;
 		readonly string m_formIv;
@@ -474,9 +448,6 @@ namespace WizServer
 			m_users.Remove(user.native_user_id);
 			m_requests.RemoveAll(r => r.from_user_id == user.user_id || r.to_user_id == user.user_id);
 			foreach (User u in m_users.Values) u.friends.Remove(user.user_id);
-			List<long> invites = new List<long>();
-			foreach (CoopInvite i in m_coopInvites.Values) if (i.user_id == user.user_id) invites.Add(i.id);
-			foreach (long id in invites) m_coopInvites.Remove(id);
 			if (m_session == user) m_session = null;
 		}
 
@@ -497,21 +468,6 @@ namespace WizServer
 				sb.Append(chunk.ToJson()).Append('\n').Append(t.Value).Append('\n');
 			}
 			return sb.ToString();
-		}
-
-		string MasterTables()
-		{
-			JsonData dates = Arr();
-			foreach (KeyValuePair<string, string> t in m_masterUpdateDates)
-			{
-				JsonData j = new JsonData();
-				j["table_name"] = t.Key;
-				j["update_date"] = t.Value;
-				dates.Add(j);
-			}
-			JsonData master = new JsonData();
-			master["TableUpdateDate"] = dates;
-			return master.ToJson();
 		}
 
 		int Answer(string php, JsonData req, out string body, out string payload)
@@ -580,7 +536,7 @@ namespace WizServer
 			case "post_master_tb_first.php":
 			case "post_master_tb.php":
 				if (php == "post_master_tb.php" && m_session == null) return SESSION_DISABLE;
-				payload = Str(req, "is_const") == "1" ? MasterConstChunks(req) : MasterTables();
+				payload = Str(req, "is_const") == "1" ? MasterConstChunks(req) : "{\"TableUpdateDate\":[]}";
 				break;
 
 			case "user_remove.php":
@@ -713,65 +669,26 @@ namespace WizServer
 
 			case "serial_input.php":
 			{
-				SerialCode serial;
-				if (!m_serials.TryGetValue(Str(req, "serial_code") ?? "", out serial)) return SERIAL_INPUT_INVALID_SERIAL;
-				if (serial.used_by.Contains(user.user_id)) return SERIAL_INPUT_USED_SERIAL;
-				serial.used_by.Add(user.user_id);
+				string code = Str(req, "serial_code") ?? "";
 				List<JsonData> gained = new List<JsonData>();
-				foreach (JsonData item in serial.items) gained.Add(GiveGift(user, item));
-				b["gift_table_array"] = Gifts(user.gifts);
-				b["gain_items"] = Gifts(gained);
-				break;
-			}
-
-			case "invite_code_input.php":
-			{
-				string code = Str(req, "invite_code");
 				target = null;
-				foreach (User u in m_users.Values) if (u.invite_code == code) target = u;
-				if (target == null || target == user || user.invited_by != 0) return BRIDGE_USER_CREATE_INVALID_INVITE_CODE;
-				user.invited_by = target.user_id;
-				List<JsonData> gained = new List<JsonData>();
-				foreach (JsonData item in m_inviteGifts) gained.Add(GiveGift(user, item));
+				foreach (User u in m_users.Values) if (u.invite_code == code && u != user) target = u;
+				SerialCode serial;
+				if (target != null)
+				{
+					// Another user's invite code: one invite a user.
+					if (user.invited_by != 0) return SERIAL_INPUT_USED_SERIAL;
+					user.invited_by = target.user_id;
+				}
+				else
+				{
+					if (!m_serials.TryGetValue(code, out serial)) return SERIAL_INPUT_INVALID_SERIAL;
+					if (serial.used_by.Contains(user.user_id)) return SERIAL_INPUT_USED_SERIAL;
+					serial.used_by.Add(user.user_id);
+					foreach (JsonData item in serial.items) gained.Add(GiveGift(user, item));
+				}
 				b["gift_table_array"] = Gifts(user.gifts);
 				b["gain_items"] = Gifts(gained);
-				break;
-			}
-
-			case "coop_info_receive.php":
-			{
-				CoopDungeon coop;
-				if (!m_coops.TryGetValue(Int(req, "coop_dungeon_id"), out coop)) return COOP_INFO_RECEIVE_ERROR_COOP_DUNGEON_ID_INVALID;
-				JsonData c = new JsonData();
-				c["id"] = coop.id;
-				c["master_dungeon_coop_id"] = coop.master_dungeon_coop_id;
-				c["owner_user_id"] = coop.owner_user_id;
-				c["seed"] = coop.seed;
-				c["state"] = coop.state;
-				c["end_date"] = coop.end_date;
-				b["coop_dungeon"] = c;
-				JsonData users = Arr();
-				foreach (KeyValuePair<int, int> u in coop.users)
-				{
-					JsonData j = new JsonData();
-					j["user_id"] = u.Key;
-					j["state"] = u.Value;
-					users.Add(j);
-				}
-				b["coop_dungeon_user_array"] = users;
-				b["coop_dungeon_unlock_array"] = Arr();
-				b["coop_dungeon_boss_damage_array"] = Arr();
-				break;
-			}
-
-			case "coop_invite_reply.php":
-			{
-				CoopInvite invite;
-				if (!m_coopInvites.TryGetValue(Int(req, "coop_dungeon_invite_id"), out invite)) return COOP_INVITE_REPLY_ERROR_COOP_INVITE_ID_INVALID;
-				if (invite.user_id != user.user_id) return COOP_INVITE_REPLY_ERROR_USER_INVALID;
-				m_coopInvites.Remove(invite.id);
-				CoopDungeon coop;
-				if (Str(req, "is_join") == "true" && m_coops.TryGetValue(invite.coop_dungeon_id, out coop)) coop.users[user.user_id] = 1;
 				break;
 			}
 
@@ -809,10 +726,10 @@ namespace WizServer
 
 	public static class Program
 	{
-		/// <summary>Server.exe [port]: serves until Enter is pressed.</summary>
+		/// <summary>Server.exe [port]: serves until Enter is pressed, on the host's default port 8080 unless told another.</summary>
 		public static void Main(string[] args)
 		{
-			int port = args.Length > 0 ? int.Parse(args[0]) : 0;
+			int port = args.Length > 0 ? int.Parse(args[0]) : 8080;
 			using (GameServer server = new GameServer(port))
 			{
 				server.Start();
