@@ -85,12 +85,16 @@ public class bsNetReqRankingList : bsNetReqBase
 	
 	//	サーバから受け取ったように見せる
 	public void RecvLocal() {
-		// Replaces the result with a new header and a BODY whose two lists are never assigned
-		// here. Callers must allow both lists to be null.
+		// Replaces the result with a success and a BODY whose two lists are empty: no ranking is
+		// kept on the device.
 		m_result			= bsNetUtil.CreateResultProtocol<RankingListResultProtocol>();
 		
 		m_result.header 	= new BaseResultProtocol.HEADER();
+		m_result.header.result	= BaseResultProtocol.RESULT_SUCCESS;
 		m_result.body		= new RankingListResultProtocol.BODY();
+		m_result.body.ranking_list_top_ranker	= new List<bsRankingListData>();
+		m_result.body.ranking_list_nearest_user	= new List<bsRankingListData>();
+		isFinished			= true;
 	}
 	
 	//	Top20 選択
