@@ -83,9 +83,10 @@ public class bsNetReqPurchaseVerify : bsNetReqBase
 		}
 	}
 	public void RecvLocal() {
-		// Local handling only sets result 1; body is not filled.
+		// Local handling sets result 1 and an empty body: no bridge transaction id is issued on the device.
 		BaseResultProtocol.HEADER header = m_result.header;
 		header.result = 1;
 		m_result.header = header;
+		m_result.body = new PurchaseVerifyResultProtocol.BODY();
 	}
 }
