@@ -125,9 +125,11 @@ public class OnlineTests : IDisposable
 	}
 
 	[Fact]
-	public void SerialCodeRefusedThenTaken()
+	public void SerialAndInviteCodesRefusedThenTakenOnce()
 	{
 		m_server.AddSerialCode("WIZ-SERIAL-1", 1, 2, 3, 4);
+		Login(null);
+		string invite = bsSingleton<LocalUserData>.Instance.User.invite_code;
 		Login(null);
 		int result = 0;
 		int gained = 0;
@@ -145,20 +147,42 @@ public class OnlineTests : IDisposable
 		Assert.Equal(cmnNetBase.RESULT.SUCCESS, good.Result);
 		Assert.Equal(1, gained);
 
-		Run(new cmnNetSerialInput(cb, "WIZ-SERIAL-1"));
+		// Another user's invite code, entered on the same page: taken once.
+		cmnNetSerialInput invited = Run(new cmnNetSerialInput(cb, invite));
+		Log("invite " + invite + " -> result " + result + " " + invited.Result);
+		Assert.Equal(cmnNetBase.RESULT.SUCCESS, invited.Result);
+
+		Run(new cmnNetSerialInput(cb, "WIZ-SERIAL-1")).ChangeDefaultScene();
 		Log("serial WIZ-SERIAL-1 again -> result " + result);
+		Assert.Equal((int)Table.eResponseCodeTable.SERIAL_INPUT_USED_SERIAL, result);
+		Run(new cmnNetSerialInput(cb, invite));
+		Log("invite " + invite + " again -> result " + result);
 		Assert.Equal((int)Table.eResponseCodeTable.SERIAL_INPUT_USED_SERIAL, result);
 	}
 
 	[Fact]
-	public void JewelPurchaseEndsUnpaid()
+	public void RankingListFinishesEmpty()
 	{
 		Login(null);
+		RankingListResultProtocol got = null;
+		cmnNetRankingList list = Run(new cmnNetRankingList(r => { got = r; return true; }, bsNetReqRankingList.RANK_TYPE_TOTAL));
+		Log("ranking -> " + list.Result + " top=" + got.body.ranking_list_top_ranker.Count + " nearest=" + got.body.ranking_list_nearest_user.Count);
+		Assert.Equal(cmnNetBase.RESULT.SUCCESS, list.Result);
+		Assert.Empty(got.body.ranking_list_top_ranker);
+		Assert.Empty(got.body.ranking_list_nearest_user);
+	}
+
+	[Theory]
+	[InlineData(false)]
+	[InlineData(true)]
+	public void JewelPurchaseEndsUnpaid(bool offline)
+	{
+		if (offline) { LoginTests.StartTitle(2, null); LoginTests.Login(); } else Login(null);
 		int jewelBefore = bsSingleton<gdUserData>.Instance.Common.Jewel;
 		bool deposited = false;
 		cmnNetPurchase buy = Run(new cmnNetPurchase(r => { deposited = true; return true; }, "jewel_100", false));
 		int jewelAfter = bsSingleton<gdUserData>.Instance.Common.Jewel;
-		Log("purchase jewel_100 -> store " + InAppPurchase.STORE_ERROR + " " + buy.Result + " deposited=" + deposited + " jewel " + jewelBefore + " -> " + jewelAfter);
+		Log((offline ? "offline " : "online ") + "purchase jewel_100 -> store " + InAppPurchase.STORE_ERROR + " " + buy.Result + " deposited=" + deposited + " jewel " + jewelBefore + " -> " + jewelAfter);
 		Assert.Equal(cmnNetBase.RESULT.ERROR, buy.Result);
 		Assert.False(deposited);
 		Assert.Equal(jewelBefore, jewelAfter);
