@@ -35,6 +35,16 @@ public class DataTable<T>
         }
     }
 
+    /// <summary>
+    /// A working copy for a local answer: a new list of copied records (the list constructor
+    /// shares the records), so that a refused answer leaves this table's records as they were.
+    /// </summary>
+    public List<T> CopyRecords()
+    {
+        System.Reflection.MethodInfo clone = typeof(object).GetMethod("MemberwiseClone", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+        return dataList.ConvertAll(r => (T)clone.Invoke(r, null));
+    }
+
     public void IncrementId()
     {
         LastId++;

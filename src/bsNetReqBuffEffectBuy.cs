@@ -108,6 +108,7 @@ public class bsNetReqBuffEffectBuy : bsNetReqBase
 		{
 			Debug.LogWarning("ERROR! Table.eResponseCodeTable.GIFT_RECEIVE_ERROR_CHARA_MAX_OVER");
 			m_result.header.result = Table.eResponseCodeTable.GIFT_RECEIVE_ERROR_CHARA_MAX_OVER;
+			return;
 		}
 
 		// ローカルのユーザー所持金データを更新.
@@ -169,8 +170,6 @@ public class bsNetReqBuffEffectBuy : bsNetReqBase
 			}
 		}
 
-		// This sets success, overwriting the error code set above, so the offline reply always
-		// reads as success.
 		m_result.header.result = 1;
 		m_result.body.chara_data_array = chara_data_array_insert;
 		m_result.body.user_param = bsSingleton<LocalUserData>.Instance.UserParam.Data;
@@ -198,6 +197,11 @@ public class bsNetReqBuffEffectBuy : bsNetReqBase
 		{
 			Debug.LogWarning("ERROR: jewel != price_now");
 			return Table.eResponseCodeTable.BUFF_EFFECT_BUY_ERROR_JEWEL_INVALID;
+		}
+		// 所持金が足りない時もエラー (RemoveGold は足りなければ何も引かない).
+		if (tempUserParamTable.Data.gold_wallet < price)
+		{
+			return Table.eResponseCodeTable.JEWEL_PAYMENT_ERROR_JEWEL_SHORTAGE;
 		}
 
 		int local_chara_count_cur = bsSingleton<LocalUserData>.Instance.Chara.GetCharaCount();
@@ -230,8 +234,6 @@ public class bsNetReqBuffEffectBuy : bsNetReqBase
 			}
 		}
 
-		// Gems are removed only on success; nothing here guards against a balance going below
-		// zero.
 		tempUserParamTable.RemoveGold (jewel);
 
 		return Table.eResponseCodeTable.OK;

@@ -99,7 +99,7 @@ public class bsNetReqDungeonPointRecover : bsNetReqBase
 		m_result.body = new DungeonPointRecoverResultProtocol.BODY();
 
 		// ダンジョンデータ取得.
-		UserDungeonTable userDungeon = new UserDungeonTable(LocalUserData.Instance.UserDungeon.Data);
+		UserDungeonTable userDungeon = new UserDungeonTable(LocalUserData.Instance.UserDungeon.CopyRecords());
 
 		// ゴールド補充一覧取得.
 		List<Table.MvTable_GoodsReliefTable.Param> goodsRelief = bsSingleton<gdTableHolder>.Instance.GoodsRelief.GetList();

@@ -143,8 +143,8 @@ public class bsNetReqItemCloakroom : bsNetReqBase
 		m_result = bsNetUtil.CreateResultProtocol<ItemCloakroomResultProtocol>();
 		m_result.header = new BaseResultProtocol.HEADER();
 		m_result.body = new ItemCloakroomResultProtocol.BODY();
-		tempItemTable = new ItemTable(bsSingleton<LocalUserData>.Instance.Item.List);
-		tempCharaEquipTable = new CharaEquipTable(bsSingleton<LocalUserData>.Instance.CharaEquip.List);
+		tempItemTable = new ItemTable(bsSingleton<LocalUserData>.Instance.Item.CopyRecords());
+		tempCharaEquipTable = new CharaEquipTable(bsSingleton<LocalUserData>.Instance.CharaEquip.CopyRecords());
 		tempUserMaxTable = new UserMaxTable(bsSingleton<LocalUserData>.Instance.UserMax.List);
 		item_table_array_update = new System.Collections.Generic.List<UserDataTbResultProtocol.USER_DATA_RECORD_item>();
 		chara_equip_table_array_update = new System.Collections.Generic.List<UserDataTbResultProtocol.USER_DATA_RECORD_chara_equip>();

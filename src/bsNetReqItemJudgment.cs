@@ -220,10 +220,10 @@ public class bsNetReqItemJudgment : bsNetReqBase
     /// </summary>
     private bool CreateData()
     {
-        tempItemTable = new ItemTable(bsSingleton<LocalUserData>.Instance.Item.List);
-        tempCharaTable = new CharaTable(bsSingleton<LocalUserData>.Instance.Chara.List);
-        tempCharaEquipTable = new CharaEquipTable(bsSingleton<LocalUserData>.Instance.CharaEquip.List);
-        tempUserParamTable = new UserParamTable(bsSingleton<LocalUserData>.Instance.UserParam.Data);
+        tempItemTable = new ItemTable(bsSingleton<LocalUserData>.Instance.Item.CopyRecords());
+        tempCharaTable = new CharaTable(bsSingleton<LocalUserData>.Instance.Chara.CopyRecords());
+        tempCharaEquipTable = new CharaEquipTable(bsSingleton<LocalUserData>.Instance.CharaEquip.CopyRecords());
+        tempUserParamTable = new UserParamTable(bsSingleton<LocalUserData>.Instance.UserParam.CopyRecords());
 
         res_item_id_success_array = new List<long>();
         res_chara_equip_id_success_array = new List<long>();

@@ -198,12 +198,12 @@ public class bsNetReqStrengthenPromotion : bsNetReqBase {
         gold_total_client           = m_requestData.gold_total;
 
         //LocalUserDataのコピー
-        tempUserParamTable          = new UserParamTable(LocalUserData.Instance.UserParam.Data);
+        tempUserParamTable          = new UserParamTable(LocalUserData.Instance.UserParam.CopyRecords());
         // The copies must be taken before any check that edits them, so a failed request leaves no
         // trace.
-        tempPartyMemberTable        = new PartyMemberTable(LocalUserData.Instance.PartyMember.List);
-        tempAchievementFlagTable    = new AchievementFlagTable(LocalUserData.Instance.AchievementFlag.List);
-        tempAchieveTypeCounterTable = new AchieveTypeCounterTable(LocalUserData.Instance.AchieveTypeCounter.List);
+        tempPartyMemberTable        = new PartyMemberTable(LocalUserData.Instance.PartyMember.CopyRecords());
+        tempAchievementFlagTable    = new AchievementFlagTable(LocalUserData.Instance.AchievementFlag.CopyRecords());
+        tempAchieveTypeCounterTable = new AchieveTypeCounterTable(LocalUserData.Instance.AchieveTypeCounter.CopyRecords());
 
         //----------------------------------------
         // ベースキャラを取得する。

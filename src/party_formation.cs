@@ -135,7 +135,7 @@ public class bsNetReqPartyFormation : bsNetReqBase
 		
 		DungeonTable			dungeon_table		= new DungeonTable( bsSingleton<LocalUserData>.Instance.Dungeon.List );
 		DungeonCharaTable		dungeon_chara_table = new DungeonCharaTable( bsSingleton<LocalUserData>.Instance.DungeonChara.List );
-		PartyMemberTable 		party_member_table	= new PartyMemberTable( bsSingleton<LocalUserData>.Instance.PartyMember.List );
+		PartyMemberTable 		party_member_table	= new PartyMemberTable( bsSingleton<LocalUserData>.Instance.PartyMember.CopyRecords() );
 		PartyTable 				party_table			= new PartyTable( bsSingleton<LocalUserData>.Instance.Party.List );
 		CharaTable				chara_table			= new CharaTable( bsSingleton<LocalUserData>.Instance.Chara.List );
 
@@ -351,6 +351,8 @@ public class bsNetReqPartyFormation : bsNetReqBase
 			}
 		}		
 
+		// 全チェックを通ったら保存データへ
+		bsSingleton<LocalUserData>.Instance.PartyMember = new PartyMemberTable( party_member_table.List );
 		// val stays 0; only result carries the outcome.
 		m_result.header.result	= 1;
 		m_result.body.val		= val;
