@@ -65,9 +65,9 @@ public static class bsProtocolExtensions
 		{
 			return Table.eResponseCodeTable_BehaviorType.DISP_ERROR_MSG;
 		}
-		// 未登録は呼び出し側が個別に処理する
-		if (code == Table.eResponseCodeTable.BRIDGE_LOGIN_UNREGISTERED
-			|| code == Table.eResponseCodeTable.BRIDGE_LOGIN_WIZ_UNREGISTERED)
+		// 各リクエストの応答コード(共通コードの後ろ)は受け取った側が個別に処理する:
+		// 画面は自分のメッセージを出して続け、ログインとマスター取得はタイトルへ (ErrorHandlingUnique)
+		if (code >= Table.eResponseCodeTable.LOGIN_ERROR_TERMINAL_ID_DUPLICATE && code < Table.eResponseCodeTable.MAX)
 		{
 			return Table.eResponseCodeTable_BehaviorType.INDIVIDUAL;
 		}

@@ -118,6 +118,12 @@ public class cmnNetBase
 		{
 			Result = next;
 		}
+		// 画面が続けるなら、送って断られたリクエストをキューから捨てて次を送れるようにする
+		bsNetClient client = bsSingleton<bsNetworkManager>.Instance.NetClient;
+		if ((Result == RESULT.ERROR || Result == RESULT.FAIL) && client != null && client.State == bsNetClient.STATE.ERROR)
+		{
+			client.ResetState();
+		}
 	}
 
 	/// <summary>

@@ -22,7 +22,7 @@ public class LoginTests
 	}
 
 	/// <summary>The title scene with a server choice (2 offline, 0 online), as titleMain reads it.</summary>
-	static void StartTitle(int serverId, string serverUrl)
+	internal static void StartTitle(int serverId, string serverUrl)
 	{
 		Environment.SetEnvironmentVariable("WIZ_SERVER", serverUrl);
 		Boot.Start(bsSCENEID.TITLE, 10);
@@ -31,7 +31,7 @@ public class LoginTests
 	}
 
 	/// <summary>What titleMain.RoutineLogin does up to the end of cmnNetEasyLogin (the title panels are not built headless).</summary>
-	static cmnNetEasyLogin Login()
+	internal static cmnNetEasyLogin Login()
 	{
 		bs.Instance.LoadLocalUserData();
 		cmnNetEasyLogin login = new cmnNetEasyLogin(null, true, false);

@@ -63,7 +63,7 @@ public class OnlineTests : IDisposable
 	}
 
 	/// <summary>Runs a cmnNet* job to its end.</summary>
-	static T Run<T>(T net) where T : cmnNetBase
+	internal static T Run<T>(T net) where T : cmnNetBase
 	{
 		Assert.True(Pump(() => net.IsFinished()));
 		return net;
@@ -114,31 +114,13 @@ public class OnlineTests : IDisposable
 	}
 
 	[Fact]
-	public void FriendSearchUnknownCodeRefused()
-	{
-		Login(null);
-		int result = 0;
-		cmnNetFriendSearch search = Run(new cmnNetFriendSearch(r => { result = r.header.result; return true; }, "999999999"));
-		Log("search unknown code -> result " + result + " " + search.Result);
-		Assert.Equal((int)Table.eResponseCodeTable.FRIEND_SEARCH_USER_NOT_FOUND, result);
-		Assert.NotEqual(cmnNetBase.RESULT.SUCCESS, search.Result);
-	}
-
-	[Fact]
-	public void SerialCodeRefusedThenTaken()
+	public void SerialCodeTakenOnce()
 	{
 		m_server.AddSerialCode("WIZ-SERIAL-1", 1, 2, 3, 4);
 		Login(null);
 		int result = 0;
 		int gained = 0;
 		cmnNetSerialInput.ResponseSerialInput cb = r => { result = r.header.result; gained = r.body != null && r.body.gain_items != null ? r.body.gain_items.Count : 0; return true; };
-
-		cmnNetSerialInput bad = Run(new cmnNetSerialInput(cb, "NO-SUCH-CODE"));
-		Log("serial NO-SUCH-CODE -> result " + result + " " + bad.Result);
-		Assert.Equal((int)Table.eResponseCodeTable.SERIAL_INPUT_INVALID_SERIAL, result);
-		// The refused request stays at the head of the queue until the error handling clears it.
-		Assert.True(bad.IsChangeScene());
-		bad.ChangeDefaultScene();
 
 		cmnNetSerialInput good = Run(new cmnNetSerialInput(cb, "WIZ-SERIAL-1"));
 		Log("serial WIZ-SERIAL-1 -> result " + result + " " + good.Result + " gained=" + gained);

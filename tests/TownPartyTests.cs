@@ -48,7 +48,7 @@ public class TownPartyTests
 	}
 
 	/// <summary>Buys dice (jewels given first) and draws, as the scout screen does; returns the new chara ids.</summary>
-	private System.Collections.Generic.List<long> Draw(int draws)
+	internal static System.Collections.Generic.List<long> Draw(int draws)
 	{
 		Local.UserParam.AddJewel(50 * draws);
 		var buy = new bsNetReqDiceBuy.RequestData { dice_data_array = new System.Collections.Generic.List<bsNetReqDiceBuy.DiceData> { new bsNetReqDiceBuy.DiceData { master_dice_id = 2, count = draws } }, jewel_total = 50 * draws };

@@ -21,7 +21,7 @@ public class TownShopTests
 	}
 
 	/// <summary>Boots to the title, logs in offline (server 2) as the title's login routine does.</summary>
-	void LoginOffline()
+	static void LoginOffline()
 	{
 		Boot.Start(bsSCENEID.TITLE, 10);
 		PlayerPrefs.SetInt("ServerId_Key", 2);
@@ -29,11 +29,11 @@ public class TownShopTests
 		bs.Instance.LoadLocalUserData();
 		cmnNetEasyLogin login = new cmnNetEasyLogin(null, true, false);
 		Wait(login);
-		Log("login: " + login.Result);
+		Console.WriteLine("login: " + login.Result);
 		Assert.Equal(cmnNetBase.RESULT.SUCCESS, login.Result);
 	}
 
-	static void Wait(cmnNetBase net)
+	internal static void Wait(cmnNetBase net)
 	{
 		for (int i = 0; i < 300 && !net.IsFinished(); i++)
 		{
@@ -42,12 +42,12 @@ public class TownShopTests
 	}
 
 	/// <summary>Logs in offline and moves to the town, where the shop screens run.</summary>
-	void ToCity()
+	internal static void ToCity()
 	{
 		LoginOffline();
 		bsSingleton<bsSceneManager>.Instance.Request(bsSCENEID.CITY);
 		Boot.Frames(20);
-		Log("scene: " + bsSingleton<bsSceneManager>.Instance.Current);
+		Console.WriteLine("scene: " + bsSingleton<bsSceneManager>.Instance.Current);
 	}
 
 	static LocalUserData Local { get { return bsSingleton<LocalUserData>.Instance; } }
@@ -65,7 +65,7 @@ public class TownShopTests
 	}
 
 	/// <summary>The purchase as the shop's buy runner builds it: one shop row, a count, the bag.</summary>
-	static bsNetReqItemBuy.RequestData BuyRequest(int shopRow, int count)
+	internal static bsNetReqItemBuy.RequestData BuyRequest(int shopRow, int count)
 	{
 		var row = MvItemUtil.CityItemUtil.GetBuyItem(shopRow, DateTime.Now);
 		var req = new bsNetReqItemBuy.RequestData();
