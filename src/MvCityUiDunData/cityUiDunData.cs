@@ -12,8 +12,8 @@ namespace MvCityUiDunData
 		private const string LEVEL_MARK = "★";
 
 		/// <summary>
-		/// Fills cate with category index and every valid dungeon of it that the user level shows
-		/// (m_dispCondition). Returns false, with cate null, for a missing or invalid category row.
+		/// Fills cate with category index and every valid dungeon of it whose m_dispCondition dungeon
+		/// is cleared. Returns false, with cate null, for a missing or invalid category row.
 		/// </summary>
 		public static bool GetDunCateData(int index, int userLevel, out DunCateObj cate)
 		{
@@ -54,7 +54,9 @@ namespace MvCityUiDunData
 				{
 					continue;
 				}
-				if (userLevel < d.m_dispCondition)
+				// A dungeon named in m_dispCondition must be cleared first, as the dungeon insert checks.
+				if (d.m_dispCondition != bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstDungeonTable_a().NULL
+					&& !(d.m_dispCondition < progress.Count && progress[d.m_dispCondition].m_clear))
 				{
 					continue;
 				}
