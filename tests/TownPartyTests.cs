@@ -15,7 +15,7 @@ public class TownPartyTests
 	private static LocalUserData Local { get { return bsSingleton<LocalUserData>.Instance; } }
 
 	/// <summary>Boots to the title, logs in offline as the login does (new user, chara data, user data).</summary>
-	private void Login()
+	internal static void Login()
 	{
 		Boot.Start(bsSCENEID.TITLE, 10);
 		bsSingleton<bsNetworkManager>.Instance.IsOfflineMode = true;

@@ -33,7 +33,7 @@ public class TownShopTests
 		Assert.Equal(cmnNetBase.RESULT.SUCCESS, login.Result);
 	}
 
-	static void Wait(cmnNetBase net)
+	internal static void Wait(cmnNetBase net)
 	{
 		for (int i = 0; i < 300 && !net.IsFinished(); i++)
 		{
@@ -65,7 +65,7 @@ public class TownShopTests
 	}
 
 	/// <summary>The purchase as the shop's buy runner builds it: one shop row, a count, the bag.</summary>
-	static bsNetReqItemBuy.RequestData BuyRequest(int shopRow, int count)
+	internal static bsNetReqItemBuy.RequestData BuyRequest(int shopRow, int count)
 	{
 		var row = MvItemUtil.CityItemUtil.GetBuyItem(shopRow, DateTime.Now);
 		var req = new bsNetReqItemBuy.RequestData();
