@@ -129,6 +129,8 @@ public class bsNetReqBridgeLogin : bsNetReqBase
 		m_result.header.result = 1;
 		m_result.body.is_session_enable = true;
 		m_result.body.user = user;
+
+		bsSingleton<LocalUserData>.Instance.SyncUser (user: m_result.body.user);
 	}
 	
 	private System.Action<BridgeLoginResultProtocol>	m_callback = null;

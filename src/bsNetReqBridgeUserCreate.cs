@@ -128,6 +128,8 @@ public class bsNetReqBridgeUserCreate : bsNetReqBase
 		
 		m_result.header.result = 1;
 		m_result.body.user = user;
+
+		bsSingleton<LocalUserData>.Instance.SyncUser (user: m_result.body.user);
 	}
 
 	private System.Action<BridgeUserCreateResultProtocol>		m_callback = null;

@@ -22,7 +22,7 @@ public class LoginTests
 	}
 
 	/// <summary>The title scene with a server choice (2 offline, 0 online), as titleMain reads it.</summary>
-	static void StartTitle(int serverId, string serverUrl)
+	internal static void StartTitle(int serverId, string serverUrl)
 	{
 		Environment.SetEnvironmentVariable("WIZ_SERVER", serverUrl);
 		Boot.Start(bsSCENEID.TITLE, 10);
@@ -31,7 +31,7 @@ public class LoginTests
 	}
 
 	/// <summary>What titleMain.RoutineLogin does up to the end of cmnNetEasyLogin (the title panels are not built headless).</summary>
-	static cmnNetEasyLogin Login()
+	internal static cmnNetEasyLogin Login()
 	{
 		bs.Instance.LoadLocalUserData();
 		cmnNetEasyLogin login = new cmnNetEasyLogin(null, true, false);
@@ -46,7 +46,7 @@ public class LoginTests
 	}
 
 	/// <summary>The title's own switcher, as RoutineLogin runs it after a successful log-in.</summary>
-	static void Switch()
+	internal static void Switch()
 	{
 		titleMain title = Boot.Find<titleMain>("/_exe");
 		title.StartCoroutine(title.GetComponent<cmnUILoginSwitcher>().Switch());
@@ -137,6 +137,8 @@ public class LoginTests
 		Assert.NotSame(before, after);
 		Assert.True(after.IsUserDataCreated);
 		Assert.Equal(LocalUserData.INIT_GOLD - 200, after.UserParam.Data.gold_wallet);
+		// the log-in's default name, kept from the first log-in (bsNetReqBridgeLogin.RecvLocal hands the user on)
+		Assert.Equal("Adventurer", after.User.user_name);
 		Assert.Equal(before.User.user_name, after.User.user_name);
 		Assert.Equal(before.Party.Count, after.Party.Count);
 	}
