@@ -17,6 +17,8 @@ public static class Boot
 {
 	public static string DataPath { get; private set; }
 
+	static GameObject s_loading;
+
 	public static void Start(bsSCENEID scene = bsSCENEID.COPYRIGHT, int frames = 10)
 	{
 		PlayerLoop.Reset();
@@ -37,6 +39,9 @@ public static class Boot
 		DataPath = Path.Combine(Path.GetTempPath(), "wiz-test-" + Guid.NewGuid().ToString("N"));
 		Directory.CreateDirectory(DataPath);
 		Scenes.Setup(DataPath);
+		// the net guide's loading icon (cmnUILoading: the figure_loading prefab and its spinning child), kept loaded
+		s_loading = Resources.Load<GameObject>("Prefab/figure_loading");
+		DungeonSceneTests.Path(s_loading, "net_txt_ic");
 		PlayerLoop.LoadFirstScene(scene.ToLabel());
 		Frames(frames);
 	}

@@ -48,7 +48,7 @@ public class DungeonSceneEndTests
 	};
 
 	// The scene's panels under /_gui2D/_cam2D: the common OK dialog (cmnUIDialogCtrl, cmnUIDialog).
-	static readonly string[] ResultPanels = {
+	internal static readonly string[] ResultPanels = {
 		"dialog/dialog/dialog_a/menu_win00:UISprite", "dialog/dialog/bk", "dialog/dialog/dialog_b:TweenScale",
 		"dialog/dialog/dialog_b/dialog_win/win:UISprite", "dialog/dialog/dialog_b/dialog_win/win_bg:UISprite",
 		"dialog/dialog/dialog_b/Label_dialog:UILabel", "dialog/dialog/dialog_b/btn_close:UIEventTrigger,UIButton",
