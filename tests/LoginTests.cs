@@ -46,7 +46,7 @@ public class LoginTests
 	}
 
 	/// <summary>The title's own switcher, as RoutineLogin runs it after a successful log-in.</summary>
-	static void Switch()
+	internal static void Switch()
 	{
 		titleMain title = Boot.Find<titleMain>("/_exe");
 		title.StartCoroutine(title.GetComponent<cmnUILoginSwitcher>().Switch());
@@ -137,6 +137,8 @@ public class LoginTests
 		Assert.NotSame(before, after);
 		Assert.True(after.IsUserDataCreated);
 		Assert.Equal(LocalUserData.INIT_GOLD - 200, after.UserParam.Data.gold_wallet);
+		// the log-in's default name, kept from the first log-in (bsNetReqBridgeLogin.RecvLocal hands the user on)
+		Assert.Equal("Adventurer", after.User.user_name);
 		Assert.Equal(before.User.user_name, after.User.user_name);
 		Assert.Equal(before.Party.Count, after.Party.Count);
 	}
