@@ -94,7 +94,6 @@ public static class Scenes
 		{
 		case bsSCENEID.COPYRIGHT: return new[] { "copyrightMain" };
 		case bsSCENEID.TITLE: return new[] { "titleMain" };
-		case bsSCENEID.DOWNLOAD: return new[] { "downloadMain" };
 		case bsSCENEID.TUTORIAL: return new[] { "tutorialMain" };
 		case bsSCENEID.CITY: return new[] { "cityMain" };
 		case bsSCENEID.DUNGEON: return new[] { "dunUIMain", "dunTurnUpdaterDialog", "dungeon" };

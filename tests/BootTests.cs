@@ -110,7 +110,6 @@ public class BootTests
 	// Each scene the host can start runs its frames; a missing panel is only logged.
 	[Theory]
 	[InlineData(bsSCENEID.TITLE, "title")]
-	[InlineData(bsSCENEID.DOWNLOAD, "title")]
 	[InlineData(bsSCENEID.TUTORIAL, "tutorial")]
 	[InlineData(bsSCENEID.CITY, "city")]
 	[InlineData(bsSCENEID.DUNGEON, "dungeon")]
