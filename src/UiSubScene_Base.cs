@@ -261,9 +261,6 @@ public abstract class UiSubScene_Base : MonoBehaviour
         
     }
 
-    protected void DestroyGameObject(GameObject targetGo){
-        GameObject.Destroy(targetGo);
-    }
     protected void DestroyGameObject_support6739(GameObject targetGo){
         Debug.Log("DestroyGameObject_support6739");
         // Each name is removed only when found under the target; missing ones are skipped quietly.

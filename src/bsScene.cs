@@ -6,15 +6,6 @@ using System.Collections;
 /// </summary>
 public class bsScene : MonoBehaviour
 {
-	/// <summary>
-	/// Scene roles: PREPARE is the scene where a dungeon is prepared (the town); dunLoader
-	/// re-applies the dungeon data when coming from it.
-	/// </summary>
-	public static class ENUM
-	{
-		public const bsSCENEID PREPARE = bsSCENEID.CITY;
-	}
-
 	private GameObject exe;
 	private bsSceneLoader loader; 
 

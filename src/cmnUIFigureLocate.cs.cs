@@ -14,8 +14,6 @@ public class cmnUIFigureLocate : MonoBehaviour {
 
 	// スロット数
 	public const int SLOT_NUM = 6;
-	// 一覧に並べる数 (スロット数)
-	public const int max_list_size = SLOT_NUM;
 
 	/// Callback
 	public delegate void Callback();
