@@ -29,8 +29,8 @@ public static class Program
 
 /// <summary>
 /// The scene roots per bs.cs: _sys (bs, bsApplication, bsUrlScheme), _gui2D with _fade and _cam2D,
-/// _scn (bsScene) and _exe (the scene's main component). Main components are looked up by name in
-/// Assembly-CSharp, so one whose file does not build yet is only logged.
+/// _scn (bsScene) and _exe (the scene's main component). Components are looked up by name in
+/// Assembly-CSharp, then in the plug-ins and the engine.
 /// </summary>
 public static class Scenes
 {

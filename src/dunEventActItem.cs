@@ -145,7 +145,7 @@ public sealed class dunEventActItem : dunEventAct
 			// there, and Point follows the last grid reached.
 			foreach (GridSimu grid_ in ary)
 			{
-				// 地面
+				// 壁
 				if (grid_.Grid.GetType() == GRID_TYPE.WALL)
 				{
 					// 自由落下かどうか、落下してたら置く

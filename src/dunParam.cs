@@ -65,8 +65,7 @@ public sealed class dunParam{
 	[SerializeField] private bool m_isSpellDebug;
 	[SerializeField] private bool m_isTrapForceFail;
 	/// <summary>
-	/// The damage factors default to 0 like any unset float, so a scene that never sets them gets
-	/// 0.
+	/// The damage factors default to 1, so a scene that never sets them deals damage unscaled.
 	/// </summary>
 	[SerializeField] private float m_playerDamageFac = 1.0f;
 	[SerializeField] private float m_monsterDamageFac = 1.0f;
