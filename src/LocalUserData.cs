@@ -19,7 +19,7 @@ public class LocalUserData : bsSingleton<LocalUserData>
 	public const int INIT_LEVEL = 1;
 	public const int INIT_ITEM_BAGGAGE_MAX = 30;
 	public const int INIT_ITEM_CLOAKROOM_MAX = 50;
-	public const int INIT_PARTY_MAX = 1;
+	public const int INIT_PARTY_MAX = 3;
 	public const int INIT_CHARA_MAX = 30;
 	public const int INIT_FRIEND_MAX = 30;
 	public const int INIT_DUN_POINT_MAX = 5;

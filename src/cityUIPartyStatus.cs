@@ -348,6 +348,7 @@ public class cityUIPartyStatus : MonoBehaviour
 	void CallbackRemove()
 	{
 		this.DeleteMember(_chara);
+		this.SaveParty();
 		cityUIPartyEdit.GetInstance().SetVisible(true, bsSingleton<gdUserData>.Instance.Party.ActivePartyIndex);
 		cmnInitFaces.GetInstance().UpdatePartyInfo(null);
 
@@ -380,6 +381,7 @@ public class cityUIPartyStatus : MonoBehaviour
 			break;
 		}
 
+		this.SaveParty();
 		cityUIPartyFigureSelect.GetInstance().Invisible();
 		cityUIPartyEdit.GetInstance().SetVisible(true, bsSingleton<gdUserData>.Instance.Party.ActivePartyIndex);
 		cmnInitFaces.GetInstance().UpdatePartyInfo(null);
@@ -419,6 +421,21 @@ public class cityUIPartyStatus : MonoBehaviour
                 this.SetCamera(true);
             });
 		}
+	}
+
+	/// <summary>
+	/// Sends the edited parties, so the saved members (which a dungeon entry reads) are the formed
+	/// ones. The callback gets the finished task and leaves for the title when the result asks.
+	/// </summary>
+	void SaveParty()
+	{
+		new cmnNetPartyFormation((result, net) => {
+			if (net.IsChangeScene())
+			{
+				net.ChangeDefaultScene();
+			}
+			return true;
+		});
 	}
 
 	/// <summary>
