@@ -561,10 +561,10 @@ public class cityUIPartyStatus : MonoBehaviour
 		}
 		else
 		{
-			// Experience adds one coin per started 100 points, rounded up. For example, exp 250
-			// plus aexp 30 adds Ceil(2.8), which is 3, to the rarity price.
+			// Experience adds one coin per 100 points, rounded as the sale request rounds it
+			// (CharaUtil.CalcSellPrice). For example, exp 250 adds 2 to the rarity price.
 			sell = bsSingleton<gdTableHolder>.Instance.Rarity.Item(info.figure.rarity).m_sellPrice + 
-				(int)Mathf.Ceil((info.potential.exp + info.potential.aexp) / 100.0f);
+				Mathf.RoundToInt(info.potential.exp / 100.0f);
 
 			foreach (gdEquipInfo equip in info.equip.info)
 			{

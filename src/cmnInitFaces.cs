@@ -569,10 +569,9 @@ public class cmnInitFaces : MonoBehaviour
 		if( Table.eRaceTable.RARITYUP == chara.figure.race || Table.eRaceTable.EXP == chara.figure.race || Table.eRaceTable.AGE == chara.figure.race) {
 			sell = bsSingleton<gdTableHolder>.Instance.Rarity.Item(chara.figure.rarity).m_sellPrice;
 		} else {
-		// Sell price is the rarity base price plus one per started 1000 of exp+aexp, rounded up.
-		// For example, exp 2500 with aexp 0 adds ceil(2.5) = 3. Equipped weapons and shields then
-		// add their own prices.
-		sell = bsSingleton<gdTableHolder>.Instance.Rarity.Item(chara.figure.rarity).m_sellPrice + (int)Mathf.Ceil( (chara.potential.exp + chara.potential.aexp)*1.0f/1000.0f );
+		// Sell price is the rarity base price plus one per 100 exp, rounded as the sale request
+		// rounds it (CharaUtil.CalcSellPrice). Equipped weapons and shields then add their own prices.
+		sell = bsSingleton<gdTableHolder>.Instance.Rarity.Item(chara.figure.rarity).m_sellPrice + Mathf.RoundToInt( chara.potential.exp / 100.0f );
 		foreach( gdEquipInfo ei in chara.equip.info )
 		{
 			// A negative dbId marks an empty equip slot, so it adds nothing to the price and
