@@ -16,7 +16,7 @@ public class DungeonSceneTests
 
 	// The panel objects the dungeon scene's UI finds (dunUIMain.Awake and the components it adds),
 	// relative to /_gui2D/_cam2D, with the NGUI components the code reads there ("path:Comp,Comp").
-	static readonly string[] Panels = {
+	internal static readonly string[] Panels = {
 		"dungeon/log_win/log/Label_log:UILabel",
 		// gold, jewels, stamina, arrows, coffins (dunUIInfoStatus) and the buff slots beside them
 		"dungeon/status_dun/Label_g_num:UILabel", "dungeon/status_dun/Label_wj_num:UILabel", "dungeon/status_dun/Label_st_num:UILabel",
@@ -139,6 +139,26 @@ public class DungeonSceneTests
 		states.Add(st);
 	}
 
+	// The six party slots of a face panel (cmnInitFaces.InitParty) at pt_win under the camera.
+	internal static void FaceSlots(GameObject cam, string pt_win)
+	{
+		for (int i = 0; i < 6; i++)
+		{
+			string slot = pt_win + "/pt_ic0" + i + "/";
+			foreach (string p in new[] { "face_ic0" + i + ":UITexture,UIEventTrigger", "pt_hp_gauge0" + i + ":UISlider",
+				"pt_hp_gauge0" + i + "/Label_hp0" + i + ":UILabel", "pt_hp_gauge0" + i + "/hp_frame0" + i + ":UISprite",
+				"pt_hp_gauge0" + i + "/hp_gauge_base0" + i + ":UISlider,UISprite", "state_ic0" + i + ":UISprite", "pt_ic_bg:UISprite",
+				"job_ic0" + i + ":UISprite", "pt_ic_frame:UISprite", "juwel_ic0" + i + ":UISprite",
+				"status_ailment_ash:UILabel", "status_ailment_ash/gauge_bg_bk:UISprite", "status_ailment_ash/bg_bk:UISprite",
+				"status_ailment_dead:UILabel", "status_ailment_dead/gauge_bg_bk:UISprite", "status_ailment_dead/bg_bk:UISprite",
+				"status_ailment_stoned:UILabel", "status_ailment_stoned/gauge_bg_bk:UISprite", "status_ailment_stoned/bg_bk:UISprite" })
+			{
+				Path(cam, slot + p);
+			}
+			Path(cam, pt_win + "/num_0" + (i + 1) + ":UISprite");
+		}
+	}
+
 	/// <summary>From now on, every DUNGEON scene the host builds gets its panels: a second /_gui2D/_cam2D
 	/// root built before the scene's own roots wake (GameObject.Find looks through every root of that name).</summary>
 	internal static void WithDungeonPanels()
@@ -153,22 +173,7 @@ public class DungeonSceneTests
 			Path(gui, bs.fade + ":UITexture,TweenAlpha");
 			GameObject cam = Path(gui, bs.cam2D);
 			foreach (string p in Panels) { Path(cam, p); }
-			// the six party slots of the face panel (cmnInitFaces.InitParty)
-			for (int i = 0; i < 6; i++)
-			{
-				string slot = "dungeon_menu/pt_win/pt_ic0" + i + "/";
-				foreach (string p in new[] { "face_ic0" + i + ":UITexture,UIEventTrigger", "pt_hp_gauge0" + i + ":UISlider",
-					"pt_hp_gauge0" + i + "/Label_hp0" + i + ":UILabel", "pt_hp_gauge0" + i + "/hp_frame0" + i + ":UISprite",
-					"pt_hp_gauge0" + i + "/hp_gauge_base0" + i + ":UISlider,UISprite", "state_ic0" + i + ":UISprite", "pt_ic_bg:UISprite",
-					"job_ic0" + i + ":UISprite", "pt_ic_frame:UISprite", "juwel_ic0" + i + ":UISprite",
-					"status_ailment_ash:UILabel", "status_ailment_ash/gauge_bg_bk:UISprite", "status_ailment_ash/bg_bk:UISprite",
-					"status_ailment_dead:UILabel", "status_ailment_dead/gauge_bg_bk:UISprite", "status_ailment_dead/bg_bk:UISprite",
-					"status_ailment_stoned:UILabel", "status_ailment_stoned/gauge_bg_bk:UISprite", "status_ailment_stoned/bg_bk:UISprite" })
-				{
-					Path(cam, slot + p);
-				}
-				Path(cam, "dungeon_menu/pt_win/num_0" + (i + 1) + ":UISprite");
-			}
+			FaceSlots(cam, "dungeon_menu/pt_win");
 			Path(cam, "minimap_camera:Camera,dunMinimapCamera");
 			host(level);
 			GameObject map = Resources.Load<GameObject>("Scene/minimap");
@@ -342,10 +347,10 @@ public class DungeonSceneTests
 	}
 
 	// Presses a button of the open dungeon dialog (btn_dialog_l/r/c) as NGUI does on a click.
-	internal static void Press(string button)
+	internal static void Press(string button, string dialog = "dungeon_menu/dun_dialog")
 	{
 		for (int i = 0; i < 100 && cmnUIDialog.GetInstance().GetResult() != cmnUIDialog.eRESULT.NULL; i++) { Boot.Frames(1); }
-		GameObject btn = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/dun_dialog/dialog_b/" + button);
+		GameObject btn = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/" + dialog + "/dialog_b/" + button);
 		Assert.True(btn.activeInHierarchy, "dialog not open");
 		btn.GetComponent<UIEventTrigger>().OnClick();
 		Boot.Frames(10);

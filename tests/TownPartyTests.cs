@@ -84,6 +84,37 @@ public class TownPartyTests
 	}
 
 	[Fact]
+	public void TutorialDrawBringsTheFirstChara()
+	{
+		Login();
+		Assert.False(bsSingleton<gdUserData>.Instance.Common.TutorialInfo.IsEnable(Table.eTutorialTable.DESC_SCOUT));
+		// the scout screen's request while DESC_SCOUT is pending (cityUIScoutTop.RoutineGacha): the tutorial row, the good die
+		var req = new bsNetReqCharaGacha.RequestData { master_gacha_id = Table.eGachaTable.TUTORIAL, master_dice_id = Table.eDiceTable.RECRUITING_GOOD };
+		m_out.WriteLine("new user: dice=" + Local.Dice.List.Sum(d => d.count) + " charas=" + Local.Chara.List.Count);
+		Assert.Equal(1, Run<CharaGachaResultProtocol>(cb => new cmnNetCharaGacha(r => cb(r), req)));
+		var c = Local.Chara.List.Single();
+		m_out.WriteLine("tutorial draw: dice " + string.Join(",", cmnNetCharaGacha._dice_result_array) + " -> " + Chara(c) + " rarity=" + c.rarity);
+		Assert.Equal(cmnNetCharaGacha._chara_id.Single(), c.id);
+
+		int code = Run<CharaGachaResultProtocol>(cb => new cmnNetCharaGacha(r => cb(r), req));
+		m_out.WriteLine("second tutorial draw: result=" + code + " charas=" + Local.Chara.List.Count);
+		Assert.Equal(R.CHARA_GACHA_ERROR_TUTORIAL_FLAG, code);
+	}
+
+	[Fact]
+	public void DrawGivesAPriest()
+	{
+		Login();
+		long id = -1;
+		for (int i = 0; i < 20 && (id < 0 || Local.Chara.GetById(id).job != Table.eJobTable.PRIEST); i++) { id = Draw(1)[0]; }
+		var c = Local.Chara.GetById(id);
+		var mp = Local.CharaSpellSkillCount.List.Where(s => s.chara_id == id && s.count_max > 0).Select(s => "genre " + s.type + " level " + s.level + " mp " + s.count_cur + "/" + s.count_max);
+		m_out.WriteLine("draw " + Local.Chara.List.Count + ": " + Chara(c) + " rarity=" + c.rarity + " " + string.Join(", ", mp));
+		Assert.Equal(Table.eJobTable.PRIEST, c.job);
+		Assert.Contains(Local.CharaSpellSkillCount.List, s => s.chara_id == id && s.type == Table.eSpellGenreTable.Priest && s.level == 1 && s.count_max > 0);
+	}
+
+	[Fact]
 	public void ScoutRefusesWrongJewelTotalAndMissingDice()
 	{
 		Login();
@@ -124,18 +155,38 @@ public class TownPartyTests
 		m_out.WriteLine("strengthen for " + (cost - 1) + " gold: result=" + code + " " + Jewels());
 		Assert.Equal(R.STRENGTHEN_PROMOTION_ERROR_GOLD_TOTAL_INVALID, code);
 		Assert.NotNull(Local.Chara.GetById(ids2[0]));
+	}
 
-		// Promotion: too little gold in the wallet, then (gold given) before the level cap; the material kept.
-		int promotionCost = bsSingleton<gdTableHolder>.Instance.Rarity.Item(baseChara.rarity + 1).m_promotionCost;
-		req = new bsNetReqStrengthenPromotion.RequestData { is_promotion = true, base_chara_id = ids[0], material_chara_id_array = new System.Collections.Generic.List<long> { ids2[0] }, gold_total = promotionCost };
-		code = Run<Message.StrengthenPromotionResultProtocol>(cb => new cmnNetStrengthenPromotion(r => cb(r), req));
-		m_out.WriteLine("promotion for " + promotionCost + " with " + Jewels() + ": result=" + code);
+	[Fact]
+	public void TrainingPromotesAtTheLevelCap()
+	{
+		Login();
+		var ids = Draw(2);
+		var c = Local.Chara.GetById(ids[0]);
+		var rarity = bsSingleton<gdTableHolder>.Instance.Rarity;
+		int from = c.rarity, cost = rarity.Item(from + 1).m_promotionCost, cap = rarity.Item(from).m_levelCap;
+		Func<long[], int> promote = m => Run<Message.StrengthenPromotionResultProtocol>(cb => new cmnNetStrengthenPromotion(r => cb(r),
+			new bsNetReqStrengthenPromotion.RequestData { is_promotion = true, base_chara_id = c.id, material_chara_id_array = m.ToList(), gold_total = cost }));
+		// Too little gold in the wallet, then (gold given for the try) before the level cap; the material kept.
+		int code = promote(new[] { ids[1] });
+		m_out.WriteLine("promotion for " + cost + " with " + Jewels() + ": result=" + code);
 		Assert.Equal(R.STRENGTHEN_PROMOTION_ERROR_GOLD_WALLET_SHORTAGE, code);
-		Local.UserParam.AddGold(promotionCost);
-		code = Run<Message.StrengthenPromotionResultProtocol>(cb => new cmnNetStrengthenPromotion(r => cb(r), req));
-		m_out.WriteLine("promotion at level " + baseChara.level + " (cap " + bsSingleton<gdTableHolder>.Instance.Rarity.Item(baseChara.rarity).m_levelCap + "): result=" + code + " " + Jewels());
+		Local.UserParam.AddGold(cost);
+		code = promote(new[] { ids[1] });
+		m_out.WriteLine("promotion at level " + c.level + " (cap " + cap + "): result=" + code);
 		Assert.Equal(R.STRENGTHEN_PROMOTION_ERROR_BASE_CHARA_INVALID, code);
-		Assert.NotNull(Local.Chara.GetById(ids2[0]));
+		Assert.NotNull(Local.Chara.GetById(ids[1]));
+
+		// Trained to the cap, with the gold for this try: promoted (the rarity-up rows ask for no material).
+		c.level = cap;
+		Local.UserParam.AddGold(cost);
+		int gold = Local.UserParam.Data.gold_wallet;
+		code = promote(new long[0]);
+		c = Local.Chara.GetById(c.id);
+		m_out.WriteLine("promotion at level " + cap + ": result=" + code + " " + Jewels() + " rarity " + from + " -> " + c.rarity + " (cap " + rarity.Item(c.rarity).m_levelCap + ")");
+		Assert.Equal(1, code);
+		Assert.Equal(from + 1, c.rarity);
+		Assert.Equal(gold - cost, Local.UserParam.Data.gold_wallet);
 	}
 
 	[Fact]
@@ -269,5 +320,109 @@ public class TownPartyTests
 		Assert.Equal(swordId, sword.id);
 		Assert.Equal(cst.EQUIP_PART_TYPE_RIGHT_HAND, sword.part_type);
 		Assert.Equal(cst.ITEM_LOCATION_TYPE_EQUIP, sword.location_type);
+	}
+
+	// The party screen's panels (engine-scene data) as cityStateParty and cityMain lay them out, with the
+	// children and NGUI components their code reads: the status window, the edit (figure_locate), figure
+	// list and party select it returns to, the camera, the header and the dialog.
+	const string Status = "town_party/figure_status/";
+	static readonly string[] PartyPanels = {
+		Status + "win00/TopLeft", Status + "win00/BottomRight", Status + "win01", Status + "figure_status_a", Status + "main_info",
+		Status + "data_chr/state_ic00:UISprite", Status + "data_chr/status_ailment_ash", Status + "data_chr/status_ailment_dead", Status + "data_chr/status_ailment_stoned",
+		Status + "exp_gauge_base00/exp_gauge00:UISprite", Status + "exp_gauge_base00:UISlider", Status + "exp_gauge_base01:UISlider",
+		Status + "figure_equip_name_00:UILabel", Status + "figure_equip_name_01:UILabel", Status + "figure_equip_name_02:UILabel",
+		Status + "btn00/btn_00_00:UIEventTrigger", Status + "btn00/btn_00_01:UIEventTrigger", Status + "btn01", Status + "btn02/btn_02_00:UIEventTrigger", Status + "btn03",
+		Status + "btn04/btn_04_00:UIEventTrigger", Status + "btn04/btn_04_01:UIEventTrigger", Status + "btn04/btn_04_02:UIEventTrigger", Status + "btn04/btn_04_03:UIEventTrigger",
+		Status + "btn_rename:UIEventTrigger",
+		"cam_ui/normal/CameraChara", "cam_ui/normal/CameraParty", "cam_ui:cmnUICamera", "render_tex:gilgameshUITexture",
+		"town_party/party_select/win01/TopLeft", "town_party/party_select/win01/BottomRight", "town_party/party_select/3d_aria",
+		"town_party/figure_locate/btn_02:UIEventTrigger",
+		"town_party/figure_select/btn_page_r00", "town_party/figure_select/tab_list_00", "town_party/figure_select/pull_down00", "town_party/figure_select/pull_down01",
+		"ui_cmn_base:UIPanel", "ui_cmn_base/header/header_btn_lt:UIEventTrigger", "ui_cmn_base/header/rank_exp_bar_base:UISlider", "ui_cmn_base/header/Label_g_num:UILabel",
+		"ui_cmn_base/header:cityUIHeader",
+	};
+
+	static void PartyScreen()
+	{
+		GameObject cam = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D);
+		DungeonSceneTests.Path(cam.transform.parent.gameObject, ":UIRoot,bsNGUIAdjustScreen");
+		foreach (string p in PartyPanels) { DungeonSceneTests.Path(cam, p); }
+		for (int i = 0; i < 12; i++)
+		{
+			DungeonSceneTests.Path(cam, "town_party/figure_select/uigrid/figure_slot" + i.ToString("D2") + "/Icon 0:UIEventTrigger");
+			DungeonSceneTests.Path(cam, "town_party/figure_select/uigrid/figure_slot" + i.ToString("D2") + "/slot_empty");
+		}
+		for (int i = 0; i < 6; i++)
+		{
+			foreach (string p in new[] { "Icon 0:UIEventTrigger", "Icon 0/Label_list_chr00:UILabel", "Icon 0/hp_gauge_base00:UISlider", "Icon 0/hp_frame00:UISprite",
+				"pt_num chr00:UISprite", "state_ic00:UISprite", "exp_gauge_base00/exp_gauge00:UISprite", "exp_gauge_base00:UISlider",
+				"status_ailment_ash", "status_ailment_dead", "status_ailment_stoned" })
+			{
+				DungeonSceneTests.Path(cam, "town_party/figure_locate/uigrid/figure_slot_a0" + i + "/" + p);
+			}
+			DungeonSceneTests.Path(cam, "town_party/figure_locate/slot_empty/chr0" + i + "_bg:UIEventTrigger");
+		}
+		DungeonSceneTests.FaceSlots(cam, "ui_cmn_base/pt_win");
+		// the dialog (cmnUIUtility.SceneInitialize): the dungeon scene's dialog panels, at the town's place
+		const string dun = "dungeon_menu/dun_dialog/";
+		foreach (string p in DungeonSceneTests.Panels.Where(p => p.StartsWith(dun))) { DungeonSceneTests.Path(cam, "dialog/dialog/" + p.Substring(dun.Length)); }
+		// the screens' components, in cityMain's and cityStateParty's order
+		foreach (string p in new[] { "dialog:cmnUIDialogCtrl", "town_party/party_select:cityUIPartySelect", "town_party/figure_locate:cityUIPartyEdit",
+			"town_party/figure_select:cityUIPartyFigureSelect", Status + ":cityUIPartyStatus", "ui_cmn_base/pt_win:cmnInitFaces" })
+		{
+			DungeonSceneTests.Path(cam, p);
+		}
+		GameObject pt = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/ui_cmn_base/pt_win");
+		pt.GetComponent<cmnInitFaces>().InitParty(pt, false, false);
+		Boot.Frames(2);
+	}
+
+	static void Tap(string path)
+	{
+		GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/" + Status + path).GetComponent<UIEventTrigger>().OnClick();
+	}
+
+	[Fact]
+	public void PartyFormedOnTheScreenEntersTheDungeon()
+	{
+		Login();
+		var ids = Draw(2);
+		PartyScreen();
+		var party = bsSingleton<gdUserData>.Instance.Party.ActiveParty;
+		// the figure list's pick for an empty slot opens the status window; its change button adds the chara
+		cityUIPartyStatus.GetInstance().VisibleAdd(ids[1]);
+		Tap("btn00/btn_00_01");
+		Boot.Frames(3);
+		var saved = Local.PartyMember.List.Where(m => m.party_id == party.party_id).OrderBy(m => m.member_no).Select(m => m.chara_id).ToList();
+		m_out.WriteLine("formed: party " + party.party_id + " = [" + string.Join(",", party.CharaId) + "] saved members [" + string.Join(",", saved) + "]");
+		Assert.Equal(party.CharaId, saved);
+
+		DungeonInsertResultProtocol ins = DungeonCombatTests.Enter(party.party_id);
+		var run = Local.DungeonChara.GetDungeonCharaTableArrayByDungeonId(ins.body.dungeon_id).Select(c => c.chara_id).ToList();
+		m_out.WriteLine("dungeon entered: result=" + ins.header.result + " dungeon " + ins.body.dungeon_id + " members [" + string.Join(",", run) + "]");
+		Assert.Equal(new[] { ids[1] }, run);
+	}
+
+	[Fact]
+	public void PartyScreenSellsACharaWithExperience()
+	{
+		Login();
+		var ids = Draw(3);
+		// experience from training (ids[2] the material)
+		var req = new bsNetReqStrengthenPromotion.RequestData { is_promotion = false, base_chara_id = ids[0], material_chara_id_array = new System.Collections.Generic.List<long> { ids[2] },
+			gold_total = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().STRENGTHEN_COST_BASE };
+		Assert.Equal(1, Run<Message.StrengthenPromotionResultProtocol>(cb => new cmnNetStrengthenPromotion(r => cb(r), req)));
+		PartyScreen();
+		int gold = Local.UserParam.Data.gold_wallet, price = CharaUtil.CalcSellPrice(Local.Chara.GetById(ids[0]));
+		m_out.WriteLine("before: " + Jewels() + " " + Chara(Local.Chara.GetById(ids[0])) + ", the request's price " + price);
+		cityUIPartyStatus.GetInstance().VisibleView(ids[0]);
+		Tap("btn04/btn_04_03");
+		Boot.Frames(60);
+		DungeonSceneTests.Press("btn_dialog_r", "dialog/dialog");
+		Boot.Frames(60);
+		string label = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/ui_cmn_base/header/Label_g_num").GetComponent<UILabel>().text;
+		m_out.WriteLine("after the screen's sale: " + Jewels() + " (header " + label + ") charas=" + Local.Chara.List.Count);
+		Assert.Null(Local.Chara.GetById(ids[0]));
+		Assert.Equal(gold + price, Local.UserParam.Data.gold_wallet);
 	}
 }
