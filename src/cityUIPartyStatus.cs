@@ -348,6 +348,7 @@ public class cityUIPartyStatus : MonoBehaviour
 	void CallbackRemove()
 	{
 		this.DeleteMember(_chara);
+		this.SaveParty();
 		cityUIPartyEdit.GetInstance().SetVisible(true, bsSingleton<gdUserData>.Instance.Party.ActivePartyIndex);
 		cmnInitFaces.GetInstance().UpdatePartyInfo(null);
 
@@ -380,6 +381,7 @@ public class cityUIPartyStatus : MonoBehaviour
 			break;
 		}
 
+		this.SaveParty();
 		cityUIPartyFigureSelect.GetInstance().Invisible();
 		cityUIPartyEdit.GetInstance().SetVisible(true, bsSingleton<gdUserData>.Instance.Party.ActivePartyIndex);
 		cmnInitFaces.GetInstance().UpdatePartyInfo(null);
@@ -419,6 +421,21 @@ public class cityUIPartyStatus : MonoBehaviour
                 this.SetCamera(true);
             });
 		}
+	}
+
+	/// <summary>
+	/// Sends the edited parties, so the saved members (which a dungeon entry reads) are the formed
+	/// ones. The callback gets the finished task and leaves for the title when the result asks.
+	/// </summary>
+	void SaveParty()
+	{
+		new cmnNetPartyFormation((result, net) => {
+			if (net.IsChangeScene())
+			{
+				net.ChangeDefaultScene();
+			}
+			return true;
+		});
 	}
 
 	/// <summary>
@@ -544,10 +561,10 @@ public class cityUIPartyStatus : MonoBehaviour
 		}
 		else
 		{
-			// Experience adds one coin per started 100 points, rounded up. For example, exp 250
-			// plus aexp 30 adds Ceil(2.8), which is 3, to the rarity price.
+			// Experience adds one coin per 100 points, rounded as the sale request rounds it
+			// (CharaUtil.CalcSellPrice). For example, exp 250 adds 2 to the rarity price.
 			sell = bsSingleton<gdTableHolder>.Instance.Rarity.Item(info.figure.rarity).m_sellPrice + 
-				(int)Mathf.Ceil((info.potential.exp + info.potential.aexp) / 100.0f);
+				Mathf.RoundToInt(info.potential.exp / 100.0f);
 
 			foreach (gdEquipInfo equip in info.equip.info)
 			{
