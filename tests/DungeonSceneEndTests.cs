@@ -61,7 +61,7 @@ public class DungeonSceneEndTests
 	/// on face_ic0N and pt_ic_bg; built after the scene's own panels), and every RESULT scene the host builds gets its objects:
 	/// a second /_exe root holding the scene's camera and render texture, built before the scene's own roots wake, and the
 	/// prefabs' children.</summary>
-	static void WithEndData()
+	internal static void WithEndData()
 	{
 		Action<string> host = PlayerLoop.SceneBuilder;
 		PlayerLoop.SceneBuilder = level =>

@@ -54,7 +54,7 @@ public class DungeonSceneObjectTests
 	}
 
 	// This file's scene data: the prefabs, and the dialogs under the dungeon's dialog panel.
-	static void WithObjectData()
+	internal static void WithObjectData()
 	{
 		Action<string> inner = PlayerLoop.SceneBuilder;
 		PlayerLoop.SceneBuilder = level =>
@@ -112,7 +112,7 @@ public class DungeonSceneObjectTests
 	}
 
 	// Presses a button of an open dialog once its opening tween has ended (cmnUIDialog ignores taps while it plays).
-	static void Press(string dialog, string button)
+	internal static void Press(string dialog, string button)
 	{
 		GameObject btn = Button(dialog, button);
 		Assert.True(btn != null && btn.activeInHierarchy, dialog + " not open");
@@ -123,13 +123,13 @@ public class DungeonSceneObjectTests
 	}
 
 	// A step as dunInputAdapter.SetMove builds it (DungeonSceneTests.Move without waiting out the messages).
-	static void Step(bsPoint to)
+	internal static void Step(bsPoint to)
 	{
 		Player.InputEvent = new dunEventInpMove { EventId = EventId.INP_MOVE, Serial = Player.Serial, Point = to, Type = dunEventInpMove.TYPE.NORMAL };
 	}
 
 	// Frames until the message dialog (dialog_a) shows, then the player taps it away; its text, or null if none showed.
-	static string TapMessage(Action each = null)
+	internal static string TapMessage(Action each = null)
 	{
 		GameObject msg = null;
 		for (int i = 0; i < 300 && (msg == null || !msg.activeInHierarchy); i++) { Frame(); if (each != null) { each(); } msg = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/dun_dialog/dialog_a"); }
@@ -151,7 +151,7 @@ public class DungeonSceneObjectTests
 	}
 
 	// Frames until the dungeon takes input again (the turn ended, no dialog open).
-	static void Idle(Func<bool> done)
+	internal static void Idle(Func<bool> done)
 	{
 		for (int i = 0; i < 1200 && !(done() && Dun.TurnUpdater.IsThinking && Player.InputEvent == null && Player.ActionEvent == null
 			&& !cmnUIDialogCtrl.GetInstance().IsOpenDialog()); i++) { Frame(); }

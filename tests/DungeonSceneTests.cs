@@ -130,7 +130,7 @@ public class DungeonSceneTests
 	}
 
 	// An animation clip of a prefab (art: the engine keeps one state per clip).
-	static void Clip(Animation an, string name, float length)
+	internal static void Clip(Animation an, string name, float length)
 	{
 		AnimationState st = (AnimationState)Activator.CreateInstance(typeof(AnimationState), true);
 		typeof(AnimationState).GetProperty("name").SetValue(st, name, null);
@@ -200,6 +200,12 @@ public class DungeonSceneTests
 		dun.SetRandomSeedFirst(ins.body.seed);
 		bsSingleton<gdUserData>.Instance.Party.SetActivePartyId(party);
 		dun.StartSetting(2);
+		OpenDungeonScene(sceneData);
+	}
+
+	/// <summary>The DUNGEON scene of the run set up in the user data, with its panels (sceneData as in EnterDungeonScene).</summary>
+	internal static void OpenDungeonScene(Action sceneData)
+	{
 		if (sceneData != null) { sceneData(); }
 		WithDungeonPanels();
 		bsSingleton<bsSceneManager>.Instance.Request(bsSCENEID.DUNGEON);
@@ -307,6 +313,12 @@ public class DungeonSceneTests
 	// Shortest walk (4 directions, no walls; around monster parties if asked) from the party to the first square of the given kind, or null.
 	internal static List<bsPoint> PathTo(GRID_TYPE kind, bool aroundMonsters = false)
 	{
+		return PathTo(p => TypeAt(p) == kind, n => aroundMonsters && Dun.MapManager.Simulator.GetGrid(n).Party is dunOpePartyMonster);
+	}
+
+	// Shortest walk (4 directions, no walls, none of the squares `avoid` names) from the party to the first square `goal` takes, or null.
+	internal static List<bsPoint> PathTo(Func<bsPoint, bool> goal, Func<bsPoint, bool> avoid)
+	{
 		var prev = new Dictionary<bsPoint, bsPoint>();
 		var q = new Queue<bsPoint>();
 		q.Enqueue(Player.Point);
@@ -314,7 +326,7 @@ public class DungeonSceneTests
 		while (q.Count > 0)
 		{
 			bsPoint p = q.Dequeue();
-			if (TypeAt(p) == kind)
+			if (goal(p))
 			{
 				var path = new List<bsPoint>();
 				for (bsPoint c = p; !c.Equals(Player.Point); c = prev[c]) { path.Insert(0, c); }
@@ -323,7 +335,7 @@ public class DungeonSceneTests
 			foreach (bsPoint d in new[] { new bsPoint(0, -1), new bsPoint(1, 0), new bsPoint(0, 1), new bsPoint(-1, 0) })
 			{
 				bsPoint n = new bsPoint(p.X + d.X, p.Y + d.Y);
-				if (prev.ContainsKey(n) || TypeAt(n) == GRID_TYPE.WALL || (aroundMonsters && Dun.MapManager.Simulator.GetGrid(n).Party is dunOpePartyMonster)) { continue; }
+				if (prev.ContainsKey(n) || TypeAt(n) == GRID_TYPE.WALL || avoid(n)) { continue; }
 				prev[n] = p;
 				q.Enqueue(n);
 			}

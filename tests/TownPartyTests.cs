@@ -15,7 +15,7 @@ public class TownPartyTests
 	private static LocalUserData Local { get { return bsSingleton<LocalUserData>.Instance; } }
 
 	/// <summary>Boots to the title, logs in offline as the login does (new user, chara data, user data).</summary>
-	private void Login()
+	internal static void Login()
 	{
 		Boot.Start(bsSCENEID.TITLE, 10);
 		bsSingleton<bsNetworkManager>.Instance.IsOfflineMode = true;
@@ -48,7 +48,7 @@ public class TownPartyTests
 	}
 
 	/// <summary>Buys dice (jewels given first) and draws, as the scout screen does; returns the new chara ids.</summary>
-	private System.Collections.Generic.List<long> Draw(int draws)
+	internal static System.Collections.Generic.List<long> Draw(int draws)
 	{
 		Local.UserParam.AddJewel(50 * draws);
 		var buy = new bsNetReqDiceBuy.RequestData { dice_data_array = new System.Collections.Generic.List<bsNetReqDiceBuy.DiceData> { new bsNetReqDiceBuy.DiceData { master_dice_id = 2, count = draws } }, jewel_total = 50 * draws };
@@ -246,7 +246,7 @@ public class TownPartyTests
 		Login();
 		long id = Draw(1)[0];
 		var cst = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable();
-		var sword = Local.CharaEquip.GetByCharaId(id).Single();	// the figure's own weapon
+		var sword = Local.CharaEquip.GetByCharaId(id).Single(e => e.equip_type == cst.EQUIP_TYPE_WEAPON);	// the figure's own weapon (beside its armour)
 		long swordId = sword.id;
 		Func<string> gear = () => string.Join(",", Local.CharaEquip.List.Select(e => "equip " + e.id + " weapon=" + e.master_tb_id + " chara=" + e.chara_id + " part=" + e.part_type + " location=" + e.location_type));
 		m_out.WriteLine("before: " + gear());
@@ -254,7 +254,7 @@ public class TownPartyTests
 		var toBag = new bsNetReqCharaEquipChange.CharaEquipDetach { equip_id = swordId, location_type = cst.ITEM_LOCATION_TYPE_TOWN_BAGGAGE };
 		Assert.Equal(1, Run<CharaEquipChangeResultProtocol>(cb => new cmnNetCharaEquipChange(r => cb(r), new System.Collections.Generic.List<bsNetReqCharaEquipChange.CharaEquipAttach> { none }, new System.Collections.Generic.List<bsNetReqCharaEquipChange.CharaEquipDetach> { toBag })));
 		m_out.WriteLine("after unequip: " + gear());
-		Assert.Empty(Local.CharaEquip.GetByCharaId(id));
+		Assert.DoesNotContain(Local.CharaEquip.GetByCharaId(id), e => e.id == swordId);
 		Assert.Equal(cst.ITEM_LOCATION_TYPE_TOWN_BAGGAGE, Local.CharaEquip.List.Single(e => e.id == swordId).location_type);
 
 		var both = new bsNetReqCharaEquipChange.CharaEquipAttach { chara_id = id, right_hand_equip_id = swordId, left_hand_equip_id = swordId };
@@ -265,7 +265,7 @@ public class TownPartyTests
 		var right = new bsNetReqCharaEquipChange.CharaEquipAttach { chara_id = id, right_hand_equip_id = swordId };
 		Assert.Equal(1, Run<CharaEquipChangeResultProtocol>(cb => new cmnNetCharaEquipChange(r => cb(r), new System.Collections.Generic.List<bsNetReqCharaEquipChange.CharaEquipAttach> { right }, new System.Collections.Generic.List<bsNetReqCharaEquipChange.CharaEquipDetach>())));
 		m_out.WriteLine("after equip: " + gear());
-		sword = Local.CharaEquip.GetByCharaId(id).Single();
+		sword = Local.CharaEquip.GetByCharaId(id).Single(e => e.equip_type == cst.EQUIP_TYPE_WEAPON);
 		Assert.Equal(swordId, sword.id);
 		Assert.Equal(cst.EQUIP_PART_TYPE_RIGHT_HAND, sword.part_type);
 		Assert.Equal(cst.ITEM_LOCATION_TYPE_EQUIP, sword.location_type);
