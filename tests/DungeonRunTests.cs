@@ -244,7 +244,7 @@ public class DungeonRunTests
 	static readonly string[] MenuPanels = {
 		"dungeon/menu_btn:UIEventTrigger", "dungeon_menu/sys_menu/menu_dialog:TweenScale",
 		"dungeon_menu/sys_menu/menu_dialog/btn_dialog_00:UIEventTrigger", "dungeon_menu/sys_menu/menu_dialog/btn_dialog_01:UIEventTrigger",
-		"dungeon_menu/sys_menu/menu_dialog/btn_dialog_03:UIEventTrigger",
+		"dungeon_menu/sys_menu/menu_dialog/btn_dialog_02:UIEventTrigger", "dungeon_menu/sys_menu/menu_dialog/btn_dialog_03:UIEventTrigger",
 		"dungeon_menu/dun_dialog/dialog_party_status:TweenScale", "dungeon_menu/dun_dialog/dialog_party_status/dialog_win/win:UISprite",
 		"dungeon_menu/dun_dialog/dialog_party_status/btn_dialog_00:UIEventTrigger,UIButton",
 		"dungeon_menu/dun_dialog/dialog_party_status/Label_get_exp_num:UILabel", "dungeon_menu/dun_dialog/dialog_party_status/Label_get_coffin_num/Label_coffin_num:UILabel",
@@ -286,6 +286,10 @@ public class DungeonRunTests
 			if (level == bsSCENEID.DUNGEON.ToLabel())
 			{
 				s_prefabs.Add(FormationPrefab());
+				// the options prefab (dunUIOption, cmnUIOption): its backdrop, close button and the two volume sliders
+				GameObject option = Resources.Load<GameObject>("Prefab/option");
+				foreach (string p in new[] { "bk:UIEventTrigger", "btn_close:UIEventTrigger", "slider_bgm:UISlider", "slider_se:UISlider" }) { DungeonSceneTests.Path(option, p); }
+				s_prefabs.Add(option);
 				GameObject cam = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D);
 				foreach (string p in MenuPanels) { DungeonSceneTests.Path(cam, p); }
 				// the minimap's corners in front of the 2D camera; the map button's play tween (scene data) moves the top-left one out
@@ -331,6 +335,20 @@ public class DungeonRunTests
 		Assert.Equal(bsSingleton<gdUserData>.Instance.Character.CharacterList.Select(c => c.name).OrderBy(n => n), names.Where(n => n != "").OrderBy(n => n));
 		locate.FindInChildren("btn_02").GetComponent<UIEventTrigger>().OnClick();
 		Boot.Frames(5);
+
+		// options: the menu's third button shows the volumes; the BGM slider moved, then closed, the option is kept
+		Click("dungeon/menu_btn");
+		Click("dungeon_menu/sys_menu/menu_dialog/btn_dialog_02");
+		GameObject opt = Shown("go_option/option");
+		gdUserDataOption set = bsSingleton<gdUserData>.Instance.Option;
+		Func<string, UISlider> slider = n => opt.FindInChildren(n).GetComponent<UISlider>();
+		_out.WriteLine("options: open " + opt.activeInHierarchy + ", BGM " + slider("slider_bgm").value + ", SE " + slider("slider_se").value);
+		Assert.Equal(set.VolumeSE, slider("slider_se").value);
+		slider("slider_bgm").value = 0.25f;
+		Click("go_option/option/btn_close");
+		_out.WriteLine("options: BGM slid to 0.25 and closed: open " + opt.activeInHierarchy + ", BGM volume " + set.VolumeBGM);
+		Assert.False(opt.activeInHierarchy);
+		Assert.Equal(0.25f, set.VolumeBGM);
 
 		// help: the menu's fourth button opens the help window and its web page
 		Click("dungeon/menu_btn");

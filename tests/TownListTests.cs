@@ -46,6 +46,28 @@ public class TownListTests
 		Boot.Frames(1);
 	}
 
+	/// <summary>The shop's town_item panel and its list row prefab (scene data) under the UI root the screens measure.</summary>
+	static GameObject ShopPanel(string row)
+	{
+		Bars();
+		GameObject parts = Resources.Load<GameObject>("Prefab/" + row);
+		foreach (string p in new[] { ":BoxCollider,UIEventTrigger", "ic_frame:UISprite", "ic_00:UISprite", "Label_list00:UILabel", "Label_list01:UILabel", "Label_list02:UILabel",
+			"Label_list02b:UILabel", "btn_infor:UIEventTrigger", "base_win_a", "base_win_b", "sale_ic/Label_sale_off:UILabel", "new_ic" }) { DungeonSceneTests.Path(parts, p); }
+		parts.GetComponent<BoxCollider>().size = new Vector3(600, 100, 1);	// a row's height
+		GameObject shop = DungeonSceneTests.Path(GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D), "town_item");
+		// the five tabs first: the screens take the first Toggle_0n they find, the jewel tab's Toggle_00 comes after them
+		for (int i = 0; i < 5; i++) { DungeonSceneTests.Path(shop, "item_shop_list/tab_list/Toggle_0" + i + ":UIToggle,UIEventTrigger"); DungeonSceneTests.Path(shop, "item_shop_list/tab_list/Toggle_0" + i + "/Label_toggle_0" + i + ":UILabel"); }
+		foreach (string p in new[] { "item_infor", "judge_menu", "item_select_num", "item_buy_info", "bk", "dialog_b", "item_list", "item_shop_list/tab_list_00/Toggle_00:UIEventTrigger",
+			"item_shop_list/tab_list_00/Toggle_00/Label_toggle_00:UILabel", "item_shop_list/button_root/btn_10:UIEventTrigger", "item_shop_list/button_root/btn_10/Label_btn00:UILabel",
+			"item_shop_list/scrollbar:UIScrollBar", "item_shop_list/scrollview:UIPanel,UIScrollView", "item_shop_list/scrollview/uigrid:UIGrid", "item_shop_list/Label_empty:UILabel" })
+		{
+			DungeonSceneTests.Path(shop, p);
+		}
+		return shop;
+	}
+
+	static List<string> ShopRows(GameObject shop) { return shop.FindInChildren("uigrid").transform.Cast<Transform>().Select(t => "'" + Label(t.gameObject, "Label_list00") + "' " + Label(t.gameObject, "Label_list01")).ToList(); }
+
 	[Fact]
 	public void ShopBuyListExtensionTabAndBagLists()
 	{
@@ -54,12 +76,16 @@ public class TownListTests
 		m_out.WriteLine("buy list: " + string.Join(", ", buy.Select(b => "row " + b.index + " '" + b.name + "' " + b.price + "G")));
 		Assert.Equal(new[] { 1, 2 }, buy.Select(b => b.index));
 
-		// the extension tab's rows, as the shop builds them from the goods rows (row 0 is the NULL row)
-		var goods = bsSingleton<gdTableHolder>.Instance.GoodsExtension.GetList();
-		var tab = new UiSubScene_Item_Buy.MixedItem(1, goods[1], false, bsSingleton<bsNetworkManager>.Instance.ServerTime.GetDateTimeNow());
-		m_out.WriteLine("extension tab: row 0 invalid=" + goods[0].m_invalid + "; row 1 '" + tab.name + "' " + tab.price + " jewels +" + goods[1].m_count);
-		Assert.Equal(1, goods[0].m_invalid);
-		Assert.Equal(goods[1].m_price, tab.price);
+		// the shop's buy screen (UiSubScene_Item_Buy), its extension tab's toggle tapped
+		GameObject shop = ShopPanel("item_shop_list_parts_a");
+		UiSubScene_Item_Buy.ClearParam();
+		new GameObject("NextSubScene").AddComponent<UiSubScene_Item_Buy>();
+		Boot.Frames(2);
+		shop.FindInChildren("tab_list").FindInChildren("Toggle_03").GetComponent<UIEventTrigger>().OnClick();
+		Boot.Frames(1);
+		var tab = ShopRows(shop);
+		m_out.WriteLine("extension tab (" + Label(shop, "Label_toggle_03") + "): " + string.Join(", ", tab));
+		Assert.Equal(new[] { "'NULL' 20" }, tab);	// GoodsExtensionTable's one valid row (its name id 0), the NULL row left out
 
 		// two items bought into the bag, one of them put in storage as the tidy screen does
 		TownShopTests.Wait(new cmnNetItemBuy(r => true, TownShopTests.BuyRequest(1, 1)));
@@ -75,6 +101,19 @@ public class TownListTests
 		m_out.WriteLine("storage list: " + show(storage));
 		Assert.Equal(new[] { 1 }, bag.Select(u => u.data.m_itemId));
 		Assert.Equal(new[] { 2 }, storage.Select(u => u.data.m_itemId));
+	}
+
+	[Fact]
+	public void JewelShopListsThePacks()
+	{
+		ToCity();
+		GameObject shop = ShopPanel("item_shop_list_parts_b");
+		DungeonSceneTests.Path(GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D), "infor_win/webview");	// the web view, which the screen lifts above itself
+		new GameObject("NextSubScene").AddComponent<UiSubScene_Jewel_Buy>();	// as the header's jewel shortcut opens it (cityStateItemDummy)
+		Boot.Frames(2);
+		List<string> packs = ShopRows(shop);
+		m_out.WriteLine("jewel shop: " + string.Join(", ", packs));
+		Assert.Equal(new[] { "'CMN_Jewel' 120" }, packs);
 	}
 
 	[Fact]
