@@ -1,11 +1,13 @@
 using System;
+using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 using Xunit.Abstractions;
 
 /// <summary>
 /// The TUTORIAL scene a new user's offline log-in leads to: its own sequence (tutorialMain, tutorialSequence) through
-/// the messages to the name entry (tutorialUIInput), then the choice between the town and the tutorial dungeon.
+/// the messages to the name entry (tutorialUIInput), then the choice between the town and the tutorial dungeon, whose own
+/// events (dunTutoEvent00) lead through RESULT and its tutorial into the town.
 /// </summary>
 [Collection("engine")]
 public class TutorialTests
@@ -141,15 +143,167 @@ public class TutorialTests
 		Assert.True(flags.IsEnable(Table.eTutorialTable.NAME_ENTRY) && flags.IsEnable(Table.eTutorialTable.QUIT));
 	}
 
+	// The tutorial windows' prefab (cmnUITutorialWindowBase.LoadPrefab and the finger, objective and page windows' Awake).
+	static readonly string[] TutorialWin = {
+		"tutorial_explain_win:TweenAlpha", "tutorial_explain_win/explain_win:TweenScale", "tutorial_explain_win/explain_win/Label_tutorial_title:UILabel",
+		"tutorial_explain_win/explain_win/Label_tutorial_txt:UILabel", "tutorial_explain_win/explain_win/Label_page_num:UILabel",
+		"tutorial_explain_win/explain_win/btn_cur_l:UIEventTrigger", "tutorial_explain_win/explain_win/btn_cur_r:UIEventTrigger",
+		"tutorial_explain_win/explain_win/btn_00:UIEventTrigger", "tutorial_explain_win/explain_win/btn_close/Label_btn00:UILabel",
+		"tutorial_explain_win/explain_win/tutorial_sc_cg:UITexture",
+		"tutorial_finger_cur/tutorial_finger_cur_ef00:TweenAlpha,TweenScale", "tutorial_finger_cur/tutorial_finger_cur_ef01:TweenAlpha,TweenScale",
+		"tutorial_finger_cur/tutorial_finger_cur00", "tutorial_finger_cur/tutorial_finger_cur01",
+		"tutorial_objective_win:TweenAlpha", "tutorial_objective_win/objective_win:TweenScale", "tutorial_objective_win/objective_win/Label_tutorial_title:UILabel",
+		"tutorial_objective_win/objective_win/Label_tutorial_txt:UILabel", "tutorial_objective_win/bk", "tutorial_bk",
+	};
+
+	/// <summary>From now on, a DUNGEON scene gets the tutorial windows' prefab and a camera on the 2D root the dungeon tests
+	/// build (the touch effect and the finger place themselves through it), a RESULT scene the message window's holder
+	/// (resultUITutorial.Awake); wrapped by DungeonSceneEndTests.WithEndData and DungeonSceneTests.WithDungeonPanels.</summary>
+	static void WithTutorialDungeon()
+	{
+		Action<string> host = PlayerLoop.SceneBuilder;
+		PlayerLoop.SceneBuilder = level =>
+		{
+			if (level == bsSCENEID.DUNGEON.ToLabel())
+			{
+				GameObject win = Resources.Load<GameObject>("Prefab/tutorial_win");
+				foreach (string p in TutorialWin) { DungeonSceneTests.Path(win, p); }
+				DungeonSceneTests.Path(GameObject.Find("/" + bs.gui2D), bs.cam2D + ":Camera");
+			}
+			if (level == bsSCENEID.RESULT.ToLabel()) { DungeonSceneTests.Path(GameObject.Find("/" + bs.gui2D), bs.cam2D + "/wnd_msg"); }
+			host(level);
+		};
+	}
+
+	static dunTutoEventBase Tuto { get { return DungeonSceneTests.Dun.MapManager.Tutorial; } }
+	static dunOpePartyPlayer Player { get { return DungeonSceneTests.Player; } }
+
+	static string Label(Transform t, string path) { Transform l = t.Find(path); return l.gameObject.activeSelf ? l.GetComponent<UILabel>().text : ""; }
+
+	// The tutorial's windows until done() holds and the message window is closed: a message is tapped away, a page window
+	// paged through and closed, an objective read. What they showed; each new text is added to shown.
+	static string Guides(List<string> shown, Func<bool> done)
+	{
+		string said = "";
+		Action<string, string> show = (kind, text) => { if (!shown.Contains(text)) { shown.Add(text); said += kind + " " + text + "; "; } };
+		for (int i = 0; i < 3000; i++)
+		{
+			cmnUIMessageWindow mw = cmnUIMessageWindow.GetInstance();
+			cmnUITutorialWindow pw = cmnUITutorialWindow.GetInstance();
+			cmnUITutorialObjectiveWindow ow = cmnUITutorialObjectiveWindow.GetInstance();
+			// (the first frames give a step the turn it starts on)
+			if (i > 10 && done() && (mw == null || mw.IsClose())) { break; }
+			if (mw != null && mw.IsIdle())
+			{
+				Transform win = Cam("message_win/mes_win").transform;
+				show("message " + Label(win, "Label_name"), Label(win, "Label_tutorial_mes") + Label(win, "Label_event_mes"));
+				Input.RaiseTouch(new Touch { fingerId = 0, phase = TouchPhase.Began });
+			}
+			else if (pw != null && pw.IsIdle())
+			{
+				Transform win = Cam("tutorial_win/tutorial_explain_win/explain_win").transform;
+				for (GameObject next = win.Find("btn_cur_r").gameObject; ; Click(next))
+				{
+					show("page " + Label(win, "Label_page_num"), Label(win, "Label_tutorial_txt"));
+					if (!next.activeSelf) { break; }
+				}
+				Click(win.Find("btn_00").gameObject);
+			}
+			else if (ow != null && ow.IsIdle())
+			{
+				show("objective", Label(Cam("tutorial_win/tutorial_objective_win/objective_win").transform, "Label_tutorial_txt"));
+			}
+			Boot.Frames(1);
+		}
+		return said;
+	}
+
+	// The party goes where the guide sends it (a tap there: the path is walked, fast if asked); what the tutorial then shows.
+	string Go(List<string> shown, bsPoint to, bool fast = false)
+	{
+		Player.InputEvent = new dunEventInpMove { EventId = EventId.INP_MOVE, Serial = Player.Serial, Point = to, Type = fast ? dunEventInpMove.TYPE.FAST : dunEventInpMove.TYPE.NORMAL };
+		DungeonSceneTests.Settle();
+		Assert.Equal(to, Player.Point);
+		return "(" + to.X + "," + to.Y + (fast ? ") fast: " : "): ") + Guides(shown, () => !Tuto.Busy);
+	}
+
+	// What the guides of the tutorial dungeon show, in the order its events play them (dunTutoEventBase.Guide: a message's
+	// lines, an objective's text, a page pattern's pages), with the fast move taken.
+	static List<string> Expected(out string labels)
+	{
+		gdTableHolder t = bsSingleton<gdTableHolder>.Instance;
+		var texts = new List<string>();
+		labels = "";
+		foreach (int id in new[] { Table.eTutorialGuideTable.INGAME00_INTRO, Table.eTutorialGuideTable.INGAME00_MOVE00, Table.eTutorialGuideTable.INGAME00_TARGET00,
+			Table.eTutorialGuideTable.INGAME00_ROT, Table.eTutorialGuideTable.INGAME00_TARGET01, Table.eTutorialGuideTable.INGAME00_ATTACK00,
+			Table.eTutorialGuideTable.INGAME00_TARGET02, Table.eTutorialGuideTable.INGAME00_FIGHTER, Table.eTutorialGuideTable.INGAME00_FASTMOVE,
+			Table.eTutorialGuideTable.INGAME00_TARGET03, Table.eTutorialGuideTable.INGAME00_FASTMOVE_TRUE, Table.eTutorialGuideTable.INGAME00_STAIRS00,
+			Table.eTutorialGuideTable.INGAME00_TARGET04, Table.eTutorialGuideTable.INGAME00_EXIT })
+		{
+			Table.MvTable_TutorialGuideTable.Param g = t.TutorialGuide.Item(id);
+			labels += id + " " + g.m_KeyReference + ", ";
+			var ids = new List<int>();
+			for (int m = g.m_msgStartId; m <= g.m_msgEndId && g.m_type != Table.eTutorialGuideTable_Type.PAGE; m++) { ids.Add(m); }
+			if (g.m_type == Table.eTutorialGuideTable_Type.PAGE)
+			{
+				Table.MvTable_TutorialPagePatternTable.Param pp = t.TutorialPagePattern.Item(g.m_pagePtId);
+				foreach (int page in new[] { pp.m_id00, pp.m_id01, pp.m_id02, pp.m_id03, pp.m_id04 }) { if (page > 0) { ids.Add(t.TutorialPage.Item(page).m_mesId); } }
+			}
+			foreach (int m in ids) { texts.Add(cmnUIString.GetStringDL(m)); }
+		}
+		return texts;
+	}
+
 	[Fact]
 	public void NameEntryThenTutorialDungeon()
 	{
 		StartToNameEntry();
+		WithTutorialDungeon();
+		DungeonSceneEndTests.WithEndData();
+		DungeonSceneTests.WithDungeonPanels();
 		Assert.Equal(bsSCENEID.DUNGEON, NameThenChoose("Bran", "btn_dialog_r"));
 		gdUserDataParty.PartyInfo party = bsSingleton<gdUserData>.Instance.Party.TmpParty;
 		m_out.WriteLine("dungeon " + bsSingleton<gdUserData>.Instance.Dungeon.DungeonId + ", tutorial party " + string.Join(",", party.CharaId));
 		Assert.Equal(Table.eDungeonTable.NMLD_R00_01, bsSingleton<gdUserData>.Instance.Dungeon.DungeonId);
 		Assert.Equal(6, party.CharaId.Count);
 		Assert.Equal("Bran", bsSingleton<LocalUserData>.Instance.User.user_name);
+
+		// the tutorial's own events (dunTutoEvent00): at each place it names, the next guides
+		DungeonSceneTests.WaitFloor();
+		var shown = new List<string>();
+		m_out.WriteLine("start (" + Player.Point.X + "," + Player.Point.Y + "): " + Guides(shown, () => !Tuto.Busy));
+		m_out.WriteLine(Go(shown, new bsPoint(5, 11)));
+		m_out.WriteLine(Go(shown, new bsPoint(10, 5)));
+		// the sleeping monster the guide points at is attacked (a tap on it: INP_PHYSIC as dunInputAdapter builds it) until it is gone
+		int d, hits = 0;
+		for (; hits < 20 && DungeonSceneTests.Nearest(out d) != null; hits++)
+		{
+			Player.InputEvent = new dunEventInpPhysic { EventId = EventId.INP_PHYSIC, Serial = Player.Serial, Point = DungeonSceneTests.Nearest(out d).Point };
+			DungeonSceneTests.Settle();
+		}
+		m_out.WriteLine("monster gone after " + hits + " attacks: " + Guides(shown, () => !Tuto.Busy));
+		m_out.WriteLine(Go(shown, new bsPoint(13, 5)));
+		m_out.WriteLine(Go(shown, new bsPoint(13, 19), true));
+		m_out.WriteLine(Go(shown, new bsPoint(10, 19)));
+		m_out.WriteLine(Go(shown, new bsPoint(7, 19)));
+		// the stairs' dialog: OK; on the next floor the guide's farewell ends the run
+		DungeonSceneTests.Press("btn_dialog_r");
+		m_out.WriteLine("floor 2: " + Guides(shown, () => Application.loadedLevelName != bsSCENEID.DUNGEON.ToLabel()));
+		string labels;
+		List<string> expected = Expected(out labels);
+		m_out.WriteLine("guides " + labels);
+		Assert.Equal(expected, shown);
+		Assert.Equal(bsSCENEID.RESULT.ToLabel(), Application.loadedLevelName);
+		Assert.Equal(gdUserDataResult.TYPE.SUCCESS, bsSingleton<gdUserData>.Instance.Result.Type);
+
+		// the result's tutorial (resultUITutorial: DUNGEON1_TUTORIAL) shows its page, then the next button leads to the town
+		shown.Clear();
+		m_out.WriteLine("result " + bsSingleton<gdUserData>.Instance.Result.Type + ": " + Guides(shown, () => Cam("result/result_01_reward/btn_next") != null));
+		gdUserDataCommon.Tutorial flags = bsSingleton<gdUserData>.Instance.Common.TutorialInfo;
+		Assert.True(flags.IsEnable(Table.eTutorialTable.DESC_RESULT) && flags.IsEnable(Table.eTutorialTable.OPTION_01));
+		Click(Cam("result/result_01_reward/btn_next"));
+		for (int i = 0; i < 1800 && bsSingleton<bsSceneManager>.Instance.Current == bsSCENEID.RESULT; i++) { Boot.Frames(1); }
+		m_out.WriteLine("scene " + bsSingleton<bsSceneManager>.Instance.Current);
+		Assert.Equal(bsSCENEID.CITY, bsSingleton<bsSceneManager>.Instance.Current);
 	}
 }
