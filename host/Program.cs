@@ -74,9 +74,9 @@ public static class Scenes
 		}
 		GameObject scn = Root(bs.scn, "bsScene");
 		GameObject exe = Root(bs.exe, MainComponents(scene));
-		if (scene == bsSCENEID.DUNGEON)
+		if (scene == bsSCENEID.DUNGEON || scene == bsSCENEID.CITY)
 		{
-			// dunUIMain.Awake puts the 3D view's texture (gilgameshUITexture) on /_exe/render_tex.
+			// dunUIMain.Awake and cityMain.Awake put the 3D view's texture (gilgameshUITexture) on /_exe/render_tex.
 			Child(exe, "render_tex", "UITexture");
 		}
 

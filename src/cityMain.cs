@@ -253,6 +253,7 @@ public class cityMain : MonoBehaviour
 	private IEnumerator StartCity()
 	{
 		cityUITutorial tutorial = gameObject.AddComponent<cityUITutorial>();
+		cityUITutorial.CheckAndStart(cityUITutorial.eType.DUN_AFTER);
 		yield break;
 	}
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 using Xunit.Abstractions;
@@ -7,7 +8,7 @@ using Xunit.Abstractions;
 /// <summary>
 /// The TUTORIAL scene a new user's offline log-in leads to: its own sequence (tutorialMain, tutorialSequence) through
 /// the messages to the name entry (tutorialUIInput), then the choice between the town and the tutorial dungeon, whose own
-/// events (dunTutoEvent00) lead through RESULT and its tutorial into the town.
+/// events (dunTutoEvent00) lead through RESULT and its tutorial into the town and its first tutorial (TOWN1_TUTORIAL).
 /// </summary>
 [Collection("engine")]
 public class TutorialTests
@@ -218,6 +219,12 @@ public class TutorialTests
 		return said;
 	}
 
+	// The tutorial's finger waits on its target: the objective beside it stands open, its text read.
+	static bool Pointed(List<string> shown)
+	{
+		return cmnUITutorialObjectiveWindow.GetInstance().IsIdle() && shown.Contains(Label(Cam("tutorial_win/tutorial_objective_win/objective_win").transform, "Label_tutorial_txt"));
+	}
+
 	// The party goes where the guide sends it (a tap there: the path is walked, fast if asked); what the tutorial then shows.
 	string Go(List<string> shown, bsPoint to, bool fast = false)
 	{
@@ -242,14 +249,87 @@ public class TutorialTests
 		{
 			Table.MvTable_TutorialGuideTable.Param g = t.TutorialGuide.Item(id);
 			labels += id + " " + g.m_KeyReference + ", ";
-			var ids = new List<int>();
-			for (int m = g.m_msgStartId; m <= g.m_msgEndId && g.m_type != Table.eTutorialGuideTable_Type.PAGE; m++) { ids.Add(m); }
-			if (g.m_type == Table.eTutorialGuideTable_Type.PAGE)
+			if (g.m_type == Table.eTutorialGuideTable_Type.PAGE) { texts.AddRange(Pages(g.m_pagePtId)); continue; }
+			for (int m = g.m_msgStartId; m <= g.m_msgEndId; m++) { texts.Add(cmnUIString.GetStringDL(m)); }
+		}
+		return texts;
+	}
+
+	// A page pattern's pages (cmnUITutorialWindow.OpenExplanation).
+	static IEnumerable<string> Pages(int pattern)
+	{
+		gdTableHolder t = bsSingleton<gdTableHolder>.Instance;
+		Table.MvTable_TutorialPagePatternTable.Param pp = t.TutorialPagePattern.Item(pattern);
+		return new[] { pp.m_id00, pp.m_id01, pp.m_id02, pp.m_id03, pp.m_id04 }.Where(page => page > 0).Select(page => cmnUIString.GetStringDL(t.TutorialPage.Item(page).m_mesId));
+	}
+
+	// The town's panels under /_gui2D/_cam2D that cityMain.Awake/Start (header, footer with its home and dungeon buttons, faces,
+	// info and other-menu windows), cityUITutorial.Awake and the dialog look up.
+	static readonly string[] TownPanels = {
+		"ui_cmn_base:UIPanel", "ui_cmn_base/header/header_btn_lt:UIEventTrigger", "ui_cmn_base/header/rank_exp_bar_base:UISlider",
+		"ui_cmn_base/footer/Label_guide:UILabel", "ui_cmn_base/footer/btn_footer00:UIToggle,UIEventTrigger", "ui_cmn_base/footer/btn_footer01:BoxCollider,UIEventTrigger",
+		"infor_win", "etc/etc_menu", "etc/etc_input", "etc/etc_option/btn_close:UIEventTrigger", "etc/etc_credit", "etc/etc_campain", "wnd_msg",
+	};
+	// A character's status window (cmnUIFigureStatus.Awake): the town's faces make one, the dungeon screen holds one.
+	static readonly string[] FigureStatus = { "win01", "btn00", "btn01", "btn02", "btn03", "btn04", "data_chr", "figure_status_a" };
+	// The town's prefabs by Resources path, with the children the code finds: the home screen (cityStateHome), the dungeon
+	// screen (cityUiDungeonTop.Start: its lists, tabs, quest slots and the windows it hides) and its list row.
+	static readonly string[][] TownPrefabs = {
+		new[] { "Prefab/town_home", "home_top", "home_mail", "home_quest", "home_ranking", "home_fellows" },
+		new[] { "Prefab/town_dungeon", "dun_list_b/btn_dun_list:UIEventTrigger", "dun_list_b/Label_btn_lt:UILabel", "dun_list_b/Label_list01:UILabel",
+			"tab_list_00/Toggle_00:UIEventTrigger", "tab_list_00/Toggle_01:UIEventTrigger", "ac_list/list_btn00:UIEventTrigger", "Label_empty:UILabel", "list_win", "bk",
+			"dialog_dun_entrance", "dialog_dun_recruit", "multi_result", "multi_result_win", "btn_ok", "multi_result_success", "multi_result_lose", "item_dialog",
+			"ranking", "ranking_entrance" },
+		new[] { "Prefab/dun_list_parts", "Label_list00:UILabel", "Label_list01:UILabel", "new_ic:UISprite", "free_ic:UISprite" },
+	};
+
+	/// <summary>From now on, a CITY scene gets the town's panels, the common dialog and the prefabs its screens make: a second
+	/// /_gui2D root with the 2D camera, built before the scene's own roots wake.</summary>
+	static void WithTown()
+	{
+		Action<string> host = PlayerLoop.SceneBuilder;
+		PlayerLoop.SceneBuilder = level =>
+		{
+			if (level != bsSCENEID.CITY.ToLabel()) { host(level); return; }
+			foreach (string[] p in TownPrefabs) { foreach (string c in p.Skip(1)) { DungeonSceneTests.Path(Resources.Load<GameObject>(p[0]), c); } }
+			GameObject dun = Resources.Load<GameObject>("Prefab/town_dungeon");
+			foreach (string p in FigureStatus) { DungeonSceneTests.Path(Resources.Load<GameObject>("Prefab/figure_status"), p); DungeonSceneTests.Path(dun, "figure_status/" + p); }
+			for (int i = 0; i < 5; i++) { DungeonSceneTests.Path(dun, "ac_list/slot_0" + i + "/Label_ac_00:UILabel"); DungeonSceneTests.Path(dun, "ac_list/slot_0" + i + "/Label_ac_01:UILabel"); }
+			// the screen's lists (UiListController) and their rows, a row's height each
+			foreach (string list in new[] { "dun_list_b", "dun_list_c", "multi_challenger_list", "multi_entrance" })
 			{
-				Table.MvTable_TutorialPagePatternTable.Param pp = t.TutorialPagePattern.Item(g.m_pagePtId);
-				foreach (int page in new[] { pp.m_id00, pp.m_id01, pp.m_id02, pp.m_id03, pp.m_id04 }) { if (page > 0) { ids.Add(t.TutorialPage.Item(page).m_mesId); } }
+				foreach (string p in new[] { "/scrollbar:UIScrollBar", "/scrollview:UIPanel,UIScrollView", "/scrollview/uigrid:UIGrid" }) { DungeonSceneTests.Path(dun, list + p); }
 			}
-			foreach (int m in ids) { texts.Add(cmnUIString.GetStringDL(m)); }
+			foreach (string row in new[] { "dun_list_parts", "dun_multi_player_infor_win", "multi_item_set" })
+			{
+				DungeonSceneTests.Path(Resources.Load<GameObject>("Prefab/" + row), ":BoxCollider,UIEventTrigger").GetComponent<BoxCollider>().size = new Vector3(600, 100, 1);
+			}
+			GameObject gui = new GameObject(bs.gui2D);
+			DungeonSceneTests.Path(gui, ":UIRoot,bsNGUIAdjustScreen,UIPanel");
+			DungeonSceneTests.Path(gui, bs.fade + ":UITexture,TweenAlpha");
+			GameObject cam = DungeonSceneTests.Path(gui, bs.cam2D + ":Camera");
+			foreach (string p in TownPanels.Concat(DungeonSceneEndTests.ResultPanels)) { DungeonSceneTests.Path(cam, p); }
+			DungeonSceneTests.FaceSlots(cam, "ui_cmn_base/pt_win");
+			host(level);
+		};
+	}
+
+	// The tutorial flags set now.
+	static string Flags()
+	{
+		gdUserDataCommon.Tutorial info = bsSingleton<gdUserData>.Instance.Common.TutorialInfo;
+		return string.Join(",", typeof(Table.eTutorialTable).GetProperties().Where(f => f.PropertyType == typeof(int) && f.Name != "MAX" && info.IsEnable((int)f.GetValue(null))).Select(f => f.Name));
+	}
+
+	// What the town's first tutorial shows, row by row (tutorialSequence: a message's or a guide's text, a page dialog's pages).
+	static List<string> TownTexts()
+	{
+		var texts = new List<string>();
+		for (int id = Table.eTutorialSequenceTable.TOWN1_TUTORIAL; id < Table.eTutorialSequenceTable.TOWN2_TUTORIAL; id++)
+		{
+			Table.MvTable_TutorialSequenceTable.Param p = bsSingleton<gdTableHolder>.Instance.TutorialSequence.Item(id);
+			if (p.m_type == Table.eTutorialSequenceTable_CommandType.COMMAND_SS_DIALOG) { texts.AddRange(Pages(p.m_ssId)); }
+			else if (p.m_textId > 0) { texts.Add(cmnUIString.GetStringDL(p.m_textId)); }
 		}
 		return texts;
 	}
@@ -261,6 +341,7 @@ public class TutorialTests
 		WithTutorialDungeon();
 		DungeonSceneEndTests.WithEndData();
 		DungeonSceneTests.WithDungeonPanels();
+		WithTown();
 		Assert.Equal(bsSCENEID.DUNGEON, NameThenChoose("Bran", "btn_dialog_r"));
 		gdUserDataParty.PartyInfo party = bsSingleton<gdUserData>.Instance.Party.TmpParty;
 		m_out.WriteLine("dungeon " + bsSingleton<gdUserData>.Instance.Dungeon.DungeonId + ", tutorial party " + string.Join(",", party.CharaId));
@@ -305,5 +386,18 @@ public class TutorialTests
 		for (int i = 0; i < 1800 && bsSingleton<bsSceneManager>.Instance.Current == bsSCENEID.RESULT; i++) { Boot.Frames(1); }
 		m_out.WriteLine("scene " + bsSingleton<bsSceneManager>.Instance.Current);
 		Assert.Equal(bsSCENEID.CITY, bsSingleton<bsSceneManager>.Instance.Current);
+
+		// the town's first tutorial (cityUITutorial.CheckAndStart(DUN_AFTER): TOWN1_TUTORIAL): its messages and pages, then a
+		// finger on the footer's dungeon button and, on the dungeon screen, on the tutorial's category, each tapped once its guide reads
+		shown.Clear();
+		m_out.WriteLine("town, flags " + Flags() + ": " + Guides(shown, () => Pointed(shown)));
+		Click(Cam("ui_cmn_base/footer/btn_footer01"));
+		m_out.WriteLine("dungeon screen: " + Guides(shown, () => Pointed(shown)));
+		Click(MvItemUtil.CityItemUtil.TutorialButtonGo);
+		m_out.WriteLine("category list: " + Guides(shown, () => tutorialSequence.GetInstance().IsEnd()));
+		m_out.WriteLine("tutorial ended on screen " + cityMain.GetSubType() + ", flags " + Flags());
+		Assert.Equal(TownTexts(), shown);
+		Assert.True(flags.IsEnable(Table.eTutorialTable.DESC_CITY_DUNGEON) && !flags.IsEnable(Table.eTutorialTable.QUIT));
+		Assert.Empty(flags.GetDiff());
 	}
 }
