@@ -44,8 +44,6 @@ public class TutorialTests
 			GameObject cam = DungeonSceneTests.Path(gui, bs.cam2D + ":Camera");
 			foreach (string p in Panels) { DungeonSceneTests.Path(cam, p); }
 			foreach (string p in DungeonSceneEndTests.ResultPanels) { DungeonSceneTests.Path(cam, p); }
-			// the input field shows its text in Label_input00 (the inspector's link)
-			cam.transform.Find("input_win/input").GetComponent<UIInput>().label = cam.transform.Find("input_win/input/Label_input00").GetComponent<UILabel>();
 			host(level);
 		};
 	}
@@ -108,6 +106,7 @@ public class TutorialTests
 	static string EnterName(string name)
 	{
 		Cam("input_win/input").GetComponent<UIInput>().value = name;
+		Cam("input_win/input/Label_input00").GetComponent<UILabel>().text = name;	// the field shows what is typed
 		Click(Cam("input_win/btn_00"));
 		return Dialog();
 	}

@@ -319,19 +319,14 @@ public class UIScrollBar : UISlider
 	}
 }
 
-/// <summary>A text entry field; its label (set in the scene) shows the value.</summary>
+/// <summary>A text entry field.</summary>
 public class UIInput : MonoBehaviour
 {
-	public UILabel label;
 	[SerializeField] string mValue = "";
 
 	public string value
 	{
 		get { return mValue; }
-		set
-		{
-			mValue = value ?? "";
-			if (label != null) label.text = mValue;
-		}
+		set { mValue = value ?? ""; }
 	}
 }
