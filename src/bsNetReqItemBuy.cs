@@ -131,7 +131,7 @@ public class bsNetReqItemBuy : bsNetReqBase
 		m_result.header = new BaseResultProtocol.HEADER();
 		m_result.body = new ItemBuyResultProtocol.BODY();
 		UserParamTable user_param_table = new UserParamTable(bsSingleton<LocalUserData>.Instance.UserParam.List);
-		UserMaxTable user_max_table = new UserMaxTable(bsSingleton<LocalUserData>.Instance.UserMax.List);
+		UserMaxTable user_max_table = new UserMaxTable(bsSingleton<LocalUserData>.Instance.UserMax.CopyRecords());
 		ItemTable item_table = new ItemTable(bsSingleton<LocalUserData>.Instance.Item.List);
 		CharaEquipTable chara_equip_table = new CharaEquipTable(bsSingleton<LocalUserData>.Instance.CharaEquip.List);
 		int gold_total = 0;

@@ -2,8 +2,8 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// Changes the player's name. When IsOnlyLocal is true, RecvLocal checks the name against the
-/// length limit and stores it in the saved user record.
+/// Changes the player's name. Online the server checks and keeps it, and the accepted name is stored
+/// in the saved user record; offline RecvLocal checks the name against the length limit and stores it.
 /// </summary>
 public class bsNetReqUserNameChange : bsNetReqBase
 {
@@ -43,7 +43,7 @@ public class bsNetReqUserNameChange : bsNetReqBase
 
 	public bool IsOnlyLocal()
 	{
-		return true;
+		return false;
 	}
 
 	public bool IsFinished()
@@ -75,6 +75,10 @@ public class bsNetReqUserNameChange : bsNetReqBase
 		m_result.header = header;
 
 		m_result.body = bsJsonMapper.ToObject<UserNameChangeResultProtocol.BODY>(jsonHeader);
+		if(header.result == 1)
+		{
+			bsSingleton<LocalUserData>.Instance.User.user_name = m_userName;
+		}
 
 		UnityEngine.Debug.Log("ユーザー名変更成功");
 	}

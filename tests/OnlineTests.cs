@@ -33,7 +33,7 @@ public class OnlineTests : IDisposable
 	}
 
 	/// <summary>Runs frames until done() or the frame limit; the server answers on its own thread.</summary>
-	static bool Pump(Func<bool> done, int maxFrames = 600)
+	internal static bool Pump(Func<bool> done, int maxFrames = 600)
 	{
 		for (int i = 0; i < maxFrames; i++)
 		{

@@ -27,7 +27,7 @@ public class TownListTests
 	}
 
 	/// <summary>A panel under /_gui2D/_cam2D with its children ("path:Comp,Comp"), then the screen's component on it.</summary>
-	static T Panel<T>(string path, params string[] children) where T : Component
+	internal static T Panel<T>(string path, params string[] children) where T : Component
 	{
 		GameObject go = DungeonSceneTests.Path(GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D), path);
 		foreach (string c in children) { DungeonSceneTests.Path(go, c); }
@@ -37,7 +37,7 @@ public class TownListTests
 	static string Label(GameObject root, string name) { return root.FindInChildren(name).GetComponent<UILabel>().text; }
 
 	/// <summary>The town's header and footer (cityMain puts them on ui_cmn_base), under the UI root the screens measure.</summary>
-	static void Bars()
+	internal static void Bars()
 	{
 		DungeonSceneTests.Path(GameObject.Find("/" + bs.gui2D), ":UIRoot,bsNGUIAdjustScreen,UIPanel");
 		DungeonSceneTests.Path(GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D), "ui_cmn_base:UIPanel");
@@ -47,7 +47,7 @@ public class TownListTests
 	}
 
 	/// <summary>The shop's town_item panel and its list row prefab (scene data) under the UI root the screens measure.</summary>
-	static GameObject ShopPanel(string row)
+	internal static GameObject ShopPanel(string row)
 	{
 		Bars();
 		GameObject parts = Resources.Load<GameObject>("Prefab/" + row);
@@ -66,7 +66,7 @@ public class TownListTests
 		return shop;
 	}
 
-	static List<string> ShopRows(GameObject shop) { return shop.FindInChildren("uigrid").transform.Cast<Transform>().Select(t => "'" + Label(t.gameObject, "Label_list00") + "' " + Label(t.gameObject, "Label_list01")).ToList(); }
+	internal static List<string> ShopRows(GameObject shop) { return shop.FindInChildren("uigrid").transform.Cast<Transform>().Select(t => "'" + Label(t.gameObject, "Label_list00") + "' " + Label(t.gameObject, "Label_list01")).ToList(); }
 
 	[Fact]
 	public void ShopBuyListExtensionTabAndBagLists()
@@ -165,12 +165,34 @@ public class TownListTests
 		cmnNetMailReceive.ClearTimeLastRequest();
 		Func<string> gifts = () => string.Join(", ", bsSingleton<gdUserData>.Instance.Gift.GiftInfo.m_list.Select(g => "gift " + g.m_id + " type " + g.m_type + " contents " + g.m_contents + " x" + g.m_count));
 		m_out.WriteLine("home before: " + gifts());
-		Panel<cityUIHomeTop>("town_home/home_top", Enumerable.Range(0, 7).SelectMany(i => new[] {
-			"btn_home_0" + i + ":UIEventTrigger", "btn_home_0" + i + "/Label_btn00:UILabel", "btn_home_0" + i + "/btn_num_win/Label_btn_num_00:UILabel" }).ToArray());
+		HomeTop();
 		Boot.Frames(20);
 		m_out.WriteLine("home after its mail fetch: " + gifts());
 		Assert.NotEmpty(bsSingleton<gdUserData>.Instance.Gift.GiftInfo.m_list);
 
+		var quest = QuestPanel();
+		// the list's rows: a cleared quest shows its mark, an open one its progress
+		Func<List<string>> rows = () => quest.gameObject.FindInChildren("uigrid").transform.Cast<Transform>()
+			.Select(t => t.gameObject.FindInChildren("comp_ic").GetComponent<UISprite>().enabled ? "cleared" : "open " + Label(t.gameObject, "Label_list01")).ToList();
+		m_out.WriteLine("quest list (not achieved): " + string.Join(", ", rows()));
+		Assert.Equal(new[] { "open CMN_VALUE_XXslashXX" }, rows());
+		var filter = quest.gameObject.FindInChildren("pull_down00").GetComponent<UIPopupList>();
+		filter.value = filter.items[(int)MvDungeonUtil.CityDungeonUtil.FilterQuestIndex.ALL];
+		Boot.Frames(1);
+		m_out.WriteLine("quest list (all): " + string.Join(", ", rows()));
+		Assert.Equal(new[] { "cleared", "open CMN_VALUE_XXslashXX" }, rows());
+	}
+
+	/// <summary>The home top (cityUIHomeTop) and its buttons; its start fetches the mail.</summary>
+	internal static cityUIHomeTop HomeTop()
+	{
+		return Panel<cityUIHomeTop>("town_home/home_top", Enumerable.Range(0, 7).SelectMany(i => new[] {
+			"btn_home_0" + i + ":UIEventTrigger", "btn_home_0" + i + "/Label_btn00:UILabel", "btn_home_0" + i + "/btn_num_win/Label_btn_num_00:UILabel" }).ToArray());
+	}
+
+	/// <summary>The quest list (cityUIHomeQuest) and its row prefab as scene data, shown.</summary>
+	internal static cityUIHomeQuest QuestPanel()
+	{
 		GameObject prefab = Resources.Load<GameObject>("Prefab/quest_list");
 		foreach (string p in new[] { "quest_list_parts:BoxCollider,UIEventTrigger", "quest_list_parts/Label_list00:UILabel", "quest_list_parts/Label_list01:UILabel",
 			"quest_list_parts/comp_ic:UISprite", "quest_list_parts/new_ic:UISprite", "list_scroll", "scrollview:UIPanel,UIScrollView", "scrollview/uigrid:UIGrid", "scrollbar:UIScrollBar",
@@ -182,16 +204,7 @@ public class TownListTests
 		var quest = Panel<cityUIHomeQuest>("town_home/home_quest");
 		quest.SetVisible(true);
 		Boot.Frames(5);
-		// the list's rows: a cleared quest shows its mark, an open one its progress
-		Func<List<string>> rows = () => quest.gameObject.FindInChildren("uigrid").transform.Cast<Transform>()
-			.Select(t => t.gameObject.FindInChildren("comp_ic").GetComponent<UISprite>().enabled ? "cleared" : "open " + Label(t.gameObject, "Label_list01")).ToList();
-		m_out.WriteLine("quest list (not achieved): " + string.Join(", ", rows()));
-		Assert.Equal(new[] { "open CMN_VALUE_XXslashXX" }, rows());
-		var filter = quest.gameObject.FindInChildren("pull_down00").GetComponent<UIPopupList>();
-		filter.value = filter.items[(int)MvDungeonUtil.CityDungeonUtil.FilterQuestIndex.ALL];
-		Boot.Frames(1);
-		m_out.WriteLine("quest list (all): " + string.Join(", ", rows()));
-		Assert.Equal(new[] { "cleared", "open CMN_VALUE_XXslashXX" }, rows());
+		return quest;
 	}
 
 	[Fact]

@@ -7,7 +7,7 @@
 // user_data_get, user_online_data_get, local_user_data_get), the master download
 // (post_master_tb[_first].php), friends (friend_list/search/request/accept_request/refuse_request/
 // remove), mail_online_receive, serial_input (a serial code, or another user's invite code),
-// sync_npc_online, sync_all_online, user_ref_data_get, session_keep, logout, user_remove,
+// user_name_change, sync_npc_online, sync_all_online, user_ref_data_get, session_keep, logout, user_remove,
 // purchase_verify and purchase_deposit. There is no store to check a receipt with, so a deposit is
 // never paid. No co-op dungeon can exist here: the co-op requests get ERROR, as any page not served.
 using System;
@@ -53,6 +53,8 @@ namespace WizServer
 		public const int PURCHASE_VERIFY_PRODUCT_NOT_FOUND = 244;
 		public const int SERIAL_INPUT_INVALID_SERIAL = 267;
 		public const int SERIAL_INPUT_USED_SERIAL = 268;
+		public const int USER_NAME_CHANGE_ERROR_USER_NAME_NONE = 61;
+		public const int USER_NAME_CHANGE_ERROR_USER_NAME_OVER = 63;
 
 		public const int USER_NAME_MAX = 16;
 
@@ -664,6 +666,15 @@ namespace WizServer
 				user.party_data = Str(data, "party_data");
 				user.ref_data = Str(data, "ref_data");
 				b["npc_party_data_array"] = NpcParties(user, Int(data, "floor_count"));
+				break;
+			}
+
+			case "user_name_change.php":
+			{
+				string name = Str(req, "user_name");
+				if (string.IsNullOrEmpty(name)) return USER_NAME_CHANGE_ERROR_USER_NAME_NONE;
+				if (name.Length > USER_NAME_MAX) return USER_NAME_CHANGE_ERROR_USER_NAME_OVER;
+				user.user_name = name;
 				break;
 			}
 
