@@ -22,7 +22,7 @@ public class TutorialTests
 		"bg", "wnd_msg", "input_win/01_id_users", "input_win/btn_00:UIEventTrigger,UIButton", "input_win/btn_00/Label_btn_00:UILabel",
 		"input_win/Label_guide_txt00:UILabel", "input_win/input:UIInput", "input_win/input/Label_input00:UILabel",
 	};
-	static readonly string[] MessageWin = {
+	internal static readonly string[] MessageWin = {
 		":TweenAlpha", "mes_win:TweenScale", "mes_win/mes_face_ic:UITexture", "mes_win/Label_tutorial_mes:UILabel", "mes_win/Label_name:UILabel",
 		"mes_win/name_bar", "mes_win/Label_event_mes:UILabel", "mes_win/tap_ic",
 	};
@@ -284,7 +284,7 @@ public class TutorialTests
 
 	/// <summary>From now on, a CITY scene gets the town's panels, the common dialog and the prefabs its screens make: a second
 	/// /_gui2D root with the 2D camera, built before the scene's own roots wake.</summary>
-	static void WithTown()
+	internal static void WithTown()
 	{
 		Action<string> host = PlayerLoop.SceneBuilder;
 		PlayerLoop.SceneBuilder = level =>
