@@ -151,27 +151,26 @@ public class gdUserDataResult
 	}
 
 	/// <summary>
-	/// 迷宮の荷物にあるアイテムをポイント対象にする
+	/// 迷宮の荷物にあるアイテムをポイント対象にする (終了の通信の結果で荷物が入れ替わる前の持ち物)
 	/// </summary>
 	public void UpdateRankPoint()
 	{
 		RankPointList = new List<RankPoint>();
-		int dunBaggage = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().ITEM_LOCATION_TYPE_DUN_BAGGAGE;
-		foreach (UserDataTbResultProtocol.USER_DATA_RECORD_item item in bsSingleton<LocalUserData>.Instance.Item.List)
+		foreach (gdUserDataCommon.Item.Element item in bsSingleton<gdUserData>.Instance.Common.ItemInfo.m_carry)
 		{
-			if (item.location_type != dunBaggage || item.count <= 0)
+			if (item.m_itemId <= 0 || item.m_num <= 0)
 			{
 				continue;
 			}
-			RankPoint point = RankPointList.Find(p => p.id == item.master_item_id);
+			RankPoint point = RankPointList.Find(p => p.id == item.m_itemId && p.type == item.m_type);
 			if (point == null)
 			{
 				point = new RankPoint();
-				point.id = item.master_item_id;
-				point.type = gdUserDataCommon.Item.TYPE.ITEM;
+				point.id = item.m_itemId;
+				point.type = item.m_type;
 				RankPointList.Add(point);
 			}
-			point.num += item.count;
+			point.num += item.m_num;
 		}
 	}
 

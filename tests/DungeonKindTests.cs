@@ -284,6 +284,8 @@ public class DungeonKindTests
 	{
 		TownParty();
 		foreach (string p in RankingWindow) { DungeonSceneTests.Path(Resources.Load<GameObject>("Prefab/result"), p); }
+		// an item of the event's (ItemTable row 1: 10 event points) bought at the shop, in the bag taken into the dungeon
+		TownShopTests.Wait(new cmnNetItemBuy(r => true, TownShopTests.BuyRequest(1, 1)));
 		ToDungeonScreen();
 		List<string> tab = EnterFromTheEventTab("Ranking dungeons");
 		int points = Local.RankPoints;
@@ -300,9 +302,14 @@ public class DungeonKindTests
 		}
 		Assert.True(total != null && total.text != "", "ranking window not shown");
 		GameObject window = Cam("result/result_point_list");
-		_out.WriteLine("scene " + Application.loadedLevelName + " (" + bsSingleton<gdUserData>.Instance.Result.Type + "): ranking window shown, points total " + total.text
-			+ " (items " + window.FindInChildren("Label_set").FindInChildren("Label_list02").GetComponent<UILabel>().text + "), rank points " + points + " -> " + Local.RankPoints);
+		Func<GameObject, string, string> label = (go, name) => go.FindInChildren(name).GetComponent<UILabel>().text;
+		var rows = window.FindInChildren("uigrid").transform.Cast<Transform>().Select(t => "'" + label(t.gameObject, "Label_list00") + "' x" + label(t.gameObject, "Label_list02") + " = " + label(t.gameObject, "Label_list03")).ToList();
+		string items = label(window.FindInChildren("Label_set"), "Label_list02");
+		_out.WriteLine("scene " + Application.loadedLevelName + " (" + bsSingleton<gdUserData>.Instance.Result.Type + "), ranking window: " + string.Join(", ", rows)
+			+ "; items' points " + items + ", event total " + total.text + " (rank points " + points + " -> " + Local.RankPoints + ")");
 		Assert.Contains("Ranking dungeons (1)", tab);
+		Assert.Equal(new[] { "'" + cmnUIString.GetStringAllItem(1, gdUserDataCommon.Item.TYPE.ITEM, true) + "' x1 = 10" }, rows);
+		Assert.Equal("10", items);
 		Assert.Equal(gdUserDataResult.TYPE.SUCCESS, bsSingleton<gdUserData>.Instance.Result.Type);
 		Assert.True(bsSingleton<gdUserData>.Instance.Result.RankPointEnable);
 		Assert.Equal(Local.RankPoints.ToString(), total.text);
