@@ -27,7 +27,7 @@ public class DungeonSceneEndTests
 	static readonly string[] ExeChildren = { "normal/CameraChara:Camera", "normal/CameraParty:Camera", "performance", "render_tex:UITexture" };
 
 	// The prefabs the RESULT scene instantiates (engine assets: blank here), by Resources path, with the children the code finds.
-	static readonly string[][] ResultPrefabs = {
+	internal static readonly string[][] ResultPrefabs = {
 		new[] { "Prefab/item_magic_list", ":UIPanel", "scrollview:UIPanel", "pull_down:UIPanel", "pull_down/pull_down00", "pull_down/pull_down01",
 			"tab_list_00", "tab_list_01", "item_num", "btn_00:UIEventTrigger", "bk:UIEventTrigger" },
 		new[] { "Prefab/item_magic_dialog", ":UIPanel", "magic_infor/btn_close", "item_infor/btn_close", "bk" },

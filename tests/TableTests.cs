@@ -16,7 +16,7 @@ public class TableTests
 
 		Console.WriteLine("Item.Count()=" + Tables.Item.Count() + " StringDl.Count()=" + Tables.StringDl.Count()
 			+ " UserLevelUp.list.Count=" + Tables.UserLevelUp.list.Count + " eItemTable.MAX=" + Table.eItemTable.MAX);
-		Assert.Equal(5, Tables.Item.Count());
+		Assert.Equal(104, Tables.Item.Count());
 		Assert.Equal("ITEMTABLE_000", Tables.Item.Item(1).m_KeyReference);
 		Assert.Equal("Healing Potion", Tables.StringDl.Item(6591).m_strA0);
 		Assert.Equal(14, Tables.UserLevelUp.list[3].m_charaLevelCap);

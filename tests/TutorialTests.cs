@@ -48,7 +48,7 @@ public class TutorialTests
 		};
 	}
 
-	static GameObject Cam(string path) { return GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/" + path); }
+	internal static GameObject Cam(string path) { return GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/" + path); }
 
 	// The dialog's window once it stands open (cmnUIDialog takes no tap while its tween plays), or null.
 	static GameObject Open()
@@ -65,7 +65,7 @@ public class TutorialTests
 		return Open().transform.Find("Label_dialog").GetComponent<UILabel>().text;
 	}
 
-	static void Click(GameObject button)
+	internal static void Click(GameObject button)
 	{
 		button.GetComponent<UIEventTrigger>().OnClick();
 		Boot.Frames(20);
@@ -89,7 +89,7 @@ public class TutorialTests
 	}
 
 	// A new user's offline log-in, the title's switch into TUTORIAL, then its sequence up to the name entry, whose prompt is closed.
-	void StartToNameEntry()
+	internal void StartToNameEntry()
 	{
 		LoginTests.StartTitle(2, null);
 		LoginTests.Login();
@@ -112,7 +112,7 @@ public class TutorialTests
 	}
 
 	// Confirms the name, closes the success dialog, taps through to the choice and takes one side of it; the scene it leads to.
-	bsSCENEID NameThenChoose(string name, string side)
+	internal bsSCENEID NameThenChoose(string name, string side)
 	{
 		m_out.WriteLine("name '" + name + "': " + EnterName(name));
 		Click(Cam("dialog/dialog/dialog_b/btn_dialog_r"));
@@ -144,7 +144,7 @@ public class TutorialTests
 	}
 
 	// The tutorial windows' prefab (cmnUITutorialWindowBase.LoadPrefab and the finger, objective and page windows' Awake).
-	static readonly string[] TutorialWin = {
+	internal static readonly string[] TutorialWin = {
 		"tutorial_explain_win:TweenAlpha", "tutorial_explain_win/explain_win:TweenScale", "tutorial_explain_win/explain_win/Label_tutorial_title:UILabel",
 		"tutorial_explain_win/explain_win/Label_tutorial_txt:UILabel", "tutorial_explain_win/explain_win/Label_page_num:UILabel",
 		"tutorial_explain_win/explain_win/btn_cur_l:UIEventTrigger", "tutorial_explain_win/explain_win/btn_cur_r:UIEventTrigger",
@@ -159,7 +159,7 @@ public class TutorialTests
 	/// <summary>From now on, a DUNGEON scene gets the tutorial windows' prefab and a camera on the 2D root the dungeon tests
 	/// build (the touch effect and the finger place themselves through it), a RESULT scene the message window's holder
 	/// (resultUITutorial.Awake); wrapped by DungeonSceneEndTests.WithEndData and DungeonSceneTests.WithDungeonPanels.</summary>
-	static void WithTutorialDungeon()
+	internal static void WithTutorialDungeon()
 	{
 		Action<string> host = PlayerLoop.SceneBuilder;
 		PlayerLoop.SceneBuilder = level =>
@@ -178,11 +178,11 @@ public class TutorialTests
 	static dunTutoEventBase Tuto { get { return DungeonSceneTests.Dun.MapManager.Tutorial; } }
 	static dunOpePartyPlayer Player { get { return DungeonSceneTests.Player; } }
 
-	static string Label(Transform t, string path) { Transform l = t.Find(path); return l.gameObject.activeSelf ? l.GetComponent<UILabel>().text : ""; }
+	internal static string Label(Transform t, string path) { Transform l = t.Find(path); return l.gameObject.activeSelf ? l.GetComponent<UILabel>().text : ""; }
 
 	// The tutorial's windows until done() holds and the message window is closed: a message is tapped away, a page window
 	// paged through and closed, an objective read. What they showed; each new text is added to shown.
-	static string Guides(List<string> shown, Func<bool> done)
+	internal static string Guides(List<string> shown, Func<bool> done)
 	{
 		string said = "";
 		Action<string, string> show = (kind, text) => { if (!shown.Contains(text)) { shown.Add(text); said += kind + " " + text + "; "; } };
@@ -219,7 +219,7 @@ public class TutorialTests
 	}
 
 	// The tutorial's finger waits on its target: the objective beside it stands open, its text read.
-	static bool Pointed(List<string> shown)
+	internal static bool Pointed(List<string> shown)
 	{
 		return cmnUITutorialObjectiveWindow.GetInstance().IsIdle() && shown.Contains(Label(Cam("tutorial_win/tutorial_objective_win/objective_win").transform, "Label_tutorial_txt"));
 	}
@@ -284,7 +284,7 @@ public class TutorialTests
 
 	/// <summary>From now on, a CITY scene gets the town's panels, the common dialog and the prefabs its screens make: a second
 	/// /_gui2D root with the 2D camera, built before the scene's own roots wake.</summary>
-	static void WithTown()
+	internal static void WithTown()
 	{
 		Action<string> host = PlayerLoop.SceneBuilder;
 		PlayerLoop.SceneBuilder = level =>
@@ -314,7 +314,7 @@ public class TutorialTests
 	}
 
 	// The tutorial flags set now.
-	static string Flags()
+	internal static string Flags()
 	{
 		gdUserDataCommon.Tutorial info = bsSingleton<gdUserData>.Instance.Common.TutorialInfo;
 		return string.Join(",", typeof(Table.eTutorialTable).GetProperties().Where(f => f.PropertyType == typeof(int) && f.Name != "MAX" && info.IsEnable((int)f.GetValue(null))).Select(f => f.Name));

@@ -61,58 +61,14 @@ namespace MvCityUiDunData
 					continue;
 				}
 
-				bool bPlay = (i < progress.Count) && progress[i].m_play;
-				bool bClear = (i < progress.Count) && progress[i].m_clear;
-				MvDungeonUtil.CityDungeonUtil.eStateIcon stateIcon = MvDungeonUtil.CityDungeonUtil.eStateIcon.NEW;
-				if (bClear)
-				{
-					stateIcon = MvDungeonUtil.CityDungeonUtil.eStateIcon.SUCCESS;
-				}
-				else if (bPlay)
-				{
-					stateIcon = MvDungeonUtil.CityDungeonUtil.eStateIcon.TRY;
-				}
-				// 消費なしの迷宮
-				MvDungeonUtil.CityDungeonUtil.eRightStateIcon rightStateIcon = (0 == d.m_costDp)
-					? MvDungeonUtil.CityDungeonUtil.eRightStateIcon.FREE
-					: MvDungeonUtil.CityDungeonUtil.eRightStateIcon.NONE;
-
-				string levelStar = MvDungeonUtil.CityDungeonUtil.GetLevelString(d.m_difficulty, LEVEL_MARK);
-				string status = cmnUIString.GetStringDL(Table.eStringDownloadTable.CITY_Dungeon_info_label_Objective) + MvDungeonUtil.CityDungeonUtil.GetObjectiveString(d.m_objective) + "\n"
-					+ cmnUIString.GetStringDL(Table.eStringDownloadTable.CITY_Dungeon_info_label_difficulty) + levelStar + "\n"
-					+ cmnUIString.GetStringDL(Table.eStringDownloadTable.CITY_Dungeon_info_label_kaisou) + MvDungeonUtil.CityDungeonUtil.GetKaisou(d) + cmnUIString.GetStringDL(Table.eStringDownloadTable.CITY_Dungeon_info_label_F) + "\n"
-					+ cmnUIString.GetStringDL(d.m_noteId);
-				string reward = cmnUIString.GetStringDL(Table.eStringDownloadTable.CITY_Dungeon_info_obtaining)
-					+ MvDungeonUtil.CityDungeonUtil.GetReWard(d.m_rewardIdStart, d.m_rewardIdEnd, "\n");
-
-				InNetDungeonObj net = new InNetDungeonObj(row.m_type, i, partyId, row.m_type);
-				cate.AddDunInfo(new DunInfoObj(
-					net,
-					title,
-					cmnUIString.GetStringDL(d.m_name),
-					levelStar,
-					cate.endTime,
-					MvDungeonUtil.CityDungeonUtil.GetScenarioString(d.m_scenarioId),
-					status,
-					reward,
-					false,
-					null,
-					d.m_costDp,
-					string.Empty,
-					bPlay,
-					bClear,
-					stateIcon,
-					rightStateIcon,
-					d.m_dispCondition,
-					d.m_level,
-					i));
+				cate.AddDunInfo(DunInfo(cate, d, new InNetDungeonObj(row.m_type, i, partyId, row.m_type)));
 			}
 			return true;
 		}
 
 		/// <summary>
-		/// Tutorial dungeons (m_tutorialId 0 to 2, finished with OPTION_01 to OPTION_03): only the
-		/// first unfinished one stays, entered as a tutorial; finished ones leave the list.
+		/// Tutorial dungeons (dunUtil.IsTutorial: a dungeon of a TUTORIAL category; m_tutorialId 0 to 2, finished with
+		/// OPTION_01 to OPTION_03): the first unfinished one joins the list, entered as a tutorial.
 		/// </summary>
 		public static void ExceptionTutorial(ref DunCateObj cate)
 		{
@@ -122,25 +78,17 @@ namespace MvCityUiDunData
 			}
 			int[] flags = { Table.eTutorialTable.OPTION_01, Table.eTutorialTable.OPTION_02, Table.eTutorialTable.OPTION_03 };
 			int tutorialType = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstDungeonCategoryTable_Type().TUTORIAL;
-			bool isPending = false;
-			List<DunInfoObj> list = new List<DunInfoObj>();
-			foreach (DunInfoObj info in cate.GetList_SortLevel())
+			foreach (Table.MvTable_DungeonTable.Param d in bsSingleton<gdTableHolder>.Instance.Dungeon.GetList())
 			{
-				int tutorialId = bsSingleton<gdTableHolder>.Instance.Dungeon.Item(info.dungeonId).m_tutorialId;
-				if (tutorialId < 0 || flags.Length <= tutorialId)
-				{
-					list.Add(info);
-					continue;
-				}
-				if (bsSingleton<gdUserData>.Instance.Common.TutorialInfo.IsEnable(flags[tutorialId]) || isPending)
+				if (d.m_invalid != 0 || !dunUtil.IsTutorial(d.m_id) || d.m_tutorialId < 0 || flags.Length <= d.m_tutorialId
+					|| bsSingleton<gdUserData>.Instance.Common.TutorialInfo.IsEnable(flags[d.m_tutorialId]))
 				{
 					continue;
 				}
-				isPending = true;
-				info.netDungeonParam.type = tutorialType;
-				list.Add(info);
+				long partyId = bsSingleton<gdUserData>.Instance.Party.ActiveParty.party_id;
+				cate.AddDunInfo(DunInfo(cate, d, new InNetDungeonObj(tutorialType, d.m_id, partyId, tutorialType)));
+				return;
 			}
-			cate.listDunInfo = list;
 		}
 
 		/// <summary>
@@ -160,6 +108,57 @@ namespace MvCityUiDunData
 			}
 			cate.listDunInfo = list;
 			cate.enable = (0 < list.Count);
+		}
+
+		// A dungeon's entry of the list, with the player's progress on it.
+		private static DunInfoObj DunInfo(DunCateObj cate, Table.MvTable_DungeonTable.Param d, InNetDungeonObj net)
+		{
+			int i = d.m_id;
+			List<gdUserDataCommon.Progress.Element> progress = bsSingleton<gdUserData>.Instance.Common.ProgressInfo.m_list;
+			bool bPlay = (i < progress.Count) && progress[i].m_play;
+			bool bClear = (i < progress.Count) && progress[i].m_clear;
+			MvDungeonUtil.CityDungeonUtil.eStateIcon stateIcon = MvDungeonUtil.CityDungeonUtil.eStateIcon.NEW;
+			if (bClear)
+			{
+				stateIcon = MvDungeonUtil.CityDungeonUtil.eStateIcon.SUCCESS;
+			}
+			else if (bPlay)
+			{
+				stateIcon = MvDungeonUtil.CityDungeonUtil.eStateIcon.TRY;
+			}
+			// 消費なしの迷宮
+			MvDungeonUtil.CityDungeonUtil.eRightStateIcon rightStateIcon = (0 == d.m_costDp)
+				? MvDungeonUtil.CityDungeonUtil.eRightStateIcon.FREE
+				: MvDungeonUtil.CityDungeonUtil.eRightStateIcon.NONE;
+
+			string levelStar = MvDungeonUtil.CityDungeonUtil.GetLevelString(d.m_difficulty, LEVEL_MARK);
+			string status = cmnUIString.GetStringDL(Table.eStringDownloadTable.CITY_Dungeon_info_label_Objective) + MvDungeonUtil.CityDungeonUtil.GetObjectiveString(d.m_objective) + "\n"
+				+ cmnUIString.GetStringDL(Table.eStringDownloadTable.CITY_Dungeon_info_label_difficulty) + levelStar + "\n"
+				+ cmnUIString.GetStringDL(Table.eStringDownloadTable.CITY_Dungeon_info_label_kaisou) + MvDungeonUtil.CityDungeonUtil.GetKaisou(d) + cmnUIString.GetStringDL(Table.eStringDownloadTable.CITY_Dungeon_info_label_F) + "\n"
+				+ cmnUIString.GetStringDL(d.m_noteId);
+			string reward = cmnUIString.GetStringDL(Table.eStringDownloadTable.CITY_Dungeon_info_obtaining)
+				+ MvDungeonUtil.CityDungeonUtil.GetReWard(d.m_rewardIdStart, d.m_rewardIdEnd, "\n");
+
+			return new DunInfoObj(
+				net,
+				cate.cateTitle,
+				cmnUIString.GetStringDL(d.m_name),
+				levelStar,
+				cate.endTime,
+				MvDungeonUtil.CityDungeonUtil.GetScenarioString(d.m_scenarioId),
+				status,
+				reward,
+				false,
+				null,
+				d.m_costDp,
+				string.Empty,
+				bPlay,
+				bClear,
+				stateIcon,
+				rightStateIcon,
+				d.m_dispCondition,
+				d.m_level,
+				i);
 		}
 
 		// テーブルの日時（範囲外は丸める）
