@@ -266,7 +266,7 @@ public class TutorialTests
 	// info and other-menu windows), cityUITutorial.Awake and the dialog look up.
 	static readonly string[] TownPanels = {
 		"ui_cmn_base:UIPanel", "ui_cmn_base/header/header_btn_lt:UIEventTrigger", "ui_cmn_base/header/rank_exp_bar_base:UISlider",
-		"ui_cmn_base/footer/Label_guide:UILabel", "ui_cmn_base/footer/btn_footer00:UIToggle,UIEventTrigger", "ui_cmn_base/footer/btn_footer01:BoxCollider,UIEventTrigger",
+		"ui_cmn_base/footer/Label_guide:UILabel", "ui_cmn_base/footer/btn_footer00:UIToggle,UIEventTrigger", "ui_cmn_base/footer/btn_footer01:BoxCollider,UIEventTrigger", "ui_cmn_base/footer/btn_footer02:BoxCollider,UIEventTrigger",
 		"infor_win", "etc/etc_menu", "etc/etc_input", "etc/etc_option/btn_close:UIEventTrigger", "etc/etc_credit", "etc/etc_campain", "wnd_msg",
 	};
 	// A character's status window (cmnUIFigureStatus.Awake): the town's faces make one, the dungeon screen holds one.

@@ -7,7 +7,8 @@ using Xunit.Abstractions;
 
 /// <summary>
 /// The town's tutorials after the first: each screen's own (TIMELY_*) on a new user's first visit, and the dungeon
-/// branch on from TOWN1: the second and third tutorial dungeons, TOWN2 and TOWN3 until the tutorial is over.
+/// branch on from TOWN1: the next tutorial dungeon listed and entered as a tutorial, then TOWN2 and TOWN3 until the
+/// tutorial is over.
 /// </summary>
 [Collection("engine")]
 public class TutorialTownTests
@@ -20,7 +21,7 @@ public class TutorialTownTests
 	static gdUserDataCommon.Tutorial Info { get { return bsSingleton<gdUserData>.Instance.Common.TutorialInfo; } }
 
 	// The tutorial read to its end, each button its finger points at tapped once its guide reads (in targets' order): what it showed.
-	internal static string ReadToEnd(params Func<GameObject>[] targets)
+	static string ReadToEnd(params Func<GameObject>[] targets)
 	{
 		var shown = new List<string>();
 		string said = "";
@@ -64,7 +65,6 @@ public class TutorialTownTests
 	static readonly string[][] Screens = {
 		new[] { "Prefab/training", "training_top", "training_list", "bk" },
 		new[] { "Prefab/town_party", "party_select", "cure" },
-		new[] { "Prefab/scout", "scout_top_menu/btn_00:UIEventTrigger", "scout_top_menu/btn_01:UIEventTrigger,BoxCollider", "scout_top_menu/btn_02:UIEventTrigger" },
 	};
 
 	[Fact]
@@ -103,5 +103,89 @@ public class TutorialTownTests
 			Assert.True(Info.IsEnable(f));
 		}
 		Assert.Empty(Info.GetDiff());
+	}
+
+	// The dungeon screen's list rows (UiListController: the first list under the screen).
+	static List<GameObject> Rows() { return cityUiDungeonTop.GetInstance().GetComponentsInChildren<UiListController>()[0].PartsList; }
+
+	// The R00 category's dungeons as the dungeon screen lists them (cityUiDungeonTop.CreateStCateList), tutorials marked.
+	static string R00()
+	{
+		MvCityUiDunData.DunCateObj cate;
+		Assert.True(MvCityUiDunData.cityUiDunData.GetDunCateData(Table.eDungeonCategoryTable.CAT_NML_R00, bsSingleton<gdUserData>.Instance.Common.Level, out cate));
+		MvCityUiDunData.cityUiDunData.ExceptionTutorial(ref cate);
+		MvCityUiDunData.cityUiDunData.SelectLevel(ref cate);
+		return string.Join(", ", cate.listDunInfo.Select(d => d.dungeonId + (d.netDungeonParam.type == Table.eDungeonCategoryTable_Type.TUTORIAL ? " (tutorial)" : "")));
+	}
+
+	[Fact]
+	public void DungeonBranchListsTheNextTutorialDungeon()
+	{
+		// tutorial dungeon 1, RESULT, TOWN1 up to the R00 category's list (TutorialTests)
+		new TutorialTests(m_out).NameEntryThenTutorialDungeon();
+		string list = R00();
+		Log("R00 after TOWN1: " + list);
+		Assert.Equal(Table.eDungeonTable.NMLD_R00_02 + " (tutorial)", list);
+
+		// the row, then the entrance dialog's OK (its buttons: scene data): entered as a tutorial, its own events (dunTutoEvent01)
+		GameObject entrance = cityUiDungeonTop.GetInstance().gameObject.FindInChildren("dialog_dun_entrance");
+		foreach (string b in new[] { "btn_dialog_r", "btn_dialog_l", "btn_close" }) { DungeonSceneTests.Path(entrance, b + ":UIEventTrigger,BoxCollider"); }
+		TutorialTests.Click(Rows()[0]);
+		TutorialTests.Click(entrance.FindInChildren("btn_dialog_r"));
+		for (int i = 0; i < 600 && bsSingleton<bsSceneManager>.Instance.Current != bsSCENEID.DUNGEON; i++) { Boot.Frames(1); }
+		Assert.Equal(bsSCENEID.DUNGEON, bsSingleton<bsSceneManager>.Instance.Current);
+		DungeonSceneTests.WaitFloor();
+		var shown = new List<string>();
+		dunTutoEventBase tuto = DungeonSceneTests.Dun.MapManager.Tutorial;
+		Log("dungeon " + bsSingleton<gdUserData>.Instance.Dungeon.DungeonId + " (" + tuto.GetType().Name + "), tutorial " + bsSingleton<dunManager>.Instance.IsTutorial
+			+ ", party " + string.Join(",", bsSingleton<gdUserData>.Instance.Party.TmpParty.CharaId) + ", start (" + DungeonSceneTests.Player.Point.X + "," + DungeonSceneTests.Player.Point.Y + "): "
+			+ TutorialTests.Guides(shown, () => TutorialTests.Pointed(shown)));
+		Assert.IsType<dunTutoEvent01>(tuto);
+		Assert.True(bsSingleton<dunManager>.Instance.IsTutorial);
+		var guide = bsSingleton<gdTableHolder>.Instance.TutorialGuide;
+		Assert.Equal(new[] { Table.eTutorialGuideTable.INGAME01_INTRO, Table.eTutorialGuideTable.INGAME01_ENCOUNT00, Table.eTutorialGuideTable.INGAME01_TARGET00 }.Select(g => cmnUIString.GetStringDL(guide.Item(g).m_msgStartId)), shown);
+	}
+
+	// A tutorial dungeon's end as its result's tutorial leaves it (resultUITutorial.RoutineEnd: the OPTION flag, saved),
+	// then back in the town: the tutorial the town's start runs (cityMain.StartCity), read to its end.
+	string BackInTown(int option, params Func<GameObject>[] targets)
+	{
+		Info.UpdateFlag(option, true);
+		TownShopTests.Wait(new cmnNetTutorial(null, Info.GetDiff()));
+		bsSingleton<bsSceneManager>.Instance.Request(bsSCENEID.CITY);
+		for (int i = 0; i < 600 && (tutorialSequence.GetInstance() == null || !tutorialSequence.GetInstance().IsEnable()); i++) { Boot.Frames(1); }
+		return ReadToEnd(targets) + "flags " + TutorialTests.Flags();
+	}
+
+	// The dungeon screen's categories (cityUiDungeonTop's list, as the footer's dungeon button opens it).
+	static string Categories()
+	{
+		TutorialTests.Click(TutorialTests.Cam("ui_cmn_base/footer/btn_footer01"));
+		Boot.Frames(30);
+		return string.Join(", ", Rows().Select(r => r.transform.Find("Label_list00").GetComponent<UILabel>().text));
+	}
+
+	[Fact]
+	public void TownTwoAndThreeEndTheTutorial()
+	{
+		new TutorialTests(m_out).NameEntryThenTutorialDungeon();
+		foreach (string[] p in Screens) { foreach (string c in p.Skip(1)) { DungeonSceneTests.Path(Resources.Load<GameObject>(p[0]), c); } }
+		// TOWN2, after the second tutorial dungeon
+		Log("TOWN2: " + BackInTown(Table.eTutorialTable.OPTION_02));
+		Assert.True(Info.IsEnable(Table.eTutorialTable.DESC_DUN2END));
+		Assert.False(Info.IsEnable(Table.eTutorialTable.QUIT));
+		string before = Categories() + " [" + R00() + "]";
+		Assert.Equal(Table.eDungeonTable.NMLD_R00_03 + " (tutorial)", R00());
+		// TOWN3 after the third, for a user who has drawn at the scout (its tutorial draw marks DESC_SCOUT): the reward, then
+		// a finger on the footer's party button; the party screen opens and the tutorial ends
+		Info.UpdateFlag(Table.eTutorialTable.DESC_SCOUT, true);
+		Log("TOWN3: " + BackInTown(Table.eTutorialTable.OPTION_03, () => cityUIFooter.GetInstance().GetButton(cityMain.eSubType.PARTY)));
+		Log("screen " + cityMain.GetSubType() + ", input restricted " + UICamera.enableInputRestrict);
+		Assert.True(Info.IsEnable(Table.eTutorialTable.DESC_REWORD_GET) && Info.IsEnable(Table.eTutorialTable.DESC_PARTY) && Info.IsEnable(Table.eTutorialTable.QUIT));
+		Assert.Equal(cityMain.eSubType.PARTY, cityMain.GetSubType());
+		Assert.Empty(Info.GetDiff());
+		string after = Categories() + " [" + R00() + "]";
+		Log("categories before TOWN3: " + before + "; after: " + after);
+		Assert.Equal("2", R00());	// the first beginner dungeon, as a new user after the tutorial meets it (TownListTests)
 	}
 }
