@@ -22,7 +22,7 @@ public class DungeonRunTests
 
 	static dunManager Dun { get { return DungeonSceneTests.Dun; } }
 	static dunOpePartyPlayer Player { get { return DungeonSceneTests.Player; } }
-	static List<gdUserDataCommon.Item.Element> Carry { get { return bsSingleton<gdUserData>.Instance.Common.ItemInfo.m_carry; } }
+	internal static List<gdUserDataCommon.Item.Element> Carry { get { return bsSingleton<gdUserData>.Instance.Common.ItemInfo.m_carry; } }
 
 	// held while the scene runs (the engine keeps loaded assets that something refers to)
 	static readonly List<GameObject> s_prefabs = new List<GameObject>();
@@ -53,7 +53,7 @@ public class DungeonRunTests
 
 	// The scene data of a run: the chest, item and chute prefabs and the chest menu (DungeonSceneObjectTests), the marked
 	// door and its floor switch with the clips they play on their root's Animation.
-	static void WithRunData()
+	internal static void WithRunData()
 	{
 		DungeonSceneObjectTests.WithObjectData();
 		Action<string> inner = PlayerLoop.SceneBuilder;
@@ -72,30 +72,30 @@ public class DungeonRunTests
 		};
 	}
 
-	static string At(bsPoint p) { return "(" + p.X + "," + p.Y + ")"; }
+	internal static string At(bsPoint p) { return "(" + p.X + "," + p.Y + ")"; }
 
-	static string Hp(dunOpeParty party) { return string.Join(" ", party.Members.Select(m => m.NowHP + "/" + m.MaxHP)); }
+	internal static string Hp(dunOpeParty party) { return string.Join(" ", party.Members.Select(m => m.NowHP + "/" + m.MaxHP)); }
 
-	static string Items() { return "[" + string.Join(",", Carry.Select(e => e.m_itemId)) + "]"; }
+	internal static string Items() { return "[" + string.Join(",", Carry.Select(e => e.m_itemId)) + "]"; }
 
 	// What the floor's spawner placed: the kind, the gimmick row, the square and what it holds or opens.
-	static string Placed(dunOpeObject o)
+	internal static string Placed(dunOpeObject o)
 	{
 		string kind = o is dunOpeObjectTbox ? "chest" : o is dunOpeObjectTrap ? "trap" : o is dunOpeObjectItem ? "item" : o is dunOpeObjectGate ? "door" : "switch";
 		string group = o is dunOpeObjectGate && o.Group != null ? ", its switches at " + string.Join(" ", o.Group.Children.Select(c => At(c.Point))) : "";
 		return kind + " " + bsSingleton<gdTableHolder>.Instance.Gimmick.Item(o.GimmickID).m_KeyReference + " at " + At(o.Point) + (o.Param != 0 ? " holding item " + o.Param : "") + group;
 	}
 
-	static List<T> Objects<T>() where T : dunOpeObject { return Dun.Holder.m_object.OfType<T>().Where(o => !o.SceneLeave).ToList(); }
+	internal static List<T> Objects<T>() where T : dunOpeObject { return Dun.Holder.m_object.OfType<T>().Where(o => !o.SceneLeave).ToList(); }
 
 	// No object and no monster party on the square.
-	static bool Free(bsPoint p) { GridSimu g = Dun.MapManager.Simulator.GetGrid(p); return g != null && g.Object == null && !(g.Party is dunOpePartyMonster); }
+	internal static bool Free(bsPoint p) { GridSimu g = Dun.MapManager.Simulator.GetGrid(p); return g != null && g.Object == null && !(g.Party is dunOpePartyMonster); }
 
-	static int Steps(bsPoint a, bsPoint b) { return Math.Abs(a.X - b.X) + Math.Abs(a.Y - b.Y); }
+	internal static int Steps(bsPoint a, bsPoint b) { return Math.Abs(a.X - b.X) + Math.Abs(a.Y - b.Y); }
 
 	// Walks around the objects to the first square `goal` takes, or the square before it (`onto` false); a monster party
 	// in the way is struck (a tap on it: INP_PHYSIC as dunInputAdapter builds it) until it falls.
-	static void GoTo(Func<bsPoint, bool> goal, bool onto = true)
+	internal static void GoTo(Func<bsPoint, bool> goal, bool onto = true)
 	{
 		for (int k = 0; k < 200; k++)
 		{
@@ -113,7 +113,7 @@ public class DungeonRunTests
 	}
 
 	// The object at the path under the 2D camera, once the scene shows it.
-	static GameObject Shown(string path)
+	internal static GameObject Shown(string path)
 	{
 		GameObject go = null;
 		for (int i = 0; i < 600 && (go = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/" + path)) == null; i++) { Boot.Frames(1); }
@@ -129,10 +129,10 @@ public class DungeonRunTests
 		return go;
 	}
 
-	static string Label(GameObject root, string name) { return root.FindInChildren(name).GetComponent<UILabel>().text; }
+	internal static string Label(GameObject root, string name) { return root.FindInChildren(name).GetComponent<UILabel>().text; }
 
 	// The item window a find shows (cmnUIDialogMagicAndItem), tapped closed once open; the item's name.
-	static string CloseItemWindow()
+	internal static string CloseItemWindow()
 	{
 		for (int i = 0; i < 300 && !cmnUIDialogMagicAndItem.IsOpenItemDialog(); i++) { Boot.Frames(1); }
 		GameObject win = cmnUIDialogMagicAndItem.GetInstance().gameObject.FindInChildren("item_infor");

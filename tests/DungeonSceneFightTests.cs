@@ -27,7 +27,7 @@ public class DungeonSceneFightTests
 
 	// The spell list (dunUIMain's item_magic_list prefab: cmnUIListBaseMagicAndItem, cmnUIListMage) and its row
 	// prefab, with the children the code finds in them ("path:Comp,Comp").
-	static readonly string[][] ListPrefabs = {
+	internal static readonly string[][] ListPrefabs = {
 		new[] { "Prefab/item_magic_list", ":UIPanel", "tab_list_00", "item_num", "pull_down/pull_down00:UIPopupList", "pull_down/pull_down01:UIPopupList",
 			"btn_00:UIEventTrigger", "bk:UIEventTrigger", "Label_btn00:UILabel", "Label_toggle_00:UILabel", "Label_empty:UILabel",
 			"list_scroll/uigrid:UIGrid", "list_scroll/scrollview:UIPanel,UIScrollView", "list_scroll/scrollbar:UIScrollBar" },
@@ -38,7 +38,7 @@ public class DungeonSceneFightTests
 
 	// From now on a DUNGEON scene gets the fight's panels and the spell list prefabs' children (built after the
 	// scene's own panels, before its roots wake).
-	static void WithFightData()
+	internal static void WithFightData()
 	{
 		Action<string> inner = PlayerLoop.SceneBuilder;
 		PlayerLoop.SceneBuilder = level =>

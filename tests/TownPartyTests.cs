@@ -325,7 +325,7 @@ public class TownPartyTests
 	// The party screen's panels (engine-scene data) as cityStateParty and cityMain lay them out, with the
 	// children and NGUI components their code reads: the status window, the edit (figure_locate), figure
 	// list and party select it returns to, the camera, the header and the dialog.
-	const string Status = "town_party/figure_status/";
+	internal const string Status = "town_party/figure_status/";
 	static readonly string[] PartyPanels = {
 		Status + "win00/TopLeft", Status + "win00/BottomRight", Status + "win01", Status + "figure_status_a", Status + "main_info",
 		Status + "data_chr/state_ic00:UISprite", Status + "data_chr/status_ailment_ash", Status + "data_chr/status_ailment_dead", Status + "data_chr/status_ailment_stoned",
@@ -342,7 +342,7 @@ public class TownPartyTests
 		"ui_cmn_base/header:cityUIHeader",
 	};
 
-	static void PartyScreen()
+	internal static void PartyScreen()
 	{
 		GameObject cam = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D);
 		DungeonSceneTests.Path(cam.transform.parent.gameObject, ":UIRoot,bsNGUIAdjustScreen");

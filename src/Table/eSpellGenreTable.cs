@@ -6,7 +6,7 @@ namespace Table
 {
 /// <summary>
 /// Spell genres. Each genre is a row index of MvTable_SpellGenreTable, whose m_spellStart is the
-/// first spell ID of the genre. There is no NULL entry, so 0 is Mage, a real genre.
+/// first spell ID of the genre. The user data reads the counts as types 1 to 3 (gdUserData), so row 0 is unused.
 /// </summary>
 public static class eSpellGenreTable
 {
@@ -14,15 +14,15 @@ public static MasterConstTbResultProtocol.MASTER_ConstSpellGenreTable_a table = 
 public static void Create(MasterConstTbResultProtocol.MASTER_ConstSpellGenreTable_a _table) { table = _table;}
 public static bool IsNull { get { return table == null; } }
 /// <summary>
-/// Defaults: Mage is 0, Priest 1, SpecialSkill 2, and MAX (3) is one past the last genre.
+/// Defaults: Mage is 1, Priest 2, SpecialSkill 3, and MAX (4) is one past the last genre.
 /// </summary>
 public static void Create()
 {
 	table = new MasterConstTbResultProtocol.MASTER_ConstSpellGenreTable_a();
-	table.Mage = 0;
-	table.Priest = 1;
-	table.SpecialSkill = 2;
-	table.MAX = 3;
+	table.Mage = 1;
+	table.Priest = 2;
+	table.SpecialSkill = 3;
+	table.MAX = 4;
 }
 public static int Mage {get{return table.Mage;}}
 public static int Priest {get{return table.Priest;}}
