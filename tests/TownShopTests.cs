@@ -21,7 +21,7 @@ public class TownShopTests
 	}
 
 	/// <summary>Boots to the title, logs in offline (server 2) as the title's login routine does.</summary>
-	static void LoginOffline()
+	internal static void LoginOffline()
 	{
 		Boot.Start(bsSCENEID.TITLE, 10);
 		PlayerPrefs.SetInt("ServerId_Key", 2);
