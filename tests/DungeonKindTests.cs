@@ -317,7 +317,7 @@ public class DungeonKindTests
 	// The scout screen's prefab (cityUIScoutTop: its tabs, the three draw buttons and their labels, the dice counts) and the
 	// prefabs of its dice show (cityUIScoutGachaEffectController.Init: the table with its camera and cup, the dice animation,
 	// the dice total on the dialog camera).
-	static readonly string[][] ScoutPrefabs = {
+	internal static readonly string[][] ScoutPrefabs = {
 		new[] { "Prefab/scout", "scout_top_menu/Toggle_00:BoxCollider,UIToggle,UIButton,UIEventTrigger", "scout_top_menu/Toggle_01:BoxCollider,UIToggle,UIButton,UIEventTrigger",
 			"scout_top_menu/Toggle_02:BoxCollider,UIToggle,UIButton,UIEventTrigger", "scout_top_menu/btn_00:BoxCollider,UIButton,UIEventTrigger,TweenColor",
 			"scout_top_menu/btn_01:BoxCollider,UIButton,UIEventTrigger,TweenColor", "scout_top_menu/btn_02:BoxCollider,UIButton,UIEventTrigger,TweenColor",

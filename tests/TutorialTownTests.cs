@@ -83,10 +83,32 @@ public class TutorialTownTests
 		foreach (string[] p in Screens) { foreach (string c in p.Skip(1)) { DungeonSceneTests.Path(Resources.Load<GameObject>(p[0]), c); } }
 		DungeonSceneTests.Path(GameObject.Find("/" + bs.gui2D), "_cam2Ddia");
 		Log("flags " + TutorialTests.Flags());
-		foreach (var screen in new[] { cityMain.eSubType.ITEM, cityMain.eSubType.TRAINING, cityMain.eSubType.PARTY })
+		foreach (var screen in new[] { cityMain.eSubType.ITEM, cityMain.eSubType.TRAINING })
 		{
 			Twice(screen.ToString(), () => Open(screen));
 		}
+		// the scout screen's (its prefabs and dice show: scene data): a finger on the good draw's button, then on its dialog's
+		// OK; the tutorial draw that follows plays its dice show to its end and marks DESC_SCOUT
+		foreach (string[] p in DungeonKindTests.ScoutPrefabs) { foreach (string c in p.Skip(1)) { DungeonSceneTests.Path(Resources.Load<GameObject>(p[0]), c); } }
+		// and beyond them: the dialog OK's collider (the finger's area), the rank panel and its total, a die's face turner,
+		// the cup's and the dice's shadows with their material
+		DungeonSceneTests.Path(GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D), "dialog/dialog/dialog_b/btn_dialog_r:BoxCollider");
+		foreach (string p in new[] { "scout_rank:UIPanel", "Label_total_num:UILabel" }) { DungeonSceneTests.Path(Resources.Load<GameObject>("Prefab/scout_dice_total"), p); }
+		DungeonSceneTests.Path(Resources.Load<GameObject>("Prefab/scout_dice_12"), ":diceController");
+		foreach (string s in new[] { "c", "d" }) { DungeonSceneTests.Path(Resources.Load<GameObject>("Prefab/scout_shadow_" + s), ":MeshRenderer").renderer.sharedMaterial = new Material(Shader.Find("Diffuse")); }
+		Twice("SCOUT", () =>
+		{
+			string said = Open(cityMain.eSubType.SCOUT, () => cityUIScoutTop.GetInstance().GetButtonGood(), () => cmnUIDialog.GetInstance().GetButton(cmnUIDialog.eBUTTON.RIGHT));
+			if (said == NONE) { return said; }
+			for (int i = 0; i < 3000 && (!Info.IsEnable(Table.eTutorialTable.DESC_SCOUT) || cityUIScoutGachaEffectController.GetInstance().IsEffect()); i++) { Boot.Frames(1); }
+			Boot.Frames(5);
+			// the total the show put up: the tutorial's range (ConstTable TUTORIAL_GACHA_DICE_RANGE_MIN/MAX)
+			string total = GameObject.Find("/" + bs.gui2D + "/_cam2Ddia").GetComponentsInChildren<UILabel>(true).Single(l => l.name == "Label_total_num").text;
+			Assert.InRange(int.Parse(total), bsSingleton<gdTableHolder>.Instance.ConstTable.TUTORIAL_GACHA_DICE_RANGE_MIN, bsSingleton<gdTableHolder>.Instance.ConstTable.TUTORIAL_GACHA_DICE_RANGE_MAX);
+			Assert.False(cityUIScoutGachaEffectController.GetInstance().IsEffect());
+			return said + "[draw: dice " + string.Join(",", cmnNetCharaGacha._dice_result_array) + ", shown total " + total + ", chara " + cmnNetCharaGacha._chara_id.Single() + "] ";
+		});
+		Twice("PARTY", () => Open(cityMain.eSubType.PARTY));
 		// the party screen's recovery button (cityUIPartySelect.CallbackRecovery) with no one to treat: its tutorial, then its dialog
 		Twice("TREATMENT", () =>
 		{
@@ -98,7 +120,7 @@ public class TutorialTownTests
 			return said;
 		});
 		Log("flags " + TutorialTests.Flags());
-		foreach (int f in new[] { Table.eTutorialTable.DESC_ITEM, Table.eTutorialTable.DESC_TRAINING, Table.eTutorialTable.DESC_PARTY, Table.eTutorialTable.DESC_TREATMENT })
+		foreach (int f in new[] { Table.eTutorialTable.DESC_ITEM, Table.eTutorialTable.DESC_TRAINING, Table.eTutorialTable.DESC_SCOUT, Table.eTutorialTable.DESC_PARTY, Table.eTutorialTable.DESC_TREATMENT })
 		{
 			Assert.True(Info.IsEnable(f));
 		}
