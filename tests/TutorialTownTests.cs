@@ -67,6 +67,33 @@ public class TutorialTownTests
 		new[] { "Prefab/town_party", "party_select", "cure" },
 	};
 
+	// The scout screen's prefabs and its dice show's (DungeonKindTests.ScoutPrefabs), and beyond them: the rank panel and
+	// its total, a die's face turner, the cup's and the dice's shadows with their material; in the town (cam), the dialog
+	// OK's collider (a finger's area).
+	static void ScoutScene(GameObject cam)
+	{
+		foreach (string[] p in DungeonKindTests.ScoutPrefabs) { foreach (string c in p.Skip(1)) { DungeonSceneTests.Path(Resources.Load<GameObject>(p[0]), c); } }
+		foreach (string p in new[] { "scout_rank:UIPanel", "Label_total_num:UILabel" }) { DungeonSceneTests.Path(Resources.Load<GameObject>("Prefab/scout_dice_total"), p); }
+		DungeonSceneTests.Path(Resources.Load<GameObject>("Prefab/scout_dice_12"), ":diceController");
+		foreach (string s in new[] { "c", "d" }) { DungeonSceneTests.Path(Resources.Load<GameObject>("Prefab/scout_shadow_" + s), ":MeshRenderer").renderer.sharedMaterial = new Material(Shader.Find("Diffuse")); }
+		DungeonSceneTests.Path(cam, "dialog/dialog/dialog_b/btn_dialog_r:BoxCollider");
+	}
+
+	static GameObject Good() { return cityUIScoutTop.GetInstance().GetButtonGood(); }
+	static GameObject Exec() { return cmnUIDialog.GetInstance().GetButton(cmnUIDialog.eBUTTON.RIGHT); }
+
+	// The scout's tutorial draw (its OK tapped) to the end of its dice show: the dice the draw dealt, the total the show put
+	// up (in the tutorial's range, ConstTable TUTORIAL_GACHA_DICE_RANGE_MIN/MAX), the character drawn.
+	static string Drawn()
+	{
+		for (int i = 0; i < 3000 && (!Info.IsEnable(Table.eTutorialTable.DESC_SCOUT) || cityUIScoutGachaEffectController.GetInstance().IsEffect()); i++) { Boot.Frames(1); }
+		Boot.Frames(5);
+		string total = GameObject.Find("/" + bs.gui2D + "/_cam2Ddia").GetComponentsInChildren<UILabel>(true).Single(l => l.name == "Label_total_num").text;
+		Assert.InRange(int.Parse(total), bsSingleton<gdTableHolder>.Instance.ConstTable.TUTORIAL_GACHA_DICE_RANGE_MIN, bsSingleton<gdTableHolder>.Instance.ConstTable.TUTORIAL_GACHA_DICE_RANGE_MAX);
+		Assert.False(cityUIScoutGachaEffectController.GetInstance().IsEffect());
+		return "[draw: dice " + string.Join(",", cmnNetCharaGacha._dice_result_array) + ", shown total " + total + ", chara " + cmnNetCharaGacha._chara_id.Single() + "] ";
+	}
+
 	[Fact]
 	public void ScreensRunTheirTutorialOnce()
 	{
@@ -87,26 +114,13 @@ public class TutorialTownTests
 		{
 			Twice(screen.ToString(), () => Open(screen));
 		}
-		// the scout screen's (its prefabs and dice show: scene data): a finger on the good draw's button, then on its dialog's
-		// OK; the tutorial draw that follows plays its dice show to its end and marks DESC_SCOUT
-		foreach (string[] p in DungeonKindTests.ScoutPrefabs) { foreach (string c in p.Skip(1)) { DungeonSceneTests.Path(Resources.Load<GameObject>(p[0]), c); } }
-		// and beyond them: the dialog OK's collider (the finger's area), the rank panel and its total, a die's face turner,
-		// the cup's and the dice's shadows with their material
-		DungeonSceneTests.Path(GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D), "dialog/dialog/dialog_b/btn_dialog_r:BoxCollider");
-		foreach (string p in new[] { "scout_rank:UIPanel", "Label_total_num:UILabel" }) { DungeonSceneTests.Path(Resources.Load<GameObject>("Prefab/scout_dice_total"), p); }
-		DungeonSceneTests.Path(Resources.Load<GameObject>("Prefab/scout_dice_12"), ":diceController");
-		foreach (string s in new[] { "c", "d" }) { DungeonSceneTests.Path(Resources.Load<GameObject>("Prefab/scout_shadow_" + s), ":MeshRenderer").renderer.sharedMaterial = new Material(Shader.Find("Diffuse")); }
+		// the scout screen's: a finger on the good draw's button, then on its dialog's OK; the tutorial draw that follows
+		// plays its dice show to its end and marks DESC_SCOUT
+		ScoutScene(GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D));
 		Twice("SCOUT", () =>
 		{
-			string said = Open(cityMain.eSubType.SCOUT, () => cityUIScoutTop.GetInstance().GetButtonGood(), () => cmnUIDialog.GetInstance().GetButton(cmnUIDialog.eBUTTON.RIGHT));
-			if (said == NONE) { return said; }
-			for (int i = 0; i < 3000 && (!Info.IsEnable(Table.eTutorialTable.DESC_SCOUT) || cityUIScoutGachaEffectController.GetInstance().IsEffect()); i++) { Boot.Frames(1); }
-			Boot.Frames(5);
-			// the total the show put up: the tutorial's range (ConstTable TUTORIAL_GACHA_DICE_RANGE_MIN/MAX)
-			string total = GameObject.Find("/" + bs.gui2D + "/_cam2Ddia").GetComponentsInChildren<UILabel>(true).Single(l => l.name == "Label_total_num").text;
-			Assert.InRange(int.Parse(total), bsSingleton<gdTableHolder>.Instance.ConstTable.TUTORIAL_GACHA_DICE_RANGE_MIN, bsSingleton<gdTableHolder>.Instance.ConstTable.TUTORIAL_GACHA_DICE_RANGE_MAX);
-			Assert.False(cityUIScoutGachaEffectController.GetInstance().IsEffect());
-			return said + "[draw: dice " + string.Join(",", cmnNetCharaGacha._dice_result_array) + ", shown total " + total + ", chara " + cmnNetCharaGacha._chara_id.Single() + "] ";
+			string said = Open(cityMain.eSubType.SCOUT, Good, Exec);
+			return said == NONE ? said : said + Drawn();
 		});
 		Twice("PARTY", () => Open(cityMain.eSubType.PARTY));
 		// the party screen's recovery button (cityUIPartySelect.CallbackRecovery) with no one to treat: its tutorial, then its dialog
@@ -124,6 +138,39 @@ public class TutorialTownTests
 		{
 			Assert.True(Info.IsEnable(f));
 		}
+		Assert.Empty(Info.GetDiff());
+	}
+
+	[Fact]
+	public void TownThreeWithoutADrawGuidesThroughTheScout()
+	{
+		new TutorialTests(m_out).NameEntryThenTutorialDungeon();
+		foreach (string[] p in Screens) { foreach (string c in p.Skip(1)) { DungeonSceneTests.Path(Resources.Load<GameObject>(p[0]), c); } }
+		// in the town: the footer's scout button, the dialog camera the dice total sits on, the scout's scene data
+		Action<string> host = PlayerLoop.SceneBuilder;
+		PlayerLoop.SceneBuilder = level =>
+		{
+			host(level);
+			if (level != bsSCENEID.CITY.ToLabel()) { return; }
+			GameObject gui = GameObject.Find("/" + bs.gui2D);
+			DungeonSceneTests.Path(gui, bs.cam2D + "/ui_cmn_base/footer/btn_footer03:BoxCollider,UIEventTrigger");
+			DungeonSceneTests.Path(gui, "_cam2Ddia");
+			ScoutScene(gui.transform.Find(bs.cam2D).gameObject);
+		};
+		// back from the third tutorial dungeon (its result's OPTION flags, saved) with no draw made: TOWN3_B, the reward, then
+		// fingers on the footer's scout button, the good draw's button and its dialog's OK (the tutorial draw), the footer's
+		// party button
+		Info.UpdateFlag(Table.eTutorialTable.OPTION_02, true);
+		Info.UpdateFlag(Table.eTutorialTable.OPTION_03, true);
+		TownShopTests.Wait(new cmnNetTutorial(null, Info.GetDiff()));
+		bsSingleton<bsSceneManager>.Instance.Request(bsSCENEID.CITY);
+		for (int i = 0; i < 600 && (tutorialSequence.GetInstance() == null || !tutorialSequence.GetInstance().IsEnable()); i++) { Boot.Frames(1); }
+		string said = ReadToEnd(() => cityUIFooter.GetInstance().GetButton(cityMain.eSubType.SCOUT), Good, Exec, () => cityUIFooter.GetInstance().GetButton(cityMain.eSubType.PARTY));
+		Boot.Frames(30);
+		Log("TOWN3_B: " + said + "characters " + bsSingleton<gdUserData>.Instance.Character.Character.Count + ", flags " + TutorialTests.Flags() + ", screen " + cityMain.GetSubType() + ", input restricted " + UICamera.enableInputRestrict);
+		Assert.True(Info.IsEnable(Table.eTutorialTable.DESC_REWORD_GET) && Info.IsEnable(Table.eTutorialTable.DESC_SCOUT) && Info.IsEnable(Table.eTutorialTable.DESC_PARTY) && Info.IsEnable(Table.eTutorialTable.QUIT));
+		Assert.Equal(cityMain.eSubType.PARTY, cityMain.GetSubType());
+		Assert.False(UICamera.enableInputRestrict);
 		Assert.Empty(Info.GetDiff());
 	}
 
