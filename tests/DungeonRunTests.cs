@@ -132,7 +132,7 @@ public class DungeonRunTests
 	static string Label(GameObject root, string name) { return root.FindInChildren(name).GetComponent<UILabel>().text; }
 
 	// The item window a find shows (cmnUIDialogMagicAndItem), tapped closed once open; the item's name.
-	static string CloseItemWindow()
+	internal static string CloseItemWindow()
 	{
 		for (int i = 0; i < 300 && !cmnUIDialogMagicAndItem.IsOpenItemDialog(); i++) { Boot.Frames(1); }
 		GameObject win = cmnUIDialogMagicAndItem.GetInstance().gameObject.FindInChildren("item_infor");

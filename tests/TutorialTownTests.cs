@@ -21,7 +21,7 @@ public class TutorialTownTests
 	static gdUserDataCommon.Tutorial Info { get { return bsSingleton<gdUserData>.Instance.Common.TutorialInfo; } }
 
 	// The tutorial read to its end, each button its finger points at tapped once its guide reads (in targets' order): what it showed.
-	static string ReadToEnd(params Func<GameObject>[] targets)
+	internal static string ReadToEnd(params Func<GameObject>[] targets)
 	{
 		var shown = new List<string>();
 		string said = "";
@@ -62,7 +62,7 @@ public class TutorialTownTests
 		Open(cityMain.eSubType.HOME);
 	}
 
-	static readonly string[][] Screens = {
+	internal static readonly string[][] Screens = {
 		new[] { "Prefab/training", "training_top", "training_list", "bk" },
 		new[] { "Prefab/town_party", "party_select", "cure" },
 	};
@@ -106,10 +106,10 @@ public class TutorialTownTests
 	}
 
 	// The dungeon screen's list rows (UiListController: the first list under the screen).
-	static List<GameObject> Rows() { return cityUiDungeonTop.GetInstance().GetComponentsInChildren<UiListController>()[0].PartsList; }
+	internal static List<GameObject> Rows() { return cityUiDungeonTop.GetInstance().GetComponentsInChildren<UiListController>()[0].PartsList; }
 
 	// The R00 category's dungeons as the dungeon screen lists them (cityUiDungeonTop.CreateStCateList), tutorials marked.
-	static string R00()
+	internal static string R00()
 	{
 		MvCityUiDunData.DunCateObj cate;
 		Assert.True(MvCityUiDunData.cityUiDunData.GetDunCateData(Table.eDungeonCategoryTable.CAT_NML_R00, bsSingleton<gdUserData>.Instance.Common.Level, out cate));
@@ -148,7 +148,7 @@ public class TutorialTownTests
 
 	// A tutorial dungeon's end as its result's tutorial leaves it (resultUITutorial.RoutineEnd: the OPTION flag, saved),
 	// then back in the town: the tutorial the town's start runs (cityMain.StartCity), read to its end.
-	string BackInTown(int option, params Func<GameObject>[] targets)
+	internal string BackInTown(int option, params Func<GameObject>[] targets)
 	{
 		Info.UpdateFlag(option, true);
 		TownShopTests.Wait(new cmnNetTutorial(null, Info.GetDiff()));
@@ -158,34 +158,10 @@ public class TutorialTownTests
 	}
 
 	// The dungeon screen's categories (cityUiDungeonTop's list, as the footer's dungeon button opens it).
-	static string Categories()
+	internal static string Categories()
 	{
 		TutorialTests.Click(TutorialTests.Cam("ui_cmn_base/footer/btn_footer01"));
 		Boot.Frames(30);
 		return string.Join(", ", Rows().Select(r => r.transform.Find("Label_list00").GetComponent<UILabel>().text));
-	}
-
-	[Fact]
-	public void TownTwoAndThreeEndTheTutorial()
-	{
-		new TutorialTests(m_out).NameEntryThenTutorialDungeon();
-		foreach (string[] p in Screens) { foreach (string c in p.Skip(1)) { DungeonSceneTests.Path(Resources.Load<GameObject>(p[0]), c); } }
-		// TOWN2, after the second tutorial dungeon
-		Log("TOWN2: " + BackInTown(Table.eTutorialTable.OPTION_02));
-		Assert.True(Info.IsEnable(Table.eTutorialTable.DESC_DUN2END));
-		Assert.False(Info.IsEnable(Table.eTutorialTable.QUIT));
-		string before = Categories() + " [" + R00() + "]";
-		Assert.Equal(Table.eDungeonTable.NMLD_R00_03 + " (tutorial)", R00());
-		// TOWN3 after the third, for a user who has drawn at the scout (its tutorial draw marks DESC_SCOUT): the reward, then
-		// a finger on the footer's party button; the party screen opens and the tutorial ends
-		Info.UpdateFlag(Table.eTutorialTable.DESC_SCOUT, true);
-		Log("TOWN3: " + BackInTown(Table.eTutorialTable.OPTION_03, () => cityUIFooter.GetInstance().GetButton(cityMain.eSubType.PARTY)));
-		Log("screen " + cityMain.GetSubType() + ", input restricted " + UICamera.enableInputRestrict);
-		Assert.True(Info.IsEnable(Table.eTutorialTable.DESC_REWORD_GET) && Info.IsEnable(Table.eTutorialTable.DESC_PARTY) && Info.IsEnable(Table.eTutorialTable.QUIT));
-		Assert.Equal(cityMain.eSubType.PARTY, cityMain.GetSubType());
-		Assert.Empty(Info.GetDiff());
-		string after = Categories() + " [" + R00() + "]";
-		Log("categories before TOWN3: " + before + "; after: " + after);
-		Assert.Equal("2", R00());	// the first beginner dungeon, as a new user after the tutorial meets it (TownListTests)
 	}
 }

@@ -330,6 +330,8 @@ namespace UnityEngine
 		public bool Play(string animation)
 		{
 			AnimationState s = this[animation];
+			// a stopped clip plays from its start again
+			if (!s.enabled && s.speed >= 0f) { s.time = 0f; }
 			foreach (AnimationState o in m_States) { o.enabled = false; }
 			s.enabled = true;
 			if (!s_Playing.Contains(this)) { s_Playing.Add(this); }
