@@ -127,7 +127,10 @@ public class TutorialDungeonThreeTests
 		// the party screen's prefab, which TOWN3 ends on (TutorialTownTests.Screens)
 		foreach (string[] p in TutorialTownTests.Screens) { foreach (string c in p.Skip(1)) { DungeonSceneTests.Path(Resources.Load<GameObject>(p[0]), c); } }
 
-		// the footer's dungeon button, the R00 category (the list's first), its row, then the entrance dialog's OK (its buttons: scene data)
+		// from the home screen the footer's dungeon button, the R00 category (the list's first), its row, then the entrance
+		// dialog's OK (its buttons: scene data)
+		cityMain.GetInstance().SetState(cityMain.eSubType.HOME);
+		Boot.Frames(30);
 		log("categories after TOWN2: " + TutorialTownTests.Categories());
 		TutorialTests.Click(TutorialTownTests.Rows()[0]);
 		GameObject entrance = cityUiDungeonTop.GetInstance().gameObject.FindInChildren("dialog_dun_entrance");
