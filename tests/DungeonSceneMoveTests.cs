@@ -58,14 +58,7 @@ public class DungeonSceneMoveTests
 				effect.AddComponent<ParticleSystem>();
 			}
 			inner(level);
-			// dunInputTouch's prefabs: the flick ring, the range tiles, the path line (dunInputModeMove/Range.Create)
-			dunInputTouch touch = Boot.Find<dunInputTouch>("/dungeon/input");
-			touch.input_flick_player = Resources.Load<GameObject>("Scene/input_flick_player");
-			GameObject range = Resources.Load<GameObject>("Scene/input_range");
-			dunInputRange tiles = range.GetComponent<dunInputRange>() ?? range.AddComponent<dunInputRange>();
-			tiles.MatNormal = tiles.MatSelect = new Material(Shader.Find("Diffuse"));
-			touch.input_range = range;
-			touch.path_line_renderer = DungeonSceneTests.Path(Resources.Load<GameObject>("Scene/path_line_renderer"), ":dunPathLineRenderer");
+			TouchPrefabs();
 			// the 2D GUI's camera (the touch effect and the GUI ray start from it)
 			GameObject cam2D = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D);
 			if (cam2D.GetComponent<Camera>() == null) { cam2D.AddComponent<Camera>(); }
@@ -86,6 +79,18 @@ public class DungeonSceneMoveTests
 			typeof(dunCamStZoom).GetField("m_ofsCamera", own).SetValue(zoom, above);
 			zoom.m_ofsCamera1 = zoom.m_ofsCamera2 = above;
 		};
+	}
+
+	// dunInputTouch's prefabs (inspector values): the flick ring, the range tiles, the path line (dunInputModeMove/Range.Create)
+	internal static void TouchPrefabs()
+	{
+		dunInputTouch touch = Boot.Find<dunInputTouch>("/dungeon/input");
+		touch.input_flick_player = Resources.Load<GameObject>("Scene/input_flick_player");
+		GameObject range = Resources.Load<GameObject>("Scene/input_range");
+		dunInputRange tiles = range.GetComponent<dunInputRange>() ?? range.AddComponent<dunInputRange>();
+		tiles.MatNormal = tiles.MatSelect = new Material(Shader.Find("Diffuse"));
+		touch.input_range = range;
+		touch.path_line_renderer = DungeonSceneTests.Path(Resources.Load<GameObject>("Scene/path_line_renderer"), ":dunPathLineRenderer");
 	}
 
 	static void Enter(DUN_OPERATION operation)

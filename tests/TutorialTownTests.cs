@@ -106,44 +106,16 @@ public class TutorialTownTests
 	}
 
 	// The dungeon screen's list rows (UiListController: the first list under the screen).
-	static List<GameObject> Rows() { return cityUiDungeonTop.GetInstance().GetComponentsInChildren<UiListController>()[0].PartsList; }
+	internal static List<GameObject> Rows() { return cityUiDungeonTop.GetInstance().GetComponentsInChildren<UiListController>()[0].PartsList; }
 
 	// The R00 category's dungeons as the dungeon screen lists them (cityUiDungeonTop.CreateStCateList), tutorials marked.
-	static string R00()
+	internal static string R00()
 	{
 		MvCityUiDunData.DunCateObj cate;
 		Assert.True(MvCityUiDunData.cityUiDunData.GetDunCateData(Table.eDungeonCategoryTable.CAT_NML_R00, bsSingleton<gdUserData>.Instance.Common.Level, out cate));
 		MvCityUiDunData.cityUiDunData.ExceptionTutorial(ref cate);
 		MvCityUiDunData.cityUiDunData.SelectLevel(ref cate);
 		return string.Join(", ", cate.listDunInfo.Select(d => d.dungeonId + (d.netDungeonParam.type == Table.eDungeonCategoryTable_Type.TUTORIAL ? " (tutorial)" : "")));
-	}
-
-	[Fact]
-	public void DungeonBranchListsTheNextTutorialDungeon()
-	{
-		// tutorial dungeon 1, RESULT, TOWN1 up to the R00 category's list (TutorialTests)
-		new TutorialTests(m_out).NameEntryThenTutorialDungeon();
-		string list = R00();
-		Log("R00 after TOWN1: " + list);
-		Assert.Equal(Table.eDungeonTable.NMLD_R00_02 + " (tutorial)", list);
-
-		// the row, then the entrance dialog's OK (its buttons: scene data): entered as a tutorial, its own events (dunTutoEvent01)
-		GameObject entrance = cityUiDungeonTop.GetInstance().gameObject.FindInChildren("dialog_dun_entrance");
-		foreach (string b in new[] { "btn_dialog_r", "btn_dialog_l", "btn_close" }) { DungeonSceneTests.Path(entrance, b + ":UIEventTrigger,BoxCollider"); }
-		TutorialTests.Click(Rows()[0]);
-		TutorialTests.Click(entrance.FindInChildren("btn_dialog_r"));
-		for (int i = 0; i < 600 && bsSingleton<bsSceneManager>.Instance.Current != bsSCENEID.DUNGEON; i++) { Boot.Frames(1); }
-		Assert.Equal(bsSCENEID.DUNGEON, bsSingleton<bsSceneManager>.Instance.Current);
-		DungeonSceneTests.WaitFloor();
-		var shown = new List<string>();
-		dunTutoEventBase tuto = DungeonSceneTests.Dun.MapManager.Tutorial;
-		Log("dungeon " + bsSingleton<gdUserData>.Instance.Dungeon.DungeonId + " (" + tuto.GetType().Name + "), tutorial " + bsSingleton<dunManager>.Instance.IsTutorial
-			+ ", party " + string.Join(",", bsSingleton<gdUserData>.Instance.Party.TmpParty.CharaId) + ", start (" + DungeonSceneTests.Player.Point.X + "," + DungeonSceneTests.Player.Point.Y + "): "
-			+ TutorialTests.Guides(shown, () => TutorialTests.Pointed(shown)));
-		Assert.IsType<dunTutoEvent01>(tuto);
-		Assert.True(bsSingleton<dunManager>.Instance.IsTutorial);
-		var guide = bsSingleton<gdTableHolder>.Instance.TutorialGuide;
-		Assert.Equal(new[] { Table.eTutorialGuideTable.INGAME01_INTRO, Table.eTutorialGuideTable.INGAME01_ENCOUNT00, Table.eTutorialGuideTable.INGAME01_TARGET00 }.Select(g => cmnUIString.GetStringDL(guide.Item(g).m_msgStartId)), shown);
 	}
 
 	// A tutorial dungeon's end as its result's tutorial leaves it (resultUITutorial.RoutineEnd: the OPTION flag, saved),
