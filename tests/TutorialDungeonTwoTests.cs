@@ -137,6 +137,7 @@ public class TutorialDungeonTwoTests
 		Tap(new bsPoint(13, 14));
 		said = Next(shown);
 		log("arrow at (13,14), arrows " + arrows + " -> " + bsSingleton<gdUserData>.Instance.Dungeon.Player.Arrow + ": " + said);
+		Assert.Equal(arrows - 1, bsSingleton<gdUserData>.Instance.Dungeon.Player.Arrow);
 		Tap(new bsPoint(14, 15));
 		said = Next(shown, () => !Tuto.Busy);
 		log("move to " + At(Player.Point) + ": " + said);
