@@ -123,10 +123,9 @@ public class TutorialDungeonTwoTests
 		log("priest's spell, party hp " + before + " -> " + Hp(Player) + ": " + said);
 		WalkTo(new bsPoint(13, 15));
 		log("escape to " + At(Player.Point) + ": " + Next(shown));
-		// the thief's arrow (dunUIMenu's arrow button: InputAdapter.SetArrow), shot where the finger points
+		// the thief's arrow: a tap on its face (the member menu opens: dunUIAction's next step points at the menu's arrow
+		// button), then on that button (dunUIMenu: InputAdapter.SetArrow, the last step); the finger moves to where it goes
 		int arrows = bsSingleton<gdUserData>.Instance.Dungeon.Player.Arrow;
-		// the thief's face (its member menu opens: dunUIAction's next step points at the menu's arrow button), then that
-		// button (dunUIMenu: InputAdapter.SetArrow, the last step); the finger moves to where the arrow goes
 		DungeonSceneTests.Path(dunUIMenu.GetInstance().gameObject, "btn_menu04:BoxCollider");
 		dunUIAction.ExecAction();
 		Boot.Frames(30);
@@ -150,7 +149,7 @@ public class TutorialDungeonTwoTests
 		log("hit at " + At(Player.Point) + ": " + said);
 		Tap(new bsPoint(6, 7));
 		said = Next(shown, () => !Tuto.Busy);
-		log("move to " + At(Player.Point) + ", free to go");
+		log("move to " + At(Player.Point) + ", free to go" + said);
 		Assert.Equal(new bsPoint(6, 7), Player.Point);
 		// down the stairs (the stair dialog's OK); on the next floor the guide's farewell ends the run
 		WalkTo(new bsPoint(8, 3));
