@@ -109,15 +109,26 @@ public class DungeonTownPartyTests
 	}
 
 	// The spell list's first row of the member's genre (the member menu's spell button: dunUIListMage.Open), tapped, then
-	// the tap on the monster party (dunInputRange → InputAdapter.SelectPoint).
+	// the tap on the monster party (dunInputRange → InputAdapter.SelectPoint), or for the priest's healing its caster.
 	string Cast(cmnUIListMage.eType type, long chara, dunOpePartyMonster mon)
 	{
 		DungeonSceneObjectTests.Idle(() => true);
 		dunUIListMage.GetInstance().Open(type, chara);
 		Boot.Frames(2);
-		cmnUIListMage.GetInstance().GetButton().GetComponent<UIEventTrigger>().OnClick();
-		Boot.Frames(5);
-		Dun.InputAdapter.SelectPoint(mon.Point);
+		if (type == cmnUIListMage.eType.PRI)
+		{
+			// the healing row, then the caster's face in the party select (cmnInitFaces.CallbackCharBase: SetSpell with the target)
+			gdUserData ud = bsSingleton<gdUserData>.Instance;
+			int pos = Player.Members.First(m => ud.Party.ActiveParty.CharaId[m.DefPos] == chara).NowPos;
+			Assert.True(Dun.InputAdapter.SetSpell(Table.eSpellTable.PRIEST_000, pos, pos), "no healing");
+			dunUIAction.ExecAction();
+		}
+		else
+		{
+			cmnUIListMage.GetInstance().GetButton().GetComponent<UIEventTrigger>().OnClick();
+			Boot.Frames(5);
+			Dun.InputAdapter.SelectPoint(mon.Point);
+		}
 		var inp = Player.InputEvent as dunEventInpSpell;
 		Assert.True(inp != null, "no spell input");
 		string hp = DungeonRunTests.Hp(mon);
@@ -404,7 +415,7 @@ public class DungeonTownPartyTests
 		// the bow (the priest figure's weapon) with the thief's arrows, at a monster party two or more squares off in line
 		Say("bow: " + Shoot());
 
-		// the nearest monster party: the party goes next to it; the magician and the priest cast at it
+		// the nearest monster party: the party goes next to it; the magician casts at it, the priest heals
 		dunOpePartyMonster mon = Dun.Holder.m_party.OfType<dunOpePartyMonster>().OrderBy(m => DungeonRunTests.Steps(m.Point, Player.Point)).First();
 		DungeonRunTests.GoTo(p => DungeonRunTests.Free(p) && DungeonRunTests.Steps(p, mon.Point) == 1);
 		int mageSlots = User.Character.Character[mage].spell.mage[1], priestSlots = User.Character.Character[priest].spell.pri[1];

@@ -208,12 +208,14 @@ public class TutorialDungeonThreeTests
 	}
 
 	[Fact]
-	public void ThirdTutorialDungeonEndsTheTutorial()
+	public void DungeonBranchRunsTheTutorialToItsEnd()
 	{
+		// tutorial dungeon 1, RESULT, TOWN1 (TutorialTests); then tutorial dungeon 2 and TOWN2; then dungeon 3 and TOWN3
 		new TutorialTests(m_out).NameEntryThenTutorialDungeon();
-		// the second tutorial dungeon's end as its result's tutorial leaves it, then TOWN2
-		m_out.WriteLine("TOWN2: " + new TutorialTownTests(m_out).BackInTown(Table.eTutorialTable.OPTION_02));
-		Assert.True(Info.IsEnable(Table.eTutorialTable.DESC_DUN2END));
+		string list = TutorialTownTests.R00();
+		m_out.WriteLine("R00 after TOWN1: " + list);
+		Assert.Equal(Table.eDungeonTable.NMLD_R00_02 + " (tutorial)", list);
+		TutorialDungeonTwoTests.TutorialDungeonTwoToTownTwo(m_out);
 		TutorialDungeonThreeToQuit(m_out);
 	}
 }
