@@ -133,13 +133,7 @@ public class TutorialDungeonThreeTests
 		Boot.Frames(30);
 		log("categories after TOWN2: " + TutorialTownTests.Categories());
 		TutorialTests.Click(TutorialTownTests.Rows()[0]);
-		GameObject entrance = cityUiDungeonTop.GetInstance().gameObject.FindInChildren("dialog_dun_entrance");
-		foreach (string b in new[] { "btn_dialog_r", "btn_dialog_l", "btn_close" }) { DungeonSceneTests.Path(entrance, b + ":UIEventTrigger,BoxCollider"); }
-		TutorialTests.Click(TutorialTownTests.Rows()[0]);
-		TutorialTests.Click(entrance.FindInChildren("btn_dialog_r"));
-		for (int i = 0; i < 600 && bsSingleton<bsSceneManager>.Instance.Current != bsSCENEID.DUNGEON; i++) { Boot.Frames(1); }
-		Assert.Equal(bsSCENEID.DUNGEON, bsSingleton<bsSceneManager>.Instance.Current);
-		DungeonSceneTests.WaitFloor();
+		TutorialDungeonTwoTests.Enter();
 		Motions();
 		var shown = new List<string>();
 		log("dungeon " + bsSingleton<gdUserData>.Instance.Dungeon.DungeonId + " (" + Tuto.GetType().Name + "), tutorial " + bsSingleton<dunManager>.Instance.IsTutorial

@@ -62,6 +62,18 @@ static class TutorialDungeonTwoTests
 		for (int i = 0; i < 600 && !(Dun.InputTouch.Mode == dunInputTouch.MODE.RANGE && Dun.InputTouch.IsEnable); i++) { Boot.Frames(1); }
 	}
 
+	// The dungeon screen's first row, then the entrance dialog's OK (its buttons: scene data): the DUNGEON scene, its floor up.
+	internal static void Enter()
+	{
+		GameObject entrance = cityUiDungeonTop.GetInstance().gameObject.FindInChildren("dialog_dun_entrance");
+		foreach (string b in new[] { "btn_dialog_r", "btn_dialog_l", "btn_close" }) { DungeonSceneTests.Path(entrance, b + ":UIEventTrigger,BoxCollider"); }
+		TutorialTests.Click(TutorialTownTests.Rows()[0]);
+		TutorialTests.Click(entrance.FindInChildren("btn_dialog_r"));
+		for (int i = 0; i < 600 && bsSingleton<bsSceneManager>.Instance.Current != bsSCENEID.DUNGEON; i++) { Boot.Frames(1); }
+		Assert.Equal(bsSCENEID.DUNGEON, bsSingleton<bsSceneManager>.Instance.Current);
+		DungeonSceneTests.WaitFloor();
+	}
+
 	internal static void TutorialDungeonTwoToTownTwo(ITestOutputHelper output)
 	{
 		Action<string> log = s => { output.WriteLine(s); Console.WriteLine(s); };
@@ -72,14 +84,7 @@ static class TutorialDungeonTwoTests
 			host(level);
 			if (level == bsSCENEID.DUNGEON.ToLabel()) { DungeonSceneMoveTests.TouchPrefabs(); }
 		};
-		// the dungeon screen's row, then the entrance dialog's OK (its buttons: scene data)
-		GameObject entrance = cityUiDungeonTop.GetInstance().gameObject.FindInChildren("dialog_dun_entrance");
-		foreach (string b in new[] { "btn_dialog_r", "btn_dialog_l", "btn_close" }) { DungeonSceneTests.Path(entrance, b + ":UIEventTrigger,BoxCollider"); }
-		TutorialTests.Click(TutorialTownTests.Rows()[0]);
-		TutorialTests.Click(entrance.FindInChildren("btn_dialog_r"));
-		for (int i = 0; i < 600 && bsSingleton<bsSceneManager>.Instance.Current != bsSCENEID.DUNGEON; i++) { Boot.Frames(1); }
-		Assert.Equal(bsSCENEID.DUNGEON, bsSingleton<bsSceneManager>.Instance.Current);
-		DungeonSceneTests.WaitFloor();
+		Enter();
 		// scene data the steps look up: the arrow count's label (the arrow step's finger)
 		DungeonSceneTests.Path(TutorialTests.Cam("dungeon/status_dun/status_arrow"), "Label_multiply:UILabel");
 		// the face icons' touch areas (the finger's place beside a member's face)
