@@ -395,6 +395,8 @@ public class DungeonTownPartyTests
 			+ list.transform.Find("tab_list_01/Toggle_00/Label_toggle_00_num").GetComponent<UILabel>().text);
 		Assert.True(row.transform.parent.childCount > 0);
 
+		// a potion bought at the shop (cmnNetItemBuy: BoltacItemList row 1) goes with the party
+		TownShopTests.Wait(new cmnNetItemBuy(r => true, TownShopTests.BuyRequest(1, 1)));
 		// the dungeon: the town's entry (cityUiDungeonConfirmDialog.RoutineEnter) of the formed party
 		UnityEngine.Object.Destroy(list);
 		var flags = new DungeonFlagManagerUtil();
@@ -409,8 +411,9 @@ public class DungeonTownPartyTests
 		User.Dungeon.StartSetting(Dungeon);
 		DungeonSceneTests.OpenDungeonScene(() => { DungeonRunTests.WithRunData(); DungeonSceneFightTests.WithFightData(); WithGateData(); });
 		DungeonSceneTests.WaitFloor();
-		Say("dungeon " + Dungeon + " floor " + User.Dungeon.Floor.m_floorNum + ": arrows " + User.Dungeon.Player.Arrow + "/" + User.Dungeon.Player.ArrowMax + " (the thief's); placed: "
+		Say("dungeon " + Dungeon + " floor " + User.Dungeon.Floor.m_floorNum + ": carried " + DungeonRunTests.Items() + " (the shop's), arrows " + User.Dungeon.Player.Arrow + "/" + User.Dungeon.Player.ArrowMax + " (the thief's); placed: "
 			+ string.Join("; ", Dun.Holder.m_object.Select(DungeonRunTests.Placed)));
+		Assert.Contains(DungeonRunTests.Carry, e => e.m_itemId == 1);
 
 		// the bow (the priest figure's weapon) with the thief's arrows, at a monster party two or more squares off in line
 		Say("bow: " + Shoot());
