@@ -179,7 +179,10 @@ public class DungeonKindTests
 			{
 				GameObject win = Cam("message_win/mes_win");
 				string text = win == null ? "" : win.FindInChildren("Label_name").GetComponent<UILabel>().text + ": " + win.FindInChildren("Label_event_mes").GetComponent<UILabel>().text;
-				text += " (npc parties on the floor: " + DungeonSceneTests.Dun.Holder.m_party.OfType<dunOpePartyNpc>().Count() + ")";
+				dunOpePartyNpc npc = DungeonSceneTests.Dun.Holder.m_party.OfType<dunOpePartyNpc>().FirstOrDefault();
+				bsPoint at = npc == null ? new bsPoint() : npc.Point, party = DungeonSceneTests.Player.Point;
+				text += " (npc parties on the floor: " + DungeonSceneTests.Dun.Holder.m_party.OfType<dunOpePartyNpc>().Count()
+					+ (npc == null ? "" : ", the first at (" + at.X + "," + at.Y + ") " + DungeonSceneTests.TypeAt(at) + ", the party at (" + party.X + "," + party.Y + ")") + ")";
 				if (!said.Contains(text)) { said.Add(text); }
 				Input.RaiseTouch(new Touch { fingerId = 0, phase = TouchPhase.Began });
 			}
@@ -204,7 +207,8 @@ public class DungeonKindTests
 		Assert.Equal(EventDungeon, run.DungeonId);
 		Assert.Equal(bsSCENEID.RESULT.ToLabel(), Application.loadedLevelName);
 		Assert.Equal(gdUserDataResult.TYPE.SUCCESS, bsSingleton<gdUserData>.Instance.Result.Type);
-		Assert.Equal(new[] { cmnUIString.GetStringDL(2421) + ": " + cmnUIString.GetStringDL(2380) + " (npc parties on the floor: 1)" }, said);
+		// the event floor's map (ev_exd000): the party starts at its up stair (4,2), the NPC party one square behind it
+		Assert.Equal(new[] { cmnUIString.GetStringDL(2421) + ": " + cmnUIString.GetStringDL(2380) + " (npc parties on the floor: 1, the first at (4,1) PASS, the party at (4,2))" }, said);
 	}
 	static readonly DateTime Epoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
 

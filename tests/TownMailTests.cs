@@ -196,6 +196,22 @@ public class TownMailTests : IDisposable
 		Assert.Contains("Quest \"First Log-in\" complete!", quest);
 		Press("dialog_d", "btn_dialog_c");
 
+		// the next day's log-in (the last one dated a day back): the monthly group's day-2 gift and its window
+		foreach (var b in Local.LoginBonus.List) { b.update_date = LocalUserData.DateNow(-1); }
+		foreach (var e in bsSingleton<gdUserData>.Instance.Common.LoginBonusInfo.m_list) { e.m_update_date = LocalUserData.DateNow(-1); }
+		cmnNetMailReceive.ClearTimeLastRequest();
+		cityUIHomeTop.GetInstance().ReDraw();
+		Assert.True(Pump(() => Cam("login_bonus") != null && Cam("login_bonus").activeSelf), "no day-2 log-in bonus dialog");
+		bonus = Cam("login_bonus");
+		var day2 = Local.LoginBonus.List.Single(b => b.bonus_group == Table.eLoginBonusGroupTable.LOGINBONUSGROUPTABLE_000);
+		var gift2 = Local.Gift.List.Last(g => g.gift_type == Table.eGiftTypeTable.LOGIN_BONUS);
+		Log("day " + day2.count + " log-in bonus dialog: " + Text(bonus, "Label_cap_title") + ": " + Text(bonus.FindInChildren("login_bonus_b"), "Label_txt") + "; gift contents " + gift2.contents_type + " amount " + gift2.variable_id);
+		Assert.Equal(2, day2.count);
+		Assert.Equal(200, gift2.variable_id);
+		bonus.FindInChildren("btn_login_bonus_00").GetComponent<UIEventTrigger>().OnClick();
+		Log("day 2 log-in bonus summary: " + OpenDialog("dialog_b"));
+		Press("dialog_b", "btn_dialog_c");
+
 		var list = TownListTests.QuestPanel();
 		var filter = list.gameObject.FindInChildren("pull_down00").GetComponent<UIPopupList>();
 		filter.value = filter.items[(int)MvDungeonUtil.CityDungeonUtil.FilterQuestIndex.ALL];

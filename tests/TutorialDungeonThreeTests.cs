@@ -191,7 +191,13 @@ public class TutorialDungeonThreeTests
 
 		// TOWN3: the reward, then a finger on the footer's party button; the party screen opens and the tutorial ends (QUIT)
 		for (int i = 0; i < 600 && (tutorialSequence.GetInstance() == null || !tutorialSequence.GetInstance().IsEnable()); i++) { Boot.Frames(1); }
-		log("town: " + TutorialTownTests.ReadToEnd(() => cityUIFooter.GetInstance().GetButton(cityMain.eSubType.PARTY)) + "flags " + TutorialTests.Flags());
+		string said = TutorialTownTests.ReadToEnd(() => cityUIFooter.GetInstance().GetButton(cityMain.eSubType.PARTY));
+		// the guide's close plays before the flags' rows: the end's save (QUIT, tutorialSequence.RoutineEndFlag) answers
+		// some frames after the sequence ends, as in TOWN3_B
+		Boot.Frames(30);
+		log("town: " + said + "flags " + TutorialTests.Flags()
+			+ ", guide window closed " + cmnUITutorialObjectiveWindow.GetInstance().IsClose());
+		Assert.True(cmnUITutorialObjectiveWindow.GetInstance().IsClose());
 		Assert.True(Info.IsEnable(Table.eTutorialTable.DESC_REWORD_GET) && Info.IsEnable(Table.eTutorialTable.DESC_PARTY) && Info.IsEnable(Table.eTutorialTable.QUIT));
 		Assert.Equal(cityMain.eSubType.PARTY, cityMain.GetSubType());
 		Assert.False(UICamera.enableInputRestrict);

@@ -109,6 +109,7 @@ static class TutorialDungeonTwoTests
 		Tap(monster.Point);
 		string said = Next(shown);
 		log("attack at (19,9), monster hp " + before + " -> " + Hp(monster) + ": " + said);
+		Assert.NotEqual("gone", Hp(monster));
 		// the mage's spell from its list (cmnUIListMage: InputAdapter.SetSpell), aimed where the finger points
 		Dun.InputAdapter.SetSpell(Table.eSpellTable.MAGE_000, Member(c => cmnUIUtility.IsSpellExist(c, Table.eSpellTable.MAGE_000)), -1);
 		Aim();

@@ -167,7 +167,9 @@ public class TutorialTownTests
 		for (int i = 0; i < 600 && (tutorialSequence.GetInstance() == null || !tutorialSequence.GetInstance().IsEnable()); i++) { Boot.Frames(1); }
 		string said = ReadToEnd(() => cityUIFooter.GetInstance().GetButton(cityMain.eSubType.SCOUT), Good, Exec, () => cityUIFooter.GetInstance().GetButton(cityMain.eSubType.PARTY));
 		Boot.Frames(30);
-		Log("TOWN3_B: " + said + "characters " + bsSingleton<gdUserData>.Instance.Character.Character.Count + ", flags " + TutorialTests.Flags() + ", screen " + cityMain.GetSubType() + ", input restricted " + UICamera.enableInputRestrict);
+		Log("TOWN3_B: " + said + "characters " + bsSingleton<gdUserData>.Instance.Character.Character.Count + ", flags " + TutorialTests.Flags() + ", screen " + cityMain.GetSubType() + ", input restricted " + UICamera.enableInputRestrict
+			+ ", guide window closed " + cmnUITutorialObjectiveWindow.GetInstance().IsClose());
+		Assert.True(cmnUITutorialObjectiveWindow.GetInstance().IsClose());
 		Assert.True(Info.IsEnable(Table.eTutorialTable.DESC_REWORD_GET) && Info.IsEnable(Table.eTutorialTable.DESC_SCOUT) && Info.IsEnable(Table.eTutorialTable.DESC_PARTY) && Info.IsEnable(Table.eTutorialTable.QUIT));
 		Assert.Equal(cityMain.eSubType.PARTY, cityMain.GetSubType());
 		Assert.False(UICamera.enableInputRestrict);
