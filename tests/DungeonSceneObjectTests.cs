@@ -76,7 +76,7 @@ public class DungeonSceneObjectTests
 	}
 
 	// A free floor square next to the party (no party, no object, not a wall).
-	static bsPoint FreeNeighbour()
+	internal static bsPoint FreeNeighbour()
 	{
 		foreach (bsPoint d in new[] { new bsPoint(1, 0), new bsPoint(-1, 0), new bsPoint(0, 1), new bsPoint(0, -1) })
 		{

@@ -391,9 +391,13 @@ public class DungeonTownPartyTests
 		GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/" + TownPartyTests.Status + "btn_spell_pri").GetComponent<UIEventTrigger>().OnClick();
 		Boot.Frames(5);
 		GameObject row = cmnUIListMage.GetInstance().GetButton();
-		Say("town: priest " + priest + "'s spell list: " + row.transform.parent.childCount + " row(s), level 1 slots "
+		// each row's name and text (cmnUIListMage: the spell's m_nameId and m_descId rows)
+		var spells = row.transform.parent.Cast<Transform>().Select(t => "'" + t.gameObject.FindInChildren("Label_list00").GetComponent<UILabel>().text + "' " + t.gameObject.FindInChildren("Label_list01").GetComponent<UILabel>().text).ToList();
+		Say("town: priest " + priest + "'s spell list: " + row.transform.parent.childCount + " row(s) " + string.Join(", ", spells) + ", level 1 slots "
 			+ list.transform.Find("tab_list_01/Toggle_00/Label_toggle_00_num").GetComponent<UILabel>().text);
 		Assert.True(row.transform.parent.childCount > 0);
+		Assert.Contains("'Mend' Heals one member", spells);
+		Assert.DoesNotContain(spells, s => s.StartsWith("'' "));
 
 		// a potion bought at the shop (cmnNetItemBuy: BoltacItemList row 1) goes with the party
 		TownShopTests.Wait(new cmnNetItemBuy(r => true, TownShopTests.BuyRequest(1, 1)));

@@ -85,7 +85,13 @@ public class TownListTests
 		Boot.Frames(1);
 		var tab = ShopRows(shop);
 		m_out.WriteLine("extension tab (" + Label(shop, "Label_toggle_03") + "): " + string.Join(", ", tab));
-		Assert.Equal(new[] { "'NULL' 20" }, tab);	// GoodsExtensionTable's one valid row (its name id 0), the NULL row left out
+		Assert.Equal(new[] { "'Bag +10' 20" }, tab);	// GoodsExtensionTable's one valid row, its name (StringDownloadTable row 3101), the NULL row left out
+		// the buff tab (Toggle_04): GoodsEffectTable's row, its name (StringDownloadTable row 3100)
+		shop.FindInChildren("tab_list").FindInChildren("Toggle_04").GetComponent<UIEventTrigger>().OnClick();
+		Boot.Frames(1);
+		var buff = ShopRows(shop);
+		m_out.WriteLine("buff tab (" + Label(shop, "Label_toggle_04") + "): " + string.Join(", ", buff));
+		Assert.Equal(new[] { "'Hired Fighter' 30" }, buff);
 
 		// two items bought into the bag, one of them put in storage as the tidy screen does
 		TownShopTests.Wait(new cmnNetItemBuy(r => true, TownShopTests.BuyRequest(1, 1)));
