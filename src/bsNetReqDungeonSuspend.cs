@@ -192,6 +192,7 @@ public class bsNetReqDungeonSuspend : bsNetReqBase
 		long id = m_requestData.dungeon_id;
 		local.DungeonSuspend.RemoveByDungeonId( id );
 		local.DungeonSuspendChara.RemoveByDungeonId( id );
+		local.DungeonSuspendCharaEquip.RemoveByDungeonId( id );
 		local.DungeonSuspendCharaSpellSkillCount.RemoveByDungeonId( id );
 		local.DungeonSuspendCharaState.RemoveByDungeonId( id );
 		local.DungeonSuspendPartyState.RemoveByDungeonId( id );
@@ -201,6 +202,11 @@ public class bsNetReqDungeonSuspend : bsNetReqBase
 		{
 			local.DungeonSuspendPartyState.Add( new UserDataTbResultProtocol.USER_DATA_RECORD_dungeon_suspend_party_state { dungeon_id = id,
 				key_ = st.key, category = st.category, rest_turn = st.rest_turn, voidable = st.voidable, value = st.value, calc = st.calc, type = st.type, mutual = st.mutual } );
+		}
+		foreach( CharaEquip e in m_requestData.chara_equip_array ?? new List<CharaEquip>() )
+		{
+			local.DungeonSuspendCharaEquip.Add( new UserDataTbResultProtocol.USER_DATA_RECORD_dungeon_suspend_chara_equip { dungeon_id = id, chara_equip_id = e.chara_equip_id,
+				chara_id = e.chara_id, part_type = e.part_type, equip_type = e.equip_type, master_tb_id = e.master_tb_id, state_flag = e.state_flag } );
 		}
 		foreach( Chara c in m_requestData.chara_array ?? new List<Chara>() )
 		{

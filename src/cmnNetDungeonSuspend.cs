@@ -16,7 +16,7 @@ public class cmnNetDungeonSuspend : cmnNetBase
 		// The same object is reused on retry, so both sends carry identical content.
 		ReqData = new bsNetReqDungeonSuspend.RequestData();
 		ReqData.dungeon_id = bsSingleton<gdUserData>.Instance.Dungeon.RecId;
-		// What the resume reads back (gdUserDataDungeon.UpdateDungeonSuspend): stamina, arrows, the party's and each member's state and counts.
+		// What the resume reads back (gdUserDataDungeon.UpdateDungeonSuspend): stamina, arrows, the party's and each member's state, counts and equipment.
 		gdUserDataDungeon.PlayerInfo info = bsSingleton<gdUserData>.Instance.Dungeon.Player;
 		ReqData.stamina_cur = info.Stamina;
 		ReqData.stamina_max = info.StaminaMax;
@@ -25,6 +25,7 @@ public class cmnNetDungeonSuspend : cmnNetBase
 		dunOpePartyPlayer player = bsSingleton<dunManager>.Instance.Holder.m_player;
 		MakeApplyStatus(ref ReqData.party_state_array, player.Apply);
 		ReqData.chara_array = new List<bsNetReqDungeonSuspend.Chara>();
+		ReqData.chara_equip_array = new List<bsNetReqDungeonSuspend.CharaEquip>();
 		gdUserDataParty.PartyInfo pi = bsSingleton<gdUserData>.Instance.Party.ActiveParty;
 		foreach (dunOpePartyMember member in player.Members) {
 			gdCharacter ch = bsSingleton<gdUserData>.Instance.Character.Character[pi.CharaId[member.DefPos]];
@@ -36,6 +37,14 @@ public class cmnNetDungeonSuspend : cmnNetBase
 			c.priest_spell_count_array = MakeSpellCount(ch, 1);
 			c.special_skill_count_array = MakeSpellCount(ch, 2);
 			ReqData.chara_array.Add(c);
+			// The member's equipment, which the resume puts back on the member (gdUserData.UpdateCharacter).
+			for (int i = 0; i < (int)gdEquip.TYPE.MAX; i++) {
+				gdEquipInfo e = ch.equip.info[i];
+				if (e.id != 0) {
+					ReqData.chara_equip_array.Add(new bsNetReqDungeonSuspend.CharaEquip { chara_equip_id = e.dbId, chara_id = ch.id,
+						part_type = gdUserDataCommon.GetEquipPartsType(i), equip_type = e.type, master_tb_id = e.id, state_flag = e.state });
+				}
+			}
 		}
 		bsNetReqDungeonSuspend.Request(OnResponseDungeonSuspend, ReqData);
 	}

@@ -19,7 +19,8 @@ public static class Boot
 
 	static GameObject s_loading;
 
-	public static void Start(bsSCENEID scene = bsSCENEID.COPYRIGHT, int frames = 10)
+	/// <summary>dataPath: the data folder of an earlier boot, to start again from what it saved (a new process, as the player is started again).</summary>
+	public static void Start(bsSCENEID scene = bsSCENEID.COPYRIGHT, int frames = 10, string dataPath = null)
 	{
 		PlayerLoop.Reset();
 		// The game's own statics outlive the engine's objects: clear what bs.Awake fills.
@@ -36,7 +37,7 @@ public static class Boot
 		bsSingleton<gdUserData>.DestroyInstance();
 		bsSingleton<gdAssetBundleHolder>.DestroyInstance();
 
-		DataPath = Path.Combine(Path.GetTempPath(), "wiz-test-" + Guid.NewGuid().ToString("N"));
+		DataPath = dataPath ?? Path.Combine(Path.GetTempPath(), "wiz-test-" + Guid.NewGuid().ToString("N"));
 		Directory.CreateDirectory(DataPath);
 		Scenes.Setup(DataPath);
 		// the net guide's loading icon (cmnUILoading: the figure_loading prefab and its spinning child), kept loaded

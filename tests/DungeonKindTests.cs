@@ -158,12 +158,13 @@ public class DungeonKindTests
 		return tab;
 	}
 
-	/// <summary>The party walks its floor (no monsters) to the down stairs and takes them (the stair dialog's OK).</summary>
+	/// <summary>The party walks its floor (no monsters) to the down stairs, around the up stairs (whose question the OK would
+	/// answer), and takes them (the stair dialog's OK).</summary>
 	static void TakeTheStairs()
 	{
 		for (int k = 0; k < 300 && DungeonSceneTests.TypeAt(DungeonSceneTests.Player.Point) != GRID_TYPE.STAIRS_D; k++)
 		{
-			DungeonSceneTests.Move(DungeonSceneTests.PathTo(GRID_TYPE.STAIRS_D)[0]);
+			DungeonSceneTests.Move(DungeonSceneTests.PathTo(n => DungeonSceneTests.TypeAt(n) == GRID_TYPE.STAIRS_D, n => DungeonSceneTests.TypeAt(n) == GRID_TYPE.STAIRS_U)[0]);
 		}
 		DungeonSceneTests.Press("btn_dialog_r");
 	}

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Text;
 using UnityEngine;
@@ -170,6 +171,13 @@ public class DungeonSceneMapTests
 		return "floor " + bsSingleton<gdUserData>.Instance.Dungeon.Floor.m_floorNum + ", party at " + Player.Point.X + "," + Player.Point.Y + ", hp " + string.Join(" ", hp);
 	}
 
+	// Each member's equipment ids (right hand, left hand, armour) as the fight reads them.
+	static string Equipment()
+	{
+		return string.Join(" ", Player.Members.Select(m => bsSingleton<gdUserData>.Instance.Party.ActiveParty.CharaId[m.DefPos]).Select(id =>
+			id + ":" + string.Join("/", bsSingleton<gdUserData>.Instance.Character.Character[id].equip.info.Select(e => e.id))));
+	}
+
 	[Fact]
 	public void SuspendAndResumeRestoreTheFloorAndParty()
 	{
@@ -186,7 +194,8 @@ public class DungeonSceneMapTests
 		bsPoint p = Player.Point, step = new[] { new bsPoint(p.X, p.Y - 1), new bsPoint(p.X + 1, p.Y), new bsPoint(p.X, p.Y + 1), new bsPoint(p.X - 1, p.Y) }
 			.First(n => DungeonSceneTests.TypeAt(n) == GRID_TYPE.PASS);
 		DungeonSceneTests.Move(step);
-		_out.WriteLine("floor entry: " + entry + "; at suspend: " + Party() + ", seen " + Seen());
+		string equipment = Equipment();
+		_out.WriteLine("floor entry: " + entry + "; at suspend: " + Party() + ", seen " + Seen() + ", equipment " + equipment);
 		Suspend("btn_dialog_r");
 		for (int i = 0; i < 600 && bsSingleton<bsSceneManager>.Instance.Current != bsSCENEID.TITLE; i++) { Boot.Frames(1); }
 		long id = bsSingleton<gdUserData>.Instance.Dungeon.RecId;
@@ -194,15 +203,17 @@ public class DungeonSceneMapTests
 		Assert.Equal(bsSCENEID.TITLE, bsSingleton<bsSceneManager>.Instance.Current);
 		Assert.Equal(bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().DUNGEON_STATE_SUSPEND, RunState());
 
-		// log in again from the title (as LoginTests does: titleMain.RoutineLogin up to cmnNetEasyLogin), then its switcher asks to resume: yes
-		Boot.Frames(10);
+		// the app started again (a fresh boot from the saved data) and logs in from the title (as LoginTests does: titleMain.RoutineLogin
+		// up to cmnNetEasyLogin), then its switcher asks to resume: yes
+		Boot.Start(bsSCENEID.TITLE, 10, Boot.DataPath);
+		foreach (string d in ErrorDialog) { DungeonSceneTests.Path(GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D), d); }
+		DungeonSceneTests.WithDungeonPanels();
 		bsSingleton<bsNetworkManager>.Instance.IsOfflineMode = true;
 		bs.Instance.LoadLocalUserData();
 		cmnNetEasyLogin login = new cmnNetEasyLogin(null, true, false);
 		for (int i = 0; i < 600 && !login.IsFinished(); i++) { login.Update(); Boot.Frames(1); }
 		_out.WriteLine("login: " + login.Result + ", resume " + bsSingleton<gdUserData>.Instance.Dungeon.Resume + " run " + bsSingleton<gdUserData>.Instance.Dungeon.ResumeId);
 		Assert.Equal(gdUserDataDungeon.RESUME.SUSPEND, bsSingleton<gdUserData>.Instance.Dungeon.Resume);
-		Armour();
 		titleMain title = Boot.Find<titleMain>("/_exe");
 		title.StartCoroutine(title.GetComponent<cmnUILoginSwitcher>().Switch());
 		GameObject yes = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/error_dialog/dialog_b/btn_dialog_r");
@@ -212,8 +223,32 @@ public class DungeonSceneMapTests
 		Boot.Frames(30);
 		DungeonSceneTests.WaitFloor();
 		string after = Party();
-		_out.WriteLine("after resume: " + after + ", seen " + Seen() + ", run " + bsSingleton<gdUserData>.Instance.Dungeon.RecId + " state " + RunState());
+		_out.WriteLine("after resume: " + after + ", seen " + Seen() + ", run " + bsSingleton<gdUserData>.Instance.Dungeon.RecId + " state " + RunState() + ", equipment " + Equipment());
 		Assert.Equal(entry, after);
+		Assert.Equal(equipment, Equipment());
+
+		// the resumed party strikes the nearest monster party (a tap on it, as in DungeonRunTests) with no exception logged
+		StringWriter log = new StringWriter();
+		TextWriter console = Console.Out;
+		Console.SetOut(log);
+		dunOpePartyMonster mon = Dun.Holder.m_party.OfType<dunOpePartyMonster>().OrderBy(m => DungeonRunTests.Steps(m.Point, Player.Point)).First();
+		string hp = DungeonRunTests.Hp(mon);
+		try
+		{
+			DungeonRunTests.GoTo(n => DungeonRunTests.Free(n) && DungeonRunTests.Steps(n, mon.Point) == 1);
+			hp = DungeonRunTests.Hp(mon);
+			for (int i = 0; i < 10 && DungeonRunTests.Hp(mon) == hp; i++)
+			{
+				Dun.InputAdapter.PhysicParty(mon.gameObject);
+				DungeonSceneTests.Settle();
+			}
+		}
+		finally { Console.SetOut(console); }
+		string[] thrown = log.ToString().Split('\n').Where(l => l.StartsWith("Exception: ") || l.StartsWith("Error: ")).ToArray();
+		_out.WriteLine("fight after resume: monster party " + mon.name + " hp " + hp + " -> " + DungeonRunTests.Hp(mon) + ", exceptions and errors logged " + thrown.Length
+			+ (thrown.Length > 0 ? ": " + thrown[0] : ""));
+		Assert.Empty(thrown);
+		Assert.NotEqual(hp, DungeonRunTests.Hp(mon));
 	}
 
 	[Fact]
