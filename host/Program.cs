@@ -74,9 +74,9 @@ public static class Scenes
 		}
 		GameObject scn = Root(bs.scn, "bsScene");
 		GameObject exe = Root(bs.exe, MainComponents(scene));
-		if (scene == bsSCENEID.DUNGEON || scene == bsSCENEID.CITY)
+		if (scene == bsSCENEID.DUNGEON || scene == bsSCENEID.CITY || scene == bsSCENEID.RESULT)
 		{
-			// dunUIMain.Awake and cityMain.Awake put the 3D view's texture (gilgameshUITexture) on /_exe/render_tex.
+			// dunUIMain.Awake, cityMain.Awake and resultMain.Awake put the 3D view's texture (gilgameshUITexture) on /_exe/render_tex.
 			Child(exe, "render_tex", "UITexture");
 		}
 

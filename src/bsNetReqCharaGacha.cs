@@ -508,8 +508,8 @@ public class bsNetReqCharaGacha : bsNetReqBase
         int bonusGachaId = masterGachaData.m_bonus;
         List<UserDataTbResultProtocol.USER_DATA_RECORD_gacha_bonus> gachaBonusTbResultRecords = new List<UserDataTbResultProtocol.USER_DATA_RECORD_gacha_bonus>();
         List<UserDataTbResultProtocol.USER_DATA_RECORD_gift> oneTimeBonus = new List<UserDataTbResultProtocol.USER_DATA_RECORD_gift>();
-        // Bonus records returned here replace the whole GachaBonus table below. One-time rewards
-        // are appended to Gift.
+        // Bonus records returned here replace the whole GachaBonus table below (a draw without a
+        // bonus group gets null and leaves it as it is). One-time rewards are appended to Gift.
         gachaBonusTbResultRecords = GachaBonusManagerUtil.Execute(bonusGachaId, out oneTimeBonus);
 
         // ガチャを引いた時の実績カウント
@@ -533,7 +533,10 @@ public class bsNetReqCharaGacha : bsNetReqBase
         bsSingleton<LocalUserData>.Instance.TutorialFlag = new TutorialFlagTable(tutorialFlagTable.List);
         bsSingleton<LocalUserData>.Instance.Dice = new DiceTable(diceTable.List);
         bsSingleton<LocalUserData>.Instance.Gift.AddRange(oneTimeBonus);
-        bsSingleton<LocalUserData>.Instance.GachaBonus = new GachaBonusTable(gachaBonusTbResultRecords);
+        if (gachaBonusTbResultRecords != null)
+        {
+            bsSingleton<LocalUserData>.Instance.GachaBonus = new GachaBonusTable(gachaBonusTbResultRecords);
+        }
 
         // データ設定
         foreach (CharaGachaResultProtocol.CharaResult cr in charaDataArray)

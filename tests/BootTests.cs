@@ -122,5 +122,7 @@ public class BootTests
 		Assert.Equal(level, Application.loadedLevelName);
 		Assert.True(bs.Instance != null);
 		Assert.True(GameObject.Find("/" + bs.exe) != null);
+		// resultMain.Awake puts the 3D view's texture on /_exe/render_tex before it looks for a panel
+		if (scene == bsSCENEID.RESULT) { Assert.NotNull(GameObject.Find("/" + bs.exe).transform.Find("render_tex").GetComponent<gilgameshUITexture>()); }
 	}
 }

@@ -57,6 +57,8 @@ public class DungeonKindTests
 		DrawGood(2);
 		_out.WriteLine("after 2 good draws: bonus count " + Local.GachaBonus.List.First().count + ", gifts [" + Gifts() + "]");
 		Assert.DoesNotContain(Local.Gift.List, g => g.contents_type == map);
+		TownPartyTests.Draw(1);
+		_out.WriteLine("after a plain draw: bonus count " + Local.GachaBonus.List.First().count);
 		DrawGood(1);
 		_out.WriteLine("after 3 good draws: bonus count " + Local.GachaBonus.List.First().count + ", gifts [" + Gifts() + "]");
 		var gift = Local.Gift.List.Single(g => g.contents_type == map);

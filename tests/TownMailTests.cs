@@ -205,11 +205,9 @@ public class TownMailTests : IDisposable
 		Assert.Equal(new[] { "First Log-in", "A Week of Log-ins" }, names);
 	}
 
-	[Fact]
-	public void CampaignPageLoadsItsAddressOnThisMachinesServer()
+	/// <summary>The campaign menu (cityUIEtcCampainMenu) with the town's bars and the web view it opens, shown.</summary>
+	static cityUIEtcCampainMenu CampaignMenu()
 	{
-		Environment.SetEnvironmentVariable("WIZ_SERVER", m_server.BaseUrl);
-		TownShopTests.ToCity();
 		TownListTests.Bars();
 		DungeonSceneTests.Path(Cam(""), "web:cmnUIWebCtrl");
 		TownListTests.Panel<cityUIHomeInfo>("infor_win", "webview:BoxCollider", "btn_close:UIEventTrigger", "btn_infor00:UIEventTrigger", "Label_btn_infor00:UILabel", "Label_top_guide:UILabel");
@@ -217,6 +215,15 @@ public class TownMailTests : IDisposable
 			"btn_campaign_menu0" + i + ":UIEventTrigger,UISprite", "btn_campaign_menu0" + i + "/Label:UILabel" }).ToArray());
 		Boot.Frames(2);
 		menu.SetVisible(true);
+		return menu;
+	}
+
+	[Fact]
+	public void CampaignPageLoadsItsAddressOnThisMachinesServer()
+	{
+		Environment.SetEnvironmentVariable("WIZ_SERVER", m_server.BaseUrl);
+		TownShopTests.ToCity();
+		var menu = CampaignMenu();
 		GameObject button = menu.gameObject.FindInChildren("btn_campaign_menu02");
 		string name = button.GetComponentInChildren<UILabel>().text;
 		button.GetComponent<UIEventTrigger>().OnClick();
@@ -225,6 +232,13 @@ public class TownMailTests : IDisposable
 		string url = (string)typeof(WebViewObject).GetField("mUrl", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(view);
 		Log("campaign '" + name + "' opens " + url);
 		Assert.Equal(m_server.BaseUrl + "Web/campaign_00.html", url);
+		using (var web = new System.Net.WebClient())
+		{
+			string page = web.DownloadString(url);
+			Log("the address answers " + web.ResponseHeaders["Content-Type"] + ": " + page.Substring(page.IndexOf("<title>")).Split('\n')[0]);
+			Assert.StartsWith("text/html", web.ResponseHeaders["Content-Type"]);
+			Assert.Contains("<html>", page);
+		}
 	}
 
 	[Fact]
@@ -277,6 +291,34 @@ public class TownMailTests : IDisposable
 		string text = Receive(row);
 		Log("serial gift receive: '" + text + "', gold " + gold + " -> " + Local.UserParam.Data.gold_wallet);
 		Assert.Equal(gold + 300, Local.UserParam.Data.gold_wallet);
+	}
+
+	[Fact]
+	public void SerialPageSendsEachCodeAsTyped()
+	{
+		UICamera.enableInputRestrict = false;	// the plug-in's static: a new app starts unrestricted (an earlier test's quest list may leave it set)
+		string device = LoginOnline(null);
+		m_server.AddSerialCode("W1-3388", Table.eGiftTypeTable.SERIAL_PRIVILEGE, Table.eGiftContentsTypeTable.GOLD, 100, 1);
+		m_server.AddSerialCode("Q3-81Z", Table.eGiftTypeTable.SERIAL_PRIVILEGE, Table.eGiftContentsTypeTable.GOLD, 200, 1);
+		ToCity();
+		bsSingleton<gdUserData>.Instance.Common.TutorialInfo.UpdateFlag(Table.eTutorialTable.QUIT, true);
+		var menu = CampaignMenu();
+		Dialogs();
+		var page = TownListTests.Panel<cityUIEtcInput>("etc/etc_input", "01_id_users", "input_win:BoxCollider,UIInput", "input_win/Label_input00:UILabel", "Label_guide_txt00:UILabel",
+			"btn_00:UIEventTrigger", "Label_btn_00:UILabel");
+		// the inspector's link: the field shows its value in Label_input00
+		page.GetComponentInChildren<UIInput>().label = page.gameObject.FindInChildren("Label_input00").GetComponent<UILabel>();
+		menu.gameObject.FindInChildren("btn_campaign_menu00").GetComponent<UIEventTrigger>().OnClick();
+		Boot.Frames(2);
+		foreach (string code in new[] { "W1-3388", "Q3-81Z" })
+		{
+			page.GetComponentInChildren<UIInput>().value = code;
+			page.gameObject.FindInChildren("btn_00").GetComponent<UIEventTrigger>().OnClick();
+			string text = OpenDialog("dialog_b");
+			Log("serial page: typed " + code + " -> '" + text + "', server gifts [" + string.Join(", ", m_server.FindUser(device).gifts.Select(g => g["variable_id"].ToString())) + "]");
+			Press("dialog_b", "btn_dialog_c");
+		}
+		Assert.Equal(new[] { "100", "200" }, m_server.FindUser(device).gifts.Select(g => g["variable_id"].ToString()));
 	}
 
 	[Fact]

@@ -319,14 +319,19 @@ public class UIScrollBar : UISlider
 	}
 }
 
-/// <summary>A text entry field.</summary>
+/// <summary>A text entry field; its label (set in the scene) shows the value.</summary>
 public class UIInput : MonoBehaviour
 {
+	public UILabel label;
 	[SerializeField] string mValue = "";
 
 	public string value
 	{
 		get { return mValue; }
-		set { mValue = value ?? ""; }
+		set
+		{
+			mValue = value ?? "";
+			if (label != null) label.text = mValue;
+		}
 	}
 }

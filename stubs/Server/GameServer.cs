@@ -8,7 +8,8 @@
 // (post_master_tb[_first].php), friends (friend_list/search/request/accept_request/refuse_request/
 // remove), mail_online_receive, serial_input (a serial code, or another user's invite code),
 // user_name_change, sync_npc_online, sync_all_online, user_ref_data_get, session_keep, logout, user_remove,
-// purchase_verify and purchase_deposit. There is no store to check a receipt with, so a deposit is
+// purchase_verify and purchase_deposit, and the web view's pages (a GET under /wiz_server/Web/: the
+// HTML files in Web/ beside it). There is no store to check a receipt with, so a deposit is
 // never paid. No co-op dungeon can exist here: the co-op requests get ERROR, as any page not served.
 using System;
 using System.Collections.Generic;
@@ -222,6 +223,11 @@ namespace WizServer
 		void Handle(HttpListenerContext ctx)
 		{
 			string php = Path.GetFileName(ctx.Request.Url.AbsolutePath);
+			if (ctx.Request.HttpMethod == "GET" && ctx.Request.Url.AbsolutePath.StartsWith("/wiz_server/Web/"))
+			{
+				Page(ctx, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Web", php));
+				return;
+			}
 			string cipher;
 			using (StreamReader r = new StreamReader(ctx.Request.InputStream, Encoding.UTF8)) { cipher = r.ReadToEnd(); }
 			string key = ctx.Request.Headers["X-SSKey"] == "1" ? SharedSecurityKey : m_formKey;
@@ -254,6 +260,18 @@ namespace WizServer
 			byte[] bytes = Encoding.UTF8.GetBytes(header.ToJson() + "\n" + body + "\n" + (payload ?? ""));
 			ctx.Response.StatusCode = 200;
 			ctx.Response.ContentType = "text/plain; charset=utf-8";
+			ctx.Response.ContentLength64 = bytes.Length;
+			ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
+			ctx.Response.OutputStream.Close();
+		}
+
+		/// <summary>A page of the game's web view (campaigns): the file of that name in Web/ beside the server, or 404.</summary>
+		static void Page(HttpListenerContext ctx, string file)
+		{
+			bool found = File.Exists(file);
+			byte[] bytes = found ? File.ReadAllBytes(file) : new byte[0];
+			ctx.Response.StatusCode = found ? 200 : 404;
+			ctx.Response.ContentType = "text/html; charset=utf-8";
 			ctx.Response.ContentLength64 = bytes.Length;
 			ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
 			ctx.Response.OutputStream.Close();
