@@ -36,6 +36,7 @@ public static class Boot
 		bsSingleton<gdTableHolder>.DestroyInstance();
 		bsSingleton<gdUserData>.DestroyInstance();
 		bsSingleton<gdAssetBundleHolder>.DestroyInstance();
+		UICamera.enableInputRestrict = false;	// the plug-in's static: a new app starts unrestricted
 
 		DataPath = dataPath ?? Path.Combine(Path.GetTempPath(), "wiz-test-" + Guid.NewGuid().ToString("N"));
 		Directory.CreateDirectory(DataPath);

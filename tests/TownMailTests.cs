@@ -312,7 +312,6 @@ public class TownMailTests : IDisposable
 	[Fact]
 	public void SerialPageSendsEachCodeAsTyped()
 	{
-		UICamera.enableInputRestrict = false;	// the plug-in's static: a new app starts unrestricted (an earlier test's quest list may leave it set)
 		string device = LoginOnline(null);
 		m_server.AddSerialCode("W1-3388", Table.eGiftTypeTable.SERIAL_PRIVILEGE, Table.eGiftContentsTypeTable.GOLD, 100, 1);
 		m_server.AddSerialCode("Q3-81Z", Table.eGiftTypeTable.SERIAL_PRIVILEGE, Table.eGiftContentsTypeTable.GOLD, 200, 1);
