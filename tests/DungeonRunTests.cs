@@ -27,7 +27,7 @@ public class DungeonRunTests
 	// held while the scene runs (the engine keeps loaded assets that something refers to)
 	static readonly List<GameObject> s_prefabs = new List<GameObject>();
 
-	static void Enter(Action sceneData)
+	internal static void Enter(Action sceneData)
 	{
 		TownPartyTests.Login();
 		UnityEngine.Random.seed = Seed;
