@@ -355,6 +355,7 @@ public class DungeonKindTests
 		for (int i = 0; i < 600 && Local.Chara.List.Count == charas; i++) { Boot.Frames(1); }
 		_out.WriteLine("asked \"" + asked + "\", OK: charas " + charas + " -> " + Local.Chara.List.Count
 			+ ", dice 4 left " + Local.Dice.List.Where(d => d.master_dice_id == Table.eDiceTable.RECRUITING_GOOD11).Sum(d => d.count));
+		Assert.Contains(bsSingleton<gdTableHolder>.Instance.ExtensionTable.Item(Table.eExtensionTable.FIGURE).m_max_ext.ToString(), asked);
 		Assert.Equal(charas + 11, Local.Chara.List.Count);
 		Assert.Equal(0, Local.Dice.List.Where(d => d.master_dice_id == Table.eDiceTable.RECRUITING_GOOD11).Sum(d => d.count));
 	}

@@ -124,7 +124,7 @@ public class DungeonSceneWipeTests
 		string hp = Hp(), at = Player.Point.X + "," + Player.Point.Y;
 		// the wipe dialog's right button: revive for jewels; then its confirmation: yes
 		Press("btn_dialog_r");
-		Press("btn_dialog_r");
+		Assert.Contains(" " + Price() + " ", Press("btn_dialog_r"));
 		Until(() => !Player.IsDowned && Open() != null && Open().StartsWith("a:"));
 		_out.WriteLine("revived (dunCalcRevivalAll): party at " + at + " -> " + Player.Point.X + "," + Player.Point.Y + ", hp " + hp + " -> " + Hp() + ", downed " + Player.IsDowned + ", jewels " + jewels + " -> " + Data.UserParam.Data.jewel_wallet
 			+ " (price " + Price() + "), message \"" + Open() + "\"");
@@ -218,7 +218,9 @@ public class DungeonSceneWipeTests
 		Click("dungeon_menu/sys_menu/menu_dialog/btn_dialog_04");
 		GameObject dlg = Ui("dialog_retry_menu");
 		Until(() => !dunUISysMenu.GetInstance().gameObject.activeSelf && dlg.activeInHierarchy && !dlg.GetComponent<TweenScale>().enabled, 300);
-		_out.WriteLine("retire question \"" + dlg.transform.Find("Label_dialog").GetComponent<UILabel>().text + "\": btn_dialog_00");
+		string question = dlg.transform.Find("Label_dialog").GetComponent<UILabel>().text;
+		_out.WriteLine("retire question \"" + question + "\": btn_dialog_00");
+		Assert.Contains(" " + MvItemUtil.CityItemUtil.GetPriceGoodsRelief(eGoodsReliefTable.DUNGEON_ESCAPE) + " ", question);
 		Click("dungeon_menu/dun_dialog/dialog_retry_menu/btn_dialog_00");
 		UntilSceneChanges(id, runs, before);
 		Assert.Equal(bsSCENEID.RESULT.ToLabel(), Scene());

@@ -175,12 +175,12 @@ public class TownListTests
 		Func<List<string>> rows = () => quest.gameObject.FindInChildren("uigrid").transform.Cast<Transform>()
 			.Select(t => t.gameObject.FindInChildren("comp_ic").GetComponent<UISprite>().enabled ? "cleared" : "open " + Label(t.gameObject, "Label_list01")).ToList();
 		m_out.WriteLine("quest list (not achieved): " + string.Join(", ", rows()));
-		Assert.Equal(new[] { "open CMN_VALUE_XXslashXX" }, rows());
+		Assert.Equal(new[] { "open 1/7" }, rows());
 		var filter = quest.gameObject.FindInChildren("pull_down00").GetComponent<UIPopupList>();
 		filter.value = filter.items[(int)MvDungeonUtil.CityDungeonUtil.FilterQuestIndex.ALL];
 		Boot.Frames(1);
 		m_out.WriteLine("quest list (all): " + string.Join(", ", rows()));
-		Assert.Equal(new[] { "cleared", "open CMN_VALUE_XXslashXX" }, rows());
+		Assert.Equal(new[] { "cleared", "open 1/7" }, rows());
 	}
 
 	/// <summary>The home top (cityUIHomeTop) and its buttons; its start fetches the mail.</summary>

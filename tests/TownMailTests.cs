@@ -105,7 +105,7 @@ public class TownMailTests : IDisposable
 		return mail.gameObject.FindInChildren("uigrid").transform.Cast<Transform>().Select(t => t.gameObject).ToList();
 	}
 
-	static string Row(GameObject row) { return "[" + Text(row, "Label_list00") + " | " + Text(row, "Label_list01") + " | " + Text(row, "Label_list03") + "]"; }
+	static string Row(GameObject row) { return "[" + Text(row, "Label_list00") + " | " + Text(row, "Label_list01") + " | " + Text(row, "Label_list02") + " | " + Text(row, "Label_list03") + "]"; }
 
 	/// <summary>Taps a mail row and takes its gift in the dialog it opens; the dialog's text.</summary>
 	static string Receive(GameObject row)

@@ -396,6 +396,11 @@ public class TownPartyTests
 		var saved = Local.PartyMember.List.Where(m => m.party_id == party.party_id).OrderBy(m => m.member_no).Select(m => m.chara_id).ToList();
 		m_out.WriteLine("formed: party " + party.party_id + " = [" + string.Join(",", party.CharaId) + "] saved members [" + string.Join(",", saved) + "]");
 		Assert.Equal(party.CharaId, saved);
+		// the party list's first face: its HP as the chara holds it
+		gdCharacter first = bsSingleton<gdUserData>.Instance.Character.Character[party.CharaId[0]];
+		string hp = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/ui_cmn_base/pt_win/pt_ic00/pt_hp_gauge00/Label_hp00").GetComponent<UILabel>().text;
+		m_out.WriteLine("party list hp: \"" + hp + "\"");
+		Assert.Equal("[FFFFFF]" + first.potential.hp + "/" + first.potential.hp_max, hp);
 
 		DungeonInsertResultProtocol ins = DungeonCombatTests.Enter(party.party_id);
 		var run = Local.DungeonChara.GetDungeonCharaTableArrayByDungeonId(ins.body.dungeon_id).Select(c => c.chara_id).ToList();

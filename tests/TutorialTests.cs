@@ -114,7 +114,9 @@ public class TutorialTests
 	// Confirms the name, closes the success dialog, taps through to the choice and takes one side of it; the scene it leads to.
 	internal bsSCENEID NameThenChoose(string name, string side)
 	{
-		m_out.WriteLine("name '" + name + "': " + EnterName(name));
+		string asked = EnterName(name);
+		m_out.WriteLine("name '" + name + "': " + asked);
+		Assert.Contains(name, asked);
 		Click(Cam("dialog/dialog/dialog_b/btn_dialog_r"));
 		m_out.WriteLine("sent: " + Dialog() + ", saved name " + bsSingleton<LocalUserData>.Instance.User.user_name);
 		Click(Cam("dialog/dialog/dialog_b/btn_dialog_c"));
