@@ -27,7 +27,7 @@ public class TreasureTrapNameTests
 			if (level == bsSCENEID.DUNGEON.ToLabel())
 			{
 				GameObject dlg = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/dun_dialog");
-				foreach (string p in new[] { ":TweenScale", "menu_win00:UISprite", "Label_cap_title:UILabel", "cap_header", "btn_close:UIEventTrigger,UIButton",
+				foreach (string p in new[] { ":TweenScale", "menu_win00:UISprite", "cap_header/Label:UILabel", "btn_close:UIEventTrigger,UIButton",
 					"btn_dialog_c:UIEventTrigger,UIButton,TweenColor", "btn_dialog_c/Label:UILabel" }) { DungeonSceneTests.Path(dlg, "dialog_chr_select/" + p); }
 				const string slot = "dialog_chest_menu/pt_ic00/";
 				for (int i = 0; i < 6; i++)
@@ -81,6 +81,6 @@ public class TreasureTrapNameTests
 			+ "\"; message \"" + msg + "\" (row \"" + row + "\")");
 		Assert.Equal(box.GetGimmickParam().m_trapId, trap);
 		Assert.Equal("arrow", name);
-		if (row.Contains("{0}")) { Assert.Contains(name, msg); }
+		Assert.Contains(name, msg);
 	}
 }
