@@ -263,11 +263,18 @@ public class DungeonKindTests
 		TownParty();
 		DrawGood(3);	// the bonus's map
 		var gift = Local.Gift.List.Single(g => g.contents_type == Const.Get_ConstGiftContentsTypeTable_a().DUNGEON_MAP);
-		GiftReceiveResultProtocol got = DungeonCombatTests.Run<GiftReceiveResultProtocol>(cb => new cmnNetGiftReceive(r => { cb(r); return true; }, new bsNetReqGiftReceive.RequestData { gift_id = gift.id }));
+		// the gift taken in the town's mail screen: its row, then the receipt's message, name the map's dungeon
+		bsSingleton<bsSceneManager>.Instance.Request(bsSCENEID.CITY);
+		Boot.Frames(20);
+		string name = cmnUIString.GetStringDL(bsSingleton<gdTableHolder>.Instance.Dungeon.Item(MapDungeon).m_name);
+		GameObject row = TownMailTests.MailScreen().Single(r => TownMailTests.Text(r, "Label_list01").Contains("Map of " + name));
+		_out.WriteLine("mail row: " + TownMailTests.Row(row));
+		string text = TownMailTests.Receive(row);
+		string got = TownMailTests.Text(TownMailTests.Cam("dialog/dialog/dialog_a"), "Label_dialog");
 		Func<string> maps = () => string.Join(", ", Local.DungeonMap.List.Select(m => "map " + m.id + " (row " + m.master_dungeon_map_id + ") played " + m.play_flag))
 			+ "; the town's list " + bsSingleton<gdUserData>.Instance.Common.DungeonMapInfo.m_list.Count;
-		_out.WriteLine("gift " + gift.id + " received: result " + got.header.result + ", maps " + maps());
-		Assert.Equal(1, got.header.result);
+		_out.WriteLine("gift " + gift.id + " received: dialog '" + text + "', then '" + got + "'; maps " + maps());
+		Assert.Equal("You got a map of " + name + ".", got);
 		ToDungeonScreen();
 		List<string> tab = EnterFromTheEventTab("Dungeon maps");
 		gdUserDataDungeon run = bsSingleton<gdUserData>.Instance.Dungeon;

@@ -57,7 +57,7 @@ public class TownListTests
 		GameObject shop = DungeonSceneTests.Path(GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D), "town_item");
 		// the five tabs first: the screens take the first Toggle_0n they find, the jewel tab's Toggle_00 comes after them
 		for (int i = 0; i < 5; i++) { DungeonSceneTests.Path(shop, "item_shop_list/tab_list/Toggle_0" + i + ":UIToggle,UIEventTrigger"); DungeonSceneTests.Path(shop, "item_shop_list/tab_list/Toggle_0" + i + "/Label_toggle_0" + i + ":UILabel"); }
-		foreach (string p in new[] { "item_infor", "judge_menu", "item_select_num", "item_buy_info", "bk", "dialog_b", "item_list", "item_shop_list/tab_list_00/Toggle_00:UIEventTrigger",
+		foreach (string p in new[] { "item_infor", "judge_menu", "item_dialog/item_select_num:TweenScale", "item_buy_info", "item_dialog/bk", "dialog_b", "item_list", "item_shop_list/tab_list_00/Toggle_00:UIEventTrigger",
 			"item_shop_list/tab_list_00/Toggle_00/Label_toggle_00:UILabel", "item_shop_list/button_root/btn_10:UIEventTrigger", "item_shop_list/button_root/btn_10/Label_btn00:UILabel",
 			"item_shop_list/scrollbar:UIScrollBar", "item_shop_list/scrollview:UIPanel,UIScrollView", "item_shop_list/scrollview/uigrid:UIGrid", "item_shop_list/Label_empty:UILabel" })
 		{
@@ -107,6 +107,18 @@ public class TownListTests
 		m_out.WriteLine("storage list: " + show(storage));
 		Assert.Equal(new[] { 1 }, bag.Select(u => u.data.m_itemId));
 		Assert.Equal(new[] { 2 }, storage.Select(u => u.data.m_itemId));
+
+		// the count window (UiSubScene_Item_Buy_dialog on item_dialog) that the first tab's first row opens
+		GameObject num = shop.FindInChildren("item_select_num");
+		foreach (string p in new[] { "btn_close", "btn_minus", "btn_pluse", "btn_select_num00", "btn_select_num01", "btn_select_num02" }) { DungeonSceneTests.Path(num, p + ":UIEventTrigger"); }
+		foreach (string p in new[] { "Label_guide", "Label_total00", "Label_total01", "Label_total02", "Label_num00", "Label_item_name00", "Label_item_name01" }) { DungeonSceneTests.Path(num, p + ":UILabel"); }
+		shop.FindInChildren("tab_list").FindInChildren("Toggle_00").GetComponent<UIEventTrigger>().OnClick();
+		Boot.Frames(1);
+		shop.FindInChildren("uigrid").transform.GetChild(0).GetComponent<UIEventTrigger>().OnClick();
+		Boot.Frames(3);
+		string guide = Label(num, "Label_guide");
+		m_out.WriteLine("count window: '" + guide.Replace("\n", " / ") + "', count " + Label(num, "Label_num00") + ", total " + Label(num, "Label_total01"));
+		Assert.Equal("Healing Potion\nBag: 1  Storage: 0", guide);
 	}
 
 	[Fact]

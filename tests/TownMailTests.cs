@@ -28,9 +28,9 @@ public class TownMailTests : IDisposable
 
 	static LocalUserData Local { get { return bsSingleton<LocalUserData>.Instance; } }
 
-	static GameObject Cam(string path) { return GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + (path.Length > 0 ? "/" + path : "")); }
+	internal static GameObject Cam(string path) { return GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + (path.Length > 0 ? "/" + path : "")); }
 
-	static string Text(GameObject root, string name) { return root.FindInChildren(name).GetComponent<UILabel>().text; }
+	internal static string Text(GameObject root, string name) { return root.FindInChildren(name).GetComponent<UILabel>().text; }
 
 	static bool Pump(Func<bool> done) { return OnlineTests.Pump(done); }
 
@@ -87,7 +87,7 @@ public class TownMailTests : IDisposable
 
 	/// <summary>The home's mail fetch, then the mail screen (cityUIHomeMail) with its tabs, buttons, list and row
 	/// prefab, the town's bars and dialog; the screen's rows.</summary>
-	static List<GameObject> MailScreen()
+	internal static List<GameObject> MailScreen()
 	{
 		cmnNetMailReceive.ClearTimeLastRequest();
 		OnlineTests.Run(new cmnNetMailReceive());
@@ -105,10 +105,10 @@ public class TownMailTests : IDisposable
 		return mail.gameObject.FindInChildren("uigrid").transform.Cast<Transform>().Select(t => t.gameObject).ToList();
 	}
 
-	static string Row(GameObject row) { return "[" + Text(row, "Label_list00") + " | " + Text(row, "Label_list01") + " | " + Text(row, "Label_list02") + " | " + Text(row, "Label_list03") + "]"; }
+	internal static string Row(GameObject row) { return "[" + Text(row, "Label_list00") + " | " + Text(row, "Label_list01") + " | " + Text(row, "Label_list02") + " | " + Text(row, "Label_list03") + "]"; }
 
 	/// <summary>Taps a mail row and takes its gift in the dialog it opens; the dialog's text.</summary>
-	static string Receive(GameObject row)
+	internal static string Receive(GameObject row)
 	{
 		row.GetComponent<UIEventTrigger>().OnClick();
 		string text = OpenDialog("dialog_d");
