@@ -144,15 +144,15 @@ public class DungeonKindTests
 		Boot.Frames(10);
 	}
 
-	/// <summary>The event tab's category named name tapped, then its dungeon (named as it), then the entry dialog's OK: the
-	/// run entered, the DUNGEON scene up and its floor ready. The event tab's rows.</summary>
-	List<string> EnterFromTheEventTab(string name)
+	/// <summary>The event tab's category named name tapped, then its dungeon (named dungeon, else as the category), then the
+	/// entry dialog's OK: the run entered, the DUNGEON scene up and its floor ready. The event tab's rows.</summary>
+	List<string> EnterFromTheEventTab(string name, string dungeon = null)
 	{
 		List<string> tab = EventTab();
 		_out.WriteLine("event tab: " + string.Join(", ", tab));
 		Tap(name);
 		_out.WriteLine(name + ": " + string.Join(", ", Rows().Select(Text)));
-		Tap(name);
+		Tap(dungeon ?? name);
 		Cam("town_dungeon/dialog_dun_entrance/btn_dialog_r").GetComponent<UIEventTrigger>().OnClick();
 		for (int i = 0; i < 600 && bsSingleton<bsSceneManager>.Instance.Current != bsSCENEID.DUNGEON; i++) { Boot.Frames(1); }
 		Assert.Equal(bsSCENEID.DUNGEON, bsSingleton<bsSceneManager>.Instance.Current);
@@ -276,7 +276,7 @@ public class DungeonKindTests
 		_out.WriteLine("gift " + gift.id + " received: dialog '" + text + "', then '" + got + "'; maps " + maps());
 		Assert.Equal("You got a map of " + name + ".", got);
 		ToDungeonScreen();
-		List<string> tab = EnterFromTheEventTab("Dungeon maps");
+		List<string> tab = EnterFromTheEventTab("Dungeon maps", "Sunken Vault");
 		gdUserDataDungeon run = bsSingleton<gdUserData>.Instance.Dungeon;
 		_out.WriteLine("in dungeon " + run.DungeonId + " on map " + run.MapRecId + ": maps " + maps());
 		Assert.Contains("Dungeon maps (1)", tab);
