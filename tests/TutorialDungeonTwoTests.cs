@@ -118,6 +118,7 @@ static class TutorialDungeonTwoTests
 		Tap(new bsPoint(19, 9));
 		said = Next(shown);
 		log("spell at (19,9), monster hp " + before + " -> " + Hp(monster) + ": " + said);
+		Assert.Equal("gone", Hp(monster));
 		// the priest's healing on a member (its list and the member's face: SetSpell with the target)
 		before = Hp(Player);
 		int priest = Member(c => cmnUIUtility.IsSpellExist(c, Table.eSpellTable.PRIEST_000));
