@@ -196,7 +196,6 @@ public class bsNetReqClassChange : bsNetReqBase
 		{
 			return Table.eResponseCodeTable.CLASSCHANGE_ERROR_GOLD_WALLET_SHORTAGE;
 		}
-		tempUserParamTable.RemoveGold(gold_total);
 
 		// 新しい姿
 		Table.MvTable_FigureTable.Param figure = DecideFigureRecord(bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstFigureLotTable_a().CLASS_CHANGE, chara.rarity, job.m_id);
@@ -234,6 +233,7 @@ public class bsNetReqClassChange : bsNetReqBase
 		}
 
 		// ここから反映
+		tempUserParamTable.RemoveGold(gold_total);
 		string date_now = LocalUserData.DateNow();
 		foreach(var equip in move_array)
 		{

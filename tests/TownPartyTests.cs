@@ -193,9 +193,11 @@ public class TownPartyTests
 	public void TrainingChangesClass()
 	{
 		Login();
+		UnityEngine.Random.seed = 31337;	// the scout's first draw: a rarity-R fighter
 		var id = Draw(1)[0];
 		var c = Local.Chara.GetById(id);
-		int job = c.job == Table.eJobTable.PRIEST ? Table.eJobTable.FIGHTER : Table.eJobTable.PRIEST;
+		int job = Table.eJobTable.THIEF;
+		Assert.Equal(Table.eRarityTable.R, c.rarity);
 		var cst = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable();
 		int price = (int)(cst.CLASS_CHANGE_COST_BASE * bsSingleton<gdTableHolder>.Instance.Rarity.Item(c.rarity).m_classCngCostRate * bsSingleton<gdTableHolder>.Instance.Job.Item(job).m_classCngCostRate);
 		Local.UserParam.AddGold(price);
@@ -203,10 +205,21 @@ public class TownPartyTests
 		int code = Run<BaseResultProtocol>(cb => new cmnNetClassChange(r => cb(r), new bsNetReqClassChange.RequestData { chara_id = id, job_id = Table.eJobTable.MAGICIAN, gold = price }));
 		m_out.WriteLine("to magician (iq " + c.iq + "): result=" + code);
 		Assert.Equal(R.CLASSCHANGE_ERROR_CHARACTERISTIC_INVALID, code);
+		// No room in the cloakroom for the fighter's sword: refused, the gold and the chara as they were.
+		string kept = Jewels() + " " + Chara(c);
+		int max = Local.UserMax.Data.item_cloakroom_max;
+		Local.UserMax.Data.item_cloakroom_max = 0;
+		code = Run<BaseResultProtocol>(cb => new cmnNetClassChange(r => cb(r), new bsNetReqClassChange.RequestData { chara_id = id, job_id = job, gold = price }));
+		m_out.WriteLine("to thief, cloakroom full: result=" + code + " " + Jewels() + " " + Chara(Local.Chara.GetById(id)));
+		Assert.Equal(R.CLASSCHANGE_ERROR_CLOAKROOM_OVER, code);
+		Assert.Equal(kept, Jewels() + " " + Chara(Local.Chara.GetById(id)));
+		Local.UserMax.Data.item_cloakroom_max = max;
+		int gold = Local.UserParam.Data.gold_wallet;
 		code = Run<BaseResultProtocol>(cb => new cmnNetClassChange(r => cb(r), new bsNetReqClassChange.RequestData { chara_id = id, job_id = job, gold = price }));
 		c = Local.Chara.GetById(id);
 		m_out.WriteLine("after class change: result=" + code + " " + Jewels() + " " + Chara(c));
 		Assert.Equal(1, code);
+		Assert.Equal(gold - price, Local.UserParam.Data.gold_wallet);
 		Assert.Equal(job, c.job);
 		Assert.Equal(job, bsSingleton<gdTableHolder>.Instance.Figure.Item(c.master_figure_id).m_job);
 	}
