@@ -96,6 +96,7 @@ public class DungeonSceneMapTests
 	static readonly string[] ErrorDialog = {
 		"error_dialog/bk:UIEventTrigger", "error_dialog/btn_close", "error_dialog/dialog_b:TweenScale", "error_dialog/dialog_b/Label_dialog:UILabel",
 		"error_dialog/dialog_b/btn_dialog_l:UIEventTrigger", "error_dialog/dialog_b/btn_dialog_r:UIEventTrigger", "error_dialog/dialog_b/btn_dialog_c:UIEventTrigger",
+		"error_dialog/dialog_b/btn_dialog_l/Label:UILabel", "error_dialog/dialog_b/btn_dialog_r/Label:UILabel",
 	};
 
 	static void WithMenuAndTitleDialog()
@@ -218,6 +219,9 @@ public class DungeonSceneMapTests
 		title.StartCoroutine(title.GetComponent<cmnUILoginSwitcher>().Switch());
 		GameObject yes = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/error_dialog/dialog_b/btn_dialog_r");
 		for (int i = 0; i < 600 && !(cmnUIErrorDialog.GetInstance() != null && !yes.transform.parent.GetComponent<TweenScale>().enabled); i++) { Boot.Frames(1); }
+		string question = string.Join(" | ", new[] { "Label_dialog", "btn_dialog_l/Label", "btn_dialog_r/Label" }.Select(l => yes.transform.parent.Find(l).GetComponent<UILabel>().text));
+		_out.WriteLine("resume question: " + question);
+		Assert.Equal("You have a suspended dungeon run. Resume it, or give it up and go to town? | Go to Town | Resume", question);
 		yes.GetComponent<UIEventTrigger>().OnClick();
 		for (int i = 0; i < 600 && bsSingleton<bsSceneManager>.Instance.Current != bsSCENEID.DUNGEON; i++) { Boot.Frames(1); }
 		Boot.Frames(30);
