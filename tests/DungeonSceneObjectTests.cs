@@ -177,7 +177,8 @@ public class DungeonSceneObjectTests
 		_out.WriteLine("chest at (" + at.X + "," + at.Y + "): menu \"" + GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/dun_dialog/dialog_chest_menu/Label_dialog").GetComponent<UILabel>().text
 			+ "\", right button \"" + open.GetComponentInChildren<UILabel>().text + "\"");
 		Press("dialog_chest_menu", "btn_dialog_r");
-		_out.WriteLine("message: \"" + TapMessage() + "\"");
+		string msg = TapMessage();
+		_out.WriteLine("message: \"" + msg + "\"");
 		dunEventReacOpenTB reac = null;
 		Idle(() => { reac = box.RecvEvent as dunEventReacOpenTB ?? reac; return box.SceneLeave; });
 		_out.WriteLine("log: " + s_log);
@@ -186,6 +187,7 @@ public class DungeonSceneObjectTests
 			+ ", carried " + carry + " -> " + Carry() + ", party hp " + hp + " -> " + Hp());
 		// seed 3: the member misreads the trap, the try fails and the arrow hits; the item goes to the carried items
 		Assert.Equal(dunEventReacOpenTB.TYPE.TRAP_FIRE_TRY, reac.Release);
+		Assert.Contains("arrow trap", msg);
 		Assert.True(box.SceneLeave);
 		Assert.NotEqual(hp, Hp());
 		Assert.Equal("[2]", Carry());
