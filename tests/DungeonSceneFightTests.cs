@@ -130,7 +130,7 @@ public class DungeonSceneFightTests
 			DungeonSceneTests.Settle();
 			_out.WriteLine("round " + round + ": " + inp.EventId + " at (" + inp.Point.X + "," + inp.Point.Y + "), monster hp " + before + " -> " + (mon != null ? Hp(mon) : "gone") + ", player hp " + Hp(Player));
 			_out.WriteLine("  log: " + Log());
-			if (round == 1) { Assert.NotEqual(first, Hp(mon)); }
+			if (round == 1) { Assert.NotEqual(first, Hp(mon)); Assert.Contains("Giant Rat", Log()); }
 		}
 		_out.WriteLine("melee: monster hp " + first + " -> " + (mon != null ? Hp(mon) : "gone") + ", party " + (Dun.Holder.m_party.Contains(mon) ? "still there" : "defeated")
 			+ "; player hp " + pfirst + " -> " + Hp(Player));
