@@ -161,7 +161,9 @@ public class DungeonSceneSkillTests
 		dunOpePartyMember m = Player.GetZoneMember(0);
 		m.NowHP = m.MaxHP / 2;
 		Apply(m, eStatusTable.POISON);
-		_out.WriteLine("poisoned: member hp " + m.NowHP + "/" + m.MaxHP + ", rest turns " + Poison(m).RestTurn);
+		Boot.Frames(1);
+		_out.WriteLine("poisoned: member hp " + m.NowHP + "/" + m.MaxHP + ", rest turns " + Poison(m).RestTurn + ", log: " + Log());
+		Assert.Contains("Poison", Log());
 		bsPoint home = Player.Point, next = NextTo(home);
 		int turns = 0;
 		for (int step = 1; step <= 6 && Poison(m) != null; step++)
