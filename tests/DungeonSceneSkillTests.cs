@@ -23,12 +23,13 @@ public class DungeonSceneSkillTests
 	const int HealOnDamage = 1;
 
 	// The characters carry the given skill (their potential's skill, which the party's members are built with),
-	// and a DUNGEON scene gets the log panels.
+	// and a DUNGEON scene gets the log panels and the face slots' colour tweens.
 	static Action SceneData(int skill)
 	{
 		return () =>
 		{
 			foreach (gdCharacter ch in bsSingleton<gdUserData>.Instance.Character.CharacterList) { ch.potential.skill = skill; }
+			DungeonSceneEndTests.WithEndData();
 			Action<string> inner = PlayerLoop.SceneBuilder;
 			PlayerLoop.SceneBuilder = level =>
 			{
@@ -164,6 +165,7 @@ public class DungeonSceneSkillTests
 		Boot.Frames(1);
 		_out.WriteLine("poisoned: member hp " + m.NowHP + "/" + m.MaxHP + ", rest turns " + Poison(m).RestTurn + ", log: " + Log());
 		Assert.Contains("Poison", Log());
+		Assert.Equal("Poison ", cmnUIString.GetStringState(m.Apply, " "));
 		bsPoint home = Player.Point, next = NextTo(home);
 		int turns = 0;
 		for (int step = 1; step <= 6 && Poison(m) != null; step++)
