@@ -177,6 +177,9 @@ public class DungeonSceneFightTests
 		DungeonSceneTests.Settle();
 		_out.WriteLine("spell 1: monster hp " + before + " -> " + Hp(mon) + ", caster slots (level 1) 2 -> " + caster.spell.mage[1]);
 		_out.WriteLine("  log: " + Log());
+		dunOpePartyMember dead = mon.Members[0];
+		Assert.Contains((dead.Detected ? dead.Name : dead.UnknownName) + "[-] is defeated!", Log());
+		Assert.Contains(" makes a normal attack on ", Log());
 		Assert.Equal(1, caster.spell.mage[1]);
 		Assert.NotEqual(before, Hp(mon));
 	}

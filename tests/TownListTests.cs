@@ -131,7 +131,7 @@ public class TownListTests
 		Boot.Frames(2);
 		List<string> packs = ShopRows(shop);
 		m_out.WriteLine("jewel shop: " + string.Join(", ", packs));
-		Assert.Equal(new[] { "'CMN_Jewel' 120" }, packs);
+		Assert.Equal(new[] { "'Jewels' 120" }, packs);
 	}
 
 	[Fact]

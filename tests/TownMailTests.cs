@@ -297,11 +297,14 @@ public class TownMailTests : IDisposable
 	{
 		LoginOnline(null);
 		m_server.AddSerialCode("MOON-4411", Table.eGiftTypeTable.SERIAL_PRIVILEGE, Table.eGiftContentsTypeTable.GOLD, 300, 1);
+		m_server.AddSerialCode("STAR-9911", Table.eGiftTypeTable.SERIAL_PRIVILEGE, Table.eGiftContentsTypeTable.JEWEL, 9, 1);
 		ToCity();
 		var net = OnlineTests.Run(new cmnNetSerialInput(r => true, "MOON-4411"));
+		OnlineTests.Run(new cmnNetSerialInput(r => true, "STAR-9911"));
 		var rows = MailScreen();
 		Log("serial MOON-4411: " + net.Result + "; mail screen: " + string.Join(" ", rows.Select(Row)));
-		GameObject row = rows.Find(r => Text(r, "Label_list00") == "Gift");
+		Assert.Contains(rows, r => Text(r, "Label_list01") == "You received 9 Jewels.");
+		GameObject row = rows.Find(r => Text(r, "Label_list01") == "You received 300 Gold.");
 		Assert.NotNull(row);
 		int gold = Local.UserParam.Data.gold_wallet;
 		string text = Receive(row);
