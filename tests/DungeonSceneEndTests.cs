@@ -57,8 +57,7 @@ public class DungeonSceneEndTests
 		"dialog/dialog/dialog_b/btn_dialog_c:UIEventTrigger,UIButton", "dialog/dialog/dialog_b/btn_dialog_c/Label:UILabel",
 	};
 
-	/// <summary>From now on, a DUNGEON scene gets the face slots' colour tweens (a hurt member's face turns red: dunUIFaceState
-	/// on face_ic0N and pt_ic_bg; built after the scene's own panels), and every RESULT scene the host builds gets its objects:
+	/// <summary>From now on, every RESULT scene the host builds gets its objects:
 	/// a second /_exe root holding the scene's camera and render texture, built before the scene's own roots wake, and the
 	/// prefabs' children.</summary>
 	internal static void WithEndData()
@@ -66,15 +65,6 @@ public class DungeonSceneEndTests
 		Action<string> host = PlayerLoop.SceneBuilder;
 		PlayerLoop.SceneBuilder = level =>
 		{
-			if (level == bsSCENEID.DUNGEON.ToLabel())
-			{
-				GameObject pt = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/pt_win");
-				for (int n = 0; n < 6; n++)
-				{
-					DungeonSceneTests.Path(pt, "pt_ic0" + n + "/face_ic0" + n + ":TweenColor");
-					DungeonSceneTests.Path(pt, "pt_ic0" + n + "/pt_ic_bg:TweenColor");
-				}
-			}
 			if (level != bsSCENEID.RESULT.ToLabel()) { host(level); return; }
 			foreach (string[] p in ResultPrefabs)
 			{

@@ -23,13 +23,12 @@ public class DungeonSceneSkillTests
 	const int HealOnDamage = 1;
 
 	// The characters carry the given skill (their potential's skill, which the party's members are built with),
-	// and a DUNGEON scene gets the log panels and the face slots' colour tweens.
+	// and a DUNGEON scene gets the log panels.
 	static Action SceneData(int skill)
 	{
 		return () =>
 		{
 			foreach (gdCharacter ch in bsSingleton<gdUserData>.Instance.Character.CharacterList) { ch.potential.skill = skill; }
-			DungeonSceneEndTests.WithEndData();
 			Action<string> inner = PlayerLoop.SceneBuilder;
 			PlayerLoop.SceneBuilder = level =>
 			{

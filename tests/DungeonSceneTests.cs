@@ -139,15 +139,16 @@ public class DungeonSceneTests
 		states.Add(st);
 	}
 
-	// The six party slots of a face panel (cmnInitFaces.InitParty) at pt_win under the camera.
+	// The six party slots of a face panel (cmnInitFaces.InitParty) at pt_win under the camera (a hurt or ailing member's
+	// face and its frame tint: dunUIFaceState's colour tweens on face_ic0N and pt_ic_bg).
 	internal static void FaceSlots(GameObject cam, string pt_win)
 	{
 		for (int i = 0; i < 6; i++)
 		{
 			string slot = pt_win + "/pt_ic0" + i + "/";
-			foreach (string p in new[] { "face_ic0" + i + ":UITexture,UIEventTrigger", "pt_hp_gauge0" + i + ":UISlider",
+			foreach (string p in new[] { "face_ic0" + i + ":UITexture,UIEventTrigger,TweenColor", "pt_hp_gauge0" + i + ":UISlider",
 				"pt_hp_gauge0" + i + "/Label_hp0" + i + ":UILabel", "pt_hp_gauge0" + i + "/hp_frame0" + i + ":UISprite",
-				"pt_hp_gauge0" + i + "/hp_gauge_base0" + i + ":UISlider,UISprite", "state_ic0" + i + ":UISprite", "pt_ic_bg:UISprite",
+				"pt_hp_gauge0" + i + "/hp_gauge_base0" + i + ":UISlider,UISprite", "state_ic0" + i + ":UISprite", "pt_ic_bg:UISprite,TweenColor",
 				"job_ic0" + i + ":UISprite", "pt_ic_frame:UISprite", "juwel_ic0" + i + ":UISprite",
 				"status_ailment_ash:UILabel", "status_ailment_ash/gauge_bg_bk:UISprite", "status_ailment_ash/bg_bk:UISprite",
 				"status_ailment_dead:UILabel", "status_ailment_dead/gauge_bg_bk:UISprite", "status_ailment_dead/bg_bk:UISprite",

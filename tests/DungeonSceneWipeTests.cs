@@ -40,12 +40,6 @@ public class DungeonSceneWipeTests
 			{
 				GameObject cam = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon_menu/dun_dialog").transform.parent.parent.gameObject;
 				foreach (string p in SysMenu) { DungeonSceneTests.Path(cam, p); }
-				// a hurt member's face turns red (dunUIFaceState's colour tweens on face_ic0N and pt_ic_bg)
-				for (int n = 0; n < 6; n++)
-				{
-					DungeonSceneTests.Path(cam, "dungeon_menu/pt_win/pt_ic0" + n + "/face_ic0" + n + ":TweenColor");
-					DungeonSceneTests.Path(cam, "dungeon_menu/pt_win/pt_ic0" + n + "/pt_ic_bg:TweenColor");
-				}
 			}
 			inner(level);
 		};
