@@ -230,8 +230,10 @@ public class DungeonRunTests
 		int runs = bsSingleton<LocalUserData>.Instance.Dungeon.List.Count;
 		Assert.True(Dun.InputAdapter.SetItemUse(Rune, 0, 0, 0));
 		for (int i = 0; i < 600 && Dun.MapManager.ClearType == dunMapManager.CLEAR_TYPE.NULL; i++) { Boot.Frames(1); }
-		_out.WriteLine("rune used: clear type " + Dun.MapManager.ClearType + ", carried " + Items());
+		string log = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dungeon/log_win/log/Label_log").GetComponent<UILabel>().text.Replace("\n", " | ");
+		_out.WriteLine("rune used: clear type " + Dun.MapManager.ClearType + ", carried " + Items() + ", log: " + log);
 		Assert.Equal(dunMapManager.CLEAR_TYPE.RETURN, Dun.MapManager.ClearType);
+		Assert.Contains("uses [4C4CFF]Rune of Return[-].", log);
 		for (int i = 0; i < 1800 && Application.loadedLevelName == bsSCENEID.DUNGEON.ToLabel(); i++) { Boot.Frames(1); }
 		_out.WriteLine("scene " + Application.loadedLevelName + ", result " + bsSingleton<gdUserData>.Instance.Result.Type + ", runs " + runs + " -> " + bsSingleton<LocalUserData>.Instance.Dungeon.List.Count);
 		Assert.Equal(bsSCENEID.RESULT.ToLabel(), Application.loadedLevelName);

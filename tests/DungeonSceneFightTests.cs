@@ -193,13 +193,14 @@ public class DungeonSceneFightTests
 		hurt.NowHP = 2;
 		var carry = bsSingleton<gdUserData>.Instance.Common.ItemInfo.m_carry;
 		int carried = carry.Count;
-		carry.Insert(0, new gdUserDataCommon.Item.Element { m_itemId = 2, m_num = 1, m_type = gdUserDataCommon.Item.TYPE.ITEM });
+		// item 1, the Healing Potion the shop sells
+		carry.Insert(0, new gdUserDataCommon.Item.Element { m_itemId = 1, m_num = 1, m_type = gdUserDataCommon.Item.TYPE.ITEM });
 		// the item list's pick on a member (dunUIListItem → dunInputAdapter.SetItemUse); an item for one of the party queues at once
-		bool auto = Dun.InputAdapter.SetItemUse(2, 0, 3, 0);
+		bool auto = Dun.InputAdapter.SetItemUse(1, 0, 3, 0);
 		var inp = (dunEventInpItem)Player.InputEvent;
 		_out.WriteLine("input " + inp.EventId + " item " + inp.ItemId + " by " + inp.OperatorIndex + " on " + inp.TargetIndex + " slot " + inp.Slot + " (auto " + auto + ")");
 		DungeonSceneTests.Settle();
-		_out.WriteLine("item 2: back-row member hp 2 -> " + hurt.NowHP + "/" + hurt.MaxHP + ", items carried " + (carried + 1) + " -> " + carry.Count);
+		_out.WriteLine("item 1: back-row member hp 2 -> " + hurt.NowHP + "/" + hurt.MaxHP + ", items carried " + (carried + 1) + " -> " + carry.Count);
 		_out.WriteLine("  log: " + Log());
 		Assert.True(hurt.NowHP > 2);
 	}

@@ -181,6 +181,21 @@ public class DungeonSceneSkillTests
 	}
 
 	[Fact]
+	public void AntidoteCuresAPoisonedMember()
+	{
+		DungeonSceneTests.EnterDungeonScene(SceneData(0));
+		DungeonSceneTests.WaitFloor();
+		// item 2, the Antidote the shop sells, carried and used on the poisoned member from the item list (dunUIListItem → dunInputAdapter.SetItemUse)
+		bsSingleton<gdUserData>.Instance.Common.ItemInfo.m_carry.Insert(0, new gdUserDataCommon.Item.Element { m_itemId = 2, m_num = 1, m_type = gdUserDataCommon.Item.TYPE.ITEM });
+		dunOpePartyMember m = Player.GetZoneMember(0);
+		Apply(m, eStatusTable.POISON);
+		Assert.True(Dun.InputAdapter.SetItemUse(2, 0, m.NowPos, 0));
+		DungeonSceneTests.Settle();
+		_out.WriteLine("antidote: poison " + m.Apply.IsSts(eStatusTable.POISON) + ", log: " + Log());
+		Assert.False(m.Apply.IsSts(eStatusTable.POISON));
+	}
+
+	[Fact]
 	public void PoisonDoesNotTakeOnAStonedMember()
 	{
 		DungeonSceneTests.EnterDungeonScene(SceneData(0));
