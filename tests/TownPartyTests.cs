@@ -340,7 +340,7 @@ public class TownPartyTests
 	// list and party select it returns to, the camera, the header and the dialog.
 	internal const string Status = "town_party/figure_status/";
 	static readonly string[] PartyPanels = {
-		Status + "win00/TopLeft", Status + "win00/BottomRight", Status + "win01", Status + "figure_status_a", Status + "main_info",
+		Status + "win00/TopLeft", Status + "win00/BottomRight", Status + "win01", Status + "figure_status_a", Status + "main_info/figure_type_00:UILabel", Status + "main_info/figure_type_01:UILabel",
 		Status + "data_chr/state_ic00:UISprite", Status + "data_chr/status_ailment_ash", Status + "data_chr/status_ailment_dead", Status + "data_chr/status_ailment_stoned",
 		Status + "exp_gauge_base00/exp_gauge00:UISprite", Status + "exp_gauge_base00:UISlider", Status + "exp_gauge_base01:UISlider",
 		Status + "figure_equip_name_00:UILabel", Status + "figure_equip_name_01:UILabel", Status + "figure_equip_name_02:UILabel",
@@ -404,6 +404,11 @@ public class TownPartyTests
 		var party = bsSingleton<gdUserData>.Instance.Party.ActiveParty;
 		// the figure list's pick for an empty slot opens the status window; its change button adds the chara
 		cityUIPartyStatus.GetInstance().VisibleAdd(ids[1]);
+		// its caption: personality, class and element, then race, sex and age, each by name
+		string type = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/" + Status + "main_info/figure_type_00").GetComponent<UILabel>().text
+			+ " / " + GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/" + Status + "main_info/figure_type_01").GetComponent<UILabel>().text;
+		m_out.WriteLine("status window: \"" + type + "\"");
+		Assert.Equal("Good\u3000Fighter\u3000none / Human\u3000Male\u3000Age 18", type);
 		Tap("btn00/btn_00_01");
 		Boot.Frames(3);
 		var saved = Local.PartyMember.List.Where(m => m.party_id == party.party_id).OrderBy(m => m.member_no).Select(m => m.chara_id).ToList();
