@@ -62,11 +62,13 @@ public class DungeonItemListTests
 		DungeonSceneTests.EnterDungeonScene(() => { DungeonSceneObjectTests.WithObjectData(); WithListData(); });
 		DungeonSceneTests.WaitFloor();
 		Carry.Insert(0, new gdUserDataCommon.Item.Element { m_itemId = 1, m_num = 1, m_type = gdUserDataCommon.Item.TYPE.WEAPON });
+		// and a shield not yet appraised: the row reads its unknown name
+		Carry.Insert(1, new gdUserDataCommon.Item.Element { m_itemId = 1, m_num = 1, m_type = gdUserDataCommon.Item.TYPE.SHIELD, m_status = gdUserDataCommon.Item.MakeStatus(true, false, false) });
 		List<InfiniteItemBehavior_Dun_Item> rows = Open(1);
 		_out.WriteLine("item list rows: " + Rows(rows));
-		Assert.Single(rows);
-		// the row's info button (no tutorial guide in this dungeon): the item window
-		rows[0].gameObject.FindInChildren("btn_infor").GetComponent<UIEventTrigger>().OnClick();
+		Assert.Equal(new[] { "Unknown Shield", "Short Sword" }, rows.Select(r => Label(r, "Label_list00")));
+		// the sword row's info button (no tutorial guide in this dungeon): the item window
+		rows[1].gameObject.FindInChildren("btn_infor").GetComponent<UIEventTrigger>().OnClick();
 		Boot.Frames(5);
 		GameObject win = cmnUIDialogMagicAndItem.GetInstance().gameObject.FindInChildren("item_infor");
 		string text = Label(win.transform, "Label_item_name01");

@@ -434,6 +434,10 @@ public class TownPartyTests
 		int gold = Local.UserParam.Data.gold_wallet, price = CharaUtil.CalcSellPrice(Local.Chara.GetById(ids[0]));
 		m_out.WriteLine("before: " + Jewels() + " " + Chara(Local.Chara.GetById(ids[0])) + ", the request's price " + price);
 		cityUIPartyStatus.GetInstance().VisibleView(ids[0]);
+		// its equipment rows: the figure's weapon and armour (FigureTable m_armor 1)
+		var equip = Enumerable.Range(0, 3).Select(i => GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/" + Status + "figure_equip_name_0" + i).GetComponent<UILabel>()).Where(l => l.enabled).Select(l => l.text).ToList();
+		m_out.WriteLine("status window equipment: " + string.Join(", ", equip));
+		Assert.Equal("Leather Armor", equip.Last());
 		Tap("btn04/btn_04_03");
 		Boot.Frames(60);
 		DungeonSceneTests.Press("btn_dialog_r", "dialog/dialog");
