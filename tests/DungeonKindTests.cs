@@ -145,7 +145,8 @@ public class DungeonKindTests
 	}
 
 	/// <summary>The event tab's category named name tapped, then its dungeon (named dungeon, else as the category), then the
-	/// entry dialog's OK: the run entered, the DUNGEON scene up and its floor ready. The event tab's rows.</summary>
+	/// entry dialog's OK: the run entered, the DUNGEON scene up and its floor ready. The event tab's rows; the entry dialog's
+	/// title and info in entrance.</summary>
 	List<string> EnterFromTheEventTab(string name, string dungeon = null)
 	{
 		List<string> tab = EventTab();
@@ -153,6 +154,9 @@ public class DungeonKindTests
 		Tap(name);
 		_out.WriteLine(name + ": " + string.Join(", ", Rows().Select(Text)));
 		Tap(dungeon ?? name);
+		GameObject dialog = Cam("town_dungeon/dialog_dun_entrance");
+		entrance = dialog.FindInChildren("Label_cap_title00").GetComponent<UILabel>().text + " | " + dialog.FindInChildren("Label_dialog_01").GetComponent<UILabel>().text.Replace("\n", " / ");
+		_out.WriteLine("entry dialog: " + entrance);
 		Cam("town_dungeon/dialog_dun_entrance/btn_dialog_r").GetComponent<UIEventTrigger>().OnClick();
 		for (int i = 0; i < 600 && bsSingleton<bsSceneManager>.Instance.Current != bsSCENEID.DUNGEON; i++) { Boot.Frames(1); }
 		Assert.Equal(bsSCENEID.DUNGEON, bsSingleton<bsSceneManager>.Instance.Current);
@@ -172,6 +176,8 @@ public class DungeonKindTests
 	}
 
 	/// <summary>Frames until the RESULT scene; each message the dungeon shows on the way is tapped away and kept.</summary>
+	string entrance;
+
 	static List<string> ToResult()
 	{
 		var said = new List<string>();
@@ -207,6 +213,7 @@ public class DungeonKindTests
 		_out.WriteLine("event on floor " + run.Floor.m_floorNum + ": messages [" + string.Join(" / ", said) + "]");
 		_out.WriteLine("scene " + Application.loadedLevelName + ", result " + bsSingleton<gdUserData>.Instance.Result.Type);
 		Assert.Contains("Event dungeons (1)", tab);
+		Assert.EndsWith("/ A limited-time dungeon with a special event.", entrance);
 		Assert.Equal(EventDungeon, run.DungeonId);
 		Assert.Equal(bsSCENEID.RESULT.ToLabel(), Application.loadedLevelName);
 		Assert.Equal(gdUserDataResult.TYPE.SUCCESS, bsSingleton<gdUserData>.Instance.Result.Type);
@@ -280,6 +287,8 @@ public class DungeonKindTests
 		gdUserDataDungeon run = bsSingleton<gdUserData>.Instance.Dungeon;
 		_out.WriteLine("in dungeon " + run.DungeonId + " on map " + run.MapRecId + ": maps " + maps());
 		Assert.Contains("Dungeon maps (1)", tab);
+		Assert.StartsWith("Dungeon maps Sunken Vault | ", entrance);
+		Assert.EndsWith("/ Entered with a dungeon map, which is then used up.", entrance);
 		Assert.Equal(MapDungeon, run.DungeonId);
 		Assert.Equal(1, Local.DungeonMap.List.Single().play_flag);
 		Assert.Empty(bsSingleton<gdUserData>.Instance.Common.DungeonMapInfo.m_list);
@@ -322,6 +331,7 @@ public class DungeonKindTests
 		_out.WriteLine("scene " + Application.loadedLevelName + " (" + bsSingleton<gdUserData>.Instance.Result.Type + "), ranking window: " + string.Join(", ", rows)
 			+ "; items' points " + items + ", event total " + total.text + " (rank points " + points + " -> " + Local.RankPoints + ")");
 		Assert.Contains("Ranking dungeons (1)", tab);
+		Assert.EndsWith("/ Earn points to climb the ranking.", entrance);
 		Assert.Equal(new[] { "'" + cmnUIString.GetStringAllItem(1, gdUserDataCommon.Item.TYPE.ITEM, true) + "' x1 = 10" }, rows);
 		Assert.Equal("10", items);
 		Assert.Equal(gdUserDataResult.TYPE.SUCCESS, bsSingleton<gdUserData>.Instance.Result.Type);

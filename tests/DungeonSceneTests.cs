@@ -377,7 +377,10 @@ public class DungeonSceneTests
 		bool down = Dun.MapManager.DungeonParam.m_stairType == Table.eDungeonTable_StairType.DOWN;
 		GRID_TYPE forward = down ? GRID_TYPE.STAIRS_D : GRID_TYPE.STAIRS_U;
 		int floor = bsSingleton<gdUserData>.Instance.Dungeon.Floor.m_floorNum;
-		_out.WriteLine("floor " + floor + ": party at " + At(Player) + " on " + TypeAt(Player.Point) + ", stair check " + Dun.MapManager.CheckStair());
+		// the floor banner's caption (dunUIFloorInfo: the dungeon's name and the floor)
+		Func<string> caption = () => dunUIFloorInfo.GetInstance().gameObject.FindInChildren("Label_dun_name").GetComponent<UILabel>().text;
+		_out.WriteLine("floor " + floor + " '" + caption() + "': party at " + At(Player) + " on " + TypeAt(Player.Point) + ", stair check " + Dun.MapManager.CheckStair());
+		Assert.Equal("Old Cellar B1F", caption());
 		List<bsPoint> path = PathTo(forward);
 		Assert.True(path != null, "no forward stairs");
 		Walk(path);
@@ -386,7 +389,8 @@ public class DungeonSceneTests
 		// the stair dialog (dunTurnUpdater.PlayerStair): OK is its right button
 		Press("btn_dialog_r");
 		for (int i = 0; i < 600 && !(bsSingleton<gdUserData>.Instance.Dungeon.Floor.m_floorNum == floor + 1 && Dun.MapManager.IsEnable && Player != null); i++) { Boot.Frames(1); }
-		_out.WriteLine("after OK: floor " + bsSingleton<gdUserData>.Instance.Dungeon.Floor.m_floorNum + ", party at " + At(Player) + " on " + TypeAt(Player.Point));
+		_out.WriteLine("after OK: floor " + bsSingleton<gdUserData>.Instance.Dungeon.Floor.m_floorNum + " '" + caption() + "', party at " + At(Player) + " on " + TypeAt(Player.Point));
 		Assert.Equal(floor + 1, bsSingleton<gdUserData>.Instance.Dungeon.Floor.m_floorNum);
+		Assert.Equal("Old Cellar B2F", caption());
 	}
 }

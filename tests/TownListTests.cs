@@ -142,11 +142,11 @@ public class TownListTests
 		{
 			MvCityUiDunData.DunCateObj cate;
 			Assert.True(MvCityUiDunData.cityUiDunData.GetDunCateData(14, bsSingleton<gdUserData>.Instance.Common.Level, out cate));
-			return string.Join(", ", cate.listDunInfo.Select(d => d.dungeonId + (d.bClear ? " (cleared)" : "")));
+			return string.Join(", ", cate.listDunInfo.Select(d => d.dungeonId + " " + d.dunName + (d.bClear ? " (cleared)" : "")));
 		};
 		string before = list();
 		m_out.WriteLine("dungeon list: " + before);
-		Assert.Equal("2", before);
+		Assert.Equal("2 Old Cellar", before);
 
 		// dungeon 2 cleared, as a clear leaves the user data; the home's mail fetch hands the flags on
 		var flags = new DungeonFlagManagerUtil();
@@ -156,7 +156,7 @@ public class TownListTests
 		TownShopTests.Wait(new cmnNetMailReceive());
 		string after = list();
 		m_out.WriteLine("dungeon list after dungeon 2's clear: " + after);
-		Assert.Equal("2 (cleared), 3", after);
+		Assert.Equal("2 Old Cellar (cleared), 3 Deep Cellar", after);
 	}
 
 	[Fact]

@@ -353,13 +353,17 @@ public class TownShopTests
 		int level = bsSingleton<gdUserData>.Instance.Common.Level;
 		MvCityUiDunData.DunCateObj cate;
 		bool ok = MvCityUiDunData.cityUiDunData.GetDunCateData(14, level, out cate);
-		Log("dungeon list: category 14 at level " + level + " ok=" + ok + " dungeons=" + (cate == null ? 0 : cate.listDunInfo.Count));
+		Log("dungeon list: category 14 '" + (cate == null ? "" : cate.cateTitle) + "' at level " + level + " ok=" + ok + " dungeons=" + (cate == null ? 0 : cate.listDunInfo.Count));
 		Assert.True(ok);
 		Assert.NotEmpty(cate.listDunInfo);
 		foreach (var d in cate.listDunInfo)
 		{
-			Log("  dungeon " + d.dungeonId + " '" + d.dunName + "' dp=" + d.costDp + " type=" + d.netDungeonParam.dungeonType);
+			Log("  dungeon " + d.dungeonId + " '" + d.dunName + "' dp=" + d.costDp + " type=" + d.netDungeonParam.dungeonType + ", info: " + d.status.Replace("\n", " / "));
 		}
+		// the category's title, the dungeon's name and its info's last line, its note (DungeonTable m_noteId)
+		Assert.Equal("Beginner dungeons", cate.cateTitle);
+		Assert.Equal("Old Cellar", cate.listDunInfo[0].dunName);
+		Assert.EndsWith("\nA short first dungeon for new parties.", cate.listDunInfo[0].status);
 		// A category past the table is not shown.
 		Assert.False(MvCityUiDunData.cityUiDunData.GetDunCateData(bsSingleton<gdTableHolder>.Instance.DungeonCate.Count(), level, out cate));
 		Assert.Null(cate);

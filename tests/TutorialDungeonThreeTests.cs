@@ -131,8 +131,13 @@ public class TutorialDungeonThreeTests
 		// dialog's OK (its buttons: scene data)
 		cityMain.GetInstance().SetState(cityMain.eSubType.HOME);
 		Boot.Frames(30);
-		log("categories after TOWN2: " + TutorialTownTests.Categories());
+		string categories = TutorialTownTests.Categories();
+		log("categories after TOWN2: " + categories);
+		Assert.Equal("Beginner dungeons (1)", categories);
 		TutorialTests.Click(TutorialTownTests.Rows()[0]);
+		string dungeons = string.Join(", ", TutorialTownTests.Rows().Select(r => r.transform.Find("Label_list00").GetComponent<UILabel>().text));
+		log("its dungeons: " + dungeons);
+		Assert.Equal("Training: Items", dungeons);
 		TutorialDungeonTwoTests.Enter();
 		Motions();
 		var shown = new List<string>();
