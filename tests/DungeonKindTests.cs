@@ -175,9 +175,9 @@ public class DungeonKindTests
 		DungeonSceneTests.Press("btn_dialog_r");
 	}
 
-	/// <summary>Frames until the RESULT scene; each message the dungeon shows on the way is tapped away and kept.</summary>
 	string entrance;
 
+	/// <summary>Frames until the RESULT scene; each message the dungeon shows on the way is tapped away and kept.</summary>
 	static List<string> ToResult()
 	{
 		var said = new List<string>();
