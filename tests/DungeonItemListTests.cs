@@ -73,7 +73,7 @@ public class DungeonItemListTests
 		GameObject win = cmnUIDialogMagicAndItem.GetInstance().gameObject.FindInChildren("item_infor");
 		string text = Label(win.transform, "Label_item_name01");
 		_out.WriteLine("item window: '" + Label(win.transform, "Label_item_name00") + "': " + text.Replace("\n", " | "));
-		Assert.Contains("[FFFFFF]" + cmnUIString.GetStringDL(Table.eStringDownloadTable.CMN_Equip_Job_FIGHTER), text);
+		Assert.StartsWith("Equippable by\n[FFFFFF]Fighter [FFFFFF]Priest [FFFFFF]Mage [FFFFFF]Thief[FFFFFF]\n", text);
 	}
 
 	static dunManager Dun { get { return DungeonSceneTests.Dun; } }
