@@ -1187,7 +1187,7 @@ public class resultMain : MonoBehaviour
 						// Gold is shown only when positive, after all other reward kinds.
 						if (0 < Gold)
 						{
-							string str = Gold.ToString() + " " + cmnUIString.GetStringDL(Table.eStringDownloadTable.CMN_Jewel);
+							string str = Gold.ToString() + " " + cmnUIString.GetStringDL(Table.eStringDownloadTable.CMN_Gold);
 
 							if (label.text != string.Empty)
 							{

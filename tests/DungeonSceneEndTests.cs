@@ -221,6 +221,7 @@ public class DungeonSceneEndTests
 		// the reward row of the dungeon (DungeonRewardTable R00_DUNGEON_1_CLEAR: a Healing Potion and 100 gold) is shown and sent as gifts
 		Assert.Equal(2, bsSingleton<gdUserData>.Instance.Result.RewardList.Count);
 		Assert.Equal(gifts + 2, Data.Gift.List.Count);
+		Assert.Equal("Healing Potion x1 / 100 Gold", ResultObject("result_01_reward/label_reward").GetComponent<UILabel>().text.Replace("\n", " / "));
 		Assert.True(next != null, "next button not shown");
 	}
 

@@ -381,6 +381,9 @@ public class DungeonSceneTests
 		Func<string> caption = () => dunUIFloorInfo.GetInstance().gameObject.FindInChildren("Label_dun_name").GetComponent<UILabel>().text;
 		_out.WriteLine("floor " + floor + " '" + caption() + "': party at " + At(Player) + " on " + TypeAt(Player.Point) + ", stair check " + Dun.MapManager.CheckStair());
 		Assert.Equal("Old Cellar B1F", caption());
+		string goal = dunUIFloorInfo.GetInstance().gameObject.FindInChildren("Label_dun_goal").GetComponent<UILabel>().text;
+		_out.WriteLine("floor banner goal '" + goal + "'");
+		Assert.Equal("Goal: Reach the bottom floor", goal);
 		List<bsPoint> path = PathTo(forward);
 		Assert.True(path != null, "no forward stairs");
 		Walk(path);
