@@ -317,6 +317,7 @@ public class DungeonRunTests
 		_out.WriteLine("party status: attack " + Label(status, "Label_maxatk") + ", AC " + Label(status, "Label_maxdef") + ", exp " + Label(status, "Label_get_exp_num")
 			+ ", coffins " + Label(status, "Label_coffin_num") + ", state " + Label(status, "Label_party_eff"));
 		Assert.Equal(cmnUICalculation.CalcAcParty(bsSingleton<gdUserData>.Instance.Party.ActiveParty.CharaId.ToArray()).ToString(), Label(status, "Label_maxdef"));
+		Assert.Equal("Normal", Label(status, "Label_party_eff"));
 		Click("dungeon_menu/dun_dialog/dialog_party_status/btn_dialog_00");
 
 		// the full map: the map button plays the minimap's corner tween (the scene's play tween), the minimap camera follows it

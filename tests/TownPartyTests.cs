@@ -346,7 +346,8 @@ public class TownPartyTests
 		Status + "figure_equip_name_00:UILabel", Status + "figure_equip_name_01:UILabel", Status + "figure_equip_name_02:UILabel",
 		Status + "btn00/btn_00_00:UIEventTrigger", Status + "btn00/btn_00_01:UIEventTrigger", Status + "btn01", Status + "btn02/btn_02_00:UIEventTrigger", Status + "btn03",
 		Status + "btn04/btn_04_00:UIEventTrigger", Status + "btn04/btn_04_01:UIEventTrigger", Status + "btn04/btn_04_02:UIEventTrigger", Status + "btn04/btn_04_03:UIEventTrigger",
-		Status + "btn_rename:UIEventTrigger",
+		Status + "btn_rename:UIEventTrigger", Status + "figure_lv_num:UILabel", Status + "figure_condition:UILabel", Status + "figure_status_a/figure_toubatsu:UILabel",
+		Status + "figure_status_a/figure_dead:UILabel", Status + "figure_status_a/figure_magician:UILabel", Status + "figure_status_a/figure_priest:UILabel", Status + "figure_status_a/figure_equip_mastery_00:UILabel",
 		"cam_ui/normal/CameraChara", "cam_ui/normal/CameraParty", "cam_ui:cmnUICamera", "render_tex:gilgameshUITexture",
 		"town_party/party_select/win01/TopLeft", "town_party/party_select/win01/BottomRight", "town_party/party_select/3d_aria",
 		"town_party/figure_locate/btn_02:UIEventTrigger",
@@ -409,6 +410,11 @@ public class TownPartyTests
 			+ " / " + GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/" + Status + "main_info/figure_type_01").GetComponent<UILabel>().text;
 		m_out.WriteLine("status window: \"" + type + "\"");
 		Assert.Equal("Good\u3000Fighter\u3000none / Human\u3000Male\u3000Age 18", type);
+		// its level against the cap, its state, and the captions of kills, deaths, the spell slots and the weapon's mastery
+		string shown = string.Join(" | ", new[] { "figure_lv_num", "figure_condition", "figure_status_a/figure_toubatsu", "figure_status_a/figure_dead", "figure_status_a/figure_magician",
+			"figure_status_a/figure_priest", "figure_status_a/figure_equip_mastery_00" }.Select(p => GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/" + Status + p).GetComponent<UILabel>().text));
+		m_out.WriteLine("status window: \"" + shown + "\"");
+		Assert.Equal("1/10 | Status: Normal | Kills | Deaths | Mage | Priest | Mastery", shown);
 		Tap("btn00/btn_00_01");
 		Boot.Frames(3);
 		var saved = Local.PartyMember.List.Where(m => m.party_id == party.party_id).OrderBy(m => m.member_no).Select(m => m.chara_id).ToList();
