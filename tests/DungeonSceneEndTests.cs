@@ -131,15 +131,17 @@ public class DungeonSceneEndTests
 	static GameObject ResultObject(string path) { return GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/result/" + path); }
 
 	// Presses a RESULT button through its UIEventTrigger (as NGUI does on a click), once it is shown; prints the label beside it.
-	void Click(string path, string label = null)
+	string Click(string path, params string[] labels)
 	{
 		GameObject btn = null;
 		for (int i = 0; i < 600 && (btn = ResultObject(path)) == null; i++) { Boot.Frames(1); }
 		Assert.True(btn != null, path + " not shown");
 		Boot.Frames(30);
-		if (label != null) { _out.WriteLine(label + ": " + ResultObject(label).GetComponent<UILabel>().text); }
+		string text = null;
+		foreach (string label in labels) { text = ResultObject(label).GetComponent<UILabel>().text; _out.WriteLine(label + ": " + text.Replace("\n", " | ")); }
 		btn.GetComponent<UIEventTrigger>().OnClick();
 		Boot.Frames(5);
+		return text;
 	}
 
 	[Fact]
@@ -154,11 +156,15 @@ public class DungeonSceneEndTests
 		EscapeToResult();
 		_out.WriteLine("scene " + Scene() + " (" + bsSingleton<gdUserData>.Instance.Result.Type + "): chara 1 exp " + Data.Chara.GetById(1).exp + ", level " + level);
 		// the reward window: a plate per member, then the level-up dialog of each member; OK closes it
+		// (its lines: what rose, each stat by its short name, e.g. "STR +1")
+		string stats = string.Empty;
 		for (int k = 0; k < 4; k++)
 		{
-			Click("result_dialog/dialog_a/btn_dialog_c", "result_dialog/dialog_a/Label_cap_title01");
+			stats += Click("result_dialog/dialog_a/btn_dialog_c", "result_dialog/dialog_a/Label_cap_title01", "result_dialog/dialog_a/Label_dialog_scrol") + "\n";
 			Boot.Frames(30);
 		}
+		Assert.Matches(@"\n(STR|INT|PIE|VIT|AGI|LUC) \+\d+\n", stats);
+		Assert.DoesNotContain("CMN_VALUE_Param", stats);
 		foreach (UILabel l in ResultObject("result_01_reward").GetComponentsInChildren<UILabel>(true))
 		{
 			if (l.name == "label_lv" || l.name == "label_exp") { _out.WriteLine("plate " + l.transform.parent.parent.name + " " + l.name + ": " + l.text); }
