@@ -38,6 +38,7 @@ public class cityStateItem : cityStateBase
 		UiSubScene_Base.delGoList = _del_go;
 
 		_sub_scene = CreateFirstSubScene();
+		_sub_scene.gameObject.name = "CurrentSubScene";	// the dialogs find the page they refresh by this name
 
 		cityMain.GetInstance().SoundManager.PlayReserve(Table.eSoundBGMTable.BGM_TOWN_SHOP);
 
@@ -78,6 +79,7 @@ public class cityStateItem : cityStateBase
 			UiSubScene_Base next = _sub_scene.m_nextSubScene;
 			UnityEngine.Object.Destroy(_sub_scene.gameObject);
 			_sub_scene = next;
+			_sub_scene.gameObject.name = "CurrentSubScene";
 		}
 
 		base.Execute();

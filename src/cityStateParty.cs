@@ -53,6 +53,15 @@ public class cityStateParty : cityStateBase
 		input.transform.localScale = UnityEngine.Vector3.one;
 		input.AddComponent<cityUIPartyInput>();
 
+		// ロスト（治療の失敗で開く）
+		if (null == cmnUILostDialog.GetInstance())
+		{
+			UnityEngine.GameObject lost = cmnUIUtility.CreatePrefab(Table.eResourceTable.lost_menu, false);
+			lost.transform.parent = cam2D.transform;
+			lost.transform.localScale = UnityEngine.Vector3.one;
+			lost.AddComponent<cmnUILostDialog>();
+		}
+
 		// ヘッダー
 		cityUIHeader.GetInstance().DisableHeaderButton();
 		cityUIHeader.GetInstance().SetHeaderLabel(cityUIHeader.eHeader.PARTY);
