@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 using Xunit.Abstractions;
@@ -178,13 +179,36 @@ public class TownShopTests
 	{
 		ToCity();
 		var goods = bsSingleton<gdTableHolder>.Instance.GoodsEffect.Item(1);
+		// the buy screen, its buy window (item_dialog/item_buy_info) and the town's dialog as scene data
+		GameObject shop = TownListTests.ShopPanel("item_shop_list_parts_a");
+		GameObject cam = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D);
+		foreach (string p in new[] { ":TweenScale", "/btn_close:UIEventTrigger", "/btn_select_num00:UIEventTrigger", "/btn_select_num01:UIEventTrigger,UIButton", "/item_ic:UISprite",
+			"/Label_guide:UILabel", "/Label_total00:UILabel", "/Label_total01:UILabel", "/Label_total02:UILabel", "/Label_item_name00:UILabel", "/Label_item_name01:UILabel" })
+		{
+			DungeonSceneTests.Path(shop, "item_dialog/item_buy_info" + p);
+		}
+		const string dun = "dungeon_menu/dun_dialog/";
+		foreach (string p in DungeonSceneTests.Panels.Where(p => p.StartsWith(dun))) { DungeonSceneTests.Path(cam, "dialog/dialog/" + p.Substring(dun.Length)); }
+		DungeonSceneTests.Path(cam, "dialog:cmnUIDialogCtrl");
+		UiSubScene_Item_Buy.ClearParam();
+		new GameObject("NextSubScene").AddComponent<UiSubScene_Item_Buy>();
+		Boot.Frames(2);
+
+		// tab 4's row tapped, then its window's buy button
+		shop.FindInChildren("tab_list").FindInChildren("Toggle_04").GetComponent<UIEventTrigger>().OnClick();
+		Boot.Frames(1);
+		shop.FindInChildren("uigrid").transform.GetChild(0).GetComponent<UIEventTrigger>().OnClick();
+		Boot.Frames(3);
+		GameObject win = shop.FindInChildren("item_dialog").FindInChildren("item_buy_info");
 		int gold = Gold;
 		int charas = Local.Chara.List.Count;
-		Log("buff before: gold=" + gold + " charas=" + charas);
-		var net = new cmnNetBuffEffectBuy(r => true, 1, goods.m_price);
-		Wait(net);
-		Log("buff after: result=" + net.Result + " gold=" + Gold + " charas=" + Local.Chara.List.Count + (Local.Chara.List.Count > 0 ? " figure=" + Local.Chara.List[0].master_figure_id : ""));
-		Assert.Equal(cmnNetBase.RESULT.SUCCESS, net.Result);
+		Log("buff window: '" + TownMailTests.Text(win, "Label_guide") + "' " + TownMailTests.Text(win, "Label_total01") + " " + TownMailTests.Text(win, "Label_total02") + ", gold=" + gold + " charas=" + charas);
+		win.FindInChildren("btn_select_num01").GetComponent<UIEventTrigger>().OnClick();
+		for (int i = 0; i < 300 && !cmnUIDialogCtrl.GetInstance().IsOpenDialog(); i++) { Boot.Frames(1); }
+		UILabel said = cam.FindInChildren("dialog").GetComponentsInChildren<UILabel>().First(l => l.gameObject.activeInHierarchy && l.name == "Label_dialog");
+		Log("buff bought: dialog '" + said.text + "' gold=" + Gold + " charas=" + Local.Chara.List.Count + (Local.Chara.List.Count > charas ? " figure=" + Local.Chara.List[charas].master_figure_id : ""));
+		Assert.Equal("You bought Hired Fighter.", said.text);
+		Assert.Equal(gold - goods.m_price, Gold);
 		Assert.Equal(charas + 1, Local.Chara.List.Count);
 		Assert.Equal(goods.m_sortnameId, Local.Chara.List[charas].master_figure_id);
 	}
