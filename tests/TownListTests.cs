@@ -46,10 +46,10 @@ public class TownListTests
 		Boot.Frames(1);
 	}
 
-	/// <summary>The shop's town_item panel and its list row prefab (scene data) under the UI root the screens measure.</summary>
-	internal static GameObject ShopPanel(string row)
+	/// <summary>The shop's town_item panel and its list row prefab (scene data) under the UI root the screens measure (and the town's bars).</summary>
+	internal static GameObject ShopPanel(string row, bool bars = true)
 	{
-		Bars();
+		if (bars) { Bars(); }
 		GameObject parts = Resources.Load<GameObject>("Prefab/" + row);
 		foreach (string p in new[] { ":BoxCollider,UIEventTrigger", "ic_frame:UISprite", "ic_00:UISprite", "Label_list00:UILabel", "Label_list01:UILabel", "Label_list02:UILabel",
 			"Label_list02b:UILabel", "btn_infor:UIEventTrigger", "base_win_a", "base_win_b", "sale_ic/Label_sale_off:UILabel", "new_ic" }) { DungeonSceneTests.Path(parts, p); }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 using Xunit.Abstractions;
@@ -41,10 +42,11 @@ public class TownShopTests
 		}
 	}
 
-	/// <summary>Logs in offline and moves to the town, where the shop screens run.</summary>
-	internal static void ToCity()
+	/// <summary>Logs in offline and moves to the town, where the shop screens run (with the given scene data, if any).</summary>
+	internal static void ToCity(Action sceneData = null)
 	{
 		LoginOffline();
+		if (sceneData != null) { sceneData(); }
 		bsSingleton<bsSceneManager>.Instance.Request(bsSCENEID.CITY);
 		Boot.Frames(20);
 		Console.WriteLine("scene: " + bsSingleton<bsSceneManager>.Instance.Current);
@@ -318,14 +320,82 @@ public class TownShopTests
 		Assert.Null(Local.Gift.List.Find(g => g.id == gift.id));
 	}
 
+	/// <summary>The town running its screens' states (TutorialTests.WithTown), with the lists and dialogs its faces make
+	/// (cmnInitFaces.InitParty), as the RESULT scene has them.</summary>
+	internal static void WithTown()
+	{
+		foreach (string[] p in DungeonSceneEndTests.ResultPrefabs.Take(2)) { foreach (string c in p.Skip(1)) { DungeonSceneTests.Path(Resources.Load<GameObject>(p[0]), c); } }
+		TutorialTests.WithTown();
+	}
+
+	/// <summary>The shop's tidy screen (UiSubScene_Item_tidy) in the running town (WithTown), its scene data built: the shop's
+	/// top page (town_item_top) with its menu buttons and counts; the tidy screen's list, pull-downs, info window and
+	/// appraisal menu in the town_item panel (TownListTests.ShopPanel), its list before the shop list as the screen loads
+	/// them; the row prefab's toggle and buttons. The shop entered through the town's state switch, the top page's tidy
+	/// button tapped; the panel.</summary>
+	internal static GameObject TidyScreen()
+	{
+		GameObject cam = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D);
+		bsSingleton<gdUserData>.Instance.Common.TutorialInfo.UpdateFlag(Table.eTutorialTable.DESC_ITEM, true);	// the shop's tutorial seen
+		GameObject top = Resources.Load<GameObject>("Prefab/town_item_top");
+		foreach (string p in new[] { "Label_data_list_title00:UILabel", "Label_data_list_title01:UILabel", "data_list_00/Label_num00:UILabel", "data_list_01/Label_num00:UILabel" }
+			.Concat(Enumerable.Range(0, 4).SelectMany(i => new[] { "btn_item_menu_0" + i + ":UIEventTrigger", "btn_item_menu_0" + i + "/Label_btn00:UILabel" })))
+		{
+			DungeonSceneTests.Path(top, p);
+		}
+		foreach (string p in new[] { "Toggle_00:UIToggle,UIEventTrigger", "Toggle_00/Label_toggle_00:UILabel", "Toggle_01:UIToggle,UIEventTrigger", "Toggle_01/Label_toggle_01:UILabel",
+			"list_btn00:UIEventTrigger", "list_btn00/Label_list_btn00:UILabel", "list_btn01:UIEventTrigger", "list_btn01/Label_list_btn01:UILabel", "Label_check_num00:UILabel",
+			"Label_check_num01:UILabel", "Label_item_num00:UILabel", "Label_item_num01:UILabel", "scrollbar:UIScrollBar", "scrollview:UIPanel,UIScrollView", "scrollview/uigrid:UIGrid",
+			"pull_down00:UIPopupList", "pull_down01:UIPopupList", "item_sell", "item_sort", "Label_sell00:UILabel" })
+		{
+			DungeonSceneTests.Path(cam, "town_item/item_list/" + p);
+		}
+		cam.FindInChildren("item_list").FindInChildren("Toggle_00").GetComponent<UIToggle>().startsActive = true;	// the bag tab
+		GameObject shop = TownListTests.ShopPanel("item_list_parts_a", false);
+		foreach (string p in new[] { ":UIToggle", "Background:UISprite", "base_win_a/list_frame01_a:UISprite", "btn_judge:UIEventTrigger", "btn_judge/Label:UILabel" })
+		{
+			DungeonSceneTests.Path(Resources.Load<GameObject>("Prefab/item_list_parts_a"), p);
+		}
+		foreach (string p in new[] { "item_infor/btn_infor00:UIEventTrigger", "item_infor/btn_infor00/Label_btn_infor00:UILabel", "item_infor/btn_close:UIEventTrigger",
+			"judge_menu/Label_cap_title:UILabel", "judge_menu/btn_close:UIEventTrigger" }.Concat(Enumerable.Range(0, 3).SelectMany(i => new[] {
+			"judge_menu/btn_judge_menu_0" + i + ":UIEventTrigger", "judge_menu/btn_judge_menu_0" + i + "/Label_btn00:UILabel" })))
+		{
+			DungeonSceneTests.Path(shop, p);
+		}
+		cityMain.GetInstance().SetState(cityMain.eSubType.ITEM);
+		Boot.Frames(5);
+		cam.FindInChildren("town_item_top").FindInChildren("btn_item_menu_03").GetComponent<UIEventTrigger>().OnClick();
+		Boot.Frames(5);
+		return shop;
+	}
+
+	/// <summary>The tidy screen's rows shown.</summary>
+	internal static List<GameObject> TidyRows(GameObject shop)
+	{
+		return shop.FindInChildren("item_list").GetComponentsInChildren<InfiniteItemBehavior_Item_tidy>().Where(r => r.gameObject.activeInHierarchy).Select(r => r.gameObject).ToList();
+	}
+
+	static string Name(GameObject row) { return row.FindInChildren("Label_list00").GetComponent<UILabel>().text; }
+
+	/// <summary>The text of the town's dialog once it stands open, then its button (btn_dialog_r: yes, or its one OK).</summary>
+	static string Answer(string button)
+	{
+		GameObject win = cmnUIDialogCtrl.GetInstance().GetDialog().FindInChildren("dialog_b");
+		for (int i = 0; i < 100 && (!win.activeInHierarchy || win.GetComponent<TweenScale>().enabled); i++) { Boot.Frames(1); }
+		string text = win.FindInChildren("Label_dialog").GetComponent<UILabel>().text;
+		DungeonSceneTests.Press(button, "dialog/dialog");
+		for (int i = 0; i < 100 && cmnUIDialogCtrl.GetInstance().IsOpenDialog(); i++) { Boot.Frames(1); }
+		return text.Replace("\n", " / ");
+	}
+
 	[Fact]
 	public void IdentifyAnUnknownItem()
 	{
-		ToCity();
-		var item = BuyItem1(1);
-		// As the dungeon leaves a found item: not yet identified.
-		int unknown = 1 << bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstItemStatusTable_a().UNKNOWN;
-		int fee = MvItemUtil.CityItemUtil.GetAppraisalFeePriceForItem(null, 1, gdUserDataCommon.Item.TYPE.ITEM);
+		ToCity(WithTown);
+		// an Antidote bought (shop row 2)
+		Wait(new cmnNetItemBuy(r => true, BuyRequest(2, 1)));
+		var item = Local.Item.List.Find(r => r.master_item_id == 2);
+		int fee = MvItemUtil.CityItemUtil.GetAppraisalFeePriceForItem(null, 2, gdUserDataCommon.Item.TYPE.ITEM);
 
 		// An item already known is refused.
 		int code = 0;
@@ -334,16 +404,33 @@ public class TownShopTests
 		Log("identify known item: code=" + code);
 		Assert.Equal(Table.eResponseCodeTable.ITEM_JUDGMENT_ERROR_ITEM_INVALID, code);
 
+		// As the dungeon leaves a found item: not yet identified.
+		int unknown = 1 << bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstItemStatusTable_a().UNKNOWN;
 		item.state_flag |= unknown;
+		bsSingleton<gdUserData>.Instance.Common.ItemInfo.m_carry.Find(e => e.m_dbId == item.id).m_status |= unknown;
 		int gold = Gold;
-		Log("identify before: state=" + item.state_flag + " gold=" + gold + " fee=" + fee);
-		var net = new cmnNetItemJudgment(r => true, new bsNetReqItemJudgment.ItemData { item_id = item.id, gold = fee }, gdUserDataCommon.Item.TYPE.ITEM);
-		Wait(net);
+		GameObject shop = TidyScreen();
+		GameObject row = TidyRows(shop).Single();
+		string before = Name(row);
+		Log("tidy row before: '" + before + "' gold=" + gold + " fee=" + fee);
+		// the row's appraise button, the menu's appraisal for gold, yes, then OK
+		row.FindInChildren("btn_judge").GetComponent<UIEventTrigger>().OnClick();
+		Boot.Frames(2);
+		shop.FindInChildren("btn_judge_menu_00").GetComponent<UIEventTrigger>().OnClick();
+		string asked = Answer("btn_dialog_r");
+		string told = Answer("btn_dialog_c");
+		Boot.Frames(2);
 		var after = Local.Item.List.Find(r => r.id == item.id);
-		Log("identify after: result=" + net.Result + " state=" + after.state_flag + " gold=" + Gold);
-		Assert.Equal(cmnNetBase.RESULT.SUCCESS, net.Result);
+		bool closed = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D).GetComponentInChildren<UiSubScene_ItemJudgment_dialog>() == null;
+		Log("appraisal: '" + asked + "' -> '" + told + "'; gold " + gold + " -> " + Gold + ", state " + after.state_flag + ", tidy row '" + Name(TidyRows(shop).Single())
+			+ "', appraisal closed " + closed);
+		Assert.Equal("Green Flask", before);
+		Assert.Equal("Appraise Green Flask for 20 Gold?", asked);
+		Assert.Equal("Green Flask is Antidote!", told);
 		Assert.Equal(0, after.state_flag & unknown);
 		Assert.Equal(gold - fee, Gold);
+		Assert.Equal("Antidote", Name(TidyRows(shop).Single()));
+		Assert.True(closed);	// the appraisal's routine ran to its end
 	}
 
 	[Fact]
