@@ -73,7 +73,7 @@ public class DungeonItemListTests
 		GameObject win = cmnUIDialogMagicAndItem.GetInstance().gameObject.FindInChildren("item_infor");
 		string text = Label(win.transform, "Label_item_name01");
 		_out.WriteLine("item window: '" + Label(win.transform, "Label_item_name00") + "': " + text.Replace("\n", " | "));
-		Assert.StartsWith("Equippable by\n[FFFFFF]Fighter [FFFFFF]Priest [FFFFFF]Mage [FFFFFF]Thief[FFFFFF]\n", text);
+		Assert.StartsWith("Equippable by\n[FFFFFF]Fighter [FFFFFF]Priest [FFFFFF]Mage [FFFFFF]Thief [7F7F7F]Bishop[FFFFFF]\n", text);
 	}
 
 	static dunManager Dun { get { return DungeonSceneTests.Dun; } }
