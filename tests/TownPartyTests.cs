@@ -193,35 +193,60 @@ public class TownPartyTests
 	public void TrainingChangesClass()
 	{
 		Login();
-		UnityEngine.Random.seed = 31337;	// the scout's first draw: a rarity-R fighter
-		var id = Draw(1)[0];
+		long id = -1;
+		for (int i = 0; i < 20 && (id < 0 || Local.Chara.GetById(id).job != Table.eJobTable.PRIEST); i++) { id = Draw(1)[0]; }
 		var c = Local.Chara.GetById(id);
-		int job = Table.eJobTable.THIEF;
-		Assert.Equal(Table.eRarityTable.R, c.rarity);
+		int job = Table.eJobTable.BISHOP;
 		var cst = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable();
 		int price = (int)(cst.CLASS_CHANGE_COST_BASE * bsSingleton<gdTableHolder>.Instance.Rarity.Item(c.rarity).m_classCngCostRate * bsSingleton<gdTableHolder>.Instance.Job.Item(job).m_classCngCostRate);
 		Local.UserParam.AddGold(price);
 		m_out.WriteLine("before: " + Jewels() + " " + Chara(c));
-		int code = Run<BaseResultProtocol>(cb => new cmnNetClassChange(r => cb(r), new bsNetReqClassChange.RequestData { chara_id = id, job_id = Table.eJobTable.MAGICIAN, gold = price }));
-		m_out.WriteLine("to magician (iq " + c.iq + "): result=" + code);
-		Assert.Equal(R.CLASSCHANGE_ERROR_CHARACTERISTIC_INVALID, code);
-		// No room in the cloakroom for the fighter's sword: refused, the gold and the chara as they were.
+		// No room in the cloakroom for the priest's weapon: refused, the gold and the chara as they were.
 		string kept = Jewels() + " " + Chara(c);
 		int max = Local.UserMax.Data.item_cloakroom_max;
 		Local.UserMax.Data.item_cloakroom_max = 0;
-		code = Run<BaseResultProtocol>(cb => new cmnNetClassChange(r => cb(r), new bsNetReqClassChange.RequestData { chara_id = id, job_id = job, gold = price }));
-		m_out.WriteLine("to thief, cloakroom full: result=" + code + " " + Jewels() + " " + Chara(Local.Chara.GetById(id)));
+		int code = Run<BaseResultProtocol>(cb => new cmnNetClassChange(r => cb(r), new bsNetReqClassChange.RequestData { chara_id = id, job_id = job, gold = price }));
+		m_out.WriteLine("to bishop, cloakroom full: result=" + code + " " + Jewels() + " " + Chara(Local.Chara.GetById(id)));
 		Assert.Equal(R.CLASSCHANGE_ERROR_CLOAKROOM_OVER, code);
 		Assert.Equal(kept, Jewels() + " " + Chara(Local.Chara.GetById(id)));
 		Local.UserMax.Data.item_cloakroom_max = max;
+
+		// The training screen's class change button: the jobs a priest may change to, each row by its name.
+		TrainingScreen(id);
 		int gold = Local.UserParam.Data.gold_wallet;
-		code = Run<BaseResultProtocol>(cb => new cmnNetClassChange(r => cb(r), new bsNetReqClassChange.RequestData { chara_id = id, job_id = job, gold = price }));
+		Train("training_top/btn_training_02").GetComponent<UIEventTrigger>().OnClick();
+		Boot.Frames(5);
+		var rows = cityUITrainingList.GetInstance().GetComponentsInChildren<UiListController>(true)[0].PartsList.Where(r => r.activeSelf).ToList();
+		var names = rows.Select(r => r.FindInChildren("Label_list00").GetComponent<UILabel>().text).ToList();
+		m_out.WriteLine("class change list: " + string.Join(", ", names));
+		Assert.Equal(new[] { "Fighter", "Mage", "Thief", "Bishop" }, names);
+		// The thief's row (agility 9 under its 10) leaves the execute button off; the bishop's turns it on at the price.
+		UIButton exe = Train("training_list/btn_exe").GetComponent<UIButton>();
+		rows[2].GetComponent<UIEventTrigger>().OnSelect(true);
+		bool thief = exe.isEnabled;
+		rows[3].GetComponent<UIEventTrigger>().OnSelect(true);
+		string cost = Train("training_list/cost/classchange/Label_cost").GetComponent<UILabel>().text;
+		m_out.WriteLine("thief's row: execute " + thief + "; bishop's row: execute " + exe.isEnabled + ", cost " + cost);
+		Assert.False(thief);
+		Assert.True(exe.isEnabled);
+		Assert.Equal(price.ToString(), cost);
+		exe.GetComponent<UIEventTrigger>().OnClick();
+		Boot.Frames(60);
+		m_out.WriteLine("dialog: " + GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dialog/dialog/dialog_b/Label_dialog").GetComponent<UILabel>().text);
+		DungeonSceneTests.Press("btn_dialog_r", "dialog/dialog");
+		Boot.Frames(300);	// the request, then the change's show to its OK
 		c = Local.Chara.GetById(id);
-		m_out.WriteLine("after class change: result=" + code + " " + Jewels() + " " + Chara(c));
-		Assert.Equal(1, code);
+		m_out.WriteLine("after class change: " + Jewels() + " " + Chara(c));
 		Assert.Equal(gold - price, Local.UserParam.Data.gold_wallet);
 		Assert.Equal(job, c.job);
 		Assert.Equal(job, bsSingleton<gdTableHolder>.Instance.Figure.Item(c.master_figure_id).m_job);
+		Assert.True(cmnUIUtility.IsBishop(bsSingleton<gdUserData>.Instance.Character.Character[id].figure.job));	// as both appraisals ask
+		// The show's OK: the status window with the new class by name.
+		cityUITrainingExecute.GetInstance().gameObject.FindInChildren("btn_00").GetComponent<UIEventTrigger>().OnClick();
+		Boot.Frames(5);
+		string type = cityUITrainingFigureStatus.GetInstance().gameObject.FindInChildren("figure_type_00").GetComponent<UILabel>().text;
+		m_out.WriteLine("status window: \"" + type + "\"");
+		Assert.Equal("Good\u3000Bishop\u3000none", type);
 	}
 
 	[Fact]
@@ -394,6 +419,52 @@ public class TownPartyTests
 	static void Tap(string path)
 	{
 		GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/" + Status + path).GetComponent<UIEventTrigger>().OnClick();
+	}
+
+	// The training screen's prefabs (cityStateTraining.Begin) with the children their code finds.
+	const string Figures = "town_party/figure_select/", List = "training_list/", Select = "training_list/figure_training_select/";
+	static readonly string[][] TrainingPrefabs = {
+		new[] { "Prefab/training", "bk", "training_top/btn_figure:UIEventTrigger", "training_top/btn_training_00:UIEventTrigger", "training_top/btn_training_01:UIEventTrigger",
+			"training_top/btn_training_02:UIEventTrigger", List + "list_classchange/training_classchange_list_parts:BoxCollider,UIEventTrigger",
+			List + "list_classchange/training_classchange_list_parts/Label_list00:UILabel", List + "list_classchange/training_classchange_list_parts/btn_confirm:UIEventTrigger",
+			List + "list_classchange/list_scroll", List + "list_classchange/scrollbar:UIScrollBar", List + "list_classchange/scrollview:UIPanel,UIScrollView",
+			List + "list_classchange/scrollview/uigrid:UIGrid", List + "list_partner/training_partner_list_parts", List + "list_partner/list_scroll",
+			List + "btn_figure_slot/Icon 0:UIEventTrigger", List + "btn_figure_slot/pt_num chr00:UISprite", List + "cost/classchange/Label_cost:UILabel", List + "cost/powerup",
+			List + "cost/rankup", List + "btn_exe:BoxCollider,UIButton,UIEventTrigger,TweenColor", Select + "pt_ic/status_ailment_ash", Select + "pt_ic/status_ailment_dead",
+			Select + "pt_ic/status_ailment_stoned", Select + "hp_gauge_base00:UISlider", Select + "hp_frame00:UISprite", Select + "exp_gauge_base00:UISlider" },
+		new[] { "Prefab/training_execute", "training_00", "training_00b", "training_01", "training_01b/training_text_02_c", "training_01b/training_text_02_uc",
+			"training_01b/training_text_02_r", "training_01c/training_text_02_uc", "training_01c/training_text_02_r", "training_01c/training_text_02_sr", "training_02", "wh:TweenAlpha",
+			"btn_00:UIEventTrigger" },
+		new[] { "Prefab/ch_plt_01", "exp_gauge_base01:UISlider" },
+		new[] { "Prefab/figure_status", "btn_spell_mag:UIEventTrigger", "btn_spell_pri:UIEventTrigger" },
+		new[] { "Prefab/mpdx000000", "model:Animation", "feet:Animation", "locator_pos" },	// the figure's pedestal (cmnUIFigureStatus.CreateModel)
+	};
+
+	static GameObject Train(string path) { return GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/training/" + path); }
+
+	// The town (its scene data: TutorialTests.WithTown), the tutorial over; the training screen for a chara, as the party
+	// status window's training button opens it (cityUIFooter.shortcutTraining).
+	internal static void TrainingScreen(long id)
+	{
+		bsSingleton<gdUserData>.Instance.Common.TutorialInfo.UpdateFlag(Table.eTutorialTable.QUIT, true);
+		bsSingleton<gdUserData>.Instance.Common.TutorialInfo.UpdateFlag(Table.eTutorialTable.DESC_TRAINING, true);
+		foreach (string[] p in TrainingPrefabs.Concat(DungeonSceneEndTests.ResultPrefabs)) { foreach (string c in p.Skip(1)) { DungeonSceneTests.Path(Resources.Load<GameObject>(p[0]), c); } }
+		foreach (string p in PartyPanels.Where(p => p.StartsWith(Status))) { DungeonSceneTests.Path(Resources.Load<GameObject>("Prefab/figure_status"), p.Substring(Status.Length)); }
+		foreach (string p in PartyPanels.Where(p => p.StartsWith(Figures))) { DungeonSceneTests.Path(Resources.Load<GameObject>("Prefab/figure_select"), p.Substring(Figures.Length)); }
+		for (int i = 0; i < 12; i++)
+		{
+			foreach (string p in new[] { "/Icon 0:UIEventTrigger", "/slot_empty" }) { DungeonSceneTests.Path(Resources.Load<GameObject>("Prefab/figure_select"), "uigrid/figure_slot" + i.ToString("D2") + p); }
+		}
+		for (int i = 0; i < 7; i++) { DungeonSceneTests.Path(Resources.Load<GameObject>("Prefab/training"), List + "prerequisite/d_num_0" + i + ":UILabel"); }	// the class's minimum stats
+		Resources.Load<GameObject>("Prefab/training").FindInChildren("training_classchange_list_parts").GetComponent<BoxCollider>().size = new Vector3(600, 100, 1);	// a row's height
+		TutorialTests.WithTown();
+		bsSingleton<bsSceneManager>.Instance.Request(bsSCENEID.CITY);
+		Boot.Frames(30);
+		Assert.Equal(bsSCENEID.CITY, bsSingleton<bsSceneManager>.Instance.Current);
+		DungeonSceneTests.Path(GameObject.Find("/" + bs.gui2D), "_cam2Ddia");
+		foreach (string p in new[] { "cam_ui/normal/CameraChara", "cam_ui/normal/CameraParty", "cam_ui/performance", "cam_ui:cmnUICamera" }) { DungeonSceneTests.Path(GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D), p); }
+		cityUIFooter.GetInstance().shortcutTraining(id);
+		Boot.Frames(30);
 	}
 
 	[Fact]
