@@ -161,6 +161,7 @@ public class TownPartyTests
 	public void TrainingPromotesAtTheLevelCap()
 	{
 		Login();
+		UnityEngine.Random.seed = 31337;	// the scout's first draw: a rarity-R fighter
 		var ids = Draw(2);
 		var c = Local.Chara.GetById(ids[0]);
 		var rarity = bsSingleton<gdTableHolder>.Instance.Rarity;
@@ -187,6 +188,14 @@ public class TownPartyTests
 		Assert.Equal(1, code);
 		Assert.Equal(from + 1, c.rarity);
 		Assert.Equal(gold - cost, Local.UserParam.Data.gold_wallet);
+		// the party screen's character list: the promoted chara (its row reads the next level's experience) and the one after it
+		PartyScreen();
+		cityUIPartyFigureSelect.GetInstance().VisibleNormal();
+		var shown = Enumerable.Range(0, 2).Select(i => GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/town_party/figure_select/uigrid/figure_slot0" + i + "/Icon 0"))
+			.Select(g => g.FindInChildren("Label_list_chr00").GetComponent<UILabel>().text + " " + g.FindInChildren("Label_lv_chr00").GetComponent<UILabel>().text).ToList();
+		m_out.WriteLine("character list: " + string.Join(", ", shown));
+		Assert.Equal(c.name + " Lv." + cap + "/" + rarity.Item(c.rarity).m_levelCap, shown[0]);
+		Assert.StartsWith(Local.Chara.GetById(ids[1]).name + " Lv.", shown[1]);
 	}
 
 	[Fact]
@@ -280,6 +289,39 @@ public class TownPartyTests
 	}
 
 	[Fact]
+	public void PartyTreatmentThatFailsLosesTheChara()
+	{
+		Login();
+		var id = Draw(1)[0];
+		Local.Chara.GetById(id).state_flag |= 1L << Table.eStatusTable.ASH;	// burnt to ash in a dungeon
+		bsSingleton<gdUserData>.Instance.Character.Character[id].potential.status |= 1L << Table.eStatusTable.ASH;
+		var info = bsSingleton<gdUserData>.Instance.Common.TutorialInfo;	// the party screen's and the treatment's tutorials seen
+		info.UpdateFlag(Table.eTutorialTable.DESC_PARTY, true);
+		info.UpdateFlag(Table.eTutorialTable.DESC_TREATMENT, true);
+		// the town, with the lists and dialogs its faces make (cmnInitFaces.InitParty), and its party screen
+		TutorialTests.WithTown();
+		foreach (string[] p in DungeonSceneEndTests.ResultPrefabs.Take(2)) { foreach (string c in p.Skip(1)) { DungeonSceneTests.Path(Resources.Load<GameObject>(p[0]), c); } }
+		bsSingleton<bsSceneManager>.Instance.Request(bsSCENEID.CITY);
+		Boot.Frames(20);
+		PartyScreen(true);
+		// the recovery button, the ash chara in the treatment's list, the revive menu's plain treatment (40 %), its dialog's yes
+		foreach (string b in new[] { "party_select/btn_cmn_02", "figure_select/uigrid/figure_slot00/Icon 0", "cure/revive_menu_dialog/btn_00" })
+		{
+			GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/town_party/" + b).GetComponent<UIEventTrigger>().OnClick();
+			Boot.Frames(60);
+		}
+		UnityEngine.Random.seed = 2;	// a roll the 40 % fails
+		DungeonSceneTests.Press("btn_dialog_r", "dialog/dialog");
+		// the result's show to its end, then the lost dialog
+		bool open = OnlineTests.Pump(() => cmnUILostDialog.GetInstance() != null && cmnUILostDialog.GetInstance()._is_open, 1200);
+		long state = Local.Chara.GetById(id).state_flag;
+		m_out.WriteLine("after the treatment: state=" + state + " (lost " + ((state >> Table.eStatusTable.EXTINCT) & 1) + "), lost dialog open " + open);
+		Assert.NotEqual(0L, state & (1L << Table.eStatusTable.EXTINCT));
+		Assert.True(open);
+		Assert.True(cmnUILostDialog.GetInstance().gameObject.FindInChildren("dialog_lost_b").activeInHierarchy);
+	}
+
+	[Fact]
 	public void LostCharaIsRevivedOrBuried()
 	{
 		Login();
@@ -351,40 +393,70 @@ public class TownPartyTests
 		"cam_ui/normal/CameraChara", "cam_ui/normal/CameraParty", "cam_ui:cmnUICamera", "render_tex:gilgameshUITexture",
 		"town_party/party_select/win01/TopLeft", "town_party/party_select/win01/BottomRight", "town_party/party_select/3d_aria",
 		"town_party/figure_locate/btn_02:UIEventTrigger",
-		"town_party/figure_select/btn_page_r00", "town_party/figure_select/tab_list_00", "town_party/figure_select/pull_down00", "town_party/figure_select/pull_down01",
+		"town_party/figure_select/btn_page_r00", "town_party/figure_select/page_select_win", "town_party/figure_select/btn_cur", "town_party/figure_select/focus_00",
+		"town_party/figure_select/btn_00:UIEventTrigger", "town_party/figure_select/btn_01:UIEventTrigger", "town_party/figure_select/btn_02:UIEventTrigger",
+		"town_party/figure_select/btn_03:UIEventTrigger", "town_party/figure_select/btn_04:UIEventTrigger",
+		"town_party/figure_select/tab_list_00", "town_party/figure_select/pull_down00:UIPopupList", "town_party/figure_select/pull_down01:UIPopupList",
 		"ui_cmn_base:UIPanel", "ui_cmn_base/header/header_btn_lt:UIEventTrigger", "ui_cmn_base/header/rank_exp_bar_base:UISlider", "ui_cmn_base/header/Label_g_num:UILabel",
 		"ui_cmn_base/header:cityUIHeader",
 	};
 
-	internal static void PartyScreen()
+	// The treatment's panel (cityUIPartyTreatment) and the lost dialog (cmnUILostDialog) with the children they read.
+	static readonly string[] CurePanels = {
+		"town_party/party_select/btn_cmn_02:UIEventTrigger", "town_party/cure/revive_menu_dialog/contribute_total", "town_party/cure/revive_menu_dialog/success_total",
+		"town_party/cure/revive_menu_dialog/btn_00:UIEventTrigger", "town_party/cure/revive_menu_dialog/data_chr/state_ic00:UISprite",
+		"town_party/cure/revive_menu_dialog/data_chr/status_ailment_ash", "town_party/cure/revive_menu_dialog/data_chr/status_ailment_dead",
+		"town_party/cure/revive_menu_dialog/data_chr/status_ailment_stoned", "town_party/cure/success_select_num_dialog",
+	};
+	static readonly string[] LostMenu = { "dialog_lost_a/btn_dialog_l:UIEventTrigger", "dialog_lost_b/btn_menu_00:UIEventTrigger", "dialog_lost_b/btn_menu_01:UIEventTrigger" };
+
+	/// <summary>byState: in the town, the party screen the town's state switch makes (cityStateParty.Begin): the
+	/// town_party panels as its prefabs' children, with the treatment's and the lost dialog's.</summary>
+	internal static void PartyScreen(bool byState = false)
 	{
 		GameObject cam = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D);
+		Func<string, GameObject> put = p => DungeonSceneTests.Path(cam, p);
+		if (byState)
+		{
+			put = p =>
+			{
+				string[] s = p.Split(new[] { '/' }, 3);
+				bool own = p.StartsWith("town_party/figure_");
+				return s[0] != "town_party" ? DungeonSceneTests.Path(cam, p) : DungeonSceneTests.Path(Resources.Load<GameObject>("Prefab/" + (own ? s[1] : "town_party")), own ? s[2] : s[1] + "/" + s[2]);
+			};
+			foreach (string p in CurePanels) { put(p); }
+			foreach (string p in LostMenu) { DungeonSceneTests.Path(Resources.Load<GameObject>("Prefab/lost_menu"), p); }
+		}
 		DungeonSceneTests.Path(cam.transform.parent.gameObject, ":UIRoot,bsNGUIAdjustScreen");
-		foreach (string p in PartyPanels) { DungeonSceneTests.Path(cam, p); }
+		foreach (string p in PartyPanels) { put(p); }
+		// a slot of the figure list and of the edit: the icon (its name, level, HP gauge and party number), the state icons
+		string[] slot = { "Icon 0:UIEventTrigger", "Icon 0/Label_list_chr00:UILabel", "Icon 0/Label_lv_chr00:UILabel", "Icon 0/hp_gauge_base00:UISlider", "Icon 0/hp_frame00:UISprite",
+			"pt_num chr00:UISprite", "state_ic00:UISprite", "exp_gauge_base00/exp_gauge00:UISprite", "exp_gauge_base00:UISlider",
+			"status_ailment_ash", "status_ailment_dead", "status_ailment_stoned" };
 		for (int i = 0; i < 12; i++)
 		{
-			DungeonSceneTests.Path(cam, "town_party/figure_select/uigrid/figure_slot" + i.ToString("D2") + "/Icon 0:UIEventTrigger");
-			DungeonSceneTests.Path(cam, "town_party/figure_select/uigrid/figure_slot" + i.ToString("D2") + "/slot_empty");
+			foreach (string p in slot.Concat(new[] { "Icon 0/pt_num chr00:UISprite", "slot_empty" })) { put("town_party/figure_select/uigrid/figure_slot" + i.ToString("D2") + "/" + p); }
 		}
 		for (int i = 0; i < 6; i++)
 		{
-			foreach (string p in new[] { "Icon 0:UIEventTrigger", "Icon 0/Label_list_chr00:UILabel", "Icon 0/hp_gauge_base00:UISlider", "Icon 0/hp_frame00:UISprite",
-				"pt_num chr00:UISprite", "state_ic00:UISprite", "exp_gauge_base00/exp_gauge00:UISprite", "exp_gauge_base00:UISlider",
-				"status_ailment_ash", "status_ailment_dead", "status_ailment_stoned" })
-			{
-				DungeonSceneTests.Path(cam, "town_party/figure_locate/uigrid/figure_slot_a0" + i + "/" + p);
-			}
-			DungeonSceneTests.Path(cam, "town_party/figure_locate/slot_empty/chr0" + i + "_bg:UIEventTrigger");
+			foreach (string p in slot) { put("town_party/figure_locate/uigrid/figure_slot_a0" + i + "/" + p); }
+			put("town_party/figure_locate/slot_empty/chr0" + i + "_bg:UIEventTrigger");
 		}
 		DungeonSceneTests.FaceSlots(cam, "ui_cmn_base/pt_win");
 		// the dialog (cmnUIUtility.SceneInitialize): the dungeon scene's dialog panels, at the town's place
 		const string dun = "dungeon_menu/dun_dialog/";
-		foreach (string p in DungeonSceneTests.Panels.Where(p => p.StartsWith(dun))) { DungeonSceneTests.Path(cam, "dialog/dialog/" + p.Substring(dun.Length)); }
-		// the screens' components, in cityMain's and cityStateParty's order
+		foreach (string p in DungeonSceneTests.Panels.Where(p => p.StartsWith(dun))) { put("dialog/dialog/" + p.Substring(dun.Length)); }
+		// the screens' components, in cityMain's and cityStateParty's order (or the town's and the state switch's own)
+		if (byState)
+		{
+			cityMain.GetInstance().SetState(cityMain.eSubType.PARTY);
+			Boot.Frames(10);
+			return;
+		}
 		foreach (string p in new[] { "dialog:cmnUIDialogCtrl", "town_party/party_select:cityUIPartySelect", "town_party/figure_locate:cityUIPartyEdit",
 			"town_party/figure_select:cityUIPartyFigureSelect", Status + ":cityUIPartyStatus", "ui_cmn_base/pt_win:cmnInitFaces" })
 		{
-			DungeonSceneTests.Path(cam, p);
+			put(p);
 		}
 		GameObject pt = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/ui_cmn_base/pt_win");
 		pt.GetComponent<cmnInitFaces>().InitParty(pt, false, false);
