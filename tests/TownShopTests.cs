@@ -427,33 +427,88 @@ public class TownShopTests
 		Log("identify known item: code=" + code);
 		Assert.Equal(Table.eResponseCodeTable.ITEM_JUDGMENT_ERROR_ITEM_INVALID, code);
 
-		// As the dungeon leaves a found item: not yet identified.
-		int unknown = 1 << bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstItemStatusTable_a().UNKNOWN;
-		item.state_flag |= unknown;
-		bsSingleton<gdUserData>.Instance.Common.ItemInfo.m_carry.Find(e => e.m_dbId == item.id).m_status |= unknown;
+		int unknown = Unknown(item);
 		int gold = Gold;
 		GameObject shop = TidyScreen();
-		GameObject row = TidyRows(shop).Single();
-		string before = Name(row);
-		Log("tidy row before: '" + before + "' gold=" + gold + " fee=" + fee);
-		// the row's appraise button, the menu's appraisal for gold, yes, then OK
-		row.FindInChildren("btn_judge").GetComponent<UIEventTrigger>().OnClick();
-		Boot.Frames(2);
-		shop.FindInChildren("btn_judge_menu_00").GetComponent<UIEventTrigger>().OnClick();
-		string asked = Answer("btn_dialog_r");
-		string told = Answer("btn_dialog_c");
-		Boot.Frames(2);
+		// the menu's appraisal for gold
+		string[] said = Appraise(shop, "btn_judge_menu_00");
 		var after = Local.Item.List.Find(r => r.id == item.id);
 		bool closed = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D).GetComponentInChildren<UiSubScene_ItemJudgment_dialog>() == null;
-		Log("appraisal: '" + asked + "' -> '" + told + "'; gold " + gold + " -> " + Gold + ", state " + after.state_flag + ", tidy row '" + Name(TidyRows(shop).Single())
+		Log("tidy row before: '" + said[0] + "' gold=" + gold + " fee=" + fee);
+		Log("appraisal: '" + said[1] + "' -> '" + said[2] + "'; gold " + gold + " -> " + Gold + ", state " + after.state_flag + ", tidy row '" + Name(TidyRows(shop).Single())
 			+ "', appraisal closed " + closed);
-		Assert.Equal("Green Flask", before);
-		Assert.Equal("Appraise Green Flask for 20 Gold?", asked);
-		Assert.Equal("Green Flask is Antidote!", told);
+		Assert.Equal("Green Flask", said[0]);
+		Assert.Equal("Appraise Green Flask for 20 Gold?", said[1]);
+		Assert.Equal("Green Flask is Antidote!", said[2]);
 		Assert.Equal(0, after.state_flag & unknown);
 		Assert.Equal(gold - fee, Gold);
 		Assert.Equal("Antidote", Name(TidyRows(shop).Single()));
 		Assert.True(closed);	// the appraisal's routine ran to its end
+	}
+
+	/// <summary>Leaves the bag's item not yet identified, as the dungeon leaves a found item; the flag.</summary>
+	static int Unknown(UserDataTbResultProtocol.USER_DATA_RECORD_item item)
+	{
+		int unknown = 1 << bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstItemStatusTable_a().UNKNOWN;
+		item.state_flag |= unknown;
+		bsSingleton<gdUserData>.Instance.Common.ItemInfo.m_carry.Find(e => e.m_dbId == item.id).m_status |= unknown;
+		return unknown;
+	}
+
+	/// <summary>The tidy screen's one row: its appraise button, the appraisal menu's button, yes, then OK; the row's name
+	/// before, the question, the answer.</summary>
+	static string[] Appraise(GameObject shop, string menuButton)
+	{
+		GameObject row = TidyRows(shop).Single();
+		string before = Name(row);
+		row.FindInChildren("btn_judge").GetComponent<UIEventTrigger>().OnClick();
+		Boot.Frames(2);
+		shop.FindInChildren(menuButton).GetComponent<UIEventTrigger>().OnClick();
+		string asked = Answer("btn_dialog_r");
+		string told = Answer("btn_dialog_c");
+		Boot.Frames(2);
+		return new[] { before, asked, told };
+	}
+
+	[Fact]
+	public void BishopAppraisesAnUnknownItem()
+	{
+		long bishop = -1;
+		ToCity(() => { WithTown(); bishop = Bishop(); });
+		Wait(new cmnNetItemBuy(r => true, BuyRequest(2, 1)));
+		var item = Local.Item.List.Find(r => r.master_item_id == 2);
+		int unknown = Unknown(item);
+		int gold = Gold;
+		GameObject shop = TidyScreen();
+		UnityEngine.Random.seed = 14;	// the level-1 bishop's roll: 5, under its 15 (ConstTable ITEM_JUGDMENT_BASE + POWER x level)
+		string[] said = Appraise(shop, "btn_judge_menu_01");
+		var after = Local.Item.List.Find(r => r.id == item.id);
+		bool closed = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D).GetComponentInChildren<UiSubScene_ItemJudgment_bishop_dialog>() == null;
+		string name = Local.Chara.GetById(bishop).name;
+		Log("bishop " + bishop + " '" + name + "': '" + said[0] + "' appraised: '" + said[1] + "' -> '" + said[2] + "'; gold " + gold + " -> " + Gold
+			+ ", state " + after.state_flag + ", tidy row '" + Name(TidyRows(shop).Single()) + "', appraisal closed " + closed);
+		Assert.Equal(Table.eJobTable.BISHOP, Local.Chara.GetById(bishop).job);
+		Assert.Equal("Have " + name + " appraise Green Flask?", said[1]);
+		Assert.Equal(name + " appraised Green Flask: it is Antidote!", said[2]);
+		Assert.Equal(0, after.state_flag & unknown);
+		Assert.Equal(gold, Gold);	// a bishop's appraisal is free
+		Assert.Equal("Antidote", Name(TidyRows(shop).Single()));
+		Assert.True(closed);
+	}
+
+	/// <summary>A drawn priest changed into a bishop (the class change request) and put in the active party, as the party
+	/// edit does; its id.</summary>
+	static long Bishop()
+	{
+		long id = -1;
+		for (int i = 0; i < 20 && (id < 0 || Local.Chara.GetById(id).job != Table.eJobTable.PRIEST); i++) { id = TownPartyTests.Draw(1)[0]; }
+		int price = (int)(bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().CLASS_CHANGE_COST_BASE
+			* bsSingleton<gdTableHolder>.Instance.Rarity.Item(Local.Chara.GetById(id).rarity).m_classCngCostRate * bsSingleton<gdTableHolder>.Instance.Job.Item(Table.eJobTable.BISHOP).m_classCngCostRate);
+		Local.UserParam.AddGold(price);
+		Wait(new cmnNetClassChange(r => true, new bsNetReqClassChange.RequestData { chara_id = id, job_id = Table.eJobTable.BISHOP, gold = price }));
+		bsSingleton<gdUserData>.Instance.Party.ActiveParty.CharaId[0] = id;
+		Wait(new cmnNetPartyFormation((r, n) => true));
+		return id;
 	}
 
 	[Fact]
