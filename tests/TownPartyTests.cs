@@ -101,12 +101,26 @@ public class TownPartyTests
 		Assert.Equal(R.CHARA_GACHA_ERROR_TUTORIAL_FLAG, code);
 	}
 
+	/// <summary>Draws until a priest comes; its id.</summary>
+	internal static long Priest()
+	{
+		long id = -1;
+		for (int i = 0; i < 20 && (id < 0 || Local.Chara.GetById(id).job != Table.eJobTable.PRIEST); i++) { id = Draw(1)[0]; }
+		return id;
+	}
+
+	/// <summary>The class change's price, as the training screen shows it: the base by the chara's rarity and the job's rates.</summary>
+	internal static int ClassChangePrice(long id, int job)
+	{
+		return (int)(bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().CLASS_CHANGE_COST_BASE
+			* bsSingleton<gdTableHolder>.Instance.Rarity.Item(Local.Chara.GetById(id).rarity).m_classCngCostRate * bsSingleton<gdTableHolder>.Instance.Job.Item(job).m_classCngCostRate);
+	}
+
 	[Fact]
 	public void DrawGivesAPriest()
 	{
 		Login();
-		long id = -1;
-		for (int i = 0; i < 20 && (id < 0 || Local.Chara.GetById(id).job != Table.eJobTable.PRIEST); i++) { id = Draw(1)[0]; }
+		long id = Priest();
 		var c = Local.Chara.GetById(id);
 		var mp = Local.CharaSpellSkillCount.List.Where(s => s.chara_id == id && s.count_max > 0).Select(s => "genre " + s.type + " level " + s.level + " mp " + s.count_cur + "/" + s.count_max);
 		m_out.WriteLine("draw " + Local.Chara.List.Count + ": " + Chara(c) + " rarity=" + c.rarity + " " + string.Join(", ", mp));
@@ -202,12 +216,10 @@ public class TownPartyTests
 	public void TrainingChangesClass()
 	{
 		Login();
-		long id = -1;
-		for (int i = 0; i < 20 && (id < 0 || Local.Chara.GetById(id).job != Table.eJobTable.PRIEST); i++) { id = Draw(1)[0]; }
+		long id = Priest();
 		var c = Local.Chara.GetById(id);
 		int job = Table.eJobTable.BISHOP;
-		var cst = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable();
-		int price = (int)(cst.CLASS_CHANGE_COST_BASE * bsSingleton<gdTableHolder>.Instance.Rarity.Item(c.rarity).m_classCngCostRate * bsSingleton<gdTableHolder>.Instance.Job.Item(job).m_classCngCostRate);
+		int price = ClassChangePrice(id, job);
 		Local.UserParam.AddGold(price);
 		m_out.WriteLine("before: " + Jewels() + " " + Chara(c));
 		// No room in the cloakroom for the priest's weapon: refused, the gold and the chara as they were.
@@ -324,8 +336,7 @@ public class TownPartyTests
 		info.UpdateFlag(Table.eTutorialTable.DESC_PARTY, true);
 		info.UpdateFlag(Table.eTutorialTable.DESC_TREATMENT, true);
 		// the town, with the lists and dialogs its faces make (cmnInitFaces.InitParty), and its party screen
-		TutorialTests.WithTown();
-		foreach (string[] p in DungeonSceneEndTests.ResultPrefabs.Take(2)) { foreach (string c in p.Skip(1)) { DungeonSceneTests.Path(Resources.Load<GameObject>(p[0]), c); } }
+		TownShopTests.WithTown();
 		bsSingleton<bsSceneManager>.Instance.Request(bsSCENEID.CITY);
 		Boot.Frames(20);
 		PartyScreen(true);

@@ -500,10 +500,8 @@ public class TownShopTests
 	/// edit does; its id.</summary>
 	static long Bishop()
 	{
-		long id = -1;
-		for (int i = 0; i < 20 && (id < 0 || Local.Chara.GetById(id).job != Table.eJobTable.PRIEST); i++) { id = TownPartyTests.Draw(1)[0]; }
-		int price = (int)(bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().CLASS_CHANGE_COST_BASE
-			* bsSingleton<gdTableHolder>.Instance.Rarity.Item(Local.Chara.GetById(id).rarity).m_classCngCostRate * bsSingleton<gdTableHolder>.Instance.Job.Item(Table.eJobTable.BISHOP).m_classCngCostRate);
+		long id = TownPartyTests.Priest();
+		int price = TownPartyTests.ClassChangePrice(id, Table.eJobTable.BISHOP);
 		Local.UserParam.AddGold(price);
 		Wait(new cmnNetClassChange(r => true, new bsNetReqClassChange.RequestData { chara_id = id, job_id = Table.eJobTable.BISHOP, gold = price }));
 		bsSingleton<gdUserData>.Instance.Party.ActiveParty.CharaId[0] = id;
