@@ -253,7 +253,9 @@ public class TownPartyTests
 		Assert.Equal(price.ToString(), cost);
 		exe.GetComponent<UIEventTrigger>().OnClick();
 		Boot.Frames(60);
-		m_out.WriteLine("dialog: " + GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dialog/dialog/dialog_b/Label_dialog").GetComponent<UILabel>().text);
+		string question = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D + "/dialog/dialog/dialog_b/Label_dialog").GetComponent<UILabel>().text;
+		m_out.WriteLine("dialog: " + question);
+		Assert.Equal("Change " + c.name + " into a Bishop?", question);	// asked before anything is sent
 		DungeonSceneTests.Press("btn_dialog_r", "dialog/dialog");
 		Boot.Frames(300);	// the request, then the change's show to its OK
 		c = Local.Chara.GetById(id);
