@@ -142,7 +142,7 @@ public class CharaFigureUtil
 		else
 		{
 			int cHARA_AGE_RANDOM_MIN = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().CHARA_AGE_RANDOM_MIN;
-			int cHARA_AGE_RANDOM_MIN2 = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().CHARA_AGE_RANDOM_MIN;
+			int cHARA_AGE_RANDOM_MIN2 = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().CHARA_AGE_RANDOM_MAX;
 			bsNetCharaData.chara.day_old = UnityEngine.Random.Range(cHARA_AGE_RANDOM_MIN, cHARA_AGE_RANDOM_MIN2) * bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().DAYS_OF_YEAR;
 		}
 		if (figure_record.m_isNameRandom == 0)
