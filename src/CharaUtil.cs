@@ -147,10 +147,10 @@ public class CharaUtil
 		// 初期値
 		int hp = UnityEngine.Random.Range(hp_init_min, hp_init_max);
 
-		// Level-up HP rolls start at loop 2 and stop below the character's level, so a level 1 or
-		// level 2 character keeps only the initial roll. At level 5 the outer loop runs for 2, 3
-		// and 4, giving three rounds of hp_increase_num dice each.
-		for (int loop = 2; loop < chara_table.level; ++loop)
+		// Level-up HP rolls start at loop 2 and run up to the character's level, so a level 1
+		// character keeps only the initial roll. At level 5 the outer loop runs for 2, 3, 4
+		// and 5, giving four rounds of hp_increase_num dice each.
+		for (int loop = 2; loop <= chara_table.level; ++loop)
 		{
 			for (int i = 0; i < hp_increase_num; i++)
 			{
