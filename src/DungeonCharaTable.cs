@@ -78,7 +78,7 @@ public class DungeonCharaTable : DataTable<UserDataTbResultProtocol.USER_DATA_RE
     }
     
     /// <summary>
-    /// Compares against the record id field, not chara_id.
+    /// Compares against the chara_id field, not the record id.
     /// </summary>
     public void RemoveByCharaId(long chara_id)
     {
@@ -86,7 +86,7 @@ public class DungeonCharaTable : DataTable<UserDataTbResultProtocol.USER_DATA_RE
         
         foreach (UserDataTbResultProtocol.USER_DATA_RECORD_dungeon_chara dungeon_chara in dataList)
         {
-            if (dungeon_chara.id == chara_id)
+            if (dungeon_chara.chara_id == chara_id)
             {
                 remove_dungeon_chara.Add(dungeon_chara);
             }

@@ -113,6 +113,24 @@ public class DungeonCombatTests
 	}
 
 	[Fact]
+	public void ACharaLostInARunIsBuried()
+	{
+		long party = LoginOfflineWithParty();
+		Run<DungeonEmergencyEscapeResultProtocol>(cb => bsNetReqDungeonEmergencyEscape.Request(cb, Enter(party).body.dungeon_id));
+		// the second run: its member rows' ids (5 to 8) are not the charas' ids (1 to 4)
+		long id = Enter(party).body.dungeon_id;
+		Data.DungeonChara.GetDungeonCharaTableByDungeonIDCharaID(id, 2).state_flag |= 1L << Const.Get_ConstStatusTable_a().EXTINCT;
+		LostCharaProcedureResultProtocol bury = null;
+		new cmnNetLostCharaProcedure(r => { bury = r; return true; }, 2, id, 0, false, 0);
+		Boot.Frames(5);
+		List<long> left = Data.DungeonChara.GetDungeonCharaTableArrayByDungeonId(id).ConvertAll(c => c.chara_id);
+		_out.WriteLine("burial of chara 2 in run " + id + ": result=" + bury.header.result + ", the run's charas " + string.Join(",", left));
+		Assert.Equal(1, bury.header.result);
+		Assert.Null(Data.Chara.GetById(2));
+		Assert.Equal(new List<long> { 1, 3, 4 }, left);
+	}
+
+	[Fact]
 	public void EscapeAndFailureEndTheRun()
 	{
 		long party = LoginOfflineWithParty();
