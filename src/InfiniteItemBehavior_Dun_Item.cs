@@ -385,8 +385,8 @@ void CallbackJudgment()
 
 IEnumerator RoutineJudgment()
 {
-	gdCharacter ch = bsSingleton<gdUserData>.Instance.Character.Character[data._chara_id];
-	bool is_bishop = cmnUIUtility.IsBishop( (int)ch.figure.job );
+	gdCharacter ch = gdUserDataParty.IsInvalid(data._chara_id) ? null : bsSingleton<gdUserData>.Instance.Character.Character[data._chara_id];
+	bool is_bishop = null != ch && cmnUIUtility.IsBishop( (int)ch.figure.job );
 	
 	// Holds the carried element itself, so setting m_status writes the appraisal result into the
 	// inventory.
@@ -424,7 +424,7 @@ IEnumerator RoutineJudgment()
 
 			selectlem.m_status = 0;
 			
-			yield return StartCoroutine( cmnUIListEquip.OpenDialog(cmnUIDialog.eTYPE.OK, string.Format(cmnUIString.GetStringDL(Table.eStringDownloadTable.DUNDialog_JudgmentSuccess), ch.name, cmnUIString.GetStringAllItem(data._haveItem.data.m_itemId, data._haveItem.data.m_type, false), cmnUIString.GetStringAllItem(data._haveItem.data.m_itemId, data._haveItem.data.m_type, true)), false, null, null) );
+			yield return StartCoroutine( cmnUIListEquip.OpenDialog(cmnUIDialog.eTYPE.OK, string.Format(cmnUIString.GetStringDL(Table.eStringDownloadTable.DUNDialog_JudgmentSuccess), (null != ch) ? ch.name : string.Empty, cmnUIString.GetStringAllItem(data._haveItem.data.m_itemId, data._haveItem.data.m_type, false), cmnUIString.GetStringAllItem(data._haveItem.data.m_itemId, data._haveItem.data.m_type, true)), false, null, null) );
 
 			// Range(0,100) yields 0 to 99 and the test is <=, so a table value of 10 gives 11
 			// chances in 100; on a hit every carried item is appraised.
@@ -448,6 +448,9 @@ IEnumerator RoutineJudgment()
 		}
 	}
 
+	if(null == ch) {
+		yield break;
+	}
 	// Bit 0x04 marks an earlier failed attempt on this item; once set, the skill roll is refused.
 	if((selectlem.m_status & 0x04) == 0) {
 
