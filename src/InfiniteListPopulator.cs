@@ -193,8 +193,9 @@ public class InfiniteListPopulator : MonoBehaviour
 
 		#region 移動されているなら、リストの移動処理を行う
 		// スクロール状態なので、リストの移動処理を行う
+		if( !sb ) return;
 		float val = sb.value;
-		// sb and draggablePanel are read from here without a check, so Init must have set both. A
+		// draggablePanel is read from here without a check, so Init must have set it. A
 		// bar value that changed since last frame counts as a scroll.
 		bool bScroll = ( SbValueOld != val );
 		// 値記憶
@@ -307,11 +308,11 @@ public class InfiniteListPopulator : MonoBehaviour
 
 			if( index == ret.itemDataIndex )
 			{
-				break;
+				return ret;
 			}
 		}
 
-		return ret;
+		return null;
 	}
 
 	/// <summary>
