@@ -190,7 +190,7 @@ public class LoginBonusManagerUtil
 		// base.
 		DateTime timestamp_now = DateTime.UtcNow.AddHours(1);
 
-		DateTime timestamp_today_start = timestamp_now.Date;
+		DateTime timestamp_today_start = timestamp_now.Date.AddSeconds(login_bonus_switch_sec);
 		// Before the switch hour the bonus day still belongs to yesterday. For example, with a
 		// switch hour of 4, a login at 02:00 on the 5th falls in the bonus day that began on the
 		// 4th at 04:00.
