@@ -655,7 +655,7 @@ namespace MvItemUtil
       float rate = 0f;     /* 最終的に出る数値 */
       
       if( JE_START_LEVEL <= currentChr.potential.level ) {
-        rate = currentChr.potential.level;
+        rate = 1f;
       }else {
         rate = 10f + JE_RATE_MAX * currentChr.potential.level / JE_LEVEL_MAX;
 
@@ -880,9 +880,9 @@ namespace MvItemUtil
     //==================================================
     public static IEnumerable<tagBuyItem> Linq_ItemListSelect_Common(IEnumerable<tagBuyItem> inList, int weekBit, int level)
     {
-      // Keeps entries whose required level is at or below the given level and that are not marked
-      // invalid. Level 10 keeps entries of level 1 through 10.
-      IEnumerable<tagBuyItem> q = inList.Where(p => (p.level <= level  && p.invalid == 0) );
+      // Keeps entries whose required level is at or below the given level, that are sold on the
+      // given day and that are not marked invalid. Level 10 keeps entries of level 1 through 10.
+      IEnumerable<tagBuyItem> q = inList.Where(p => (p.level <= level  && (p.weekBit & weekBit) != 0 && p.invalid == 0) );
       return q;
     }
 
@@ -1969,12 +1969,12 @@ namespace MvItemUtil
           return p.m_sellPrice;
         }
       }else if( type == gdUserDataCommon.Item.TYPE.WEAPON ){
-        Table.MvTable_WeaponTable.Param tblParam = bsSingleton<gdTableHolder>.Instance.Weapon.Item(item_id);
+        Table.MvTable_WeaponTable.Param tblParam = (item_id < bsSingleton<gdTableHolder>.Instance.Weapon.Count()) ? bsSingleton<gdTableHolder>.Instance.Weapon.Item(item_id) : null;
         if(tblParam){
           return tblParam.m_sellPrice;
         }
       }else if( type == gdUserDataCommon.Item.TYPE.SHIELD ){
-        Table.MvTable_ShieldTable.Param tblParam = bsSingleton<gdTableHolder>.Instance.Shield.Item(item_id);
+        Table.MvTable_ShieldTable.Param tblParam = (item_id < bsSingleton<gdTableHolder>.Instance.Shield.Count()) ? bsSingleton<gdTableHolder>.Instance.Shield.Item(item_id) : null;
         if(tblParam){
           return tblParam.m_sellPrice;
         }
@@ -2011,14 +2011,20 @@ namespace MvItemUtil
 
       // Reads the fee from the item's own table by item_id, whether or not a shop entry exists.
       if( type == gdUserDataCommon.Item.TYPE.ITEM )   {
-        Table.MvTable_ItemTable.Param tblParam = bsSingleton<gdTableHolder>.Instance.Item.Item(item_id);
-        return tblParam.m_appraisalFee;
+        Table.MvTable_ItemTable.Param tblParam = (item_id < bsSingleton<gdTableHolder>.Instance.Item.Count()) ? bsSingleton<gdTableHolder>.Instance.Item.Item(item_id) : null;
+        if(tblParam){
+          return tblParam.m_appraisalFee;
+        }
       }else if( type == gdUserDataCommon.Item.TYPE.WEAPON ){
-        Table.MvTable_WeaponTable.Param tblParam = bsSingleton<gdTableHolder>.Instance.Weapon.Item(item_id);
-        return tblParam.m_appraisalFee;
+        Table.MvTable_WeaponTable.Param tblParam = (item_id < bsSingleton<gdTableHolder>.Instance.Weapon.Count()) ? bsSingleton<gdTableHolder>.Instance.Weapon.Item(item_id) : null;
+        if(tblParam){
+          return tblParam.m_appraisalFee;
+        }
       }else if( type == gdUserDataCommon.Item.TYPE.SHIELD ){
-        Table.MvTable_ShieldTable.Param tblParam = bsSingleton<gdTableHolder>.Instance.Shield.Item(item_id);
-        return tblParam.m_appraisalFee;
+        Table.MvTable_ShieldTable.Param tblParam = (item_id < bsSingleton<gdTableHolder>.Instance.Shield.Count()) ? bsSingleton<gdTableHolder>.Instance.Shield.Item(item_id) : null;
+        if(tblParam){
+          return tblParam.m_appraisalFee;
+        }
       }
       return -1;
     }
