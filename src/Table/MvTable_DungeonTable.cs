@@ -86,7 +86,8 @@ namespace Table
 		Param Copy( ParamSeri i , int id)
 		{		
 			return new Param(){
-				m_KeyReference = 	TableFunc.MvTableFunc.ConvProxyChar(i.m_KeyReference)	, m_id = id
+				m_KeyLabel = 	TableFunc.MvTableFunc.ConvProxyChar(i.m_KeyLabel)
+				, m_KeyReference = 	TableFunc.MvTableFunc.ConvProxyChar(i.m_KeyReference)	, m_id = id
 				, m_invalid = TableFunc.MvTableFunc.ConvByteArrayToSbyte(i.m_invalid)
 
 				, m_name = i.m_name
