@@ -37,7 +37,7 @@ public class MvTable_FigureLotTable : ScriptableObject
     /// </summary>
     private Param Copy(ParamSeri i)
     {
-        return new Param(){ m_KeyReference = TableFunc.MvTableFunc.ConvProxyChar(i.m_KeyReference), m_rarity = i.m_rarity, m_invalid = TableFunc.MvTableFunc.ConvByteArrayToSbyte(i.m_invalid)};
+        return new Param(){ m_KeyLabel = TableFunc.MvTableFunc.ConvProxyChar(i.m_KeyLabel), m_KeyReference = TableFunc.MvTableFunc.ConvProxyChar(i.m_KeyReference), m_rarity = i.m_rarity, m_invalid = TableFunc.MvTableFunc.ConvByteArrayToSbyte(i.m_invalid)};
     }
 
     public int Count()
