@@ -55,13 +55,14 @@ namespace Table
 		}
 
 		/// <summary>
-		/// Copy leaves m_KeyLabel unset, so every Param built here has a null label even when the
-		/// asset row has one; only the Param(Param) constructor carries a label across.
+		/// Copy builds a Param from a serialized row, carrying every field across, m_KeyLabel
+		/// included.
 		/// </summary>
 		Param Copy( ParamSeri i )
 		{
 			return new Param
 			{
+				m_KeyLabel = TableFunc.MvTableFunc.ConvProxyChar( i.m_KeyLabel ),
 				m_KeyReference = TableFunc.MvTableFunc.ConvProxyChar( i.m_KeyReference ),
 				m_width = i.m_width,
 				m_height = i.m_height,
