@@ -238,6 +238,7 @@ namespace Table
             //構造体のコピー処理
             Param r = new Param()
             {
+                m_KeyLabel = MvTableFunc.ConvProxyChar(i.m_KeyLabel),
                 m_KeyReference = MvTableFunc.ConvProxyChar(i.m_KeyReference),
                 m_id = id,
 				m_invalid = MvTableFunc.ConvByteArrayToSbyte(i.m_invalid),
