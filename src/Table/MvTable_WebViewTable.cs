@@ -105,6 +105,7 @@ namespace Table
 		/// <param name='i'>コピー元のデータ</param>
 		private Param Copy( ParamSeri i ){ return new Param()
 		{
+			m_KeyLabel		= MvTableFunc.ConvProxyChar( i.m_KeyLabel ),
 			m_KeyReference	= MvTableFunc.ConvProxyChar( i.m_KeyReference ),
 			m_url			= MvTableFunc.ConvProxyChar( i.m_url ),
 			m_bannerUrl		= MvTableFunc.ConvProxyChar( i.m_bannerUrl ),
