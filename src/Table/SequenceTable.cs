@@ -75,6 +75,7 @@ namespace Table
 			// rows stored in the asset. The key reference goes through ConvProxyChar, and the byte
 			// array becomes a single sbyte.
 			return new Param{ 
+				m_KeyLabel = TableFunc.MvTableFunc.ConvProxyChar(i.m_KeyLabel) , 
 				m_KeyReference = TableFunc.MvTableFunc.ConvProxyChar(i.m_KeyReference) , 
 				m_srcEffect = i.m_srcEffect , 
 				m_bulEffect = i.m_bulEffect , 
