@@ -226,6 +226,7 @@ namespace Table
 		Param	Copy( ParamSeri i )
 		{
 			return new Param{
+			m_KeyLabel = TableFunc.MvTableFunc.ConvProxyChar(i.m_KeyLabel),
 			m_KeyReference = TableFunc.MvTableFunc.ConvProxyChar(i.m_KeyReference),
 			m_titleId = i.m_titleId,
 			m_guideId = i.m_guideId,
