@@ -198,6 +198,7 @@ public sealed class UiSubScene_DungeonPointRecover_dialog : UiSubScene_Base
 		
 		if( ! CallBack_cmnNet_success ) {
 			Debug.Log("Error処理に失敗した");
+			m_state = eSTATE.CLOSE;
 			yield break;
 		}
 		
