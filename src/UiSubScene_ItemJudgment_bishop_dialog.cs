@@ -115,6 +115,7 @@ public sealed class UiSubScene_ItemJudgment_bishop_dialog : UiSubScene_Base
         if (CallBack_cmnNet_success == false)
         {
             Debug.Log("Error処理に失敗した");
+            m_state = eSTATE.CLOSE;
             yield break;
         }
         switch (result)
