@@ -127,6 +127,7 @@ public sealed class UiSubScene_ItemJudgment_dialog : UiSubScene_Base
         if (CallBack_cmnNet_success == false)
         {
             Debug.Log("Error処理に失敗した");
+            m_state = eSTATE.CLOSE;
             yield break;
         }
         cmnNetBase.RESULT result = request.Result;
