@@ -266,6 +266,7 @@ public sealed class UiSubScene_Item_BuyEffect_dialog : UiSubScene_Base
         if (this.CallBack_cmnNet_success == false)
         {
             Debug.Log("Error処理に失敗した");
+            this.m_state = UiSubScene_Base.eSTATE.CLOSE;
             yield break;
         }
 

@@ -387,9 +387,8 @@ public sealed class UiSubScene_Item_BuyExtension_dialog : UiSubScene_Base
 		// stops without changing the state.
 		if( req.IsChangeScene() )						{ req.ChangeDefaultScene();																yield break; }
 		
-		// Returns before CLOSE is set, so a failed callback leaves the dialog in its current
-		// state.
-		if( CallBack_cmnNet_success == false )			{ Debug.Log( "Error処理に失敗した" );														yield break; }
+		// A failed callback sets CLOSE and returns, so the sub-scene moves back to the shop list.
+		if( CallBack_cmnNet_success == false )			{ Debug.Log( "Error処理に失敗した" );	m_state = eSTATE.CLOSE;													yield break; }
 		
 		cmnNetBase.RESULT result = req.Result;
 		
