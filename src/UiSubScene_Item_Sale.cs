@@ -503,7 +503,7 @@ public sealed class UiSubScene_Item_Sale : UiSubScene_Base
         SetGraphic_NguiSprite(go, "ic_00", paramIcon.m_SmallName);
 
         // Only items with availableSale other than 0 get a checkbox and price; others hide them
-        // and can be selected only through select-all.
+        // and cannot be selected.
         if (CheckEnableCheckMark(ItemData.userItem))
         {
             EventDelegate.Set(go.GetComponent<UIToggle>().onChange, () =>
@@ -768,7 +768,7 @@ public sealed class UiSubScene_Item_Sale : UiSubScene_Base
 
     /// <summary>
     /// dicC is rebuilt from the full filtered list, not from the visible rows, so select-all also
-    /// covers rows scrolled out of view and items without a checkbox.
+    /// covers sellable rows scrolled out of view.
     /// </summary>
     private void setCheckMark(bool bChecked, ref IEnumerable<tagUserItem> origList)
     {
@@ -778,6 +778,7 @@ public sealed class UiSubScene_Item_Sale : UiSubScene_Base
         {
             foreach (tagUserItem cTag in origList)
             {
+                if (!CheckEnableCheckMark(cTag)) continue;
                 tagUserItemKey itemKey = new tagUserItemKey(cTag.data);
                 dicC.Add(itemKey, cTag);
             }

@@ -156,6 +156,34 @@ public class TownShopTests
 	}
 
 	[Fact]
+	public void SellAllLeavesWhatTheShopDoesNotBuy()
+	{
+		ToCity(WithTown);
+		var item = BuyItem1(1);
+		// and an item the shop does not buy (ItemTable ITEMTABLE_003, m_AvailableSale 0) in the bag, as a dungeon leaves one
+		Wait(new cmnNetItemBuy(r => true, BuyRequest(2, 1)));
+		var kept = Local.Item.List.Find(r => r.master_item_id == 2);
+		kept.master_item_id = 4;
+		bsSingleton<gdUserData>.Instance.Common.ItemInfo.m_carry.Find(e => e.m_dbId == kept.id).m_itemId = 4;
+		int gold = Gold;
+		int price = MvItemUtil.CityItemUtil.GetSellPriceForItem(bsSingleton<gdTableHolder>.Instance.BoltacItemList.Item(1, "itemID"), 1, gdUserDataCommon.Item.TYPE.ITEM);
+		// the shop's sale screen (UiSubScene_Item_Sale): select all, sell, yes
+		GameObject shop = TidyScreen("btn_item_menu_02");
+		GameObject list = shop.FindInChildren("item_list");
+		int rows = list.GetComponentsInChildren<InfiniteItemBehavior_Item_sale>().Count(r => r.gameObject.activeInHierarchy);
+		list.FindInChildren("list_btn00").GetComponent<UIEventTrigger>().OnClick();
+		Boot.Frames(2);
+		list.FindInChildren("list_btn01").GetComponent<UIEventTrigger>().OnClick();
+		string asked = Answer("btn_dialog_r");
+		Boot.Frames(10);
+		Log("sale screen rows " + rows + ": '" + asked + "'; gold " + gold + " -> " + Gold + ", item1 " + ItemCount(1) + ", item4 " + ItemCount(4));
+		Assert.Equal(2, rows);
+		Assert.Equal(gold + price, Gold);
+		Assert.Equal(0, ItemCount(1));
+		Assert.Equal(1, ItemCount(4));
+	}
+
+	[Fact]
 	public void StoragePutsItemInCloakroom()
 	{
 		ToCity();
@@ -356,7 +384,7 @@ public class TownShopTests
 	/// appraisal menu in the town_item panel (TownListTests.ShopPanel), its list before the shop list as the screen loads
 	/// them; the row prefab's toggle and buttons. The shop entered through the town's state switch, the top page's tidy
 	/// button tapped; the panel.</summary>
-	internal static GameObject TidyScreen()
+	internal static GameObject TidyScreen(string menu = "btn_item_menu_03")
 	{
 		GameObject cam = GameObject.Find("/" + bs.gui2D + "/" + bs.cam2D);
 		bsSingleton<gdUserData>.Instance.Common.TutorialInfo.UpdateFlag(Table.eTutorialTable.DESC_ITEM, true);	// the shop's tutorial seen
@@ -369,13 +397,13 @@ public class TownShopTests
 		foreach (string p in new[] { "Toggle_00:UIToggle,UIEventTrigger", "Toggle_00/Label_toggle_00:UILabel", "Toggle_01:UIToggle,UIEventTrigger", "Toggle_01/Label_toggle_01:UILabel",
 			"list_btn00:UIEventTrigger", "list_btn00/Label_list_btn00:UILabel", "list_btn01:UIEventTrigger", "list_btn01/Label_list_btn01:UILabel", "Label_check_num00:UILabel",
 			"Label_check_num01:UILabel", "Label_item_num00:UILabel", "Label_item_num01:UILabel", "scrollbar:UIScrollBar", "scrollview:UIPanel,UIScrollView", "scrollview/uigrid:UIGrid",
-			"pull_down00:UIPopupList", "pull_down01:UIPopupList", "item_sell", "item_sort", "Label_sell00:UILabel" })
+			"pull_down00:UIPopupList", "pull_down01:UIPopupList", "item_sell", "item_sort", "Label_sell00:UILabel", "Label_sell01:UILabel" })
 		{
 			DungeonSceneTests.Path(cam, "town_item/item_list/" + p);
 		}
 		cam.FindInChildren("item_list").FindInChildren("Toggle_00").GetComponent<UIToggle>().startsActive = true;	// the bag tab
 		GameObject shop = TownListTests.ShopPanel("item_list_parts_a", false);
-		foreach (string p in new[] { ":UIToggle", "Background:UISprite", "base_win_a/list_frame01_a:UISprite", "btn_judge:UIEventTrigger", "btn_judge/Label:UILabel" })
+		foreach (string p in new[] { ":UIToggle", "Background:UISprite", "base_win_a/list_frame01_a:UISprite", "btn_judge:UIEventTrigger", "btn_judge/Label:UILabel", "checkbox" })
 		{
 			DungeonSceneTests.Path(Resources.Load<GameObject>("Prefab/item_list_parts_a"), p);
 		}
@@ -387,7 +415,7 @@ public class TownShopTests
 		}
 		cityMain.GetInstance().SetState(cityMain.eSubType.ITEM);
 		Boot.Frames(5);
-		cam.FindInChildren("town_item_top").FindInChildren("btn_item_menu_03").GetComponent<UIEventTrigger>().OnClick();
+		cam.FindInChildren("town_item_top").FindInChildren(menu).GetComponent<UIEventTrigger>().OnClick();
 		Boot.Frames(5);
 		return shop;
 	}
