@@ -100,7 +100,7 @@ public class bsApplication : DialogManager
 		bool	f = false;
 		if(Application.platform == RuntimePlatform.Android )
 		{
-			f = (Input.GetKey(KeyCode.Escape) == true);
+			f = (Input.GetKeyDown(KeyCode.Escape) == true);
 		}
 
 		if(f == true)
