@@ -24,6 +24,11 @@ public static class	bsCollide
 		}
 
 		v	= d / v;
+		if( v < 0.0f )
+		{
+			posHit	= Vector3.zero;
+			return false;
+		}
 		posHit	= ray.direction * v + ray.origin;
 		return true;
 	}
