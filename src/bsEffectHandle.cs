@@ -209,7 +209,7 @@ public sealed class bsEffectHandle : MonoBehaviour
 			{
 				pfx.startColor	= m_Color;
 				
-				ParticleSystem.Particle[]	particles	= new ParticleSystem.Particle[10];
+				ParticleSystem.Particle[]	particles	= new ParticleSystem.Particle[pfx.particleCount];
 				int	aliveParticles	= pfx.GetParticles( particles );
 				for( int i = 0; i < aliveParticles; i++ )
 				{

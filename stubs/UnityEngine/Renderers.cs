@@ -111,6 +111,7 @@ namespace UnityEngine
 		public float gravityModifier { get; set; }
 		public bool loop { get; set; } = true;
 		public bool isPlaying { get; private set; }
+		public int particleCount { get { return m_Particles.Length; } }
 
 		public void Play() { isPlaying = true; }
 		public void Stop(bool withChildren) { isPlaying = false; if (withChildren) { foreach (ParticleSystem p in GetComponentsInChildren<ParticleSystem>()) { p.isPlaying = false; } } }
