@@ -47,7 +47,8 @@ public class bsEffectTouchEffect : MonoBehaviour
 		
 		foreach( var trans in transform.GetComponentsInChildren<Transform>() )
 		{
-			trans.gameObject.renderer.material.renderQueue	= renderQueueId;
+			if( trans.gameObject.renderer != null )
+				trans.gameObject.renderer.material.renderQueue	= renderQueueId;
 		}
 	}
 }
