@@ -105,10 +105,15 @@ public static class bsEncription
 			CryptoStream stream = new CryptoStream(mem, icrypto, CryptoStreamMode.Read);
 
 			// 復号化を実行
-			stream.Read(Encript, 0, Encript.Length);
+			int total = 0;
+			int n;
+			while ((n = stream.Read(Encript, total, Encript.Length - total)) > 0)
+			{
+				total += n;
+			}
 
 			// バイト配列を文字列変数に返す。
-			retStr = System.Text.Encoding.UTF8.GetString(Encript);
+			retStr = System.Text.Encoding.UTF8.GetString(Encript, 0, total);
 		}
 		catch (Exception ex)
 		{
