@@ -29,7 +29,7 @@ public class bsJsonForm
 
 	public void AddField(string name, string value)
 	{
-		string param = "\"" + name + "\":\"" + value + "\"";
+		string param = "\"" + name + "\":\"" + EscapeJson(value) + "\"";
 
 		AddParam(param);
 	}
@@ -53,7 +53,7 @@ public class bsJsonForm
 	}
 	public void AddField(string name, float value)
 	{
-		string param = "\"" + name + "\":" + value;
+		string param = "\"" + name + "\":" + value.ToString(System.Globalization.CultureInfo.InvariantCulture);
 
 		AddParam(param);
 	}
@@ -68,6 +68,12 @@ public class bsJsonForm
 		string param = "\"" + name + "\":" + bsJsonMapper.ToJson(value);
 		
 		AddParam(param);
+	}
+
+	private static string EscapeJson(string s)
+	{
+		if (s == null) return s;
+		return s.Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\n", "\\n").Replace("\r", "\\r").Replace("\t", "\\t");
 	}
 
 	private void AddParam(string param)
