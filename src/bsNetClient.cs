@@ -42,12 +42,15 @@ public class bsNetClient : bsSession
     public void ResetState()
     {
         // Drops the request at the head, which is the one that failed or is in flight, and reopens
-        // the queue whatever the state was. An empty queue only resets the state.
+        // the queue, except while a send is in flight, whose end sets the state. An empty queue only resets the state.
         if (m_queueRequest != null && m_queueRequest.Count > 0)
         {
             m_queueRequest.Dequeue();
         }
-        State = STATE.WAIT;
+        if (State != STATE.REQUEST)
+        {
+            State = STATE.WAIT;
+        }
     }
 
     /*====================================================================================*/
@@ -110,8 +113,8 @@ public class bsNetClient : bsSession
             /* @@@ error @@@ */
             return false;
         }
-        // Clearing while a send is in flight only logs a warning. That coroutine still dequeues on
-        // completion, which can hit the empty queue.
+        // Clearing while a send is in flight only logs a warning. That coroutine then finds its
+        // request gone from the head and dequeues nothing.
         if (State == STATE.REQUEST)
         {
             Debug.LogWarning("NetClient STATE REQUEST");
@@ -381,7 +384,10 @@ public class bsNetClient : bsSession
             //成功
             State = STATE.WAIT;
             bResultSuccess = true;
-            bsNetReqBase requestBaseTemp = m_queueRequest.Dequeue();
+            if (m_queueRequest.Count > 0 && m_queueRequest.Peek() == requestBase)
+            {
+                bsNetReqBase requestBaseTemp = m_queueRequest.Dequeue();
+            }
             bsSingleton<bsNetworkManager>.Instance.ServerTime.SetServerUnixTime(result.header.unix_time);
         }
         else    //eProtocolResult.OK 以外
@@ -416,7 +422,10 @@ public class bsNetClient : bsSession
 
 
                     //リクエスト処理継続のためにDequeue
-                    m_queueRequest.Dequeue();
+                    if (m_queueRequest.Count > 0 && m_queueRequest.Peek() == requestBase)
+                    {
+                        m_queueRequest.Dequeue();
+                    }
 
 
 
