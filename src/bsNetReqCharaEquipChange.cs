@@ -402,7 +402,7 @@ public class bsNetReqCharaEquipChange : bsNetReqBase
                 // 装備指定IDと装備IDが一致していたら除く
                 foreach (var ele in taTbRecords)
                 {
-                    if (weaponIds.Contains(ele.id))
+                    if (weaponIds.Contains(ele.id) || removeCharaEquip.Exists(r => r.id == ele.id))
                     {
                         continue;
                     }

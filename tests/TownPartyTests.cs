@@ -415,6 +415,23 @@ public class TownPartyTests
 		Assert.Equal(cst.ITEM_LOCATION_TYPE_EQUIP, sword.location_type);
 	}
 
+	[Fact]
+	public void PartyUnequipsIntoTheBagsLastFreeSlot()
+	{
+		Login();
+		long id = Draw(1)[0];
+		var cst = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable();
+		long swordId = Local.CharaEquip.GetByCharaId(id).Single(e => e.equip_type == cst.EQUIP_TYPE_WEAPON).id;
+		int bag = cst.ITEM_LOCATION_TYPE_TOWN_BAGGAGE;
+		Local.UserMax.Data.item_baggage_max = Local.Item.GetItemByLocationType(bag) + Local.CharaEquip.GetCharaEquipByLocationType(bag) + 1;	// one free slot
+		var none = new bsNetReqCharaEquipChange.CharaEquipAttach { chara_id = id };
+		var toBag = new bsNetReqCharaEquipChange.CharaEquipDetach { equip_id = swordId, location_type = bag };
+		int code = Run<CharaEquipChangeResultProtocol>(cb => new cmnNetCharaEquipChange(r => cb(r), new System.Collections.Generic.List<bsNetReqCharaEquipChange.CharaEquipAttach> { none }, new System.Collections.Generic.List<bsNetReqCharaEquipChange.CharaEquipDetach> { toBag }));
+		m_out.WriteLine("unequip into a bag of " + Local.UserMax.Data.item_baggage_max + " with one free slot: result=" + code);
+		Assert.Equal(1, code);
+		Assert.Equal(bag, Local.CharaEquip.List.Single(e => e.id == swordId).location_type);
+	}
+
 	// The party screen's panels (engine-scene data) as cityStateParty and cityMain lay them out, with the
 	// children and NGUI components their code reads: the status window, the edit (figure_locate), figure
 	// list and party select it returns to, the camera, the header and the dialog.
