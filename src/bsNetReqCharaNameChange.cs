@@ -157,9 +157,8 @@ public class bsNetReqCharaNameChange : bsNetReqBase
         }
 
         int charaNameChangeDisableFlag = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstFigureConditionTable_a().NAME_CHANGE_DISABLE;
-        // The disable constant is shifted left one bit before masking. For example, a constant of
-        // 2 tests bit value 4.
-        if ((chara.condition_flag & (charaNameChangeDisableFlag << 1)) != 0)
+        // The disable constant is a bit index into condition_flag, as for the other conditions.
+        if ((chara.condition_flag & (1 << charaNameChangeDisableFlag)) != 0)
         {
             m_result.header.result = Table.eResponseCodeTable.CHARA_NAME_CHANGE_ERROR_CHARA_INVALID;
             return;
