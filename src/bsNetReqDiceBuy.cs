@@ -141,10 +141,11 @@ public class bsNetReqDiceBuy : bsNetReqBase
 			int setPrice = price;
 			int normalCount = count;
 			int saleCount = 0;
-			// The sale split runs only when the sale price equals the normal price, so the total
-			// is the same however it splits. For example, with a limit of 3 and a count of 5,
+			// The sale split runs only when the sale price differs from the normal price, since
+			// otherwise the total is the same however it splits, and only within the sale period,
+			// as the scout screen prices it. For example, with a limit of 3 and a count of 5,
 			// there are 2 normal and 3 sale.
-			if( 0 < saleLimitPerDay && salePrice == setPrice )
+			if( 0 < saleLimitPerDay && salePrice != setPrice && IsSalePeriod( diceParam ) )
 			{
 				int currentDay = 0;
 				// currentDay is always 0 here, so the remaining count is the whole daily limit.
@@ -233,6 +234,15 @@ public class bsNetReqDiceBuy : bsNetReqBase
 		m_result.body.dice_array = bsSingleton<LocalUserData>.Instance.Dice.List;
 		m_result.body.jewel_data = new bsNetJewelData(bsSingleton<LocalUserData>.Instance.UserParam.Data.jewel_wallet, true);
 		m_result.body.user_max = bsSingleton<LocalUserData>.Instance.UserMax.Data;
+	}
+	
+	// 時限特価の期間内か (cityUIScoutTop.GetPrice と同じ判定)
+	static bool IsSalePeriod( Table.MvTable_DiceTable.Param diceParam )
+	{
+		DateTime now = bsSingleton<bsNetworkManager>.Instance.ServerTime.GetDateTimeNow();
+		DateTime start = new DateTime( diceParam.m_saleStartY, diceParam.m_saleStartM, diceParam.m_saleStartD, diceParam.m_saleStartH, 0, 0 );
+		DateTime end = new DateTime( diceParam.m_saleEndY, diceParam.m_saleEndM, diceParam.m_saleEndD, diceParam.m_saleEndH, 0, 0 );
+		return start <= now && end > now;
 	}
 	
 	public class DiceData
