@@ -207,9 +207,8 @@ public class bsNetReqDungeonRevivalResult : bsNetReqBase
 
 				if ( dungeonCharaTableData.state_flag != 0 )
 				{
-					// This checks whether the dead or ash constants are nonzero, not whether those
-					// bits are set, so any nonzero state can set HP to zero.
-					if (STATE_BIT_DEAD != 0 || STATE_BIT_ASH != 0)
+					// HP is set to zero when the dead or ash bit is set in the state (the constants are bit numbers).
+					if ( ( dungeonCharaTableData.state_flag & ( ( 1L << STATE_BIT_DEAD ) | ( 1L << STATE_BIT_ASH ) ) ) != 0 )
 					{
 						dungeonCharaTableData.hp_cur = 0;
 					}

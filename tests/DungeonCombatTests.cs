@@ -131,6 +131,23 @@ public class DungeonCombatTests
 	}
 
 	[Fact]
+	public void RevivalResultZeroesTheHpOfTheDeadOnly()
+	{
+		long party = LoginOfflineWithParty();
+		long id = Enter(party).body.dungeon_id;
+		long paralysed = 1L << Const.Get_ConstStatusTable_a().PARALYSIS, dead = 1L << Const.Get_ConstStatusTable_a().DEAD;
+		var req = new bsNetReqDungeonRevivalResult.RequestData { dungeon_id = id, chara_data_array = new List<bsNetReqDungeonRevivalResult.CharaData> {
+			new bsNetReqDungeonRevivalResult.CharaData { chara_id = 1, state_flag = paralysed, day_old = Data.Chara.GetById(1).day_old },
+			new bsNetReqDungeonRevivalResult.CharaData { chara_id = 2, state_flag = dead, day_old = Data.Chara.GetById(2).day_old } } };
+		DungeonRevivalResultResultProtocol res = Run<DungeonRevivalResultResultProtocol>(cb => bsNetReqDungeonRevivalResult.Request(cb, req));
+		USER_DATA_RECORD_dungeon_chara c1 = Data.DungeonChara.GetDungeonCharaTableByDungeonIDCharaID(id, 1), c2 = Data.DungeonChara.GetDungeonCharaTableByDungeonIDCharaID(id, 2);
+		_out.WriteLine("revival result: " + res.header.result + ", paralysed chara 1 hp " + c1.hp_cur + ", dead chara 2 hp " + c2.hp_cur);
+		Assert.Equal(Table.eResponseCodeTable.Success, res.header.result);
+		Assert.Equal(10, c1.hp_cur);
+		Assert.Equal(0, c2.hp_cur);
+	}
+
+	[Fact]
 	public void EscapeAndFailureEndTheRun()
 	{
 		long party = LoginOfflineWithParty();
