@@ -34,6 +34,7 @@ public class bsNetReqGiftReceive : bsNetReqBase
     private DungeonMapTable tempDungeonMapTable = new DungeonMapTable();
     private CharaEquipTable tempCharaEquipTable = new CharaEquipTable();
     private BuffEffectTable tempBuffEffectTable = new BuffEffectTable();
+    private List<UserDataTbResultProtocol.USER_DATA_RECORD_gift> received_gift_array = new List<UserDataTbResultProtocol.USER_DATA_RECORD_gift>();
 
     /// <summary>
     /// With is_all set, every gift in the local gift list is considered and gift_id is not read.
@@ -182,16 +183,17 @@ public class bsNetReqGiftReceive : bsNetReqBase
 
         // Every receive step writes into these copies, not into LocalUserData. An early return
         // drops them and leaves the saved tables untouched.
-        this.tempItemTable             = new ItemTable(bsSingleton<LocalUserData>.Instance.Item.List);
-        this.tempDiceTable             = new DiceTable(bsSingleton<LocalUserData>.Instance.Dice.List);
-        this.tempUserParamTable        = new UserParamTable(bsSingleton<LocalUserData>.Instance.UserParam.List);
-        this.tempAchieveTypeCounterTable    = new AchieveTypeCounterTable(bsSingleton<LocalUserData>.Instance.AchieveTypeCounter.List);
-        this.tempDungeonMapTable       = new DungeonMapTable(bsSingleton<LocalUserData>.Instance.DungeonMap.List);
-        this.tempCharaEquipTable       = new CharaEquipTable(bsSingleton<LocalUserData>.Instance.CharaEquip.List);
-        this.tempBuffEffectTable       = new BuffEffectTable(bsSingleton<LocalUserData>.Instance.BuffEffect.List);
+        this.tempItemTable             = new ItemTable(bsSingleton<LocalUserData>.Instance.Item.CopyRecords());
+        this.tempDiceTable             = new DiceTable(bsSingleton<LocalUserData>.Instance.Dice.CopyRecords());
+        this.tempUserParamTable        = new UserParamTable(bsSingleton<LocalUserData>.Instance.UserParam.CopyRecords());
+        this.tempAchieveTypeCounterTable    = new AchieveTypeCounterTable(bsSingleton<LocalUserData>.Instance.AchieveTypeCounter.CopyRecords());
+        this.tempDungeonMapTable       = new DungeonMapTable(bsSingleton<LocalUserData>.Instance.DungeonMap.CopyRecords());
+        this.tempCharaEquipTable       = new CharaEquipTable(bsSingleton<LocalUserData>.Instance.CharaEquip.CopyRecords());
+        this.tempBuffEffectTable       = new BuffEffectTable(bsSingleton<LocalUserData>.Instance.BuffEffect.CopyRecords());
         this.item_table_array_insert   = new List<UserDataTbResultProtocol.USER_DATA_RECORD_item>();
         this.chara_equip_array_insert  = new List<UserDataTbResultProtocol.USER_DATA_RECORD_chara_equip>();
         this.dungeon_map_table_array_insert  = new List<UserDataTbResultProtocol.USER_DATA_RECORD_dungeon_map>();
+        this.received_gift_array       = new List<UserDataTbResultProtocol.USER_DATA_RECORD_gift>();
 
         // Set when at least one gift was skipped because it expired. It only decides the error
         // code when nothing at all was received.
@@ -313,6 +315,10 @@ public class bsNetReqGiftReceive : bsNetReqBase
 
         // Commits the working copies by wrapping them in new table objects. UserParam is rebuilt
         // from the single record in Data, not from a list.
+        foreach(UserDataTbResultProtocol.USER_DATA_RECORD_gift received_gift in received_gift_array){
+            received_gift.is_received = 1;
+            received_gift.update_date = LocalUserData.DateNow();
+        }
         bsSingleton<LocalUserData>.Instance.Item            = new ItemTable(tempItemTable.List);
         bsSingleton<LocalUserData>.Instance.Dice            = new DiceTable(tempDiceTable.List);
         bsSingleton<LocalUserData>.Instance.UserParam       = new UserParamTable(tempUserParamTable.Data);
@@ -382,9 +388,8 @@ public class bsNetReqGiftReceive : bsNetReqBase
     // ギフト共通の受取処理
     void ReceiveCommon(UserDataTbResultProtocol.USER_DATA_RECORD_gift gift_table)
     {
-        // Marking the gift record happens right here, on the shared gift object, not on a copy.
-        gift_table.is_received = 1;
-        gift_table.update_date = LocalUserData.DateNow();
+        // The gift is queued here and marked on the shared gift object when the tables are committed.
+        this.received_gift_array.Add(gift_table);
         // Any single call marks the run as successful for the final error check in RecvLocal.
         this.is_receive_success = true;
     }
@@ -707,6 +712,7 @@ public class bsNetReqGiftReceive : bsNetReqBase
                     chara_equip_table_insert.insert_date        = LocalUserData.DateNow();
                     chara_equip_table_insert.update_date        = LocalUserData.DateNow();
 
+                    this.chara_equip_array_insert.Add(chara_equip_table_insert);
                     this.tempCharaEquipTable.Add(chara_equip_table_insert);
                 }
 

@@ -371,6 +371,35 @@ public class TownShopTests
 		Assert.Null(Local.Gift.List.Find(g => g.id == gift.id));
 	}
 
+	[Fact]
+	public void GiftReceiveAllRefusedForAFullCloakroomKeepsTheGifts()
+	{
+		ToCity();
+		var contents = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstGiftContentsTypeTable_a();
+		var goldGift = LoginBonusUtil.AddGiftTable(LocalUserData.DateNow(), contents.GOLD, 100, 1, 0);
+		Local.Gift.Add(goldGift);
+		var shieldGift = LoginBonusUtil.AddGiftTable(LocalUserData.DateNow(), contents.SHIELD, 1, 1, 0);
+		Local.Gift.Add(shieldGift);
+		int gold = Gold, cloakroomMax = Local.UserMax.Data.item_cloakroom_max;
+		Local.UserMax.Data.item_cloakroom_max = 0;	// no room for the shield
+		GiftReceiveResultProtocol got = null;
+		var recv = new cmnNetGiftReceive(r => { got = r; return true; }, new bsNetReqGiftReceive.RequestData { is_all = true });
+		Wait(recv);
+		Log("receive all, cloakroom full: code=" + got.header.result + " gold " + gold + " -> " + Gold + " gifts=" + Gifts());
+		Assert.Equal(Table.eResponseCodeTable.GIFT_RECEIVE_ERROR_GIFT_INVALID, got.header.result);
+		Assert.Equal(gold, Gold);
+		Assert.Equal(0, goldGift.is_received);
+
+		Local.UserMax.Data.item_cloakroom_max = cloakroomMax;
+		recv = new cmnNetGiftReceive(r => { got = r; return true; }, new bsNetReqGiftReceive.RequestData { is_all = true });
+		Wait(recv);
+		Log("receive all: code=" + got.header.result + " gold " + gold + " -> " + Gold + " gifts=" + Gifts() + " new equips " + got.body.chara_equip_array.Count);
+		Assert.Equal(cmnNetBase.RESULT.SUCCESS, recv.Result);
+		Assert.Equal(gold + 100, Gold);
+		Assert.NotEqual(0, goldGift.is_received);
+		Assert.Contains(got.body.chara_equip_array, e => e.equip_type == bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().EQUIP_TYPE_SHIELD && e.master_tb_id == 1);
+	}
+
 	/// <summary>The town running its screens' states (TutorialTests.WithTown), with the lists and dialogs its faces make
 	/// (cmnInitFaces.InitParty), as the RESULT scene has them.</summary>
 	internal static void WithTown()
