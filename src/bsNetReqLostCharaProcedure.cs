@@ -297,7 +297,11 @@ public class bsNetReqLostCharaProcedure : bsNetReqBase
 		m_result.body = new LostCharaProcedureResultProtocol.BODY();
 		
 		// 使う値を作成.
-		CreateData();
+		if (CreateData() == false) {
+			Debug.LogWarning("ERROR! Table.eResponseCodeTable.LOST_CHARA_PROCEDURE_ERROR_CHARA_INVALID");
+			m_result.header.result = Table.eResponseCodeTable.LOST_CHARA_PROCEDURE_ERROR_CHARA_INVALID;
+			return;
+		}
 		
 		// リバイバルしたのか死んだのか.
 		bool execFlag = false;
@@ -419,8 +423,8 @@ public class bsNetReqLostCharaProcedure : bsNetReqBase
 				Debug.LogWarning("ERROR dungeon_chara_table == null");
 				return false;
 			}
-			if ((dungeon_chara_table.state_flag * state_flag_extinct) == 0) {
-				Debug.LogWarning("ERROR 0 == (dungeon_chara_table.state_flag * state_flag_extinct)");
+			if ((dungeon_chara_table.state_flag & state_flag_extinct) == 0) {
+				Debug.LogWarning("ERROR 0 == (dungeon_chara_table.state_flag & state_flag_extinct)");
 				return false;
 			}
 			
