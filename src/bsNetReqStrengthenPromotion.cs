@@ -50,6 +50,8 @@ public class bsNetReqStrengthenPromotion : bsNetReqBase {
     private AchievementManagerUtil achievement_manager_util;
     private bsNetCharaData base_chara_data;
     private List<bsNetCharaData> material_chara_data_array;
+    private UserDataTbResultProtocol.USER_DATA_RECORD_chara_equip promotion_equip_old;
+    private UserDataTbResultProtocol.USER_DATA_RECORD_chara_equip promotion_equip_new;
 
 
     //------------------------------------------------------------
@@ -196,6 +198,8 @@ public class bsNetReqStrengthenPromotion : bsNetReqBase {
         base_chara_id               = m_requestData.base_chara_id;
         material_chara_id_array     = m_requestData.material_chara_id_array;
         gold_total_client           = m_requestData.gold_total;
+        promotion_equip_old         = null;
+        promotion_equip_new         = null;
 
         //LocalUserDataのコピー
         tempUserParamTable          = new UserParamTable(LocalUserData.Instance.UserParam.CopyRecords());
@@ -487,8 +491,8 @@ public class bsNetReqStrengthenPromotion : bsNetReqBase {
             //装備を外して新装備をつける
             value_equip_new.chara_id = base_chara_data.chara.id;
             base_chara_data.equip_array.Add(value_equip_new);
-            LocalUserData.Instance.CharaEquip.RemoveCharaEquip(value_equip_old);
-            LocalUserData.Instance.CharaEquip.Add(value_equip_new);
+            promotion_equip_old = value_equip_old;
+            promotion_equip_new = value_equip_new;
         }
 
         //----------------------------------------
@@ -821,6 +825,11 @@ public class bsNetReqStrengthenPromotion : bsNetReqBase {
 
     //クライアントの持つデータベースに書き込む
     private void Transaction() {
+
+        if (promotion_equip_new != null) {
+            LocalUserData.Instance.CharaEquip.RemoveCharaEquip(promotion_equip_old);
+            LocalUserData.Instance.CharaEquip.Add(promotion_equip_new);
+        }
 
         //とりあえず強化素材のキャラを消す
         foreach (var value in material_chara_data_array) {
