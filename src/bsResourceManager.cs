@@ -103,7 +103,7 @@ public sealed class bsResourceManager : bsSingleton<bsResourceManager>
 			{
 				MvTable_ResourceTable.Param param = bsSingleton<gdTableHolder>.Instance.Resource.Item(id);
 				// A null path entry from the table would throw here.
-				cache[id] = UnityEngine.Resources.Load(param.m_path);
+				cache[id] = UnityEngine.Resources.Load(System.IO.Path.ChangeExtension(param.m_path, null));
 				yield return null;
 			}
 		}
@@ -144,8 +144,8 @@ public sealed class bsResourceManager : bsSingleton<bsResourceManager>
 	public static string GetSoundFilePath(int res_id)
 	{
 		MvTable_ResourceTable.Param param = bsSingleton<gdTableHolder>.Instance.Resource.Item(res_id);
-		// dataPath plus the constant, which has no leading slash.
-		return Application.dataPath + RESOURCES_PATH + param.m_path;
+		// Project folder above dataPath plus the constant, which has no leading slash.
+		return System.IO.Path.GetDirectoryName(Application.dataPath) + "/" + RESOURCES_PATH + param.m_path;
 	}
 
 	// ダウンロードの終了
