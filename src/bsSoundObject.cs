@@ -257,8 +257,18 @@ public class bsSoundObject : MonoBehaviour
 			
 			// Sources without a clip are skipped, so a released intro is not replayed on resume.
 			if( pauseEnable )		audioSrc.Pause();
-			else					audioSrc.Play();
+			else					ResumeAudioSrc( audioSrc );
 		}
+	}
+	
+	// 再開：イントロ再生中ならメインは残りの長さだけ遅らせる
+	private void ResumeAudioSrc( AudioSource audioSrc )
+	{
+		AudioSource audioSrcIntro = GetAudioSrc( SoundObjType.Intro );
+		if( audioSrc != audioSrcIntro && null != audioSrcIntro && null != audioSrcIntro.clip && audioSrcIntro.isPlaying )
+			audioSrc.PlayDelayed( audioSrcIntro.clip.length - audioSrcIntro.time );
+		else
+			audioSrc.Play();
 	}
 	
 	/** 音量設定 */

@@ -399,6 +399,9 @@ namespace UnityEngine
 			get { return m_Playing && (loop || m_StopTime <= m_StartTime || Time.time < m_StopTime); }
 		}
 
+		// The playing position in seconds: 0 before a delayed start and after a stop.
+		public float time { get { return m_Playing ? Mathf.Max(0f, Time.time - m_StartTime) : 0f; } }
+
 		public void Play() { PlayDelayed(0f); }
 
 		public void PlayDelayed(float delay)
