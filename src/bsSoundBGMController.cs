@@ -31,7 +31,7 @@ public class bsSoundBGMController
 	private float _volume;
 	private float Volume
 	{
-		get { return _volume; }
+		get { return _volume / 0.9f; }
 		set
 		{
 			// 音量調整

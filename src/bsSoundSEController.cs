@@ -37,7 +37,7 @@ public class bsSoundSEController
 	private float _volume;
 	private float Volume {
 		get {
-			return _volume;
+			return _volume / 0.6f;
 		}
 		set {
 			// The stored volume is 60% of the value requested. Setting 1.0 stores 0.6, which is
