@@ -193,9 +193,9 @@ public class cityUIFooter : MonoBehaviour
 		}
 
 		// -1 marks eFooter values with no case, such as NONE and MAX, and blanks the guide text.
-		if(-1 < index)
+		if(-1 < index && null != table)
 		{
-			// Unlike SetButtonLabel, there is no null check on the table here.
+			// The table is checked for null in the condition above; without it the guide text is blanked.
 			MvTable_StringDownloadTable.Param table_param = table.Item(index);
 			cmnUIVisibleCtrl.SetLabel(bsExtensionGameObject.FindInChildren(gameObject, "Label_guide"), table_param.m_strA0);
 		}
