@@ -293,10 +293,9 @@ public class cityUIHomeRankingList : MonoBehaviour
         // 有効化されたとき更新処理を行う。
         if (disp)
         {
-            // Every time the panel is shown, a fresh request is made. The tab value is passed
-            // where the request expects a rank type, while the response is stored under
-            // currentRanktype.
-            StartCoroutine(ListReceiveAndUpdate((int)currentTab));
+            // Every time the panel is shown, a fresh request is made for currentRanktype, and
+            // the response is stored under currentRanktype.
+            StartCoroutine(ListReceiveAndUpdate(currentRanktype));
         }
     }
     //ページ内のラベル文言を設定する関数
