@@ -357,6 +357,7 @@ public class cityUIScoutGachaEffectController : MonoBehaviour
     //  強制終了
     public void	ForcedStop()
     {
+	    StopAllCoroutines();
 	   	//  終了ステートにする
 	    m_state	= eSTATE.END;
 	    // The callback is dropped, so the END state cleans up without notifying the caller.

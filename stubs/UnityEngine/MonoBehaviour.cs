@@ -67,6 +67,8 @@ namespace UnityEngine
 
 		public void StopCoroutine(string methodName) { EngineCore.StopCoroutines(this, methodName); }
 
+		public void StopAllCoroutines() { EngineCore.StopCoroutines(this, null); }
+
 		// ---- Invoke ----
 
 		public void Invoke(string methodName, float time) { EngineCore.AddInvoke(this, methodName, time); }
