@@ -998,6 +998,7 @@ public class cityUIScoutTop : MonoBehaviour
 	    {
 	        SetButtonEnable( gameObject.FindInChildren( "btn_00" ), false );
 	        SetButtonEnable( gameObject.FindInChildren( "btn_01" ), false );
+	        SetButtonEnable( gameObject.FindInChildren( "btn_02" ), false );
 	    }
 	}
 	
