@@ -376,8 +376,10 @@ public class cityUITrainingFigureSelect : MonoBehaviour
 						return x._chara_id == _list_charaid[0];
 					});
 
-					// A mismatched rank_up_id is rejected here, before the selection is toggled.
-					if( cs._rank_up_id != cs2._rank_up_id ) {
+					// A mismatched rank_up_id is rejected here, before the selection is toggled. A first
+					// pick the filter has left out of the list is read from the character itself.
+					int rank_up_id = (null != cs2) ? cs2._rank_up_id : bsSingleton<gdUserData>.Instance.Character.Character[_list_charaid[0]].figure.rarity_up_id;
+					if( cs._rank_up_id != rank_up_id ) {
 						return;
 					}
 				}
