@@ -961,9 +961,8 @@ public class cityUiDungeonTop : MonoBehaviour,IDisposable
 				MvCityUiDunData.DunInfoObj inputParam = listDunInfo[i];
 
 				UIEventTrigger  uiTriggerCoop  = item.GetComponent<UIEventTrigger>();
-				// The invite check reads the unsorted list while inputParam comes from the sorted
-				// list, so the two rows must match for the handler to be correct.
-				if(m_CateList[index].listDunInfo[i].IsInvite())
+				// The invite check reads the same sorted row as inputParam.
+				if(inputParam.IsInvite())
 				{
 					EventDelegate.Set( uiTriggerCoop.onClick, delegate() {
 						CallBackCoConfirmDia1(inputParam);
@@ -1757,7 +1756,10 @@ MvItemUtil.CityItemUtil.SetToggleValue(dicGo.GetValue(goId_multi_challenger_list
 			
 			// After a rejection the list is rebuilt so that the declined invitation drops out.
 			CreateStCateList();
-			CallBackDn(m_nowDispDungenCateIndex, Table.eDungeonCategoryTable_Category.STANDARD);
+			if(m_nowDispDungenCateIndex < m_CateList.Count && m_CateList[m_nowDispDungenCateIndex].isCoop != 0)
+				CallBackDn(m_nowDispDungenCateIndex, Table.eDungeonCategoryTable_Category.STANDARD);
+			else
+				CallbackSub(eSubType.STD_DUN_CATEALL);
 		}
 
 	}
