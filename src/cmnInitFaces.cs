@@ -95,7 +95,7 @@ public class cmnInitFaces : MonoBehaviour
 			int result =  UpdateConditionIcon(_faces[i]._parent, condition );
 			// Outside the dungeon there is no player party, so HP is not redrawn even though the
 			// state icon already changed.
-			if (null == bsSingleton < dunManager>.Instance.Holder.m_player) { return; }
+			if (null == bsSingleton < dunManager>.Instance || null == bsSingleton < dunManager>.Instance.Holder.m_player) { return; }
 			dunOpePartyMember member = bsSingleton < dunManager>.Instance.Holder.m_player.Members.Find(x => x.NowPos == i );
 
 			gdCharacter ch = bsSingleton<gdUserData>.Instance.Character.Character[_faces[i]._chara] ;
