@@ -326,12 +326,15 @@ public class cmnNetEasyLogin : cmnNetBase
 
 			// 未登録が返されたらユーザー名入力画面へ
 			UserName = "Adventurer";
-			// Only the account-only unregistered case moves to NEW_USER_NAME; the other
-			// unregistered code leaves the status at BRIDGE_LOGIN.
+			// The account-only unregistered case moves to NEW_USER_NAME; the other unregistered
+			// code shows the terms first, whose OK moves to NEW_USER_NAME.
 			if (isCreateWizUserOnly) {
 				SetStatus (STATUS.NEW_USER_NAME);
 				UpdateTextClose ();
 				ChangeString ("新規ユーザー作成");
+			} else {
+				UpdateTextClose ();
+				CallBack_TERMS ();
 			}
 
 			// The queue is cleared so the failed login is not resent before user creation.
