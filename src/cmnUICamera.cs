@@ -92,6 +92,11 @@ public class cmnUICamera : MonoBehaviour {
             } else {
                 RenderSettings.ambientLight		= _color_party;
             }
+        } else if ( flag && !_normal_party.activeSelf ) {
+            _normal_chara.SetActive( false );
+            _normal_party.SetActive( true );
+            SetView( _normal_party, topLeft, bottomRight );
+            _color_party	= _color_chara;
         }
     }
 
