@@ -228,8 +228,13 @@ public class cmnUIDialog : MonoBehaviour {
 	    	}
 	    	
     		GameObject base_dialog = bsExtensionGameObject.FindInChildren(_dialog, "dialog_win");
-			bsExtensionGameObject.FindInChildren(base_dialog, "win").GetComponent<UISprite>().height = height;
-			bsExtensionGameObject.FindInChildren(base_dialog, "win_bg").GetComponent<UISprite>().height = height;
+			if (null != base_dialog) {
+				bsExtensionGameObject.FindInChildren(base_dialog, "win").GetComponent<UISprite>().height = height;
+				bsExtensionGameObject.FindInChildren(base_dialog, "win_bg").GetComponent<UISprite>().height = height;
+			}
+			else {
+				bsExtensionGameObject.FindInChildren(_dialog, "menu_win00").GetComponent<UISprite>().height = height;
+			}
     		if (_is_btn) {
     			GameObject obj = bsExtensionGameObject.FindInChildren(_dialog, "btn_dialog_l");
 				if (null != obj) {
@@ -1257,6 +1262,9 @@ public class cmnUIDialog : MonoBehaviour {
 	}
 	
 	private void CallbackChrSelect(Int32 pos) {
+		if (0 <= _chr_select_pos) {
+			return;
+		}
 		// Close先でCloseすると競合するので、一端先にしておく
 		_chr_select_pos = pos;
 		Close();

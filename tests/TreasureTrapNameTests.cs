@@ -58,10 +58,10 @@ public class TreasureTrapNameTests
 	{
 		DungeonSceneTests.EnterDungeonScene(() => { DungeonSceneObjectTests.WithObjectData(); WithChrSelect(); });
 		DungeonSceneTests.WaitFloor();
-		// member 0 knows the trap spell (PRIEST_005) with a use left at its level, as a priest drawn in the town does
+		// member 0 knows the trap spell (PRIEST_005) with two uses left at its level, as a priest drawn in the town does
 		gdCharacter ch = bsSingleton<gdUserData>.Instance.Character.Character[bsSingleton<gdUserData>.Instance.Party.ActiveParty.CharaId[0]];
 		ch.spell.pri_fa = new List<ulong> { 1UL << (eSpellTable.PRIEST_005 - bsSingleton<gdTableHolder>.Instance.SpellGenre.Item(eSpellGenreTable.Priest).m_spellStart) };
-		ch.spell.pri[1] = 1;
+		ch.spell.pri[1] = 2;
 		// an arrow-trapped chest next to the party; the player taps it, then the menu's spell button, then member 0's face
 		bsPoint at = DungeonSceneObjectTests.FreeNeighbour();
 		var box = Dun.Spawn.CreateGimmick(eGimmickTable.tb_trap_arrow, 2, 0, -1, at).GetComponent<dunOpeObjectTbox>();
@@ -70,7 +70,10 @@ public class TreasureTrapNameTests
 		Dun.InputAdapter.SelectObject(box.gameObject);
 		Boot.Frames(5);
 		DungeonSceneObjectTests.Press("dialog_chest_menu", "btn_dialog_c");
-		Shown("dialog_chr_select/pt_ic00/face_ic00").GetComponent<UIEventTrigger>().OnClick();
+		UIEventTrigger face = Shown("dialog_chr_select/pt_ic00/face_ic00").GetComponent<UIEventTrigger>();
+		face.OnClick();
+		// a second tap while the pick closes casts nothing more
+		face.OnClick();
 		// the result comes in the OK message (cmnUIDialog's dialog_b) once the member pick has closed
 		string msg = Shown("dialog_b/Label_dialog").GetComponent<UILabel>().text;
 		// the name the code formats into DUNDialog_TreasureTrap (cmnUIDialog.CallbackChrSelect: the perceived trap's m_name, lower-cased)
@@ -82,5 +85,6 @@ public class TreasureTrapNameTests
 		Assert.Equal(box.GetGimmickParam().m_trapId, trap);
 		Assert.Equal("arrow", name);
 		Assert.Contains(name, msg);
+		Assert.Equal(1, ch.spell.pri[1]);
 	}
 }
