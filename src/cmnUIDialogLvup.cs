@@ -76,14 +76,16 @@ public class cmnUIDialogLvup : MonoBehaviour {
                 this.gameObject.SetActive(false);
                     
                 if(this._close != null) {
-                    this._close();
+                    Callback close = this._close;
                     this._close = null;
+                    close();
                 }
             }, true, false);
         } else {
             if (this._close != null) {
-                this._close();
+                Callback close = this._close;
                 this._close = null;
+                close();
             }
         }
     }
