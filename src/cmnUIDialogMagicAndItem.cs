@@ -148,10 +148,11 @@ public class cmnUIDialogMagicAndItem : MonoBehaviour
     private void InvisibleDialog() {
         this._enable.SetActive(false);
         this._bk.SetActive(false);
-        // The callback is cleared after use so a later close does not call it again.
+        // The callback is cleared before it runs so a later close does not call it again.
         if(this._callback != null) {
-            this._callback();
+            Callback cb = this._callback;
             this._callback = null;
+            cb();
         }
     }
 
