@@ -30,8 +30,9 @@ public class cmnUIDragItem : UIDragDropItem
     // 画面外に消えた時の処理
     private void OnApplicationPause(bool pause) {
 
-		// On pause a drag in progress is ended by force; it runs even when no drag is active.
-		if( pause ){
+		// On pause a drag in progress is ended by force on the dragged item (raised to depth 13);
+		// nothing is done when no drag is active.
+		if( pause && used && 13 == this.gameObject.GetComponent<UIPanel>().depth ){
 			
 			
 			//ドラッグ Depth を元に戻し
