@@ -841,8 +841,11 @@ Debug.Log("SET INSTANCE FACES!");
 		if (null != bsSingleton<dunManager>.Instance)
 		{
 			dunOpePartyMember member = cmnUIUtility.CharaToMember(Chara.id);
-			// This assumes CharaToMember finds the character whenever a dungeon manager exists.
-			if (member.Apply.IsSts(Table.eStatusTable.ASH))
+			// A character that CharaToMember does not find keeps the stored status.
+			if (null == member)
+			{
+			}
+			else if (member.Apply.IsSts(Table.eStatusTable.ASH))
 			{
 				sts = (1 << Table.eStatusTable.ASH);
 			}
