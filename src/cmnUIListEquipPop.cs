@@ -298,10 +298,9 @@ public class cmnUIListEquipPop : MonoBehaviour
                             int c = check_equip_judge_sort(x, y);
                             if (0 == c)
                             {
-                                // Ties always return 1, even for x compared with itself, so the
-                                // order within a group is not defined by this comparer and
+                                // Ties keep the order the rows have in _list_info, since
                                 // Array.Sort is not stable.
-                                c = 1;
+                                c = _list_info.IndexOf(x).CompareTo(_list_info.IndexOf(y));
                             }
                             return c;
                         }
