@@ -102,8 +102,8 @@ public class cmnUIMessageWindow : MonoBehaviour				// UnityEngine.MonoBehaviour�
 	
 	void Awake()
 	{
-		// A second window is not set up at all and keeps _instance pointing at the first, but its
-		// OnDestroy still clears _instance.
+		// A second window is not set up at all and keeps _instance pointing at the first, and its
+		// OnDestroy leaves _instance alone.
 		if( null != _instance )
 		{
 			Debug.Log("既にリソースがロードされている");
@@ -230,9 +230,19 @@ public class cmnUIMessageWindow : MonoBehaviour				// UnityEngine.MonoBehaviour�
 			Destroy(_dialog);
 		}
 		
+		if (bAddTouchEvent)
+		{
+			RemoveInputTouchEvent();
+			bAddTouchEvent = false;
+		}
+		if (eSTATE.NULL != state && eSTATE.STANBY != state)
+		{
+			cmnUIVisibleCtrl.SetTransparentMask(false);
+		}
+		
 		Debug.Log(name + " OnDestroy");
         
-        if (null != _instance)
+        if (this == _instance)
         {
             _instance = null;
             Debug.Log("Clear " + name + "._instance");
