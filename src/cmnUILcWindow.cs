@@ -112,9 +112,8 @@ public class cmnUILcWindow : MonoBehaviour
 
 	void OnDestroy() { 
 		Debug.Log(base.name + " OnDestroy");
-		// Any instance being destroyed clears the shared reference, even one that never registered
-		// itself.
-		if( null!=_instance ) {
+		// Only the registered instance clears the shared reference.
+		if( this==_instance ) {
 			_instance=null;
 			Debug.Log("Clear " + base.name + "._instance");
 		}	

@@ -316,7 +316,7 @@ public class cmnUINetEasyLoginWindow : MonoBehaviour {
 
 		Debug.Log(name + " OnDestroy");
 
-		if(_instance != null) {
+		if(_instance == this) {
 			_instance = null;
 			Debug.Log("Clear " + name + "._instance");
 		}
