@@ -141,12 +141,13 @@ public class cmnUITutorialFinger : cmnUITutorialWindowBase {
 	// 終了時に呼ばれる ※１回だけ
 	//-------------------------------------------------------------
 	void OnDestroy () {
-		// The prefab is unloaded even when this is a duplicate that never loaded it.
+		// Only the instance that loaded the prefab unloads it; a duplicate leaves it alone.
+		if( this != _instance ) return;
 		cmnUITutorialWindowBase.UnLoadPrefab();
 
 		Debug.Log( this.name + " OnDestroy" );
 
-		// This clears the shared instance even when it belongs to a different object.
+		// This clears the shared instance, which belongs to this object.
 		if( null != _instance ) { 
 			_instance = null;
 			Debug.Log( "Clear " + this.name + "._instance" );

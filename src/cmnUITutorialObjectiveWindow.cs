@@ -161,6 +161,7 @@ public class cmnUITutorialObjectiveWindow : cmnUITutorialWindowBase {
 	// 終了時に呼ばれる ※１回だけ
 	//-------------------------------------------------------------
 	void OnDestroy () {
+		if( this != _instance ) return;
 		cmnUITutorialWindowBase.UnLoadPrefab();
 		
 		Debug.Log( this.name + " OnDestroy" );

@@ -195,6 +195,7 @@ public class cmnUITutorialWindow : cmnUITutorialWindowBase {
 	// 終了時に呼ばれる ※１回だけ
 	//-------------------------------------------------------------
 	void OnDestroy () {
+		if( this != _instance ) return;
 		cmnUITutorialWindowBase.UnLoadPrefab();
 		
 		Debug.Log( this.name + " OnDestroy" );
