@@ -576,13 +576,20 @@ public class cmnUIVisibleCtrl
 			return null;
 		}
 
-		// The tween is first jumped to its start value. When playback is true, from and to swap
-		// places, so it runs from `to` back to `from`.
-		tw.value = playback ? tw.to : tw.from;
+		// The tween is first jumped to `from`. When playback is true, it is then played in reverse,
+		// so it runs from `to` back to `from`.
+		tw.value = tw.from;
 
 		// Begin reuses or adds a tween on this object, using the stored duration. It returns null
 		// when the object has no TweenScale.
-		return TweenScale.Begin(go, tw.duration, playback ? tw.from : tw.to);
+		TweenScale ret = TweenScale.Begin(go, tw.duration, tw.to);
+		if (playback)
+		{
+			ret.tweenFactor = 1f;
+			ret.value = ret.to;
+			ret.PlayReverse();
+		}
+		return ret;
 	}
 
 	/// <summary>
@@ -603,11 +610,18 @@ public class cmnUIVisibleCtrl
 			return null;
 		}
 
-		// The same swap applies here: when playback is true, the alpha runs from `to` back to
+		// The same rule applies here: when playback is true, the alpha runs from `to` back to
 		// `from`.
-		tw.value = playback ? tw.to : tw.from;
+		tw.value = tw.from;
 
-		return TweenAlpha.Begin(go, tw.duration, playback ? tw.from : tw.to);
+		TweenAlpha ret = TweenAlpha.Begin(go, tw.duration, tw.to);
+		if (playback)
+		{
+			ret.tweenFactor = 1f;
+			ret.value = ret.to;
+			ret.PlayReverse();
+		}
+		return ret;
 	}
 
 	/// <summary>
@@ -628,11 +642,18 @@ public class cmnUIVisibleCtrl
 			return null;
 		}
 
-		// The same swap applies here: when playback is true, the colour runs from `to` back to
+		// The same rule applies here: when playback is true, the colour runs from `to` back to
 		// `from`.
-		tw.value = playback ? tw.to : tw.from;
+		tw.value = tw.from;
 
-		return TweenColor.Begin(go, tw.duration, playback ? tw.from : tw.to);
+		TweenColor ret = TweenColor.Begin(go, tw.duration, tw.to);
+		if (playback)
+		{
+			ret.tweenFactor = 1f;
+			ret.value = ret.to;
+			ret.PlayReverse();
+		}
+		return ret;
 	}
 
 	/// <summary>
@@ -654,11 +675,18 @@ public class cmnUIVisibleCtrl
 			return null;
 		}
 
-		// The same swap applies here: when playback is true, the position runs from `to` back to
+		// The same rule applies here: when playback is true, the position runs from `to` back to
 		// `from`.
-		tw.value = playback ? tw.to : tw.from;
+		tw.value = tw.from;
 
-		return TweenPosition.Begin(go, tw.duration, playback ? tw.from : tw.to);
+		TweenPosition ret = TweenPosition.Begin(go, tw.duration, tw.to);
+		if (playback)
+		{
+			ret.tweenFactor = 1f;
+			ret.value = ret.to;
+			ret.PlayReverse();
+		}
+		return ret;
 	}
 
 	public static TweenPositionRelative StartTweenPosRelative(GameObject go, bool playback)
@@ -674,11 +702,18 @@ public class cmnUIVisibleCtrl
 			return null;
 		}
 		
-		// The same swap applies here: when playback is true, the relative position runs from `to`
+		// The same rule applies here: when playback is true, the relative position runs from `to`
 		// back to `from`.
-		tw.value = playback ? tw.to : tw.from;
+		tw.value = tw.from;
 			
-		return TweenPositionRelative.Begin(go, tw.duration, playback ? tw.from : tw.to);
+		TweenPositionRelative ret = TweenPositionRelative.Begin(go, tw.duration, tw.to);
+		if (playback)
+		{
+			ret.tweenFactor = 1f;
+			ret.value = ret.to;
+			ret.PlayReverse();
+		}
+		return ret;
 	}
 
 	/// <summary>
