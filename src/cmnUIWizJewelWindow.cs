@@ -144,9 +144,13 @@ public class cmnUIWizJewelWindow : MonoBehaviour {
 		bk_Go.SetActive(false);
 		item_dialog_Go.SetActive(true);
 		// If the shared dialog already had item_select_num or item_buy_info, these fields stay
-		// null and these calls throw.
-		item_select_num_Go.SetActive(false);
-		item_buy_info_Go.SetActive(false);
+		// null and are skipped.
+		if( null != item_select_num_Go ) {
+			item_select_num_Go.SetActive(false);
+		}
+		if( null != item_buy_info_Go ) {
+			item_buy_info_Go.SetActive(false);
+		}
 	}
 	
 	
@@ -202,6 +206,8 @@ public class cmnUIWizJewelWindow : MonoBehaviour {
 		case eSTATE.STANBY:
 			break;
 		case eSTATE.OPEN_REQUEST:
+			RootGo.SetActive(true);
+			item_dialog_Go.SetActive(true);
 			bk_Go.SetActive(true);
 			state = eSTATE.OPEN_ANIM;
 			break;
@@ -244,8 +250,8 @@ public class cmnUIWizJewelWindow : MonoBehaviour {
 
 		Debug.Log  (this.name + " OnDestroy");
 
-		// Clears the static reference even when this object was not the registered instance.
-		if ( null != _instance) {
+		// Clears the static reference only when this object is the registered instance.
+		if ( this == _instance) {
 			_instance = null;
 			Debug.Log ("Clear " + this.name + "._instance");
 		}
