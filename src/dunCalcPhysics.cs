@@ -55,7 +55,7 @@ public class dunCalcPhysics
 		int dmg_ac = dst.GetAvoidAC();
 		
 		// ★命中力の仕様  α：(プレイヤーレベル/敵に対する命中レベル)+ ｾﾝｷｾｲ補正
-		int aim = ( lv_atk_cnt / job_sub_hit ) + job_hit;
+		int aim = ( job_sub_hit != 0 ? lv_atk_cnt / job_sub_hit : lv_atk_cnt ) + job_hit;
 		int hit_fac = 0;
 		if( src.player != null )
 		{

@@ -137,6 +137,22 @@ public class DungeonSceneFightTests
 		Assert.False(Alive(mon), "monsters still standing");
 	}
 
+	[Fact]
+	public void SamuraisBlowsHitTheMonsters()
+	{
+		dunOpePartyMonster mon = MonsterAdjacent();
+		// samurai (JobTable: no hit divisor, m_hitSub 0: dunCalcPhysics.CalcHit) in every slot
+		foreach (dunOpePartyMember m in Player.Members) { Chara(m).figure.job = eJobTable.SAMURAI; }
+		string first = Hp(mon);
+		for (int round = 1; round <= 5 && mon != null && Hp(mon) == first; round++)
+		{
+			Dun.InputAdapter.PhysicParty(mon.gameObject);
+			DungeonSceneTests.Settle();
+		}
+		_out.WriteLine("samurai melee: monster hp " + first + " -> " + (mon != null ? Hp(mon) : "gone") + "; log: " + Log());
+		Assert.True(mon == null || Hp(mon) != first, "no blow landed");
+	}
+
 	static gdCharacter Chara(dunOpePartyMember m)
 	{
 		return bsSingleton<gdUserData>.Instance.Character.Character[bsSingleton<gdUserData>.Instance.Party.ActiveParty.CharaId[m.DefPos]];
