@@ -186,10 +186,10 @@ public sealed class dunCalcSequence {
 		}
 
 		foreach (dunCalcMember dst_member in dst_members) {
-			// A failed roll returns, so every later target in the list is skipped too. Success 100
+			// A failed roll ends the loop, so every later target in the list is skipped too. Success 100
 			// always passes and 0 always fails.
 			if (UnityEngine.Random.Range (0, 100) >= success_per) {
-				return;
+				break;
 			}
 
 			bool is_dead	= false;
