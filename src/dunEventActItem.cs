@@ -28,6 +28,8 @@ public sealed class dunEventActItem : dunEventAct
 			// 投擲なら変更
 			if (IsThrowMode && param != null)
 				param = dunInputAdapter.ChangeItemThrowTarget(param);
+			if (param == null)
+				return -1;
 			if (param.m_target == Table.eSequenceTable_Target.SELECTOR || param.m_target == Table.eSequenceTable_Target.SELF || param.m_target == Table.eSequenceTable_Target.SELF_UNIT)
 			{
 				Debug.LogError("TargetIndex == -1");
@@ -91,6 +93,8 @@ public sealed class dunEventActItem : dunEventAct
 		// 投擲なら変更
 		if (IsThrowMode && param != null)
 			param = dunInputAdapter.ChangeItemThrowTarget(param);
+		if (param == null)
+			return false;
 		if (param.m_target == Table.eSequenceTable_Target.ENEMY_UNIT || param.m_target == Table.eSequenceTable_Target.ENEMY_LINE_VER || param.m_target == Table.eSequenceTable_Target.ENEMY_LINE_HOR)
 			return true;
 
