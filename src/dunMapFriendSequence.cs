@@ -19,16 +19,18 @@ public class dunMapFriendSequence : MonoBehaviour {
 	public IEnumerator FriendSequence(dunOpePartyPlayer player,int floorId){
 		var npcp = bsSingleton<gdUserData>.Instance.Dungeon.UserNpcInfo.m_list.Find(
 			e => e.m_floor == floorId);
-		var sp =  bsSingleton<gdTableHolder>.Instance.Skill.Item(npcp.m_skill);
-		if ( npcp.m_skill == 0 ) {
-			Debug.Log("npcp.m_skill == 0");
-		}
-		if ( sp == null ) {
-			Debug.Log("sp == null");
-		}
-		foreach ( var list_member in npcp.m_list ) {
-			if ( list_member != null ) {
-				Debug.Log("list_member.skill = "+list_member.potential.skill);
+		if ( npcp != null ) {
+			var sp =  bsSingleton<gdTableHolder>.Instance.Skill.Item(npcp.m_skill);
+			if ( npcp.m_skill == 0 ) {
+				Debug.Log("npcp.m_skill == 0");
+			}
+			if ( sp == null ) {
+				Debug.Log("sp == null");
+			}
+			foreach ( var list_member in npcp.m_list ) {
+				if ( list_member != null ) {
+					Debug.Log("list_member.skill = "+list_member.potential.skill);
+				}
 			}
 		}
 
@@ -152,7 +154,7 @@ public class dunMapFriendSequence : MonoBehaviour {
 				// member's default position, so DefPos must index the same slot order as
 				// ActiveParty.
 				gdCharacter table = bsSingleton<gdUserData>.Instance.Character.Character[Active_party.CharaId[mem.DefPos]];
-				if( EnableSkillAppend( table, sk_data ) == false )continue;
+				if( null == sk_data || EnableSkillAppend( table, sk_data ) == false )continue;
 				append_member_list.Add(mem);
 			}
 			// 習得可能なメンバーがいない
@@ -188,7 +190,7 @@ public class dunMapFriendSequence : MonoBehaviour {
 
 			string format_skill = cmnUIString.GetStringDL(eStringDownloadTable.DUN_MAPFRIEND_AppendSkill);
 			var ss = bsSingleton<gdTableHolder>.Instance.Skill.Item(npcp2.m_skill);
-			string skill_name = cmnUIString.GetStringDL(ss.m_nameId);
+			string skill_name = null != ss ? cmnUIString.GetStringDL(ss.m_nameId) : string.Empty;
 			string msg_skill = string.Format( format_skill, skill_name );
 			cmnUIDialogCtrl.GetInstance().OpenDialog(cmnUIDialog.eTYPE.NONE, msg_skill, false);
 			// Waits while the result is at or below YES in the enum order, so this depends on how
