@@ -85,6 +85,7 @@ public class dunMapGenPluginDoor : dunMapGenPluginObj
                     var grid_ls = new List<Grid>();
                     Room fixup = null;
                     if( CollectPass( r, fixup, grid_ls, ref grid ) ) {
+                        fixup = r;
                         foreach( var g in grid_ls ) {
                             g.Type = GRID_TYPE.WALL;
                             if( g.Room != null ) {
@@ -143,7 +144,7 @@ public class dunMapGenPluginDoor : dunMapGenPluginObj
 		foreach (var a in s.AroundPass) {
 			var grid_ls = new List<Grid>();
 			if (CollectPassLine(a, s, d, grid_ls, ref grid)) {
-				grid_o = grid_ls;
+				grid_o.AddRange(grid_ls);
 				return true;
 			}
 		}
@@ -169,6 +170,7 @@ public class dunMapGenPluginDoor : dunMapGenPluginObj
 				// 部屋に行き着けば部屋をコピー
 				if (grid_e.GetRoom() != null) {
 					d = grid_e.Room;
+					return true;
 				}
 			} else {
 				Debug.Log(count);
@@ -176,7 +178,8 @@ public class dunMapGenPluginDoor : dunMapGenPluginObj
 				return false;
 			}
 
-			grid_p = g;
+			grid_p = grid_s;
+			grid_s = grid_e;
 			g = grid_e;
 			grid_o.Add(g);
 		}
