@@ -105,16 +105,16 @@ public class dunMapGenPluginStair : dunMapGenPluginObj
         }
 
         // 階段も置く
-        if( AddStairUp )
+        if( AddStairUp && grid_t.Count > 0 )
         {
-            // An empty candidate list makes this index throw.
+            // A stair is placed only when a candidate cell remains.
             int index = UnityEngine.Random.Range( 0, grid_t.Count );
             grid_t[index].Type = GRID_TYPE.STAIRS_U;
             // The used cell is removed so both stairs cannot land on the same cell.
             grid_t.RemoveAt( index );
         }
 
-        if( AddStairDown )
+        if( AddStairDown && grid_t.Count > 0 )
         {
             int index = UnityEngine.Random.Range( 0, grid_t.Count );
             grid_t[index].Type = GRID_TYPE.STAIRS_D;
