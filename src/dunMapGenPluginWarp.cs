@@ -102,6 +102,7 @@ public class dunMapGenPluginWarp : dunMapGenPluginObj
                     Room fixup = null;
                     if( CollectPass( r, fixup, grid_ls, ref grid ) )
                     {
+                        fixup = r;
                         foreach( var g in grid_ls )
                         {
                             g.Type = GRID_TYPE.WALL;
@@ -168,7 +169,7 @@ public class dunMapGenPluginWarp : dunMapGenPluginObj
 		foreach (var a in s.AroundPass) {
 			var grid_ls = new List<Grid>();
 			if (CollectPassLine(a, s, d, grid_ls, ref grid)) {
-				grid_o = grid_ls;
+				grid_o.AddRange( grid_ls );
 				return true;
 			}
 		}
@@ -194,6 +195,7 @@ public class dunMapGenPluginWarp : dunMapGenPluginObj
                 if( grid_e.GetRoom() != null )
                 {
                     d = grid_e.Room;
+                    return true;
                 }
             }
             else
@@ -205,6 +207,7 @@ public class dunMapGenPluginWarp : dunMapGenPluginObj
 
             grid_p = g;
             g = grid_e;
+            grid_s = g;
             grid_o.Add( g );
         }
     }
