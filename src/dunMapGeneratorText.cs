@@ -121,9 +121,8 @@ public class dunMapGeneratorText : dunMapGeneratorObj
 			bool isWall = false;
 			for (int y = 0; y < grid.GetLength(0); ++y)
 			{
-				// A wall under the start column ends this room's rectangle and moves on to the
-				// next room index.
-				if (isWall) { ++index; break; }
+				// A wall under the start column ends this room's rectangle.
+				if (isWall) { break; }
 
 				bool isWallTop = false;
 				for (int x = (start == null ? 0 : start.Point.X); x < grid.GetLength(1); ++x)
@@ -180,6 +179,7 @@ public class dunMapGeneratorText : dunMapGeneratorObj
 			}
 			// No new start cell in a full scan means every open cell already belongs to a room.
 			if (start == null) { break; }
+			++index;
 		}
 	}
 
