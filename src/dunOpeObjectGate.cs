@@ -365,7 +365,7 @@ public	class		dunOpeObjectGate		: dunOpeObject
 		{
 			// 他のユーザーが先に扉を開けた
 		}
-		else if(cndu.Notify != CONSTANT.DUNGEON_NOTIFY_UNLOCK_ALL)
+		else if(cndu.Notify == CONSTANT.DUNGEON_NOTIFY_UNLOCK_ALL)
 		{
 			// ダンジョンの最後の鍵を開けた
 			cmnUIDialogCtrl.GetInstance().OpenModalDialog(cmnUIDialog.eTYPE.OK, dunUtil.GetDlString(eStringDownloadTable.DUNDialog_LastKey));
