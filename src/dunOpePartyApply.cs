@@ -729,10 +729,9 @@ public sealed class dunOpePartyApplyContext
 
 			if (!wk.Enable)
 			{
-				// The count still includes expired entries of the same type that have not been
-				// removed yet, so if two of one type expire together, neither triggers the
-				// callback.
-				if (this.CallbackApplySts != null && this.Sts.Count(e => e.Type == wk.Type) <= 1)	// 要素が重複していてまだ残っている場合は実行しない。
+				// Only entries of the same type that are still enabled are counted, so when several
+				// of one type expire together, the last one processed triggers the callback.
+				if (this.CallbackApplySts != null && this.Sts.Count(e => e.Type == wk.Type && e.Enable) == 0)	// 要素が重複していてまだ残っている場合は実行しない。
 				{
 					this.CallbackApplySts(false, wk, false);
 				}
