@@ -581,7 +581,7 @@ public sealed class dunOpePartyMember
 
     public void ExecuteSkillFromTiming( int skill_id, int timing, List<KeyValuePair<int, KeyValuePair<int, bool>>> recvs, bool is_append = false )
     {
-        // This always passes param_type 10 and a null list, whatever is_append or recvs hold.
+        // This always passes param_type 10, whatever is_append holds, and hands recvs on as the list.
         // Skills fire only when their table timing matches the given timing.
         if ((this.CbExecuteSkill != null) && (skill_id < Table.eSkillTable.MAX) && (skill_id != Table.eSkillTable.NULL) )
         {
@@ -590,7 +590,7 @@ public sealed class dunOpePartyMember
             if (skill_param)
             {
                 if ((skill_param.m_invalid == 0) && (skill_param.m_timing == timing)) {
-                    this.CbExecuteSkill(this.NowPos, skill_id, param_type, null);
+                    this.CbExecuteSkill(this.NowPos, skill_id, param_type, recvs);
                 }
             }
 
