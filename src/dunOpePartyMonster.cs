@@ -1994,6 +1994,7 @@ public sealed class dunOpePartyMonster : dunOpeParty
 		dunOpePartyPlayer player = bsSingleton<dunManager>.Instance.Holder.m_player;
 		if (player.Apply.IsSts(Table.eStatusTable.SECRET)) return false;
 
+		if (target.Spell == Table.eSpellTable.NULL) return false;
 		if (IsEnableSpell(this, member, target) == false) return false;
 
 		dunEventActSpell evt = new dunEventActSpell();
@@ -2315,7 +2316,7 @@ public sealed class dunOpePartyMonster : dunOpeParty
 			if (member.NowHP <= 0) return false;
 			if (member.Apply.IsSts(Table.eStatusTable.PARALYSIS)) return false;
 			if (member.Apply.IsSts(Table.eStatusTable.STONE)) return false;
-			if (target.Spell == Table.eSpellTable.NULL) return false;
+			if (target.Spell == Table.eSpellTable.NULL) return true;
 			Table.MvTable_SpellTable.Param param = bsSingleton<gdTableHolder>.Instance.Spell.Item(target.Spell);
 			// メイジ・プリスト
 			if (param.m_spellGenre == Table.eSpellGenreTable.Mage || param.m_spellGenre == Table.eSpellGenreTable.Priest)
