@@ -124,7 +124,8 @@ public sealed class dunOpePartyZone
 	    i++;
 	    continue;
 	  }
-	  front.Index += 3;
+	  if ( front.Index < X_NUMS )
+	    front.Index += 3;
 	  i += front.Size.W;
 	}
 	after.Index -= 3;
