@@ -70,11 +70,13 @@ public class dunUIDialogTrap : MonoBehaviour
 
         DecideCharaRemoveTrap();
 
+        TrapIdPerception = Table.eTresureBoxTrapTable.NULL;
+
         //罠の看破
         if (_obj != null && 0 <= CharaMemberNowPos)
         {
             // Runs only when a character was chosen; CharaMemberNowPos stays -1 when nobody in the
-            // party can inspect, and the perception result then keeps its previous value.
+            // party can inspect, and the perception result then stays at no trap.
             TrapIdPerception = _obj.Investigate(bsSingleton<dunManager>.Instance.Holder.m_player, CharaMemberNowPos, false );
 
             //チュートリアルの看破結果通常固定

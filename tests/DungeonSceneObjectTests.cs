@@ -288,6 +288,34 @@ public class DungeonSceneObjectTests
 	}
 
 	[Fact]
+	public void ChestMenuOfASleepingPartyNamesNoTrap()
+	{
+		Enter();
+		var first = Dun.Spawn.CreateGimmick(eGimmickTable.tb_trap_arrow, 2, 0, -1, FreeNeighbour()).GetComponent<dunOpeObjectTbox>();
+		var second = Dun.Spawn.CreateGimmick(eGimmickTable.tb_item, 2, 0, -1, FreeNeighbour()).GetComponent<dunOpeObjectTbox>();
+		Boot.Frames(5);
+		// a member tries the first chest and names a trap (seed 3: a misread one); Back closes its menu
+		UnityEngine.Random.seed = 3;
+		Dun.InputAdapter.SelectObject(first.gameObject);
+		Boot.Frames(5);
+		int firstTrap = dunUIDialogTrap.GetInstance().TrapIdPerception;
+		Press("dialog_chest_menu", "btn_dialog_l");
+		Idle(() => true);
+		// the whole party falls asleep: nobody can try the second chest, so its menu names no trap (dunUIDialogTrap.Open)
+		foreach (dunOpePartyMember m in Player.Members) { m.Apply.Append(false, new dunOpePartyApplySts(dunOpePartyApplyContext.APPLY_APPEND_DEFAULT_KEY, eStatusTable.SLEEP, 3, 0, 0)); }
+		Dun.InputAdapter.SelectObject(second.gameObject);
+		Boot.Frames(5);
+		Assert.True(MenuOpen(), "second chest's menu not open");
+		string right = Button("dialog_chest_menu", "btn_dialog_r").GetComponentInChildren<UILabel>().text;
+		_out.WriteLine("first chest: perceived trap " + firstTrap + "; second chest, party asleep: member " + dunUIDialogTrap.GetInstance().CharaMemberNowPos
+			+ ", perceived trap " + dunUIDialogTrap.GetInstance().TrapIdPerception + ", right button \"" + right + "\"");
+		Assert.NotEqual(eTresureBoxTrapTable.NULL, firstTrap);
+		Assert.Equal(-1, dunUIDialogTrap.GetInstance().CharaMemberNowPos);
+		Assert.Equal(eTresureBoxTrapTable.NULL, dunUIDialogTrap.GetInstance().TrapIdPerception);
+		Assert.Equal(cmnUIString.GetStringDL(eStringDownloadTable.DUN_UI_TB_DLG_BUTTON_OPEN), right);
+	}
+
+	[Fact]
 	public void FoundTrapMisfiresAndNothingToPickUp()
 	{
 		Enter();
