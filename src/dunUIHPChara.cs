@@ -49,7 +49,9 @@ public class dunUIHPChara : MonoBehaviour {
 	 * HP変動
 	 */
 	public void ChangeHP( int amount, bool disp, int attr, bool critical ) {
-		m_hpGauge.ChangeHP( amount, disp );
+		if ( null != m_hpGauge ) {
+			m_hpGauge.ChangeHP( amount, disp );
+		}
 
 		// 表示
 		if ( disp ) {
