@@ -29,7 +29,8 @@ public class dunUIMesWindow : MonoBehaviour
 		_tutorial_mode = bsExtensionGameObject.FindInChildren(gameObject, "tutorial_mode");
 		_tutorial_mode.SetActive(false);
 
-		m_uiLabel = _event_mode.GetComponentInChildren<UILabel>();
+		UILabel[] arrayUILabel = _event_mode.GetComponentsInChildren<UILabel>(true);
+		m_uiLabel = (arrayUILabel.Length > 0) ? arrayUILabel[0] : null;
 		m_arrayUITweener = gameObject.GetComponentsInChildren<UITweener>();
 
 		UIEventTrigger[] arrayUIEventTrigger = _event_mode.GetComponentsInChildren<UIEventTrigger>(true);
