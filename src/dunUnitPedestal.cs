@@ -134,8 +134,8 @@ public sealed class dunUnitPedestal : dunUnitBase {
 		float	skipbias	= 0.3f;
 
 		Tween				= true;
-		// Without a dunManager the move falls back to a linear ease, yet the boss move sound
-		// further down still reads the manager.
+		// Without a dunManager the move falls back to a linear ease, and the boss move sound
+		// further down skips the camera jiggle.
 		if (bsSingleton<dunManager>.Instance != null) {
 			bsTweenMove		tm	= gameObject.GetComponent<bsTweenMove>();
 			tm.Play(pos, state.length-(state.length*(skipScale+skipbias)), bsSingleton<dunManager>.Instance.Param.MoveEase, () => {
@@ -154,7 +154,7 @@ public sealed class dunUnitPedestal : dunUnitBase {
 			}
 			bsSingleton<bsSoundManager>.Instance.SE.Play(se);
 
-			if (se == Table.eSoundSETable.DUN_MOVE_BOSS) {
+			if (se == Table.eSoundSETable.DUN_MOVE_BOSS && bsSingleton<dunManager>.Instance != null) {
 				bsSingleton<dunManager>.Instance.CamCtrl.setJiggle(2.0f,0.3f);
 			}
 		}
