@@ -50,12 +50,14 @@ public sealed class dunUnitPlayerFactory {
 
 		if(mesh_ != null) {
 			unit_ = Load_mbd(info);
+			if(unit_ != null) {
 			// Only the first MeshFilter and MeshRenderer found under the body prefab receive the
 			// armor mesh and material.
 			MeshFilter mf = unit_.GetComponentInChildren<MeshFilter>();
             MeshRenderer mr = unit_.GetComponentInChildren<MeshRenderer>();
             mf.sharedMesh = mesh_;
             mr.sharedMaterial = Load_mam_mat(info);
+			}
 		} else {
 			unit_ = Load_mam(info);
 		}
@@ -71,13 +73,15 @@ public sealed class dunUnitPlayerFactory {
 		//頭作成
 		GameObject mhd_ = Load_mhd(info);
 
-		if(mhd_ != null) {
+		if(mhd_ != null && p_node_hd_ != null) {
 			//マージ
 			mhd_.transform.Translate(p_node_hd_.transform.position);
 			mhd_.transform.Rotate(p_node_hd_.transform.eulerAngles);
             mhd_.transform.localScale = Vector3.one;
 
 			mhd_.transform.parent = p_node_hd_.transform;
+		} else {
+			UnityEngine.Object.Destroy(mhd_);
 		}
 
 		//装備品
@@ -251,6 +255,9 @@ public sealed class dunUnitPlayerFactory {
 		if(id_ != Table.eResourceTable.NULL) {
 
 			GameObject go_ = bsResourceManager.LoadSyncDownload<GameObject>(id_, gdAssetBundleHolder.SCOPE.SCENE);
+			if(go_ == null) {
+				return null;
+			}
 
 			return (GameObject.Instantiate(go_) as GameObject);
 		}
