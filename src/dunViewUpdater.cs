@@ -689,11 +689,11 @@ public class dunViewUpdater
 	{
 		foreach (dunOpeObject obj in list)
 		{
-			// Objects marked SceneLeave are hidden, but a hidden one is then shown again by the
-			// check below.
+			// Objects marked SceneLeave are hidden and skip the check below.
 			if (obj.SceneLeave)
 			{
 				obj.SetVisible(false);
+				continue;
 			}
 			if (obj.Visible)
 			{
