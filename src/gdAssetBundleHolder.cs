@@ -255,7 +255,7 @@ public class gdAssetBundleHolder : bsSingleton<gdAssetBundleHolder>
 					UnityEngine.Object o = a.Load(t.m_path);
 					if ( o == null ) Debug.LogError("file not found : " + t.m_path);
 					AddScope(idx, scope);
-					m_abo.Add(idx, o);
+					m_abo[idx] = o;
 					if ( idx == res_id ) ret = o;
 				}
 			}
