@@ -48,6 +48,7 @@ public class gdAssetBundleLoader : MonoBehaviour
 		Parent = parent;
 		AssetBundle = ab;
 		AbId = ab_id;
+		Scope = scope;
 		AbReqList = new List<AbReqInfo>();
 
 		// Names the GameObject after the first requested asset path so the loader can be told
