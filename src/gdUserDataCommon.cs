@@ -1304,7 +1304,7 @@ public class gdUserDataCommon {
     /// <param name="items">アイテム情報</param>
     public void UpdateItemDataWithoutEquips(List<UserDataTbResultProtocol.USER_DATA_RECORD_item> items)
     {
-        this.ItemInfo.m_carry.Clear();
+        this.ItemInfo.m_carry.RemoveAll(e => e.m_type == Item.TYPE.ITEM);
 
         if (items != null)
         {
