@@ -419,8 +419,8 @@ public class gdUserDataDungeon
 		if (count > 0) {
 
 			//待機状態のダンジョンIDを調べる
-			UserDataTbResultProtocol.USER_DATA_RECORD_dungeon ready_dungeon = _resultUserDataGet.body.dungeon_array.Find(e => e.state == ct.DUNGEON_STATE_READY || e.state == ct.DUNGEON_STATE_QUEST);
-			// A ready or in-quest run on the server wins over any local temporary save and skips
+			UserDataTbResultProtocol.USER_DATA_RECORD_dungeon ready_dungeon = _resultUserDataGet.body.dungeon_array.Find(e => e.state == ct.DUNGEON_STATE_READY);
+			// A ready run on the server wins over any local temporary save and skips
 			// the temporary matching below.
 			if(ready_dungeon != null) {
 				//選択パーティ情報を再度正しくする

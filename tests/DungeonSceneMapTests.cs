@@ -256,6 +256,28 @@ public class DungeonSceneMapTests
 	}
 
 	[Fact]
+	public void ARunLeftInQuestIsTakenUpFromItsTemporarySave()
+	{
+		EnterWithMenu();
+		DungeonSceneTests.WaitFloor();
+		bsPoint p = Player.Point, step = new[] { new bsPoint(p.X, p.Y - 1), new bsPoint(p.X + 1, p.Y), new bsPoint(p.X, p.Y + 1), new bsPoint(p.X - 1, p.Y) }
+			.First(n => DungeonSceneTests.TypeAt(n) == GRID_TYPE.PASS);
+		DungeonSceneTests.Move(step);
+		long id = bsSingleton<gdUserData>.Instance.Dungeon.RecId;
+		Assert.Equal(bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().DUNGEON_STATE_QUEST, RunState());
+		// the app is closed in the run (its quit saves the user data) and started again, then logs in from the title
+		bs.Instance.SaveLocalUserData();
+		Boot.Start(bsSCENEID.TITLE, 10, Boot.DataPath);
+		bsSingleton<bsNetworkManager>.Instance.IsOfflineMode = true;
+		bs.Instance.LoadLocalUserData();
+		cmnNetEasyLogin login = new cmnNetEasyLogin(null, true, false);
+		for (int i = 0; i < 600 && !login.IsFinished(); i++) { login.Update(); Boot.Frames(1); }
+		_out.WriteLine("login: " + login.Result + ", run " + id + " resume " + bsSingleton<gdUserData>.Instance.Dungeon.Resume + ", rec " + bsSingleton<gdUserData>.Instance.Dungeon.RecId);
+		Assert.Equal(gdUserDataDungeon.RESUME.TEMPORARY, bsSingleton<gdUserData>.Instance.Dungeon.Resume);
+		Assert.Equal(id, bsSingleton<gdUserData>.Instance.Dungeon.RecId);
+	}
+
+	[Fact]
 	public void NoToTheSuspendQuestionKeepsTheRunGoing()
 	{
 		EnterWithMenu();
