@@ -184,8 +184,9 @@ public class titleUIInfo : MonoBehaviour
         SetVisible(disp: false);
         if (_cb_ok != null)
         {
-            _cb_ok();
+            Callback cb = _cb_ok;
             _cb_ok = null;
+            cb();
         }
     }
 
@@ -195,8 +196,9 @@ public class titleUIInfo : MonoBehaviour
         SetVisible(disp: false);
         if (_cb_cancek != null)
         {
-            _cb_cancek();
+            Callback cb = _cb_cancek;
             _cb_cancek = null;
+            cb();
         }
     }
 }
