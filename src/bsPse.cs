@@ -7,15 +7,15 @@ public static class bsPse
 {
 	private const int	RESERVED_VALUE = 0x7d;
 
-	public static string Es( string srcs, string slts, string p)
+	public static string EncryptString( string text, string salt, string password)
 	{
 		NativeLog.nPrint("test");	
 		RijndaelManaged rijndael = new RijndaelManaged();
 		byte[] k, i;
-		Gkp( slts, p, rijndael.KeySize, out k, rijndael.BlockSize, out i);
+		GetKeyAndIv( salt, password, rijndael.KeySize, out k, rijndael.BlockSize, out i);
 		rijndael.Key = k;
 		rijndael.IV = i;
-		byte[] encrypted = Encoding.UTF8.GetBytes(srcs);
+		byte[] encrypted = Encoding.UTF8.GetBytes(text);
 		ICryptoTransform encryptor = rijndael.CreateEncryptor();
 		byte[] cipheredReturn;
 		cipheredReturn = encryptor.TransformFinalBlock(encrypted, 0, encrypted.Length);
@@ -24,14 +24,14 @@ public static class bsPse
 	}
 
 
-	public static string Ds( string srcs, string slts, string p)
+	public static string DecryptString( string text, string salt, string password)
 	{
 		RijndaelManaged rijndael = new RijndaelManaged();
 		byte[] k, i;
-		Gkp( slts, p, rijndael.KeySize, out k, rijndael.BlockSize, out i);
+		GetKeyAndIv( salt, password, rijndael.KeySize, out k, rijndael.BlockSize, out i);
 		rijndael.Key = k;
 		rijndael.IV = i;
-		byte[] cipheredReturn = System.Convert.FromBase64String(srcs);
+		byte[] cipheredReturn = System.Convert.FromBase64String(text);
 		ICryptoTransform decryptor = rijndael.CreateDecryptor();
 		byte[] decrypted;
 
@@ -41,16 +41,16 @@ public static class bsPse
 		return Encoding.UTF8.GetString(decrypted);
 	}
 
-	private static void Gkp( string slts, string p, int ks, out byte[] k, int bs, out byte[] i)
+	private static void GetKeyAndIv( string salt, string password, int keySize, out byte[] key, int blockSize, out byte[] iv)
 	{
-		i = Encoding.UTF8.GetBytes(slts.Substring(0, 16));
-		k = Encoding.UTF8.GetBytes(p.Substring(8, 16));
+		iv = Encoding.UTF8.GetBytes(salt.Substring(0, 16));
+		key = Encoding.UTF8.GetBytes(password.Substring(8, 16));
 	}
 
-	public static string EsL( string src, string v )
+	public static string EncryptXor( string src, string key )
 	{
 		byte[] srcV = Encoding.UTF8.GetBytes(src);
-		byte[] keyV = Encoding.UTF8.GetBytes(v);
+		byte[] keyV = Encoding.UTF8.GetBytes(key);
 		byte val = keyV[0];
 		int counter = 1;
 		for(int i = 0; i < srcV.Length; i++)
@@ -62,10 +62,10 @@ public static class bsPse
 		return System.Convert.ToBase64String(srcV);
 	}
 
-	public static string DsL( string src, string v )
+	public static string DecryptXor( string src, string key )
 	{
 		byte[] srcV = System.Convert.FromBase64String(src);
-		byte[] keyV = Encoding.UTF8.GetBytes(v);
+		byte[] keyV = Encoding.UTF8.GetBytes(key);
 		byte val = keyV[0];
 		int counter = 1;
 		for(int i = 0; i < srcV.Length; i++)

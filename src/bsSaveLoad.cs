@@ -29,9 +29,9 @@ public static class bsSaveLoad
 		{
 			return false;
 		}
-		// User data uses both Gss and Gpw; master data below uses only Gss with the L variants, so
+		// User data uses both GetDeviceId and GetPassword; master data below uses only GetDeviceId with the Xor variants, so
 		// a file must be read back with the matching pair.
-		json = bsPse.Es( json , gdUserData.Gss() , gdUserData.Gpw() );
+		json = bsPse.EncryptString( json , gdUserData.GetDeviceId() , gdUserData.GetPassword() );
 		string directory = Path.GetDirectoryName( path );
 		// The folder is made on first save so WriteAllText does not throw.
 		if( !Directory.Exists( directory ) )
@@ -54,7 +54,7 @@ public static class bsSaveLoad
 		{
 			return false;
 		}
-		json = bsPse.EsL( json , gdUserData.Gss() );
+		json = bsPse.EncryptXor( json , gdUserData.GetDeviceId() );
 		string directory = Path.GetDirectoryName( path );
 		if( !Directory.Exists( directory ) )
 		{
@@ -74,7 +74,7 @@ public static class bsSaveLoad
 		{
 			return false;
 		}
-		json = bsPse.EsL( json , gdUserData.Gss() );
+		json = bsPse.EncryptXor( json , gdUserData.GetDeviceId() );
 		string directory = Path.GetDirectoryName( path );
 		if( !Directory.Exists( directory ) )
 		{
@@ -107,13 +107,13 @@ public static class bsSaveLoad
 		}
 		try
 		{
-			json = bsPse.Ds( json , gdUserData.Gss() , gdUserData.Gpw() );
+			json = bsPse.DecryptString( json , gdUserData.GetDeviceId() , gdUserData.GetPassword() );
 		}
 		catch
 		{
 			data = null;
 			json = null;
-			Debug.Log( "Load  bsPse.Ds failed at path :" + path );
+			Debug.Log( "Load  bsPse.DecryptString failed at path :" + path );
 			return false;
 		}
 		try
@@ -150,7 +150,7 @@ public static class bsSaveLoad
 			return false;
 		}
 
-		json = bsPse.DsL(json , gdUserData.Gss() );
+		json = bsPse.DecryptXor(json , gdUserData.GetDeviceId() );
 
 		data = bsJsonMapper.ToObjectMaster<MasterTbResultProtocol._BODY>(json);
 
@@ -175,7 +175,7 @@ public static class bsSaveLoad
 			return false;
 		}
 
-		json = bsPse.DsL(json , gdUserData.Gss() );
+		json = bsPse.DecryptXor(json , gdUserData.GetDeviceId() );
 
 		// Decrypted text is read line by line.
 		SetData( ref data , new StringReader(json) );

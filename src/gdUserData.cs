@@ -187,7 +187,7 @@ public sealed class gdUserData : bsSingleton<gdUserData>
     }
 
     /// パスワードを返します
-    public static string Gpw()
+    public static string GetPassword()
     {
         // Concatenates fixed slices of three static strings after character swaps; each Substring
         // requires its source to be long enough after Replace or it throws
@@ -198,7 +198,7 @@ public sealed class gdUserData : bsSingleton<gdUserData>
     }
 
     /// UDIDを返します
-    public static string Gss()
+    public static string GetDeviceId()
     {
         return UUID.Identifier();
     }
