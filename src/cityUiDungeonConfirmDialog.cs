@@ -264,9 +264,9 @@ public class cityUiDungeonConfirmDialog : MonoBehaviour
 			
 			gdCharacter tCharaData =  bsSingleton<gdUserData>.Instance.Character.Character[tCharaID];
 
-			long tqqq = tCharaData.potential.status & tState;
+			long tBlockState = tCharaData.potential.status & tState;
 
-			if(0 == tqqq)
+			if(0 == tBlockState)
 			{
 Debug.Log("yamada 迷宮に入れるキャラ " + tCharaData.name);
 				return true;

@@ -1415,12 +1415,11 @@ Debug.Log("SET INSTANCE FACES!");
 
 	public void SetCallbackPri(bool use, EventDelegate.Callback cb)
 	{
-		// The variable is named mag but holds the priest spell button.
-		GameObject mag = bsExtensionGameObject.FindInChildren(gameObject, "btn_spell_pri");
+		GameObject pri = bsExtensionGameObject.FindInChildren(gameObject, "btn_spell_pri");
 		if (use)
 		{
-			cmnUIVisibleCtrl.SetButtonEnable(mag, true);
-			UIEventTrigger trigger = mag.GetComponent<UIEventTrigger>();
+			cmnUIVisibleCtrl.SetButtonEnable(pri, true);
+			UIEventTrigger trigger = pri.GetComponent<UIEventTrigger>();
 			EventDelegate.Set(trigger.onClick, delegate ()
 			{
 				PlaySE();
@@ -1429,7 +1428,7 @@ Debug.Log("SET INSTANCE FACES!");
 		}
 		else
 		{
-			cmnUIVisibleCtrl.SetButtonEnable(mag, false, true);
+			cmnUIVisibleCtrl.SetButtonEnable(pri, false, true);
 		}
 	}
 

@@ -1927,12 +1927,12 @@ Debug.Log(type);
 	private static float	ClacAttributeBonus(dunCalcMember src, dunCalcMember dst, int attr)
 	{
 		if (src != null && dst != null) {
-			float fff	= dunUtil.AttackAttrAffinity(attr, dst.GetAttribute(), src.member.Apply, dst.member.Apply) * 0.01f;
+			float atkRate	= dunUtil.AttackAttrAffinity(attr, dst.GetAttribute(), src.member.Apply, dst.member.Apply) * 0.01f;
 			// The defense term is subtracted from 200, so a higher defense affinity lowers the
 			// damage.
-			float ffs	= (100f - dunUtil.DefenseAttrAffinity(dst.GetAttribute(), attr, src.member.Apply, dst.member.Apply) + 100f) * 0.01f;
-			float kekka	= fff * ffs;
-			return (fff * ffs);
+			float defRate	= (100f - dunUtil.DefenseAttrAffinity(dst.GetAttribute(), attr, src.member.Apply, dst.member.Apply) + 100f) * 0.01f;
+			float kekka	= atkRate * defRate;
+			return (atkRate * defRate);
 		}
 		
 		return 1;

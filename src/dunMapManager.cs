@@ -1043,9 +1043,8 @@ public class dunMapManager : MonoBehaviour
 	/// <returns>The stair type.</returns>
 	public STAIR_TYPE GetStairType (bool is_down)
 	{
-		// Despite the name, is_danger only means this dungeon descends (m_stairType DOWN). It
-		// decides which stair direction moves forward.
-		bool is_danger = (DungeonParam.m_stairType == eDungeonTable_StairType.DOWN);
+		// is_descending (m_stairType DOWN) decides which stair direction moves forward.
+		bool is_descending = (DungeonParam.m_stairType == eDungeonTable_StairType.DOWN);
 		int max = DungeonParam.m_floorEnd - DungeonParam.m_floorStart;
 		
 		if (DungeonParam.m_floorBoss > 0) {
@@ -1054,7 +1053,7 @@ public class dunMapManager : MonoBehaviour
 		
 		if (is_down) {
 			// 下り
-			if (is_danger) {
+			if (is_descending) {
 				if (bsSingleton<gdUserData>.Instance.Dungeon.Floor.m_floorNum == max) {
 					return STAIR_TYPE.CLEAR;
 				} else {
@@ -1069,7 +1068,7 @@ public class dunMapManager : MonoBehaviour
 			}
 		} else {
 			// 上り
-			if (is_danger) {
+			if (is_descending) {
 				if (bsSingleton<gdUserData>.Instance.Dungeon.Floor.m_floorNum == 0) {
 					return STAIR_TYPE.TOWN;
 				} else {

@@ -563,7 +563,7 @@ public sealed class dunOpePartyMonster : dunOpeParty
 			int hp = dunUtil.Dice(monster.m_hpDiceNum, monster.m_hpDiceCnt, monster.m_hpDiceAdd);
 
 			// ブーフーウー途中から記入
-			int hogenum = ids.Count(n => n == ids[i]);
+			int sameIdNum = ids.Count(n => n == ids[i]);
 			int curnum = Members.Count(n => n.MonsterId == ids[i]);
 
 			// メンバー
@@ -573,7 +573,7 @@ public sealed class dunOpePartyMonster : dunOpeParty
                             hp,
                             hp,
                             0,
-                            string.Format("{0}{1}",dunUtil.GetDlString(monster.m_nameId), (hogenum == 1) ? string.Empty : Convert.ToChar(Convert.ToInt32('A') + curnum).ToString()),
+                            string.Format("{0}{1}",dunUtil.GetDlString(monster.m_nameId), (sameIdNum == 1) ? string.Empty : Convert.ToChar(Convert.ToInt32('A') + curnum).ToString()),
                             dunUtil.GetDlString(monster.m_unknownNameId),
                             monster.m_weaponId,
                             monster.m_armorId,

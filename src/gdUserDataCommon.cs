@@ -1191,13 +1191,13 @@ public class gdUserDataCommon {
     bool checkRemove(DungeonMap.Element e)
     {
         // DBのprimary_idと違ってた場合は終了
-        long qwe = bsSingleton<gdUserData>.Instance.Dungeon.MapRecId;
-        if (qwe == -1)
+        long mapRecId = bsSingleton<gdUserData>.Instance.Dungeon.MapRecId;
+        if (mapRecId == -1)
         {
             return false;
         }
 
-        if (e.m_dbId != qwe) return false;
+        if (e.m_dbId != mapRecId) return false;
 
         MvTable_DungeonMapTable.Param mapParam = bsSingleton<gdTableHolder>.Instance.DungeonMap.Item(e.m_dungeonMapId);
         if( null == mapParam ) return false;
@@ -1241,16 +1241,16 @@ public class gdUserDataCommon {
     {
 
         // DBのprimary_idと違ってた場合は終了
-        Int64 qwe = DunMapID;
+        Int64 dunMapId = DunMapID;
 
-        if (e.m_dbId != qwe) return false;
+        if (e.m_dbId != dunMapId) return false;
 
         MvTable_DungeonMapTable.Param mapParam = bsSingleton<gdTableHolder>.Instance.DungeonMap.Item(e.m_dungeonMapId);
         if (null == mapParam) return false;
 
         if (mapParam.m_deleteType == eDungeonMapTable_DeleteType.END_ALL)
         {
-            Debug.Log("地図ダンジョンデータを削除 id:"+qwe);
+            Debug.Log("地図ダンジョンデータを削除 id:"+dunMapId);
 
             return true;
         }

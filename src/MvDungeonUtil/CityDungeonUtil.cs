@@ -245,7 +245,7 @@ public class CityDungeonUtil : MonoBehaviour
 	public static string GetReWard(int rewId)
 	{
 		string str = string.Empty;
-		int hoge = 0;
+		int goldTotal = 0;
 		
 		// 報酬内容
 		Table.MvTable_DungeonRewardTable tableRew = bsSingleton<gdTableHolder>.Instance.DungeonReward;
@@ -309,12 +309,12 @@ public class CityDungeonUtil : MonoBehaviour
 		// The gold amount is multiplied by count. The other rewards show count after the mark
 		// instead.
 		if (pRew.m_gold != 0) {
-			hoge = pRew.m_gold * pRew.m_count;
+			goldTotal = pRew.m_gold * pRew.m_count;
 			if (str != string.Empty) {
 				str += "\n";
 			}
 		
-			str += hoge.ToString () + " " + cmnUIString.GetStringDL (Table.eStringDownloadTable.CMN_Jewel);
+			str += goldTotal.ToString () + " " + cmnUIString.GetStringDL (Table.eStringDownloadTable.CMN_Jewel);
 		}
 		
 		return str;
