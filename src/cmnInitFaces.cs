@@ -325,7 +325,7 @@ public class cmnInitFaces : MonoBehaviour
 		}
 		VisibleView( _chara );
 
-		// CIT-638 【UI】パーティー画面からキャラ個別画面を開いて戻ると、roomラベルが下がっている
+		// パーティー画面からキャラ個別画面を開いて戻ったとき、roomラベルが下がらないよう表示を戻す
 		SetCallbackUpdate( ( ) => {
 			if( isPartySelectVisible ) {
 				cityUIPartySelect.GetInstance( ).SetVisible( true );

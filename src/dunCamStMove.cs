@@ -101,7 +101,7 @@ public class dunCamStMove : dunCamStBase {
 			m_rectMapLimit.xMin = p1.x;
 			m_rectMapLimit.xMax = p0.x;
 		}
-		//	Zの範囲は、Yの範囲にしている[BTS-598]
+		//	Zの範囲は、Yの範囲にしている
 		if( p0.z < p1.z ) {
 			m_rectMapLimit.yMin = p0.z;
 			m_rectMapLimit.yMax = p1.z;
@@ -287,7 +287,7 @@ public class dunCamStMove : dunCamStBase {
 		if( false == m_pinch ) {
 			return;
 		}
-		//	チュートリアル状況に関わらず終了処理[BTS-2195]
+		//	チュートリアル状況に関わらず終了処理
 		m_pinch = false;
 		m_moveEndTime = Time.time;
 		bsSingleton<bsInputTouch>.Instance.EventLockStatus = bsInputTouch.LockStatus.None;
@@ -366,7 +366,7 @@ public class dunCamStMove : dunCamStBase {
 		if( false == m_twoFingerDrag ) {
 			return;
 		}
-		//	チュートリアル状況に関わらず終了処理[BTS-2195]
+		//	チュートリアル状況に関わらず終了処理
 		CalcInertia();
 
 		m_twoFingerDrag = false;

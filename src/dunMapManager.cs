@@ -638,7 +638,7 @@ public class dunMapManager : MonoBehaviour
 			yield return StartCoroutine(player.ApplySkillStart());
 		}
 
-		//これから入るフロアが暗闇フロアの場合はミニマップは出さない。（google指摘×２）
+		//これから入るフロアが暗闇フロアの場合はミニマップは出さない。
 		if(dunUtil.IsDarknessFloor(FloorParam)) {	
 			MinimapManager.MinimapCamera.Visible = false;
 		}

@@ -435,7 +435,7 @@ namespace MvItemUtil
     //==================================================
     public static string GetRealGold()
     {
-      //チケットのみの都合でRGの表示をご要望数値に書き換えるのでこのまま以下の値を返してください。
+      //RGの表示は要望の数値に書き換えるので、このまま以下の値を返す。
       return "123456";
     }
 
@@ -452,7 +452,7 @@ namespace MvItemUtil
     //==================================================
     public static string GetGoldDeposit()
     {
-      //今回のチケットのみの都合で　定数で0を返してください
+      //定数で0を返す
       return NumberToString(0);
     }
 
