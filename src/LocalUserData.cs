@@ -388,8 +388,8 @@ public class LocalUserData : bsSingleton<LocalUserData>
 		if (data.UserReference.Data != null)
 		{
 			reference.face = data.UserReference.Data.face;
-			reference.total_attack = (int)data.UserReference.Data.total_attack;
-			reference.total_defense = (int)data.UserReference.Data.total_defense;
+			reference.total_attack = data.UserReference.Data.total_attack;
+			reference.total_defense = data.UserReference.Data.total_defense;
 		}
 		return reference;
 	}

@@ -178,8 +178,8 @@ public class cityUIHomeFellowsSearch : MonoBehaviour
 		}
 
 		cmnUIVisibleCtrl.Element element = new cmnUIVisibleCtrl.Element() ;
-		element._attack = (int)result.user_info.total_attack;
-		element._defence = (int)result.user_info.total_defense;
+		element._attack = result.user_info.total_attack;
+		element._defence = result.user_info.total_defense;
 		element._icon_id = result.user_info.face;
 		// The search result carries no last-login time, so the default DateTime is used.
 		element._lastLogin = default(DateTime);

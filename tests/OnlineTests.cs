@@ -136,10 +136,10 @@ public class OnlineTests : IDisposable
 
 		Run(new cmnNetSerialInput(cb, "WIZ-SERIAL-1"));
 		Log("serial WIZ-SERIAL-1 again -> result " + result);
-		Assert.Equal((int)Table.eResponseCodeTable.SERIAL_INPUT_USED_SERIAL, result);
+		Assert.Equal(Table.eResponseCodeTable.SERIAL_INPUT_USED_SERIAL, result);
 		Run(new cmnNetSerialInput(cb, invite));
 		Log("invite " + invite + " again -> result " + result);
-		Assert.Equal((int)Table.eResponseCodeTable.SERIAL_INPUT_USED_SERIAL, result);
+		Assert.Equal(Table.eResponseCodeTable.SERIAL_INPUT_USED_SERIAL, result);
 	}
 
 	[Fact]
