@@ -161,7 +161,7 @@ public class bsNetReqCharaSell : bsNetReqBase
 		LocalUserData.Instance.UserParam = new UserParamTable(tempUserParamTable.Data);
 		LocalUserData.Instance.PartyMember = new PartyMemberTable(tempPartyMemberTable.List);
 
-		m_result.header.result = 1;
+		m_result.header.result = Table.eResponseCodeTable.Success;
 		m_result.body.user_param = LocalUserData.Instance.UserParam.Data;
 	}
 

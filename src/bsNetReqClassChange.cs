@@ -110,7 +110,7 @@ public class bsNetReqClassChange : bsNetReqBase
 			return;
 		}
 
-		m_result.header.result = 1;
+		m_result.header.result = Table.eResponseCodeTable.Success;
 	}
 
 	int ClassChange()

@@ -95,7 +95,7 @@ public class bsNetReqGiftDelete : bsNetReqBase
 		giftTable.DeleteReceived();
 		LocalUserData.Instance.Gift.Sync(giftTable.List);
 
-		m_result.header.result = 1;
+		m_result.header.result = Table.eResponseCodeTable.Success;
 		m_result.body.gift_array = LocalUserData.Instance.Gift.List;
 	}
 }

@@ -83,6 +83,6 @@ public class bsNetReqSyncNpcPartyData : bsNetReqBase {
         m_result.body    = new SyncNpcPartyDataResultProtocol.BODY();
         m_result.npc_party_data_array = new List<bsNetNpcPartyData>();
 
-        m_result.header.result = 1;
+        m_result.header.result = Table.eResponseCodeTable.Success;
     }
 };

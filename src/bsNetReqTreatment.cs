@@ -210,7 +210,7 @@ public class bsNetReqTreatment : bsNetReqBase
 
 		LocalUserData.Instance.UserParam = new UserParamTable(userParamTable.Data);
 
-		m_result.header.result = 1;
+		m_result.header.result = Table.eResponseCodeTable.Success;
 
 		// レスポンス作成
 		m_result.body.user_param = LocalUserData.Instance.UserParam.Data;

@@ -120,7 +120,7 @@ public class bsNetReqTutorialFinish : bsNetReqBase
 		bsSingleton<LocalUserData>.Instance.TutorialFlag = new TutorialFlagTable(tutorialFlagTable.List);
 		bsSingleton<LocalUserData>.Instance.Dice = new DiceTable(diceTable.List);
 
-		m_result.header.result = 1;
+		m_result.header.result = Table.eResponseCodeTable.Success;
 		m_result.body.dice_array = bsSingleton<LocalUserData>.Instance.Dice.List;
 	}
 

@@ -44,7 +44,7 @@ public class bsNetReqUserDataGet : bsNetReqBase
 	{
 		form.AddField("native_user_id", cmnNetEasyLogin.GetDeviceID().ToString());
 		form.AddField("device_type", (int)bsNetUtil.GetDeviceType());
-		form.AddField("client_version", 40000);
+		form.AddField("client_version", bsNetDefine.CLIENT_VERSION);
 		return true;
 	}
 	//override

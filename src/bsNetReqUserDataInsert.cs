@@ -48,7 +48,7 @@ public class bsNetReqUserDataInsert : bsNetReqBase
 		}
 		form.AddField("native_user_id", cmnNetEasyLogin.GetDeviceID().ToString());
 		form.AddField("device_type", (int)bsNetUtil.GetDeviceType());
-		form.AddField("client_version", 40000);
+		form.AddField("client_version", bsNetDefine.CLIENT_VERSION);
 		form.AddField("user_data", bsNetReqUserDataGet.MakeLocalBody());
 		return true;
 	}
@@ -79,6 +79,6 @@ public class bsNetReqUserDataInsert : bsNetReqBase
 		{
 			bsSingleton<LocalUserData>.Instance.CreateNewUserData();
 		}
-		m_result.header.result = 1;
+		m_result.header.result = Table.eResponseCodeTable.Success;
 	}
 }

@@ -75,7 +75,7 @@ public class bsNetReqUserNameChange : bsNetReqBase
 		m_result.header = header;
 
 		m_result.body = bsJsonMapper.ToObject<UserNameChangeResultProtocol.BODY>(jsonHeader);
-		if(header.result == 1)
+		if(header.result == Table.eResponseCodeTable.Success)
 		{
 			bsSingleton<LocalUserData>.Instance.User.user_name = m_userName;
 		}
@@ -120,6 +120,6 @@ public class bsNetReqUserNameChange : bsNetReqBase
 
 		bsSingleton<LocalUserData>.Instance.User.user_name = m_userName;
 
-		m_result.header.result = 1;
+		m_result.header.result = Table.eResponseCodeTable.Success;
 	}
 }

@@ -44,7 +44,7 @@ public class bsNetReqUserOnlineDataGet : bsNetReqBase
 	{
 		form.AddField("native_user_id", cmnNetEasyLogin.GetDeviceID().ToString());
 		form.AddField("device_type", (int)bsNetUtil.GetDeviceType());
-		form.AddField("client_version", 40000);
+		form.AddField("client_version", bsNetDefine.CLIENT_VERSION);
 		return true;
 	}
 	//override
@@ -104,6 +104,6 @@ public class bsNetReqUserOnlineDataGet : bsNetReqBase
 		m_result.body.user_reference_data_array = new List<bsNetUserReferenceDataString>();
 		m_result.user_reference_data_array = new List<bsNetUserReferenceData>(bsSingleton<LocalUserData>.Instance.NetUserReference.Get());
 		m_result.npc_party_data_array = new List<bsNetNpcPartyData>();
-		m_result.header.result = 1;
+		m_result.header.result = Table.eResponseCodeTable.Success;
 	}
 }

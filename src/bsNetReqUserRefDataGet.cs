@@ -61,6 +61,6 @@ public class bsNetReqUserRefDataGet : bsNetReqBase {
         m_result.body    = new UserRefDataGetResultProtocol.BODY();
         m_result.body.user_reference_data_array = new List<bsNetUserReferenceData>(bsSingleton<LocalUserData>.Instance.NetUserReference.Get());
 
-        m_result.header.result = 1;
+        m_result.header.result = Table.eResponseCodeTable.Success;
     }
 };

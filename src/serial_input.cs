@@ -74,7 +74,7 @@ public class bsNetReqSerialInput : bsNetReqBase
 		m_result.header	= header;
 		m_result.body	= bsJsonMapper.ToObject<SerialInputResultProtocol.BODY>( jsonHeader );
 		// The gifts the code gave go into the device's gift box, numbered on after its own gifts.
-		if( header.result == 1 && m_result.body != null && m_result.body.gain_items != null ) {
+		if( header.result == Table.eResponseCodeTable.Success && m_result.body != null && m_result.body.gain_items != null ) {
 			foreach( UserDataTbResultProtocol.USER_DATA_RECORD_gift gift in m_result.body.gain_items ) {
 				bsSingleton<LocalUserData>.Instance.Gift.IncrementId();
 				gift.id = bsSingleton<LocalUserData>.Instance.Gift.LastId;
