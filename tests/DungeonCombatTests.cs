@@ -64,7 +64,7 @@ public class DungeonCombatTests
 		long party = LoginOfflineWithParty();
 		DungeonInsertResultProtocol ins = Enter(party);
 		_out.WriteLine("insert: result=" + ins.header.result + " dungeon_id=" + (ins.body != null ? ins.body.dungeon_id : -1));
-		Assert.Equal(1, ins.header.result);
+		Assert.Equal(Table.eResponseCodeTable.Success, ins.header.result);
 
 		// Clear: every fighter comes back with 1000 exp, the party with 300 gold.
 		int goldBefore = Data.UserParam.Data.gold_wallet;
@@ -80,7 +80,7 @@ public class DungeonCombatTests
 		DungeonUpdateResultProtocol upd = Run<DungeonUpdateResultProtocol>(cb => bsNetReqDungeonUpdate.Request(cb, req));
 		_out.WriteLine("clear: result=" + upd.header.result + " gold " + goldBefore + " -> " + Data.UserParam.Data.gold_wallet
 			+ ", chara 1 exp " + expBefore + " -> " + Data.Chara.GetById(1).exp + ", dungeons left " + Data.Dungeon.List.Count);
-		Assert.Equal(1, upd.header.result);
+		Assert.Equal(Table.eResponseCodeTable.Success, upd.header.result);
 		Assert.Equal(goldBefore + 300, Data.UserParam.Data.gold_wallet);
 		Assert.Equal(1000, Data.Chara.GetById(1).exp);
 	}
@@ -125,7 +125,7 @@ public class DungeonCombatTests
 		Boot.Frames(5);
 		List<long> left = Data.DungeonChara.GetDungeonCharaTableArrayByDungeonId(id).ConvertAll(c => c.chara_id);
 		_out.WriteLine("burial of chara 2 in run " + id + ": result=" + bury.header.result + ", the run's charas " + string.Join(",", left));
-		Assert.Equal(1, bury.header.result);
+		Assert.Equal(Table.eResponseCodeTable.Success, bury.header.result);
 		Assert.Null(Data.Chara.GetById(2));
 		Assert.Equal(new List<long> { 1, 3, 4 }, left);
 	}
@@ -166,6 +166,6 @@ public class DungeonCombatTests
 		int gold = Data.UserParam.Data.gold_wallet;
 		DungeonUpdateResultProtocol fail = Run<DungeonUpdateResultProtocol>(cb => bsNetReqDungeonUpdate.Request(cb, req));
 		_out.WriteLine("failure: result=" + fail.header.result + ", gold " + gold + " -> " + Data.UserParam.Data.gold_wallet + ", chara 1 exp " + Data.Chara.GetById(1).exp);
-		Assert.Equal(1, fail.header.result);
+		Assert.Equal(Table.eResponseCodeTable.Success, fail.header.result);
 	}
 }

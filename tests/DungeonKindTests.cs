@@ -39,11 +39,11 @@ public class DungeonKindTests
 		int price = bsSingleton<gdTableHolder>.Instance.Dice.Item(Table.eDiceTable.RECRUITING_GOOD).m_price;
 		Local.UserParam.AddJewel(price * draws);
 		var buy = new bsNetReqDiceBuy.RequestData { dice_data_array = new List<bsNetReqDiceBuy.DiceData> { new bsNetReqDiceBuy.DiceData { master_dice_id = Table.eDiceTable.RECRUITING_GOOD, count = draws } }, jewel_total = price * draws };
-		Assert.Equal(1, DungeonCombatTests.Run<DiceBuyResultProtocol>(cb => new cmnNetDiceBuy(r => { cb(r); return true; }, buy)).header.result);
+		Assert.Equal(Table.eResponseCodeTable.Success, DungeonCombatTests.Run<DiceBuyResultProtocol>(cb => new cmnNetDiceBuy(r => { cb(r); return true; }, buy)).header.result);
 		for (int i = 0; i < draws; i++)
 		{
 			var req = new bsNetReqCharaGacha.RequestData { master_gacha_id = GoodDraw, master_dice_id = Table.eDiceTable.RECRUITING_GOOD };
-			Assert.Equal(1, DungeonCombatTests.Run<CharaGachaResultProtocol>(cb => new cmnNetCharaGacha(r => { cb(r); return true; }, req)).header.result);
+			Assert.Equal(Table.eResponseCodeTable.Success, DungeonCombatTests.Run<CharaGachaResultProtocol>(cb => new cmnNetCharaGacha(r => { cb(r); return true; }, req)).header.result);
 		}
 	}
 
@@ -361,7 +361,7 @@ public class DungeonKindTests
 		int price = bsSingleton<gdTableHolder>.Instance.Dice.Item(Table.eDiceTable.RECRUITING_GOOD11).m_price;
 		Local.UserParam.AddJewel(price);
 		var buy = new bsNetReqDiceBuy.RequestData { dice_data_array = new List<bsNetReqDiceBuy.DiceData> { new bsNetReqDiceBuy.DiceData { master_dice_id = Table.eDiceTable.RECRUITING_GOOD11, count = 1 } }, jewel_total = price };
-		Assert.Equal(1, DungeonCombatTests.Run<DiceBuyResultProtocol>(cb => new cmnNetDiceBuy(r => { cb(r); return true; }, buy)).header.result);
+		Assert.Equal(Table.eResponseCodeTable.Success, DungeonCombatTests.Run<DiceBuyResultProtocol>(cb => new cmnNetDiceBuy(r => { cb(r); return true; }, buy)).header.result);
 		bsSingleton<gdUserData>.Instance.Common.TutorialInfo.UpdateFlag(Table.eTutorialTable.DESC_SCOUT, true);
 		foreach (string[] p in ScoutPrefabs) { foreach (string c in p.Skip(1)) { DungeonSceneTests.Path(Resources.Load<GameObject>(p[0]), c); } }
 		ToDungeonScreen();

@@ -44,7 +44,7 @@ public class DungeonRunTests
 		UnityEngine.Random.seed = Seed;
 		DungeonInsertResultProtocol ins = DungeonCombatTests.Run<DungeonInsertResultProtocol>(cb => new cmnNetDungeon(r => { cb(r); return true; },
 			bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstDungeonCategoryTable_Type().STANDARD, Dungeon, party.party_id));
-		Assert.Equal(1, ins.header.result);
+		Assert.Equal(Table.eResponseCodeTable.Success, ins.header.result);
 		bsSingleton<gdUserData>.Instance.Dungeon.StartSetting(Dungeon);
 		s_prefabs.Clear();
 		DungeonSceneTests.OpenDungeonScene(() => { WithRunData(); if (sceneData != null) { sceneData(); } });

@@ -200,7 +200,7 @@ public class DungeonSceneTests
 		}
 		// as the city's entry keeps the run (cmnNetDungeon.OnResponseDungeon, then StartSetting)
 		DungeonInsertResultProtocol ins = DungeonCombatTests.Enter(party);
-		Assert.Equal(1, ins.header.result);
+		Assert.Equal(Table.eResponseCodeTable.Success, ins.header.result);
 		gdUserDataDungeon dun = bsSingleton<gdUserData>.Instance.Dungeon;
 		dun.RecId = ins.body.dungeon_id;
 		dun.SetRandomSeedFirst(ins.body.seed);

@@ -91,10 +91,10 @@ public class DungeonTownPartyTests
 			+ " (iq " + Local.Chara.GetById(mage).iq + "); " + Gear());
 		int code = ClassChange(thief, Table.eJobTable.THIEF);
 		Say("class change of " + thief + " to thief: result " + code);
-		Assert.Equal(1, code);
+		Assert.Equal(Table.eResponseCodeTable.Success, code);
 		code = ClassChange(mage, Table.eJobTable.MAGICIAN);
 		Say("class change of " + mage + " to magician: result " + code + ", " + Spells(mage));
-		Assert.Equal(1, code);
+		Assert.Equal(Table.eResponseCodeTable.Success, code);
 		for (int i = 0; i < 10 && !cmnUIUtility.IsSpellExist(User.Character.Character[mage], Table.eSpellTable.MAGE_000); i++)
 		{
 			code = Train(mage);
@@ -104,7 +104,7 @@ public class DungeonTownPartyTests
 		// the fighters and the thief in front, the casters in the back row (slots 3 to 5)
 		long[] ids = { fighters[0], fighters[1], thief, priest, mage, -1 };
 		for (int i = 0; i < party.CharaId.Count; i++) { party.CharaId[i] = ids[i]; }
-		Assert.Equal(1, Send<PartyFormationResultProtocol>(cb => new cmnNetPartyFormation((r, n) => cb(r))));
+		Assert.Equal(Table.eResponseCodeTable.Success, Send<PartyFormationResultProtocol>(cb => new cmnNetPartyFormation((r, n) => cb(r))));
 		return ids;
 	}
 
@@ -411,7 +411,7 @@ public class DungeonTownPartyTests
 		long party = User.Party.Info[0].party_id;
 		DungeonInsertResultProtocol ins = DungeonCombatTests.Run<DungeonInsertResultProtocol>(cb => new cmnNetDungeon(r => { cb(r); return true; },
 			bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstDungeonCategoryTable_Type().STANDARD, Dungeon, party));
-		Assert.Equal(1, ins.header.result);
+		Assert.Equal(Table.eResponseCodeTable.Success, ins.header.result);
 		User.Dungeon.StartSetting(Dungeon);
 		DungeonSceneTests.OpenDungeonScene(() => { DungeonRunTests.WithRunData(); DungeonSceneFightTests.WithFightData(); WithGateData(); });
 		DungeonSceneTests.WaitFloor();

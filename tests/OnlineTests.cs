@@ -199,7 +199,7 @@ public class OnlineTests : IDisposable
 		bsNetReqRemoveUser.Request(r => removed = r, devA);
 		Assert.True(Pump(() => removed != null));
 		Log("remove user " + idA + " -> result " + removed.header.result + " users " + before + " -> " + m_server.UserCount + " A=" + (m_server.FindUser(devA) == null ? "gone" : "kept") + " B=" + (m_server.FindUser(devB) == null ? "gone" : "kept"));
-		Assert.Equal(1, removed.header.result);
+		Assert.Equal(Table.eResponseCodeTable.Success, removed.header.result);
 		Assert.Null(m_server.FindUser(devA));
 		Assert.NotNull(m_server.FindUser(devB));
 		bsNetReqRemoveUser.Request(r => removed = r, devB);

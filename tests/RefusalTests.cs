@@ -118,7 +118,7 @@ public class RefusalTests
 		// a buff dearer than the wallet
 		int price = bsSingleton<gdTableHolder>.Instance.GoodsEffect.Item(1).m_price;
 		Local.UserParam.RemoveGold(Local.UserParam.Data.gold_wallet - (price - 1));
-		Assert.NotEqual(1, Refused("buff for " + price + " with " + (price - 1) + " gold", cb => new cmnNetBuffEffectBuy(r => cb(r), 1, price)));
+		Assert.NotEqual(Table.eResponseCodeTable.Success, Refused("buff for " + price + " with " + (price - 1) + " gold", cb => new cmnNetBuffEffectBuy(r => cb(r), 1, price)));
 
 		// an item into a full storage
 		Local.UserParam.AddGold(1000);

@@ -23,7 +23,7 @@ public class TownPartyTests
 		System.Collections.Generic.List<bsNetCharaData> charas = null;
 		bsNetReqUserDataInsert.Request(r => done = r.header.result);
 		Boot.Frames(3);
-		Assert.Equal(1, done);
+		Assert.Equal(Table.eResponseCodeTable.Success, done);
 		bsNetReqCharaDataGet.Request(r => charas = r.body.chara_data_array ?? new System.Collections.Generic.List<bsNetCharaData>(), new bsNetReqCharaDataGet.RequestData());
 		Boot.Frames(3);
 		bsNetReqUserDataGet.Request(r => bsSingleton<gdUserData>.Instance.SetRecvUserData(r, charas));
@@ -52,11 +52,11 @@ public class TownPartyTests
 	{
 		Local.UserParam.AddJewel(50 * draws);
 		var buy = new bsNetReqDiceBuy.RequestData { dice_data_array = new System.Collections.Generic.List<bsNetReqDiceBuy.DiceData> { new bsNetReqDiceBuy.DiceData { master_dice_id = 2, count = draws } }, jewel_total = 50 * draws };
-		Assert.Equal(1, Run<DiceBuyResultProtocol>(cb => new cmnNetDiceBuy(r => cb(r), buy)));
+		Assert.Equal(Table.eResponseCodeTable.Success, Run<DiceBuyResultProtocol>(cb => new cmnNetDiceBuy(r => cb(r), buy)));
 		var before = Local.Chara.GetCharaIdList();
 		for (int i = 0; i < draws; i++)
 		{
-			Assert.Equal(1, Run<CharaGachaResultProtocol>(cb => new cmnNetCharaGacha(r => cb(r), new bsNetReqCharaGacha.RequestData { master_gacha_id = 1, master_dice_id = 2 })));
+			Assert.Equal(Table.eResponseCodeTable.Success, Run<CharaGachaResultProtocol>(cb => new cmnNetCharaGacha(r => cb(r), new bsNetReqCharaGacha.RequestData { master_gacha_id = 1, master_dice_id = 2 })));
 		}
 		return Local.Chara.GetCharaIdList().Where(id => !before.Contains(id)).ToList();
 	}
@@ -68,12 +68,12 @@ public class TownPartyTests
 		Local.UserParam.AddJewel(120);
 		m_out.WriteLine("before: " + Jewels() + " " + Dice() + " charas=" + Local.Chara.List.Count);
 		var buy = new bsNetReqDiceBuy.RequestData { dice_data_array = new System.Collections.Generic.List<bsNetReqDiceBuy.DiceData> { new bsNetReqDiceBuy.DiceData { master_dice_id = 2, count = 2 } }, jewel_total = 100 };
-		Assert.Equal(1, Run<DiceBuyResultProtocol>(cb => new cmnNetDiceBuy(r => cb(r), buy)));
+		Assert.Equal(Table.eResponseCodeTable.Success, Run<DiceBuyResultProtocol>(cb => new cmnNetDiceBuy(r => cb(r), buy)));
 		m_out.WriteLine("after die: " + Jewels() + " " + Dice());
 		Assert.Equal(20, Local.UserParam.Data.jewel_wallet);
 		Assert.Equal(2, Local.Dice.List.First(d => d.master_dice_id == 2).count);
 
-		Assert.Equal(1, Run<CharaGachaResultProtocol>(cb => new cmnNetCharaGacha(r => cb(r), new bsNetReqCharaGacha.RequestData { master_gacha_id = 1, master_dice_id = 2 })));
+		Assert.Equal(Table.eResponseCodeTable.Success, Run<CharaGachaResultProtocol>(cb => new cmnNetCharaGacha(r => cb(r), new bsNetReqCharaGacha.RequestData { master_gacha_id = 1, master_dice_id = 2 })));
 		m_out.WriteLine("after draw: " + Dice() + " charas=" + Local.Chara.List.Count);
 		var c = Local.Chara.List.Single();
 		m_out.WriteLine("new " + Chara(c));
@@ -91,7 +91,7 @@ public class TownPartyTests
 		// the scout screen's request while DESC_SCOUT is pending (cityUIScoutTop.RoutineGacha): the tutorial row, the good die
 		var req = new bsNetReqCharaGacha.RequestData { master_gacha_id = Table.eGachaTable.TUTORIAL, master_dice_id = Table.eDiceTable.RECRUITING_GOOD };
 		m_out.WriteLine("new user: dice=" + Local.Dice.List.Sum(d => d.count) + " charas=" + Local.Chara.List.Count);
-		Assert.Equal(1, Run<CharaGachaResultProtocol>(cb => new cmnNetCharaGacha(r => cb(r), req)));
+		Assert.Equal(Table.eResponseCodeTable.Success, Run<CharaGachaResultProtocol>(cb => new cmnNetCharaGacha(r => cb(r), req)));
 		var c = Local.Chara.List.Single();
 		m_out.WriteLine("tutorial draw: dice " + string.Join(",", cmnNetCharaGacha._dice_result_array) + " -> " + Chara(c) + " rarity=" + c.rarity);
 		Assert.Equal(cmnNetCharaGacha._chara_id.Single(), c.id);
@@ -155,7 +155,7 @@ public class TownPartyTests
 		m_out.WriteLine("before: " + Jewels() + " base " + Chara(baseChara) + " material " + Chara(Local.Chara.GetById(ids[1])));
 		int exp = baseChara.exp, gold = Local.UserParam.Data.gold_wallet;
 		var req = new bsNetReqStrengthenPromotion.RequestData { is_promotion = false, base_chara_id = ids[0], material_chara_id_array = new System.Collections.Generic.List<long> { ids[1] }, gold_total = cost };
-		Assert.Equal(1, Run<Message.StrengthenPromotionResultProtocol>(cb => new cmnNetStrengthenPromotion(r => cb(r), req)));
+		Assert.Equal(Table.eResponseCodeTable.Success, Run<Message.StrengthenPromotionResultProtocol>(cb => new cmnNetStrengthenPromotion(r => cb(r), req)));
 		baseChara = Local.Chara.GetById(ids[0]);
 		m_out.WriteLine("after strengthen: " + Jewels() + " base " + Chara(baseChara) + " charas=" + Local.Chara.List.Count);
 		Assert.Null(Local.Chara.GetById(ids[1]));
@@ -199,7 +199,7 @@ public class TownPartyTests
 		code = promote(new long[0]);
 		c = Local.Chara.GetById(c.id);
 		m_out.WriteLine("promotion at level " + cap + ": result=" + code + " " + Jewels() + " rarity " + from + " -> " + c.rarity + " (cap " + rarity.Item(c.rarity).m_levelCap + ")");
-		Assert.Equal(1, code);
+		Assert.Equal(Table.eResponseCodeTable.Success, code);
 		Assert.Equal(from + 1, c.rarity);
 		Assert.Equal(gold - cost, Local.UserParam.Data.gold_wallet);
 		// the party screen's character list: the promoted chara (its row reads the next level's experience) and the one after it
@@ -280,12 +280,12 @@ public class TownPartyTests
 		var party = bsSingleton<gdUserData>.Instance.Party.Info[0];
 		m_out.WriteLine("before: party " + party.party_id + " = [" + string.Join(",", party.CharaId) + "] members=" + Local.PartyMember.List.Count);
 		party.CharaId[0] = ids[1];	// the formation screen puts the chara in the first slot
-		Assert.Equal(1, Run<PartyFormationResultProtocol>(cb => new cmnNetPartyFormation((r, n) => cb(r))));
+		Assert.Equal(Table.eResponseCodeTable.Success, Run<PartyFormationResultProtocol>(cb => new cmnNetPartyFormation((r, n) => cb(r))));
 		var members = Local.PartyMember.List.Where(m => m.party_id == party.party_id && m.chara_id == ids[1]).ToList();
 		m_out.WriteLine("after formation: party " + party.party_id + " members " + string.Join(",", Local.PartyMember.List.Where(m => m.party_id == party.party_id).Select(m => m.member_no + ":" + m.chara_id)));
 		Assert.Single(members);
 
-		Assert.Equal(1, Run<BaseResultProtocol>(cb => new cmnNetCharaNameChange(r => cb(r), ids[0], "Gunnar")));
+		Assert.Equal(Table.eResponseCodeTable.Success, Run<BaseResultProtocol>(cb => new cmnNetCharaNameChange(r => cb(r), ids[0], "Gunnar")));
 		m_out.WriteLine("after rename: " + Chara(Local.Chara.GetById(ids[0])));
 		Assert.Equal("Gunnar", Local.Chara.GetById(ids[0]).name);
 		int code = Run<BaseResultProtocol>(cb => new cmnNetCharaNameChange(r => cb(r), ids[0], new string('x', 64)));
@@ -297,7 +297,7 @@ public class TownPartyTests
 		code = Run<CharaSellResultProtocol>(cb => new cmnNetCharaSell(r => cb(r), ids[0], price + 1));
 		m_out.WriteLine("sell for " + (price + 1) + ": result=" + code);
 		Assert.Equal(R.CHARA_SELL_ERROR_GOLD_TOTAL_INVALID, code);
-		Assert.Equal(1, Run<CharaSellResultProtocol>(cb => new cmnNetCharaSell(r => cb(r), ids[0], price)));
+		Assert.Equal(Table.eResponseCodeTable.Success, Run<CharaSellResultProtocol>(cb => new cmnNetCharaSell(r => cb(r), ids[0], price)));
 		m_out.WriteLine("after sale for " + price + ": " + Jewels() + " charas=" + Local.Chara.List.Count);
 		Assert.Equal(gold + price, Local.UserParam.Data.gold_wallet);
 		Assert.Null(Local.Chara.GetById(ids[0]));
@@ -320,7 +320,7 @@ public class TownPartyTests
 		m_out.WriteLine("treatment with " + Local.UserParam.Data.gold_wallet + " gold: result=" + code);
 		Assert.Equal(R.ERROR, code);
 		Local.UserParam.AddGold(price);
-		Assert.Equal(1, Run<TreatmentResultProtocol>(cb => new cmnNetTreatment(r => cb(r), id, price, 0, -1, -1)));
+		Assert.Equal(Table.eResponseCodeTable.Success, Run<TreatmentResultProtocol>(cb => new cmnNetTreatment(r => cb(r), id, price, 0, -1, -1)));
 		c = Local.Chara.GetById(id);
 		m_out.WriteLine("after treatment: " + Jewels() + " state=" + c.state_flag);
 		Assert.Equal(price - 1, Local.UserParam.Data.gold_wallet);
@@ -372,13 +372,13 @@ public class TownPartyTests
 		m_out.WriteLine("revive for " + (price - 1) + " jewels: result=" + code + " " + Jewels());
 		Assert.Equal(R.LOST_CHARA_PROCEDURE_ERROR_CHARA_INVALID, code);
 
-		Assert.Equal(1, Run<LostCharaProcedureResultProtocol>(cb => new cmnNetLostCharaProcedure(r => cb(r), ids[0], 0, 0, true, price)));
+		Assert.Equal(Table.eResponseCodeTable.Success, Run<LostCharaProcedureResultProtocol>(cb => new cmnNetLostCharaProcedure(r => cb(r), ids[0], 0, 0, true, price)));
 		var c = Local.Chara.GetById(ids[0]);
 		m_out.WriteLine("after revival: " + Jewels() + " state=" + c.state_flag + " " + Chara(c));
 		Assert.Equal(0L, c.state_flag);
 		Assert.Equal(0, Local.UserParam.Data.jewel_wallet);
 
-		Assert.Equal(1, Run<LostCharaProcedureResultProtocol>(cb => new cmnNetLostCharaProcedure(r => cb(r), ids[1], 0, 0, false, 0)));
+		Assert.Equal(Table.eResponseCodeTable.Success, Run<LostCharaProcedureResultProtocol>(cb => new cmnNetLostCharaProcedure(r => cb(r), ids[1], 0, 0, false, 0)));
 		m_out.WriteLine("after burial: charas=" + Local.Chara.List.Count + " gifts=" + string.Join(",", Local.Gift.List.Select(g => "dice " + g.variable_id + "x" + g.count)));
 		Assert.Null(Local.Chara.GetById(ids[1]));
 		Assert.Single(Local.Gift.List);
@@ -396,7 +396,7 @@ public class TownPartyTests
 		m_out.WriteLine("before: " + gear());
 		var none = new bsNetReqCharaEquipChange.CharaEquipAttach { chara_id = id };
 		var toBag = new bsNetReqCharaEquipChange.CharaEquipDetach { equip_id = swordId, location_type = cst.ITEM_LOCATION_TYPE_TOWN_BAGGAGE };
-		Assert.Equal(1, Run<CharaEquipChangeResultProtocol>(cb => new cmnNetCharaEquipChange(r => cb(r), new System.Collections.Generic.List<bsNetReqCharaEquipChange.CharaEquipAttach> { none }, new System.Collections.Generic.List<bsNetReqCharaEquipChange.CharaEquipDetach> { toBag })));
+		Assert.Equal(Table.eResponseCodeTable.Success, Run<CharaEquipChangeResultProtocol>(cb => new cmnNetCharaEquipChange(r => cb(r), new System.Collections.Generic.List<bsNetReqCharaEquipChange.CharaEquipAttach> { none }, new System.Collections.Generic.List<bsNetReqCharaEquipChange.CharaEquipDetach> { toBag })));
 		m_out.WriteLine("after unequip: " + gear());
 		Assert.DoesNotContain(Local.CharaEquip.GetByCharaId(id), e => e.id == swordId);
 		Assert.Equal(cst.ITEM_LOCATION_TYPE_TOWN_BAGGAGE, Local.CharaEquip.List.Single(e => e.id == swordId).location_type);
@@ -407,7 +407,7 @@ public class TownPartyTests
 		Assert.Equal(R.CHARA_EQUIP_CHANGE_ERROR_DUPLICATE, code);
 
 		var right = new bsNetReqCharaEquipChange.CharaEquipAttach { chara_id = id, right_hand_equip_id = swordId };
-		Assert.Equal(1, Run<CharaEquipChangeResultProtocol>(cb => new cmnNetCharaEquipChange(r => cb(r), new System.Collections.Generic.List<bsNetReqCharaEquipChange.CharaEquipAttach> { right }, new System.Collections.Generic.List<bsNetReqCharaEquipChange.CharaEquipDetach>())));
+		Assert.Equal(Table.eResponseCodeTable.Success, Run<CharaEquipChangeResultProtocol>(cb => new cmnNetCharaEquipChange(r => cb(r), new System.Collections.Generic.List<bsNetReqCharaEquipChange.CharaEquipAttach> { right }, new System.Collections.Generic.List<bsNetReqCharaEquipChange.CharaEquipDetach>())));
 		m_out.WriteLine("after equip: " + gear());
 		sword = Local.CharaEquip.GetByCharaId(id).Single(e => e.equip_type == cst.EQUIP_TYPE_WEAPON);
 		Assert.Equal(swordId, sword.id);
@@ -428,7 +428,7 @@ public class TownPartyTests
 		var toBag = new bsNetReqCharaEquipChange.CharaEquipDetach { equip_id = swordId, location_type = bag };
 		int code = Run<CharaEquipChangeResultProtocol>(cb => new cmnNetCharaEquipChange(r => cb(r), new System.Collections.Generic.List<bsNetReqCharaEquipChange.CharaEquipAttach> { none }, new System.Collections.Generic.List<bsNetReqCharaEquipChange.CharaEquipDetach> { toBag }));
 		m_out.WriteLine("unequip into a bag of " + Local.UserMax.Data.item_baggage_max + " with one free slot: result=" + code);
-		Assert.Equal(1, code);
+		Assert.Equal(Table.eResponseCodeTable.Success, code);
 		Assert.Equal(bag, Local.CharaEquip.List.Single(e => e.id == swordId).location_type);
 	}
 
@@ -613,7 +613,7 @@ public class TownPartyTests
 		// experience from training (ids[2] the material)
 		var req = new bsNetReqStrengthenPromotion.RequestData { is_promotion = false, base_chara_id = ids[0], material_chara_id_array = new System.Collections.Generic.List<long> { ids[2] },
 			gold_total = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().STRENGTHEN_COST_BASE };
-		Assert.Equal(1, Run<Message.StrengthenPromotionResultProtocol>(cb => new cmnNetStrengthenPromotion(r => cb(r), req)));
+		Assert.Equal(Table.eResponseCodeTable.Success, Run<Message.StrengthenPromotionResultProtocol>(cb => new cmnNetStrengthenPromotion(r => cb(r), req)));
 		PartyScreen();
 		int gold = Local.UserParam.Data.gold_wallet, price = CharaUtil.CalcSellPrice(Local.Chara.GetById(ids[0]));
 		m_out.WriteLine("before: " + Jewels() + " " + Chara(Local.Chara.GetById(ids[0])) + ", the request's price " + price);
