@@ -13,25 +13,25 @@ public class CharaFigureUtil
 	/// </summary>
 	public static int CalcCharacteristicBonusPoint(USER_DATA_RECORD_chara chara)
 	{
-		Table.MvTable_RarityTable.Param param = gdTableHolder.Instance.Rarity.Item(chara.rarity);
-		if (param == null)
+		Table.MvTable_RarityTable.Param rarity_record = gdTableHolder.Instance.Rarity.Item(chara.rarity);
+		if (rarity_record == null)
 			return -1;
-		int gacha_bonus_dice_face = param.m_gachaBonusDiceFace;
+		int gacha_bonus_dice_face = rarity_record.m_gachaBonusDiceFace;
 		int max = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstGachaBonusPointTable_a().MAX;
 		int index = 0;
 		for (int i = 0; i < max; i++)
 		{
-			int num = LocalUserData.ThrowDice(gacha_bonus_dice_face, 1, 0);
-			if (num != 1)
+			int dice_roll = LocalUserData.ThrowDice(gacha_bonus_dice_face, 1, 0);
+			if (dice_roll != 1)
 				break;
 			index = i;
 		}
 		// The index is below MAX, so the bonus table needs at least MAX rows.
-		MvTable_GachaBonusPointTable.ParamSeri paramSeri = gdTableHolder.Instance.GachaBonusPoint.list[index];
-		int m_point = paramSeri.m_point;
-		int gACHA_BONUS_ADD_DICE_FACE = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().GACHA_BONUS_ADD_DICE_FACE;
-		int num2 = LocalUserData.ThrowDice(gACHA_BONUS_ADD_DICE_FACE, 1, 0);
-		int result = m_point + num2;
+		MvTable_GachaBonusPointTable.ParamSeri bonus_point_record = gdTableHolder.Instance.GachaBonusPoint.list[index];
+		int m_point = bonus_point_record.m_point;
+		int gacha_bonus_add_dice_face = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().GACHA_BONUS_ADD_DICE_FACE;
+		int add_dice_roll = LocalUserData.ThrowDice(gacha_bonus_add_dice_face, 1, 0);
+		int result = m_point + add_dice_roll;
 		return result;
 	}
 
@@ -41,12 +41,12 @@ public class CharaFigureUtil
 	/// </summary>
 	public static bsNetCharaData CreateCharaDataByFigureId(int figure_id)
 	{
-		MvTable_FigureTable.Param param = gdTableHolder.Instance.Figure.Item(figure_id);
-		if (param == null)
+		MvTable_FigureTable.Param figure_record = gdTableHolder.Instance.Figure.Item(figure_id);
+		if (figure_record == null)
 		{
 			return null;
 		}
-		return CreateCharaDataByFigureRecord(param, null);
+		return CreateCharaDataByFigureRecord(figure_record, null);
 	}
 	
 	/// <summary>
@@ -95,10 +95,10 @@ public class CharaFigureUtil
 		}
 		else
 		{
-			List<int> list = new List<int> { bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstRaceTable_a().HUMAN, bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstRaceTable_a().ELF, bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstRaceTable_a().DWARF, bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstRaceTable_a().GNOME, bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstRaceTable_a().HOBBIT };
+			List<int> race_array = new List<int> { bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstRaceTable_a().HUMAN, bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstRaceTable_a().ELF, bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstRaceTable_a().DWARF, bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstRaceTable_a().GNOME, bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstRaceTable_a().HOBBIT };
 			// Shuffling and taking the first entry picks one of the five races with equal chance.
-			LocalUserData.Shuffle(list);
-			bsNetCharaData.chara.race = list[0];
+			LocalUserData.Shuffle(race_array);
+			bsNetCharaData.chara.race = race_array[0];
 		}
 		if (figure_record.m_isSexRandom == 0)
 		{
@@ -106,9 +106,9 @@ public class CharaFigureUtil
 		}
 		else
 		{
-			int[] array = new int[2] { bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstSexTable_a().MALE, bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstSexTable_a().FEMALE };
+			int[] sex_array = new int[2] { bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstSexTable_a().MALE, bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstSexTable_a().FEMALE };
 			// Range with int bounds excludes the max, so this yields index 0 or 1.
-			bsNetCharaData.chara.sex = array[UnityEngine.Random.Range(0, array.Length)];
+			bsNetCharaData.chara.sex = sex_array[UnityEngine.Random.Range(0, sex_array.Length)];
 		}
 		if (figure_record.m_isPersonalityRandom == 0)
 		{
@@ -125,13 +125,13 @@ public class CharaFigureUtil
 		}
 		else
 		{
-			int[] array2 = new int[3]
+			int[] attribute_array = new int[3]
 			{
 				bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstAttributeTable_a().FIRE,
 				bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstAttributeTable_a().ICE,
 				bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstAttributeTable_a().THUNDER
 			};
-			bsNetCharaData.chara.attribute = array2[UnityEngine.Random.Range(0, array2.Length)];
+			bsNetCharaData.chara.attribute = attribute_array[UnityEngine.Random.Range(0, attribute_array.Length)];
 		}
 		bsNetCharaData.chara.pose = figure_record.m_pose;
 		if (figure_record.m_isAgeRandom == 0)
@@ -141,9 +141,9 @@ public class CharaFigureUtil
 		}
 		else
 		{
-			int cHARA_AGE_RANDOM_MIN = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().CHARA_AGE_RANDOM_MIN;
-			int cHARA_AGE_RANDOM_MIN2 = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().CHARA_AGE_RANDOM_MAX;
-			bsNetCharaData.chara.day_old = UnityEngine.Random.Range(cHARA_AGE_RANDOM_MIN, cHARA_AGE_RANDOM_MIN2) * bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().DAYS_OF_YEAR;
+			int age_min = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().CHARA_AGE_RANDOM_MIN;
+			int age_max = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().CHARA_AGE_RANDOM_MAX;
+			bsNetCharaData.chara.day_old = UnityEngine.Random.Range(age_min, age_max) * bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().DAYS_OF_YEAR;
 		}
 		if (figure_record.m_isNameRandom == 0)
 		{
@@ -151,47 +151,47 @@ public class CharaFigureUtil
 		}
 		else
 		{
-			// num is 2 (family name) or 1 (given name), each about half the time.
-			int num = ((UnityEngine.Random.value > 0.5f) ? 2 : 1);
+			// name_type is 2 (family name) or 1 (given name), each about half the time.
+			int name_type = ((UnityEngine.Random.value > 0.5f) ? 2 : 1);
 			int max = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstCharaNameTable_a().MAX;
-			string text = string.Empty;
-			string text2 = string.Empty;
-			string text3 = string.Empty;
-			if (num == 0 || num == 2)
+			string name = string.Empty;
+			string family_name = string.Empty;
+			string given_name = string.Empty;
+			if (name_type == 0 || name_type == 2)
 			{
 				// Range excludes max, so names come from rows 0 to MAX - 1.
-				MvTable_CharaNameTable.ParamSeri paramSeri = gdTableHolder.Instance.CharaName.list[UnityEngine.Random.Range(0, max)];
-				if (paramSeri == null)
+				MvTable_CharaNameTable.ParamSeri family_name_record = gdTableHolder.Instance.CharaName.list[UnityEngine.Random.Range(0, max)];
+				if (family_name_record == null)
 				{
 					UnityEngine.Debug.LogWarning(string.Concat("ERROR! master_chara_name_record == null"));
 					return null;
 				}
-				text2 = paramSeri.m_nameFamily;
-				text = text2;
+				family_name = family_name_record.m_nameFamily;
+				name = family_name;
 			}
-			if (num == 0 || num == 1)
+			if (name_type == 0 || name_type == 1)
 			{
-				MvTable_CharaNameTable.ParamSeri paramSeri2 = gdTableHolder.Instance.CharaName.list[UnityEngine.Random.Range(0, max)];
-				if (paramSeri2 == null)
+				MvTable_CharaNameTable.ParamSeri given_name_record = gdTableHolder.Instance.CharaName.list[UnityEngine.Random.Range(0, max)];
+				if (given_name_record == null)
 				{
 					UnityEngine.Debug.LogWarning(string.Concat("ERROR! master_chara_name_record == null"));
 					return null;
 				}
-				int mALE = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstSexTable_a().MALE;
+				int male = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstSexTable_a().MALE;
 				// The given name follows the sex rolled above.
-				text3 = (((bsNetCharaData.chara.sex == mALE) ? paramSeri2.m_nameMan : paramSeri2.m_nameWoman));
-				text = text3;
+				given_name = (((bsNetCharaData.chara.sex == male) ? given_name_record.m_nameMan : given_name_record.m_nameWoman));
+				name = given_name;
 			}
-			if (num == 0)
+			if (name_type == 0)
 			{
-				text = text2 + " " + text3;
-				int cHARA_NAME_MAX = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().CHARA_NAME_MAX;
-				if (cHARA_NAME_MAX < text.Length)
+				name = family_name + " " + given_name;
+				int name_max = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().CHARA_NAME_MAX;
+				if (name_max < name.Length)
 				{
-					text = ((UnityEngine.Random.value > 0.5f) ? text2 : text3);
+					name = ((UnityEngine.Random.value > 0.5f) ? family_name : given_name);
 				}
 			}
-			bsNetCharaData.chara.name = text;
+			bsNetCharaData.chara.name = name;
 		}
 		if (figure_record.m_isFaceRandom == 0)
 		{
@@ -201,30 +201,30 @@ public class CharaFigureUtil
 		{
 			// Candidates must match the race and sex already set. Zero-ratio faces can be listed
 			// but never picked unless the total is at most 1.
-			List<MvTable_FaceTable.Param> list2 = gdTableHolder.Instance.Face.GetList();
-			List<MvTable_FaceTable.Param> list3 = new List<MvTable_FaceTable.Param>();
-			int nULL = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstFaceTable_a().NULL;
-			int num2 = 0;
-			foreach (MvTable_FaceTable.Param item in list2)
+			List<MvTable_FaceTable.Param> all_faces = gdTableHolder.Instance.Face.GetList();
+			List<MvTable_FaceTable.Param> face_array = new List<MvTable_FaceTable.Param>();
+			int null_face_id = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstFaceTable_a().NULL;
+			int face_ratio_total = 0;
+			foreach (MvTable_FaceTable.Param face in all_faces)
 			{
-				if (item.m_id == nULL)
+				if (face.m_id == null_face_id)
 				{
 					continue;
 				}
-				if (item.m_invalid != 0)
+				if (face.m_invalid != 0)
 					continue;
-				if (bsNetCharaData.chara.race != item.m_race)
+				if (bsNetCharaData.chara.race != face.m_race)
 				{
 					continue;
 				}
-				if (bsNetCharaData.chara.sex != item.m_sex)
+				if (bsNetCharaData.chara.sex != face.m_sex)
 				{
 					continue;
 				}
-				list3.Add(item);
-				num2 += item.m_ratio;
+				face_array.Add(face);
+				face_ratio_total += face.m_ratio;
 			}
-			if (list3.Count <= 0)
+			if (face_array.Count <= 0)
 			{
 				UnityEngine.Debug.LogWarning(string.Concat("ERROR! face_array.Count <= 0"));
 				return null;
@@ -232,20 +232,20 @@ public class CharaFigureUtil
 			// Weighted pick: roll 1 to total inclusive, then take the first face whose running sum
 			// reaches the roll. For example, ratios 3 and 1 give rolls 1–3 for the first face and
 			// 4 for the second. A total of 1 or less always rolls 1.
-			int num3 = ((1 >= num2) ? 1 : UnityEngine.Random.Range(1, num2 + 1));
-			int num4 = 0;
-			bool flag = false;
-			foreach (MvTable_FaceTable.Param item2 in list3)
+			int face_roll = ((1 >= face_ratio_total) ? 1 : UnityEngine.Random.Range(1, face_ratio_total + 1));
+			int face_ratio_sum = 0;
+			bool is_face_ok = false;
+			foreach (MvTable_FaceTable.Param candidate_face in face_array)
 			{
-				num4 += item2.m_ratio;
-				if (num3 <= num4)
+				face_ratio_sum += candidate_face.m_ratio;
+				if (face_roll <= face_ratio_sum)
 				{
-					bsNetCharaData.chara.face = item2.m_id;
-					flag = true;
+					bsNetCharaData.chara.face = candidate_face.m_id;
+					is_face_ok = true;
 					break;
 				}
 			}
-			if (!flag)
+			if (!is_face_ok)
 			{
 				UnityEngine.Debug.LogWarning(string.Concat("ERROR! is_face_ok == false"));
 				return null;
@@ -259,97 +259,97 @@ public class CharaFigureUtil
 		{
 			// One bit per job. For example, job 3 is mask 8, and the skill's m_equipJob must
 			// contain that bit.
-			long num5 = 1L << bsNetCharaData.chara.job;
-			List<MvTable_SkillTable.Param> list4 = gdTableHolder.Instance.Skill.GetList();
-			List<MvTable_SkillTable.Param> list5 = new List<MvTable_SkillTable.Param>();
-			int nULL2 = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstSkillTable_a().NULL;
-			int num6 = 0;
-			int c = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstRarityTable_a().C;
-			int uC = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstRarityTable_a().UC;
-			int r = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstRarityTable_a().R;
-			int sR = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstRarityTable_a().SR;
-			foreach (MvTable_SkillTable.Param item3 in list4)
+			long job_mask = 1L << bsNetCharaData.chara.job;
+			List<MvTable_SkillTable.Param> all_skills = gdTableHolder.Instance.Skill.GetList();
+			List<MvTable_SkillTable.Param> skill_array = new List<MvTable_SkillTable.Param>();
+			int null_skill_id = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstSkillTable_a().NULL;
+			int skill_rate_total = 0;
+			int rarity_c = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstRarityTable_a().C;
+			int rarity_uc = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstRarityTable_a().UC;
+			int rarity_r = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstRarityTable_a().R;
+			int rarity_sr = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstRarityTable_a().SR;
+			foreach (MvTable_SkillTable.Param skill in all_skills)
 			{
-				if (item3.m_id == nULL2)
+				if (skill.m_id == null_skill_id)
 				{
 					continue;
 				}
-				if (item3.m_invalid != 0)
+				if (skill.m_invalid != 0)
 					continue;
-				if ((num5 & item3.m_equipJob) == 0L)
+				if ((job_mask & skill.m_equipJob) == 0L)
 				{
 					continue;
 				}
 				// The weight comes from the column of this chara's rarity. Any other rarity gives
 				// 0, which drops the skill.
-				int num7 = 0;
-				if (bsNetCharaData.chara.rarity == c)
+				int skill_rate = 0;
+				if (bsNetCharaData.chara.rarity == rarity_c)
 				{
-					num7 = item3.m_rateC;
+					skill_rate = skill.m_rateC;
 				}
-				else if (bsNetCharaData.chara.rarity == uC)
+				else if (bsNetCharaData.chara.rarity == rarity_uc)
 				{
-					num7 = item3.m_rateUC;
+					skill_rate = skill.m_rateUC;
 				}
-				else if (bsNetCharaData.chara.rarity == r)
+				else if (bsNetCharaData.chara.rarity == rarity_r)
 				{
-					num7 = item3.m_rateR;
+					skill_rate = skill.m_rateR;
 				}
-				else if (bsNetCharaData.chara.rarity == sR)
+				else if (bsNetCharaData.chara.rarity == rarity_sr)
 				{
-					num7 = item3.m_rateSR;
+					skill_rate = skill.m_rateSR;
 				}
-				if (0 >= num7)
+				if (0 >= skill_rate)
 				{
 					continue;
 				}
-				list5.Add(item3);
-				num6 += num7;
+				skill_array.Add(skill);
+				skill_rate_total += skill_rate;
 			}
-			if (list5.Count <= 0)
+			if (skill_array.Count <= 0)
 			{
 				// Having no candidate is not an error: the chara gets the NULL skill.
-				bsNetCharaData.chara.skill = nULL2;
+				bsNetCharaData.chara.skill = null_skill_id;
 			}
 			else
 			{
 				// Same cumulative weighted pick as for faces, reusing the rarity column chosen
 				// above.
-				int num8 = ((1 >= num6) ? 1 : UnityEngine.Random.Range(1, num6 + 1));
-				MvTable_SkillTable.Param param = null;
-				int num9 = 0;
-				foreach (MvTable_SkillTable.Param item4 in list5)
+				int skill_roll = ((1 >= skill_rate_total) ? 1 : UnityEngine.Random.Range(1, skill_rate_total + 1));
+				MvTable_SkillTable.Param skill_record = null;
+				int skill_rate_sum = 0;
+				foreach (MvTable_SkillTable.Param candidate_skill in skill_array)
 				{
-					int num10 = 0;
-					if (bsNetCharaData.chara.rarity == c)
+					int candidate_rate = 0;
+					if (bsNetCharaData.chara.rarity == rarity_c)
 					{
-						num10 = item4.m_rateC;
+						candidate_rate = candidate_skill.m_rateC;
 					}
-					else if (bsNetCharaData.chara.rarity == uC)
+					else if (bsNetCharaData.chara.rarity == rarity_uc)
 					{
-						num10 = item4.m_rateUC;
+						candidate_rate = candidate_skill.m_rateUC;
 					}
-					else if (bsNetCharaData.chara.rarity == r)
+					else if (bsNetCharaData.chara.rarity == rarity_r)
 					{
-						num10 = item4.m_rateR;
+						candidate_rate = candidate_skill.m_rateR;
 					}
-					else if (bsNetCharaData.chara.rarity == sR)
+					else if (bsNetCharaData.chara.rarity == rarity_sr)
 					{
-						num10 = item4.m_rateSR;
+						candidate_rate = candidate_skill.m_rateSR;
 					}
-					num9 += num10;
-					if (num8 <= num9)
+					skill_rate_sum += candidate_rate;
+					if (skill_roll <= skill_rate_sum)
 					{
-						param = item4;
+						skill_record = candidate_skill;
 						break;
 					}
 				}
-				if (param == null)
+				if (skill_record == null)
 				{
 					UnityEngine.Debug.LogWarning(string.Concat("ERROR! skill_record == null"));
 					return null;
 				}
-				bsNetCharaData.chara.skill = param.m_id;
+				bsNetCharaData.chara.skill = skill_record.m_id;
 			}
 		}
 		if (figure_record.m_isCharacteristicAuto == 0)
@@ -364,8 +364,8 @@ public class CharaFigureUtil
 		else
 		{
 			// Base stats come from the high-class values of the job, otherwise from the race.
-			bool flag2 = 0 != job_record.m_isHigh;
-			if (flag2)
+			bool is_high_class = 0 != job_record.m_isHigh;
+			if (is_high_class)
 			{
 				bsNetCharaData.chara.strength = job_record.m_highClassStr;
 				bsNetCharaData.chara.iq = job_record.m_highClassItl;
@@ -376,75 +376,75 @@ public class CharaFigureUtil
 			}
 			else
 			{
-				MvTable_RaceTable.Param param2 = gdTableHolder.Instance.Race.Item(bsNetCharaData.chara.race);
-				if (param2 == null)
+				MvTable_RaceTable.Param race_record = gdTableHolder.Instance.Race.Item(bsNetCharaData.chara.race);
+				if (race_record == null)
 				{
 					UnityEngine.Debug.LogWarning(string.Concat("ERROR! race_record == null"));
 					return null;
 				}
-				bsNetCharaData.chara.strength = param2.m_str;
-				bsNetCharaData.chara.iq = param2.m_itl;
-				bsNetCharaData.chara.piety = param2.m_pie;
-				bsNetCharaData.chara.vitality = param2.m_vit;
-				bsNetCharaData.chara.agility = param2.m_agi;
-				bsNetCharaData.chara.luck = param2.m_luc;
+				bsNetCharaData.chara.strength = race_record.m_str;
+				bsNetCharaData.chara.iq = race_record.m_itl;
+				bsNetCharaData.chara.piety = race_record.m_pie;
+				bsNetCharaData.chara.vitality = race_record.m_vit;
+				bsNetCharaData.chara.agility = race_record.m_agi;
+				bsNetCharaData.chara.luck = race_record.m_luc;
 			}
 			// Each stat is raised to the job's minimum, and the total raise is charged against the
 			// bonus points. For example, strength 8 against a minimum of 11 costs 3.
-			int num11 = 0;
+			int raise_total = 0;
 			if (bsNetCharaData.chara.strength < job_record.m_classCngStr)
 			{
-				num11 += job_record.m_classCngStr - bsNetCharaData.chara.strength;
+				raise_total += job_record.m_classCngStr - bsNetCharaData.chara.strength;
 				bsNetCharaData.chara.strength = job_record.m_classCngStr;
 			}
 			if (bsNetCharaData.chara.iq < job_record.m_classCngItl)
 			{
-				num11 += job_record.m_classCngItl - bsNetCharaData.chara.iq;
+				raise_total += job_record.m_classCngItl - bsNetCharaData.chara.iq;
 				bsNetCharaData.chara.iq = job_record.m_classCngItl;
 			}
 			if (bsNetCharaData.chara.piety < job_record.m_classCngPie)
 			{
-				num11 += job_record.m_classCngPie - bsNetCharaData.chara.piety;
+				raise_total += job_record.m_classCngPie - bsNetCharaData.chara.piety;
 				bsNetCharaData.chara.piety = job_record.m_classCngPie;
 			}
 			if (bsNetCharaData.chara.vitality < job_record.m_classCngVit)
 			{
-				num11 += job_record.m_classCngVit - bsNetCharaData.chara.vitality;
+				raise_total += job_record.m_classCngVit - bsNetCharaData.chara.vitality;
 				bsNetCharaData.chara.vitality = job_record.m_classCngVit;
 			}
 			if (bsNetCharaData.chara.agility < job_record.m_classCngAgi)
 			{
-				num11 += job_record.m_classCngAgi - bsNetCharaData.chara.agility;
+				raise_total += job_record.m_classCngAgi - bsNetCharaData.chara.agility;
 				bsNetCharaData.chara.agility = job_record.m_classCngAgi;
 			}
 			if (bsNetCharaData.chara.luck < job_record.m_classCngLuc)
 			{
-				num11 += job_record.m_classCngLuc - bsNetCharaData.chara.luck;
+				raise_total += job_record.m_classCngLuc - bsNetCharaData.chara.luck;
 				bsNetCharaData.chara.luck = job_record.m_classCngLuc;
 			}
-			int num12 = CalcCharacteristicBonusPoint(bsNetCharaData.chara);
-			if (num12 < 0)
+			int bonus_point = CalcCharacteristicBonusPoint(bsNetCharaData.chara);
+			if (bonus_point < 0)
 			{
 				UnityEngine.Debug.LogWarning(string.Concat("ERROR! bonus_point < 0"));
 				return null;
 			}
 			// What is left after meeting job minimums. Zero or negative adds nothing.
-			int num13 = num12 - num11;
-			List<int> list6 = new List<int>();
+			int bonus_point_left = bonus_point - raise_total;
+			List<int> stat_index_array = new List<int>();
 			for (int i = 0; i < 6; i++)
 			{
-				list6.Add(i);
+				stat_index_array.Add(i);
 			}
 			// Each point goes to a different stat, chosen at random without repeats, so at most 6
 			// points are spent and no stat gains more than 1.
-			for (int j = 0; j < num13; j++)
+			for (int j = 0; j < bonus_point_left; j++)
 			{
-				if (list6.Count <= 0)
+				if (stat_index_array.Count <= 0)
 				{
 					break;
 				}
-				int index = UnityEngine.Random.Range(0, list6.Count);
-				switch (list6[index])
+				int index = UnityEngine.Random.Range(0, stat_index_array.Count);
+				switch (stat_index_array[index])
 				{
 				case 0:
 					bsNetCharaData.chara.strength++;
@@ -465,7 +465,7 @@ public class CharaFigureUtil
 					bsNetCharaData.chara.luck++;
 					break;
 				}
-				list6.RemoveAt(index);
+				stat_index_array.RemoveAt(index);
 			}
 		}
 		if (figure_record.m_isHpAuto == 0)
@@ -482,44 +482,44 @@ public class CharaFigureUtil
 		else
 		{
 			// Range excludes max, hence +1 so that m_hpInitMax can be rolled.
-			int num14 = UnityEngine.Random.Range(job_record.m_hpInitMin, job_record.m_hpInitMax + 1);
-			bsNetCharaData.chara.hp_cur = num14;
-			bsNetCharaData.chara.hp_max = num14;
-			if (0 >= num14)
+			int hp_max = UnityEngine.Random.Range(job_record.m_hpInitMin, job_record.m_hpInitMax + 1);
+			bsNetCharaData.chara.hp_cur = hp_max;
+			bsNetCharaData.chara.hp_max = hp_max;
+			if (0 >= hp_max)
 			{
 				UnityEngine.Debug.LogWarning(string.Concat("ERROR! 0 >= hp_max"));
 				return null;
 			}
 		}
-		List<CharaFigureEquipInfo> list7 = new List<CharaFigureEquipInfo>();
-		int nULL3 = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstArmorTable_a().NULL;
-		int nULL4 = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstWeaponTable_a().NULL;
-		int nULL5 = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstShieldTable_a().NULL;
-		int nULL6 = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstEquipLotTable_a().NULL;
-		int eQUIP_TYPE_WEAPON = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().EQUIP_TYPE_WEAPON;
-		int eQUIP_TYPE_SHIELD = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().EQUIP_TYPE_SHIELD;
-		int eQUIP_TYPE_ARMOR = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().EQUIP_TYPE_ARMOR;
-		int eQUIP_PART_TYPE_RIGHT_HAND = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().EQUIP_PART_TYPE_RIGHT_HAND;
-		int eQUIP_PART_TYPE_LEFT_HAND = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().EQUIP_PART_TYPE_LEFT_HAND;
-		int eQUIP_PART_TYPE_BODY = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().EQUIP_PART_TYPE_BODY;
+		List<CharaFigureEquipInfo> equip_info_array = new List<CharaFigureEquipInfo>();
+		int null_armor_id = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstArmorTable_a().NULL;
+		int null_weapon_id = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstWeaponTable_a().NULL;
+		int null_shield_id = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstShieldTable_a().NULL;
+		int null_equip_lot_id = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstEquipLotTable_a().NULL;
+		int equip_type_weapon = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().EQUIP_TYPE_WEAPON;
+		int equip_type_shield = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().EQUIP_TYPE_SHIELD;
+		int equip_type_armor = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().EQUIP_TYPE_ARMOR;
+		int equip_part_type_right_hand = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().EQUIP_PART_TYPE_RIGHT_HAND;
+		int equip_part_type_left_hand = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().EQUIP_PART_TYPE_LEFT_HAND;
+		int equip_part_type_body = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().EQUIP_PART_TYPE_BODY;
 		// Each hand takes the first that is set: fixed weapon, then fixed shield, then the
 		// equipment lottery. Only one item goes in each hand.
-		if (nULL3 != figure_record.m_armor)
+		if (null_armor_id != figure_record.m_armor)
 		{
-			list7.Add(new CharaFigureEquipInfo(eQUIP_PART_TYPE_BODY, eQUIP_TYPE_ARMOR, figure_record.m_armor));
+			equip_info_array.Add(new CharaFigureEquipInfo(equip_part_type_body, equip_type_armor, figure_record.m_armor));
 		}
-		if (nULL4 != figure_record.m_weaponRight)
+		if (null_weapon_id != figure_record.m_weaponRight)
 		{
-			list7.Add(new CharaFigureEquipInfo(eQUIP_PART_TYPE_RIGHT_HAND, eQUIP_TYPE_WEAPON, figure_record.m_weaponRight));
+			equip_info_array.Add(new CharaFigureEquipInfo(equip_part_type_right_hand, equip_type_weapon, figure_record.m_weaponRight));
 		}
-		else if (nULL5 != figure_record.m_shieldRight)
+		else if (null_shield_id != figure_record.m_shieldRight)
 		{
-			list7.Add(new CharaFigureEquipInfo(eQUIP_PART_TYPE_RIGHT_HAND, eQUIP_TYPE_SHIELD, figure_record.m_shieldRight));
+			equip_info_array.Add(new CharaFigureEquipInfo(equip_part_type_right_hand, equip_type_shield, figure_record.m_shieldRight));
 		}
-		else if (nULL6 != figure_record.m_equipLotTypeRight)
+		else if (null_equip_lot_id != figure_record.m_equipLotTypeRight)
 		{
-			int weapon_id = nULL4;
-			int shield_id = nULL5;
+			int weapon_id = null_weapon_id;
+			int shield_id = null_shield_id;
 			int type_id = figure_record.m_equipLotTypeRight;
 			// The lottery fills one id per out value. When both are set, the weapon wins.
 			if (!CharaEquipDrawingUtil.Execute(type_id, out weapon_id, out shield_id))
@@ -527,70 +527,70 @@ public class CharaFigureUtil
 				UnityEngine.Debug.LogWarning(string.Concat("ERROR! LocalUserData.Instance.CharaEquip.CharaEquipDrawingUtil() == false"));
 				return null;
 			}
-			if (nULL4 != weapon_id)
+			if (null_weapon_id != weapon_id)
 			{
-				list7.Add(new CharaFigureEquipInfo(eQUIP_PART_TYPE_RIGHT_HAND, eQUIP_TYPE_WEAPON, weapon_id));
+				equip_info_array.Add(new CharaFigureEquipInfo(equip_part_type_right_hand, equip_type_weapon, weapon_id));
 			}
-			else if (nULL5 != shield_id)
+			else if (null_shield_id != shield_id)
 			{
-				list7.Add(new CharaFigureEquipInfo(eQUIP_PART_TYPE_RIGHT_HAND, eQUIP_TYPE_SHIELD, shield_id));
+				equip_info_array.Add(new CharaFigureEquipInfo(equip_part_type_right_hand, equip_type_shield, shield_id));
 			}
 		}
-		if (nULL4 != figure_record.m_weaponLeft)
+		if (null_weapon_id != figure_record.m_weaponLeft)
 		{
-			list7.Add(new CharaFigureEquipInfo(eQUIP_PART_TYPE_LEFT_HAND, eQUIP_TYPE_WEAPON, figure_record.m_weaponLeft));
+			equip_info_array.Add(new CharaFigureEquipInfo(equip_part_type_left_hand, equip_type_weapon, figure_record.m_weaponLeft));
 		}
-		else if (nULL5 != figure_record.m_shieldLeft)
+		else if (null_shield_id != figure_record.m_shieldLeft)
 		{
-			list7.Add(new CharaFigureEquipInfo(eQUIP_PART_TYPE_LEFT_HAND, eQUIP_TYPE_SHIELD, figure_record.m_shieldLeft));
+			equip_info_array.Add(new CharaFigureEquipInfo(equip_part_type_left_hand, equip_type_shield, figure_record.m_shieldLeft));
 		}
-		else if (nULL6 != figure_record.m_equipLotTypeLeft)
+		else if (null_equip_lot_id != figure_record.m_equipLotTypeLeft)
 		{
-			int weapon_id2 = nULL4;
-			int shield_id2 = nULL5;
+			int weapon_id2 = null_weapon_id;
+			int shield_id2 = null_shield_id;
 			int type_id2 = figure_record.m_equipLotTypeLeft;
 			if (!CharaEquipDrawingUtil.Execute(type_id2, out weapon_id2, out shield_id2))
 			{
 				UnityEngine.Debug.LogWarning(string.Concat("ERROR! LocalUserData.Instance.CharaEquip.CharaEquipDrawingUtil() == false"));
 				return null;
 			}
-			if (nULL4 != weapon_id2)
+			if (null_weapon_id != weapon_id2)
 			{
-				list7.Add(new CharaFigureEquipInfo(eQUIP_PART_TYPE_LEFT_HAND, eQUIP_TYPE_WEAPON, weapon_id2));
+				equip_info_array.Add(new CharaFigureEquipInfo(equip_part_type_left_hand, equip_type_weapon, weapon_id2));
 			}
-			else if (nULL5 != shield_id2)
+			else if (null_shield_id != shield_id2)
 			{
-				list7.Add(new CharaFigureEquipInfo(eQUIP_PART_TYPE_LEFT_HAND, eQUIP_TYPE_SHIELD, shield_id2));
+				equip_info_array.Add(new CharaFigureEquipInfo(equip_part_type_left_hand, equip_type_shield, shield_id2));
 			}
 		}
-		USER_DATA_RECORD_chara_equip uSER_DATA_RECORD_chara_equip = null;
-		USER_DATA_RECORD_chara_equip uSER_DATA_RECORD_chara_equip2 = null;
-		foreach (CharaFigureEquipInfo item5 in list7)
+		USER_DATA_RECORD_chara_equip right_hand_equip = null;
+		USER_DATA_RECORD_chara_equip left_hand_equip = null;
+		foreach (CharaFigureEquipInfo equip_info in equip_info_array)
 		{
 			// Each equip record is tied to this chara's id before it is stored.
-			USER_DATA_RECORD_chara_equip uSER_DATA_RECORD_chara_equip3 = LocalUserData.Instance.CharaEquip.CharaEquip(item5);
-			uSER_DATA_RECORD_chara_equip3.chara_id = bsNetCharaData.chara.id;
-			bsNetCharaData.equip_array.Add(uSER_DATA_RECORD_chara_equip3);
-			if (item5.part_type == eQUIP_PART_TYPE_RIGHT_HAND)
+			USER_DATA_RECORD_chara_equip equip = LocalUserData.Instance.CharaEquip.CharaEquip(equip_info);
+			equip.chara_id = bsNetCharaData.chara.id;
+			bsNetCharaData.equip_array.Add(equip);
+			if (equip_info.part_type == equip_part_type_right_hand)
 			{
-				uSER_DATA_RECORD_chara_equip = uSER_DATA_RECORD_chara_equip3;
+				right_hand_equip = equip;
 			}
-			if (item5.part_type == eQUIP_PART_TYPE_LEFT_HAND)
+			if (equip_info.part_type == equip_part_type_left_hand)
 			{
-				uSER_DATA_RECORD_chara_equip2 = uSER_DATA_RECORD_chara_equip3;
+				left_hand_equip = equip;
 			}
 		}
 		// The hand combination is checked only when at least one hand holds something. Body armour
 		// alone is not checked.
-		if (uSER_DATA_RECORD_chara_equip != null || uSER_DATA_RECORD_chara_equip2 != null)
+		if (right_hand_equip != null || left_hand_equip != null)
 		{
-			if (!CharaUtil.IsCharaEquipValid(bsNetCharaData.chara, uSER_DATA_RECORD_chara_equip, uSER_DATA_RECORD_chara_equip2))
+			if (!CharaUtil.IsCharaEquipValid(bsNetCharaData.chara, right_hand_equip, left_hand_equip))
 			{
 				UnityEngine.Debug.LogWarning(string.Concat("ERROR! CharaUtil.IsCharaEquipValid() == false"));
 				return null;
 			}
 		}
-		int cHARA_ID_INVALID = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().CHARA_ID_INVALID;
+		int chara_id_invalid = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstTable().CHARA_ID_INVALID;
 		// The genre/level count lookup used below is filled here, so this must come first.
 		bsNetCharaData.InitSpellSkillCountTable(bsNetCharaData, LocalUserData.DateNow());
 		if (bsNetCharaData.spell_skill_count_array == null)
@@ -610,18 +610,18 @@ public class CharaFigureUtil
 		int mage = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstSpellGenreTable_a().Mage;
 		int priest = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstSpellGenreTable_a().Priest;
 		int specialSkill = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstSpellGenreTable_a().SpecialSkill;
-		List<MvTable_LevelUpSpellTable.ParamSeri> list8 = gdTableHolder.Instance.LevelUpSpell.list;
-		foreach (MvTable_LevelUpSpellTable.ParamSeri item6 in list8)
+		List<MvTable_LevelUpSpellTable.ParamSeri> level_up_spell_list = gdTableHolder.Instance.LevelUpSpell.list;
+		foreach (MvTable_LevelUpSpellTable.ParamSeri level_up_spell in level_up_spell_list)
 		{
-			if (item6.m_invalid[0] != 0)
+			if (level_up_spell.m_invalid[0] != 0)
 			{
 				continue;
 			}
-			int m_job = item6.m_job;
-			int m_spellGenre = item6.m_spellGenre;
-			int m_levelStart = item6.m_levelStart;
-			int m_mp2Min = item6.m_mp2Min;
-			int m_mp3Min = item6.m_mp3Min;
+			int m_job = level_up_spell.m_job;
+			int m_spellGenre = level_up_spell.m_spellGenre;
+			int m_levelStart = level_up_spell.m_levelStart;
+			int m_mp2Min = level_up_spell.m_mp2Min;
+			int m_mp3Min = level_up_spell.m_mp3Min;
 			if (bsNetCharaData.chara.job != m_job)
 			{
 				continue;
@@ -632,38 +632,38 @@ public class CharaFigureUtil
 			{
 				continue;
 			}
-			int num15 = 0;
+			int stat_value = 0;
 			int use_stat_id = -1;
-			bool flag3 = true;
+			bool learn_spells = true;
 			if (m_spellGenre == mage)
 			{
-				num15 = bsNetCharaData.chara.iq;
+				stat_value = bsNetCharaData.chara.iq;
 				use_stat_id = spellcast_stat_id_iq;
 			}
 			else if (m_spellGenre == priest)
 			{
-				num15 = bsNetCharaData.chara.piety;
+				stat_value = bsNetCharaData.chara.piety;
 				use_stat_id = spell_cast_stat_id_pie;
 			}
 			else if (m_spellGenre == specialSkill)
 			{
 				// The special-skill genre sizes its count from agility but never learns random
 				// spells.
-				num15 = bsNetCharaData.chara.agility;
-				flag3 = false;
+				stat_value = bsNetCharaData.chara.agility;
+				learn_spells = false;
 			}
-			int num16 = CharaUtil.CalcLv1MP(bsNetCharaData.chara.rarity, bsNetCharaData.IsHighClass(), num15, m_mp2Min, m_mp3Min, m_levelStart, use_stat_id);
+			int lv1_mp = CharaUtil.CalcLv1MP(bsNetCharaData.chara.rarity, bsNetCharaData.IsHighClass(), stat_value, m_mp2Min, m_mp3Min, m_levelStart, use_stat_id);
 			// The level-1 count is written even when it is 0, before the learning check.
 			if (bsNetCharaData.ss_cnt_ary_key_genre_level.ContainsKey(m_spellGenre) && bsNetCharaData.ss_cnt_ary_key_genre_level[m_spellGenre].ContainsKey(1))
 			{
-				bsNetCharaData.ss_cnt_ary_key_genre_level[m_spellGenre][1].count_cur = num16;
-				bsNetCharaData.ss_cnt_ary_key_genre_level[m_spellGenre][1].count_max = num16;
+				bsNetCharaData.ss_cnt_ary_key_genre_level[m_spellGenre][1].count_cur = lv1_mp;
+				bsNetCharaData.ss_cnt_ary_key_genre_level[m_spellGenre][1].count_max = lv1_mp;
 			}
-			if (num16 <= 0)
+			if (lv1_mp <= 0)
 			{
-				flag3 = false;
+				learn_spells = false;
 			}
-			if (!flag3)
+			if (!learn_spells)
 			{
 				continue;
 			}
@@ -672,14 +672,14 @@ public class CharaFigureUtil
 			{
 				continue;
 			}
-			List<int> list9 = spellIDEachLevelArray[1];
-			// This shuffles the shared per-level list itself. Taking the first num16 entries
-			// learns up to num16 distinct level-1 spells.
-			LocalUserData.Shuffle(list9);
-			int num17 = UnityEngine.Mathf.Min(list9.Count, num16);
-			for (int i = 0; i < num17; i++)
+			List<int> lv1_spell_ids = spellIDEachLevelArray[1];
+			// This shuffles the shared per-level list itself. Taking the first lv1_mp entries
+			// learns up to lv1_mp distinct level-1 spells.
+			LocalUserData.Shuffle(lv1_spell_ids);
+			int learn_count = UnityEngine.Mathf.Min(lv1_spell_ids.Count, lv1_mp);
+			for (int i = 0; i < learn_count; i++)
 			{
-				bsNetCharaData.SetSpellLearning(m_spellGenre, list9[i], LocalUserData.DateNow());
+				bsNetCharaData.SetSpellLearning(m_spellGenre, lv1_spell_ids[i], LocalUserData.DateNow());
 			}
 		}
 		int m_specialSkill = figure_record.m_specialSkill;
