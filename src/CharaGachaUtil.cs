@@ -83,23 +83,23 @@ public class CharaGachaUtil
 	
 	private bool DecideFigureRecord()
 	{
-		List<MvTable_FigureTable.Param> list = gdTableHolder.Instance.Figure.GetList();
-		if (list == null || list.Count <= 0)
+		List<MvTable_FigureTable.Param> all_figures = gdTableHolder.Instance.Figure.GetList();
+		if (all_figures == null || all_figures.Count <= 0)
 		{
 			UnityEngine.Debug.LogWarning(string.Concat("ERROR! Table.eResponseCodeTable.CHARA_GACHA_ERROR_DICE"));
 			return false;
 		}
-		int num = 0;
-		List<MvTable_FigureTable.Param> list2 = new List<MvTable_FigureTable.Param>();
-		List<int> list3 = new List<int>();
-		int nULL = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstFigureTable_a().NULL;
-		foreach (MvTable_FigureTable.Param item in list)
+		int ratio_total = 0;
+		List<MvTable_FigureTable.Param> figure_array = new List<MvTable_FigureTable.Param>();
+		List<int> ratio_array = new List<int>();
+		int null_figure_id = bsSingleton<bsNetworkManager>.Instance.DBMasterConst.Get_ConstFigureTable_a().NULL;
+		foreach (MvTable_FigureTable.Param figure in all_figures)
 		{
-			if (item.m_id == nULL)
+			if (figure.m_id == null_figure_id)
 				continue;
-			if (item.m_invalid != 0)
+			if (figure.m_invalid != 0)
 				continue;
-			if (item.m_lotType != lot_type)
+			if (figure.m_lotType != lot_type)
 			{
 				continue;
 			}
@@ -108,7 +108,7 @@ public class CharaGachaUtil
 			switch (gacha_type)
 			{
 			case 0:
-				if (rarity != item.m_rarity)
+				if (rarity != figure.m_rarity)
 				{
 					continue;
 				}
@@ -116,37 +116,37 @@ public class CharaGachaUtil
 			case 1:
 				break;
 			case 2:
-				if (rarity != item.m_rarity || job != item.m_job)
+				if (rarity != figure.m_rarity || job != figure.m_job)
 				{
 					continue;
 				}
 				break;
 			}
-			int m_figureRatio = item.m_figureRatio;
+			int m_figureRatio = figure.m_figureRatio;
 			// Zero or negative weights are excluded so they can never be drawn.
 			if (0 >= m_figureRatio)
 			{
 				continue;
 			}
-			num += m_figureRatio;
-			list2.Add(item);
-			list3.Add(m_figureRatio);
+			ratio_total += m_figureRatio;
+			figure_array.Add(figure);
+			ratio_array.Add(m_figureRatio);
 		}
-		if (list2.Count <= 0)
+		if (figure_array.Count <= 0)
 		{
 			UnityEngine.Debug.LogWarning(string.Concat("ERROR! Table.eResponseCodeTable.CHARA_GACHA_ERROR_DICE"));
 			return false;
 		}
 		// Roll 1 to total inclusive and take the first entry whose running sum reaches it. For
 		// example, weights 2 and 5 give rolls 1–2 for the first entry and 3–7 for the second.
-		int num2 = UnityEngine.Random.Range(1, num + 1);
-		int num3 = 0;
-		for (int i = 0; i < list2.Count; i++)
+		int roll = UnityEngine.Random.Range(1, ratio_total + 1);
+		int ratio_sum = 0;
+		for (int i = 0; i < figure_array.Count; i++)
 		{
-			num3 += list3[i];
-			if (num2 <= num3)
+			ratio_sum += ratio_array[i];
+			if (roll <= ratio_sum)
 			{
-				figure_record = list2[i];
+				figure_record = figure_array[i];
 				return true;
 			}
 		}
