@@ -15,8 +15,8 @@ public static class dunCalcRevivalAll
 	public static void Calc(ref List<dunCalcCommand> list, dunOpeParty party, bool is_warp, bsPoint point)
 	{
 		gdUserDataAchievement.Achieve achieveInfo = bsSingleton<gdUserData>.Instance.Achieve.AchieveInfo;
-		dunOpePartyPlayer x = party as dunOpePartyPlayer;
-		if (x)
+		dunOpePartyPlayer player_party = party as dunOpePartyPlayer;
+		if (player_party)
 		{
 			if (is_warp)
 			{
@@ -27,7 +27,7 @@ public static class dunCalcRevivalAll
 			}
 
 			gdUserDataParty.PartyInfo activeParty = bsSingleton<gdUserData>.Instance.Party.ActiveParty;
-			int[] array = new int[]
+			int[] party_sts_ids = new int[]
 			{
 				Table.eStatusTable.SLEEP,
 				Table.eStatusTable.SILENCE,
@@ -36,7 +36,7 @@ public static class dunCalcRevivalAll
 				Table.eStatusTable.WASTE,
 				Table.eStatusTable.WEARINESS
 			};
-			foreach (int sts_ID in array)
+			foreach (int sts_ID in party_sts_ids)
 			{
 				if (party.Apply.IsSts(sts_ID))
 				{
@@ -46,11 +46,11 @@ public static class dunCalcRevivalAll
 				}
 			}
 
-			using (IEnumerator<dunOpePartyMember> enumerator2 = party.Members.GetEnumerator())
+			using (IEnumerator<dunOpePartyMember> member_enumerator = party.Members.GetEnumerator())
 			{
-				while (enumerator2.MoveNext())
+				while (member_enumerator.MoveNext())
 				{
-					dunOpePartyMember member = enumerator2.Current;
+					dunOpePartyMember member = member_enumerator.Current;
 					if (member.Apply.IsSts(Table.eStatusTable.STONE))
 					{
 						list.Add(new dunCalcCommand_STATUS(member.NowPos, 268435455, Table.eStatusTable.STONE, 0, 0, false, 0));
@@ -71,25 +71,25 @@ public static class dunCalcRevivalAll
 					// data.
 					if (bsSingleton<gdUserData>.Instance.Character.Character.ContainsKey(activeParty.CharaId[member.DefPos]))
 					{
-						gdCharacter c = bsSingleton<gdUserData>.Instance.Character.Character[activeParty.CharaId[member.DefPos]];
-						dunCalcRevival.SpellFullRecover(c);
+						gdCharacter character = bsSingleton<gdUserData>.Instance.Character.Character[activeParty.CharaId[member.DefPos]];
+						dunCalcRevival.SpellFullRecover(character);
 					}
 				}
 			}
 
 			// The stamina command adds the missing amount. For example, max 100 with 40 left adds
 			// 60.
-			int num = bsSingleton<gdUserData>.Instance.Dungeon.Player.StaminaMax - bsSingleton<gdUserData>.Instance.Dungeon.Player.Stamina;
-			list.Add(new dunCalcCommand_STAMINA(0, num, true));
+			int stamina_missing = bsSingleton<gdUserData>.Instance.Dungeon.Player.StaminaMax - bsSingleton<gdUserData>.Instance.Dungeon.Player.Stamina;
+			list.Add(new dunCalcCommand_STAMINA(0, stamina_missing, true));
 		}
 		// Runs for any party, player or not, and every monster party on the map is calmed.
 		party.ClearInputEvent();
 		bsSingleton<dunManager>.Instance.Holder.m_party.ForEach(delegate(dunOpeParty p)
 		{
-			dunOpePartyMonster dunOpePartyMonster = p as dunOpePartyMonster;
-			if (dunOpePartyMonster != null)
+			dunOpePartyMonster monster_party = p as dunOpePartyMonster;
+			if (monster_party != null)
 			{
-				dunOpePartyMonster.CallbackCalm();
+				monster_party.CallbackCalm();
 			}
 		});
 	}
@@ -101,114 +101,114 @@ public static class dunCalcRevivalAll
 	{
 		Dictionary<IRoom, RoomInfo> rooms_enemy = new Dictionary<IRoom, RoomInfo>();
 		IRoom room = null;
-		bool flag = true;
+		bool use_all_rooms = true;
 		// If any gate other than mgistairs00 is on the map, only the room that holds src is
 		// considered. Otherwise every room on the map competes.
 		if (bsSingleton<dunManager>.Instance.Holder.m_object.Find((dunOpeObject e) => e is dunOpeObjectGate && e.GimmickID != Table.eGimmickTable.mgistairs00) != null)
 		{
-			flag = false;
+			use_all_rooms = false;
 		}
-		if (flag)
+		if (use_all_rooms)
 		{
-			foreach (IRoom current in bsSingleton<dunManager>.Instance.MapManager.GetData().GetRooms())
+			foreach (IRoom map_room in bsSingleton<dunManager>.Instance.MapManager.GetData().GetRooms())
 			{
-				RoomInfo value = new RoomInfo();
-				rooms_enemy.Add(current, value);
-				List<Grid> list = current.GetList();
-				foreach (Grid current2 in list)
+				RoomInfo room_info = new RoomInfo();
+				rooms_enemy.Add(map_room, room_info);
+				List<Grid> room_grids = map_room.GetList();
+				foreach (Grid room_grid in room_grids)
 				{
-					GridSimu grid = bsSingleton<dunManager>.Instance.MapManager.Simulator.GetGrid(current2.GetPoint());
+					GridSimu grid = bsSingleton<dunManager>.Instance.MapManager.Simulator.GetGrid(room_grid.GetPoint());
 					if (grid.Party != null)
 					{
-						dunOpePartyMonster dunOpePartyMonster = grid.Party as dunOpePartyMonster;
-						if (dunOpePartyMonster != null)
+						dunOpePartyMonster monster_party = grid.Party as dunOpePartyMonster;
+						if (monster_party != null)
 						{
-							rooms_enemy[current].num++;
-							if (dunOpePartyMonster.IsBoss)
+							rooms_enemy[map_room].num++;
+							if (monster_party.IsBoss)
 							{
-								rooms_enemy[current].boss = true;
+								rooms_enemy[map_room].boss = true;
 							}
-							rooms_enemy[current].gm.Add(current2, dunOpePartyMonster);
+							rooms_enemy[map_room].gm.Add(room_grid, monster_party);
 						}
 					}
 				}
 			}
-			List<IRoom> list2 = new List<IRoom>();
-			using (Dictionary<IRoom, RoomInfo>.Enumerator enumerator2 = rooms_enemy.GetEnumerator())
+			List<IRoom> best_rooms = new List<IRoom>();
+			using (Dictionary<IRoom, RoomInfo>.Enumerator room_enumerator = rooms_enemy.GetEnumerator())
 			{
-				while (enumerator2.MoveNext())
+				while (room_enumerator.MoveNext())
 				{
-					KeyValuePair<IRoom, RoomInfo> current3 = enumerator2.Current;
+					KeyValuePair<IRoom, RoomInfo> room_entry = room_enumerator.Current;
 					// A room without a boss always replaces a boss room. Otherwise the room with
 					// fewer monsters wins, and rooms with equal counts are kept together as ties.
-					if (list2.Count == 0)
+					if (best_rooms.Count == 0)
 					{
-						list2.Add(current3.Key);
+						best_rooms.Add(room_entry.Key);
 					}
-					else if (rooms_enemy[list2[0]].boss && !current3.Value.boss)
+					else if (rooms_enemy[best_rooms[0]].boss && !room_entry.Value.boss)
 					{
-						list2.Clear();
-						list2.Add(current3.Key);
+						best_rooms.Clear();
+						best_rooms.Add(room_entry.Key);
 					}
-					else if (rooms_enemy[list2[0]].num > current3.Value.num)
+					else if (rooms_enemy[best_rooms[0]].num > room_entry.Value.num)
 					{
-						list2.Clear();
-						list2.Add(current3.Key);
+						best_rooms.Clear();
+						best_rooms.Add(room_entry.Key);
 					}
-					else if (rooms_enemy[list2[0]].num == current3.Value.num)
+					else if (rooms_enemy[best_rooms[0]].num == room_entry.Value.num)
 					{
-						list2.Add(current3.Key);
+						best_rooms.Add(room_entry.Key);
 					}
 				}
 			}
 			// Picks a random room among the tied best rooms. Ties include rooms with no monsters
 			// at all.
-			room = list2[UnityEngine.Random.Range(0, list2.Count)];
-			using (Dictionary<IRoom, RoomInfo>.Enumerator enumerator3 = rooms_enemy.GetEnumerator())
+			room = best_rooms[UnityEngine.Random.Range(0, best_rooms.Count)];
+			using (Dictionary<IRoom, RoomInfo>.Enumerator log_room_enumerator = rooms_enemy.GetEnumerator())
 			{
-				while (enumerator3.MoveNext())
+				while (log_room_enumerator.MoveNext())
 				{
-					KeyValuePair<IRoom, RoomInfo> current4 = enumerator3.Current;
-					Debug.Log(string.Format("rooms_enemy : RoomIndex = {0}, EnemyNum = {1}", current4.Key.GetIndex(), current4.Value.num));
+					KeyValuePair<IRoom, RoomInfo> log_room_entry = log_room_enumerator.Current;
+					Debug.Log(string.Format("rooms_enemy : RoomIndex = {0}, EnemyNum = {1}", log_room_entry.Key.GetIndex(), log_room_entry.Value.num));
 				}
 			}
-			using (List<IRoom>.Enumerator enumerator4 = list2.GetEnumerator())
+			using (List<IRoom>.Enumerator best_room_enumerator = best_rooms.GetEnumerator())
 			{
-				while (enumerator4.MoveNext())
+				while (best_room_enumerator.MoveNext())
 				{
-					IRoom current5 = enumerator4.Current;
-					Debug.Log(string.Format("rooms : RoomIndex = {0}", current5.GetIndex()));
+					IRoom best_room = best_room_enumerator.Current;
+					Debug.Log(string.Format("rooms : RoomIndex = {0}", best_room.GetIndex()));
 				}
 			}
 			Debug.Log(string.Format("room : RoomIndex = {0}", room.GetIndex()));
 		}
 		else
 		{
-			GridSimu grid2 = bsSingleton<dunManager>.Instance.MapManager.Simulator.GetGrid(src);
+			GridSimu src_grid = bsSingleton<dunManager>.Instance.MapManager.Simulator.GetGrid(src);
 			// src outside any room gives no warp point.
-			if (grid2.Grid.GetRoom() == null)
+			if (src_grid.Grid.GetRoom() == null)
 			{
 				return false;
 			}
-			room = grid2.Grid.GetRoom();
-			IRoom key3 = room;
-			RoomInfo value2 = new RoomInfo();
-			rooms_enemy.Add(key3, value2);
-			List<Grid> list3 = key3.GetList();
-			foreach (Grid current6 in list3)
+			room = src_grid.Grid.GetRoom();
+			IRoom src_room = room;
+			RoomInfo room_info = new RoomInfo();
+			rooms_enemy.Add(src_room, room_info);
+			List<Grid> room_grids = src_room.GetList();
+			foreach (Grid room_grid in room_grids)
 			{
-				GridSimu grid3 = bsSingleton<dunManager>.Instance.MapManager.Simulator.GetGrid(current6.GetPoint());
-				if (grid3.Party != null)
+				GridSimu grid = bsSingleton<dunManager>.Instance.MapManager.Simulator.GetGrid(room_grid.GetPoint());
+				if (grid.Party != null)
 				{
-					dunOpePartyMonster dunOpePartyMonster2 = grid3.Party as dunOpePartyMonster;
-					if (dunOpePartyMonster2 != null)
+					dunOpePartyMonster monster_party = grid.Party as dunOpePartyMonster;
+					if (monster_party != null)
 					{
-						rooms_enemy[key3].num++;
-						if (dunOpePartyMonster2.IsBoss)
+						rooms_enemy[src_room].num++;
+						if (monster_party.IsBoss)
 						{
-							rooms_enemy[key3].boss = true;
+							rooms_enemy[src_room].boss = true;
 						}
-						rooms_enemy[key3].gm.Add(current6, dunOpePartyMonster2);
+						rooms_enemy[src_room].gm.Add(room_grid, monster_party);
 					}
 				}
 			}
@@ -224,109 +224,109 @@ public static class dunCalcRevivalAll
 	{
 		if (room != null)
 		{
-			Dictionary<Grid, int> dictionary = new Dictionary<Grid, int>();
-			int num = 0;
-			while (num < room.GetList().Count)
+			Dictionary<Grid, int> grid_scores = new Dictionary<Grid, int>();
+			int grid_index = 0;
+			while (grid_index < room.GetList().Count)
 			{
-				Grid grid = room.GetList()[num];
-				GridSimu grid2 = bsSingleton<dunManager>.Instance.MapManager.Simulator.GetGrid(grid.GetPoint());
-				if (grid2.IsOnGridParty())
+				Grid grid = room.GetList()[grid_index];
+				GridSimu grid_simu = bsSingleton<dunManager>.Instance.MapManager.Simulator.GetGrid(grid.GetPoint());
+				if (grid_simu.IsOnGridParty())
 				{
-					int num2 = 0;
+					int score = 0;
 					if (rooms_enemy.ContainsKey(room))
 					{
-						using (Dictionary<Grid, dunOpePartyMonster>.Enumerator enumerator = rooms_enemy[room].gm.GetEnumerator())
+						using (Dictionary<Grid, dunOpePartyMonster>.Enumerator monster_enumerator = rooms_enemy[room].gm.GetEnumerator())
 						{
-							while (enumerator.MoveNext())
+							while (monster_enumerator.MoveNext())
 							{
-								KeyValuePair<Grid, dunOpePartyMonster> current = enumerator.Current;
+								KeyValuePair<Grid, dunOpePartyMonster> monster_entry = monster_enumerator.Current;
 								// Manhattan distance from each monster to this tile. A tile with a
 								// monster standing on it gets the distance 0 case.
-								int val = Mathf.Abs(current.Key.GetPoint().X - grid.Point.X) + Mathf.Abs(current.Key.GetPoint().Y - grid.Point.Y);
-								int num3 = Mathf.Max(new int[]
+								int manhattan_distance = Mathf.Abs(monster_entry.Key.GetPoint().X - grid.Point.X) + Mathf.Abs(monster_entry.Key.GetPoint().Y - grid.Point.Y);
+								int distance = Mathf.Max(new int[]
 								{
-									val
+									manhattan_distance
 								});
-								int num4;
-								if (current.Value.IsBoss)
+								int weight;
+								if (monster_entry.Value.IsBoss)
 								{
-									num4 = 2;
+									weight = 2;
 								}
 								else
 								{
-									num4 = 1;
+									weight = 1;
 								}
 								// Monsters at distance 1 to 4 add 4, 3, 2 or 1, doubled for a
 								// boss. Farther monsters add nothing. For example, a normal
 								// monster at distance 1 and a boss at distance 3 give 4 + 2*2 = 8.
-								switch (num3)
+								switch (distance)
 								{
 								case 0:
 									// The value -1 marks a tile shared with a monster. The loop
 									// stops early and the tile is left out of the candidates.
-									num2 = -1;
+									score = -1;
 									break;
 								case 1:
-									num2 += 4 * num4;
+									score += 4 * weight;
 									break;
 								case 2:
-									num2 += 3 * num4;
+									score += 3 * weight;
 									break;
 								case 3:
-									num2 += 2 * num4;
+									score += 2 * weight;
 									break;
 								case 4:
-									num2 += 1 * num4;
+									score += 1 * weight;
 									break;
 								}
-								if (num2 == -1)
+								if (score == -1)
 								{
 									break;
 								}
 							}
 						}
-						if (num2 != -1)
+						if (score != -1)
 						{
-							dictionary.Add(grid, num2);
+							grid_scores.Add(grid, score);
 						}
 					}
 				}
-				num++;
+				grid_index++;
 			}
 			// Keeps every tile that ties for the lowest score, so the warp point is picked at
 			// random among equally safe tiles.
-			List<KeyValuePair<Grid, int>> list = new List<KeyValuePair<Grid, int>>();
-			using (Dictionary<Grid, int>.Enumerator enumerator2 = dictionary.GetEnumerator())
+			List<KeyValuePair<Grid, int>> best_grids = new List<KeyValuePair<Grid, int>>();
+			using (Dictionary<Grid, int>.Enumerator score_enumerator = grid_scores.GetEnumerator())
 			{
-				while (enumerator2.MoveNext())
+				while (score_enumerator.MoveNext())
 				{
-					KeyValuePair<Grid, int> current2 = enumerator2.Current;
-					if (list.Count == 0)
+					KeyValuePair<Grid, int> score_entry = score_enumerator.Current;
+					if (best_grids.Count == 0)
 					{
-						list.Add(current2);
+						best_grids.Add(score_entry);
 					}
 					else
 					{
-						if (list[0].Value > current2.Value)
+						if (best_grids[0].Value > score_entry.Value)
 						{
-							list.Clear();
-							list.Add(current2);
+							best_grids.Clear();
+							best_grids.Add(score_entry);
 							continue;
 						}
-						if (list[0].Value == current2.Value)
+						if (best_grids[0].Value == score_entry.Value)
 						{
-							list.Add(current2);
+							best_grids.Add(score_entry);
 							continue;
 						}
 					}
 				}
 			}
 			// With no scored tile there is no destination, and dst stays unchanged.
-			if (list.Count == 0)
+			if (best_grids.Count == 0)
 			{
 				return false;
 			}
-			dst = list[UnityEngine.Random.Range(0, list.Count)].Key.GetPoint();
+			dst = best_grids[UnityEngine.Random.Range(0, best_grids.Count)].Key.GetPoint();
 			return true;
 		}
 		return false;
