@@ -199,12 +199,12 @@ public class cityUIPartySelect : MonoBehaviour
     bool checkedChange = false;
     bool flag1 = false;
     int index1 = 0;
-    int num1 = 0;
+    int newMemberCount = 0;
     for(; 6 > index1; ++index1)
     {
       if(0L <= partyInfo.CharaId[index1])
       {
-        ++num1;
+        ++newMemberCount;
         if(partyInfo.CharaId[index1] != this._member[index1].id)
         {
           checkedChange = true;
@@ -227,14 +227,14 @@ public class cityUIPartySelect : MonoBehaviour
     }
     if(!flag1)
     {
-      int num2 = 0;
+      int oldMemberCount = 0;
       int index2 = 0;
       for(; 6 > index2; ++index2)
       {
         if(0L <= this._member[index2].id)
-          ++num2;
+          ++oldMemberCount;
       }
-      if(num1 != num2)
+      if(newMemberCount != oldMemberCount)
         flag1 = true;
     }
     if(!flag1)
