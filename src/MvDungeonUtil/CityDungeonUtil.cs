@@ -112,10 +112,10 @@ public class CityDungeonUtil : MonoBehaviour
 	void OnDestroy(){
 		Debug.Log (name + " OnDestroy");
 		
-		// The dictionaries are static and shared, so destroying any one instance nulls them for
-		// every caller. Later Add or Set calls then fail.
-		dicStateIcon = null;
-		dicRightStateIcon = null;
+		// The dictionaries are static and shared, so they are emptied, not nulled: later Add calls
+		// register the icons again.
+		dicStateIcon.Clear();
+		dicRightStateIcon.Clear();
 	}
 
 	// Use this for initialization
