@@ -63,8 +63,8 @@ public class UiListController : MonoBehaviour
             uiGrid.cellHeight = bcCol.size.y;
             
             // 削除
-            PartsReset( partsNum );
             bStandby = true;
+            PartsReset( partsNum );
         }
     }
     
