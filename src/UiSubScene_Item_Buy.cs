@@ -43,8 +43,8 @@ public sealed class UiSubScene_Item_Buy : UiSubScene_Base
 		Tab_makimono,
 		Tab_soubi,
 		Tab_dougu,
-		Tab_tsuika,
 		Tab_kinou,
+		Tab_tsuika,
 
 		MAX,
 
