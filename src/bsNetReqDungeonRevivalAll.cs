@@ -160,6 +160,14 @@ public class bsNetReqDungeonRevivalAll : bsNetReqBase
 			return;
 		}
 
+		// 必要な宝石が足りているか
+		int jewelNum = bsSingleton<LocalUserData>.Instance.UserParam.Data.jewel_wallet;
+		if (m_jewel > jewelNum)
+		{
+			m_result.header.result = Table.eResponseCodeTable.JEWEL_PAYMENT_ERROR_JEWEL_SHORTAGE;
+			return;
+		}
+
 		// ターン変換.
 		dungeon.turn_revival_all = m_turn;
 		dungeon.update_date = LocalUserData.DateNow();
@@ -182,14 +190,6 @@ public class bsNetReqDungeonRevivalAll : bsNetReqBase
 			chara.update_date = LocalUserData.DateNow();
 		}
 
-		// 必要な宝石が足りているか
-		int jewelNum = bsSingleton<LocalUserData>.Instance.UserParam.Data.jewel_wallet;
-		if (m_jewel > jewelNum)
-		{
-			m_result.header.result = Table.eResponseCodeTable.JEWEL_PAYMENT_ERROR_JEWEL_SHORTAGE;
-			return;
-		}
-
 		// 宝玉消費
 		bsSingleton<LocalUserData>.Instance.UserParam.RemoveJewel( m_jewel );
 
@@ -197,8 +197,6 @@ public class bsNetReqDungeonRevivalAll : bsNetReqBase
 		bsSingleton<LocalUserData>.Instance.Dungeon = new DungeonTable(dungeonTable.List); // コピーで取得するのにはここでコピー.
 
 		m_result.header.result = Table.eResponseCodeTable.Success;
-		// The balance here is read from gdUserData, not from the LocalUserData wallet that
-		// RemoveJewel changed.
-		m_result.body.jewel_data = new bsNetJewelData( bsSingleton<gdUserData>.Instance.Common.Jewel, true );
+		m_result.body.jewel_data = new bsNetJewelData( bsSingleton<LocalUserData>.Instance.UserParam.Data.jewel_wallet, true );
 	}
 }
