@@ -180,14 +180,11 @@ public class cmnUITutorialObjectiveWindow : cmnUITutorialWindowBase {
 		return this.OpenObjective(strCaption, strText, useBkMask, aY, _bModalDialog);
 	}
 	public bool OpenObjective(string strCaption, string strText, bool useBkMask, AlignedY alignedY, bool _bModalDialog) {
-		// This is set before the state check, so a refused open still changes the modal flag used
-		// by an open or closing window.
-		bModalDialog = _bModalDialog;
-
 		if( state != eSTATE.STANBY ){
 			return false;
 		}
 		
+		bModalDialog = _bModalDialog;
 		state = eSTATE.OPEN_REQUEST;
 
 		if(bModalDialog){
