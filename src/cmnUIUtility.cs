@@ -677,13 +677,12 @@ public class cmnUIUtility
         }
         else if (kind == gdUserDataCommon.Item.TYPE.SHIELD)
         {
-            // SHIELD goes to GetArmorPoint, which returns 0 for every id, and ARMOR goes to the
-            // shield table.
-            return GetArmorPoint(id);
+            return GetShieldPointint(id);
         }
         else if (kind == gdUserDataCommon.Item.TYPE.ARMOR)
         {
-            return GetShieldPointint(id);
+            // The armor table has no event points, so GetArmorPoint returns 0 for every id.
+            return GetArmorPoint(id);
         }
 
         // 存在しなければスキップ
