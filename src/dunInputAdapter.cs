@@ -746,9 +746,8 @@ public class dunInputAdapter
 						if(grid_sim != null){
 							target_pos += dir;
 						}
-						// STRAIGHT_STOP additionally stops at the tapped square. Unlike the check
-						// above, this line dereferences grid_sim without a null test.
-						if(grid_sim.Grid.GetPoint() == point) break;	// 止点に到達
+						// STRAIGHT_STOP additionally stops at the tapped square.
+						if(grid_sim != null && grid_sim.Grid.GetPoint() == point) break;	// 止点に到達
 					}
 				}
 				if(seq_p.m_pointType == TBL.eSequenceTable_Point.DIRECT ||
