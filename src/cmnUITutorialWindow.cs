@@ -175,13 +175,14 @@ public class cmnUITutorialWindow : cmnUITutorialWindowBase {
 					cmnUITutorialWindowBase.explainGo.SetActive(false);
 					state = eSTATE.STANBY;
 					
-					// The callback is cleared after it runs, so it fires once per
+					// The callback is cleared before it runs, so it fires once per
 					// SetCallbackClose. It is called after the state is STANBY, so it may reopen
-					// the window.
+					// the window and set a new one.
 					if(_callbackClose != null)
 					{
-						_callbackClose();
+						OnClick callbackClose = _callbackClose;
 						_callbackClose = null;
+						callbackClose();
 					}
 				}
 				break;
@@ -261,16 +262,13 @@ public class cmnUITutorialWindow : cmnUITutorialWindowBase {
 	/// <param name="strCaption">String caption.</param>
 	/// <param name="_dataList">Data list.</param>
 	public bool OpenExplanation( string strCaption , ref List<tagExplanationInfo> _dataList ){
-		// The list and index are replaced before the state check, so a refused open still changes
-		// the pages of a window that is already showing.
-		dataList = _dataList;
-		currentDataIndex = 0;
-		
 		if( state != eSTATE.STANBY ){
 			Debug.Log( "Error ウィンドウをオープンできない" );
 			return false;
 		}
 		
+		dataList = _dataList;
+		currentDataIndex = 0;
 		cmnUIVisibleCtrl.SetObjectActive(cmnUITutorialWindowBase.explainGo);
 		
 		state = eSTATE.OPEN_REQUEST;
