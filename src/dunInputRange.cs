@@ -221,7 +221,11 @@ public class dunInputRange : MonoBehaviour, IDisposable
         // little off.
         m_matNormalCopy.color = m_colorNormalDefault;
         m_matSelectCopy.color = m_colorSelectDefault;
-        m_fade = FADE.NONE;
+        // A fade-out that began meanwhile keeps its OUT state and runs to the end.
+        if (FADE.IN == m_fade)
+        {
+            m_fade = FADE.NONE;
+        }
     }
 
     IEnumerator FadeOut()
