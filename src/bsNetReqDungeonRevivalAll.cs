@@ -197,6 +197,8 @@ public class bsNetReqDungeonRevivalAll : bsNetReqBase
 		bsSingleton<LocalUserData>.Instance.Dungeon = new DungeonTable(dungeonTable.List); // コピーで取得するのにはここでコピー.
 
 		m_result.header.result = Table.eResponseCodeTable.Success;
-		m_result.body.jewel_data = new bsNetJewelData( bsSingleton<LocalUserData>.Instance.UserParam.Data.jewel_wallet, true );
+		// The balance here is read from gdUserData, not from the LocalUserData wallet that
+		// RemoveJewel changed: in a run it holds the jewels found in the run.
+		m_result.body.jewel_data = new bsNetJewelData( bsSingleton<gdUserData>.Instance.Common.Jewel, true );
 	}
 }

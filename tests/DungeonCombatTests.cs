@@ -110,6 +110,18 @@ public class DungeonCombatTests
 		_out.WriteLine("revival: wrong price result=" + wrong.header.result + ", jewels " + (price + 5) + " -> " + Data.UserParam.Data.jewel_wallet);
 		Assert.Equal(Table.eResponseCodeTable.DUNGEON_REVIVAL_ALL_ERROR_JEWEL_INVALID, wrong.header.result);
 		Assert.Equal(price + 5, Data.UserParam.Data.jewel_wallet);
+		// the right price with a wallet one jewel short is refused, and the run's wiped charas and its revival turn stay as they were
+		Data.UserParam.Data.jewel_wallet = price - 1;
+		USER_DATA_RECORD_dungeon run = Data.Dungeon.List.Find(d => d.id == id);
+		int turn = run.turn_revival_all;
+		DungeonRevivalAllResultProtocol shortage = Run<DungeonRevivalAllResultProtocol>(cb => bsNetReqDungeonRevivalAll.Request(cb, id, price, 7));
+		List<USER_DATA_RECORD_dungeon_chara> wiped = Data.DungeonChara.GetDungeonCharaTableArrayByDungeonId(id);
+		_out.WriteLine("revival: one jewel short result=" + shortage.header.result + ", jewels " + (price - 1) + " -> " + Data.UserParam.Data.jewel_wallet
+			+ ", state_flag " + string.Join(",", wiped.ConvertAll(c => c.state_flag.ToString())) + ", turn_revival_all " + turn + " -> " + run.turn_revival_all);
+		Assert.Equal(Table.eResponseCodeTable.JEWEL_PAYMENT_ERROR_JEWEL_SHORTAGE, shortage.header.result);
+		Assert.Equal(price - 1, Data.UserParam.Data.jewel_wallet);
+		Assert.True(wiped.TrueForAll(c => (c.state_flag & extinct) != 0));
+		Assert.Equal(turn, run.turn_revival_all);
 	}
 
 	[Fact]
