@@ -315,6 +315,8 @@ public class DungeonKindTests
 		_out.WriteLine("dungeon " + bsSingleton<gdUserData>.Instance.Dungeon.DungeonId + ", rank points " + points);
 		TakeTheStairs();
 		ToResult();
+		// an armor row (ArmorTable row 2, no event points) beside the bag's item: listed with 0 points
+		bsSingleton<gdUserData>.Instance.Result.RankPointList.Add(new gdUserDataResult.RankPoint { id = 2, type = gdUserDataCommon.Item.TYPE.ARMOR, num = 1 });
 		// the result's steps up to the ranking window (resultMain: Ranking_Start), which shows the points
 		UILabel total = null;
 		for (int i = 0; i < 3000 && (total == null || string.IsNullOrEmpty(total.text)); i++)
@@ -332,7 +334,7 @@ public class DungeonKindTests
 			+ "; items' points " + items + ", event total " + total.text + " (rank points " + points + " -> " + Local.RankPoints + ")");
 		Assert.Contains("Ranking dungeons (1)", tab);
 		Assert.EndsWith("/ Earn points to climb the ranking.", entrance);
-		Assert.Equal(new[] { "'" + cmnUIString.GetStringAllItem(1, gdUserDataCommon.Item.TYPE.ITEM, true) + "' x1 = 10" }, rows);
+		Assert.Equal(new[] { "'" + cmnUIString.GetStringAllItem(1, gdUserDataCommon.Item.TYPE.ITEM, true) + "' x1 = 10", "'" + cmnUIString.GetStringAllItem(2, gdUserDataCommon.Item.TYPE.ARMOR, true) + "' x1 = 0" }, rows);
 		Assert.Equal("10", items);
 		Assert.Equal(gdUserDataResult.TYPE.SUCCESS, bsSingleton<gdUserData>.Instance.Result.Type);
 		Assert.True(bsSingleton<gdUserData>.Instance.Result.RankPointEnable);
