@@ -220,8 +220,16 @@ public class TownShopTests
 		foreach (string p in DungeonSceneTests.Panels.Where(p => p.StartsWith(dun))) { DungeonSceneTests.Path(cam, "dialog/dialog/" + p.Substring(dun.Length)); }
 		DungeonSceneTests.Path(cam, "dialog:cmnUIDialogCtrl");
 		UiSubScene_Item_Buy.ClearParam();
+		UiSubScene_Item_Buy.beginBuyTab = UiSubScene_Item_Buy.ManageButton.Tab_tsuika;	// the effect tab, as the header's buff button opens the shop (cityStateItemDummy, BuyBuff)
 		new GameObject("NextSubScene").AddComponent<UiSubScene_Item_Buy>();
 		Boot.Frames(2);
+
+		// the tab lit on opening is the one whose tap shows the effect rows (Toggle_04), not the extension tab (Toggle_03)
+		GameObject tabs = shop.FindInChildren("tab_list");
+		bool lit3 = tabs.FindInChildren("Toggle_03").GetComponent<UIToggle>().startsActive, lit4 = tabs.FindInChildren("Toggle_04").GetComponent<UIToggle>().startsActive;
+		Log("effect tab: Toggle_03 lit " + lit3 + ", Toggle_04 lit " + lit4 + ", rows shown " + string.Join(", ", TownListTests.ShopRows(shop)));
+		Assert.False(lit3);
+		Assert.True(lit4);
 
 		// tab 4's row tapped, then its window's buy button
 		shop.FindInChildren("tab_list").FindInChildren("Toggle_04").GetComponent<UIEventTrigger>().OnClick();
