@@ -117,6 +117,36 @@ public class DungeonSceneRangeTests
 	}
 
 	[Fact]
+	public void ArrowPickReopenedAndCancelledAtOnceHidesTheTiles()
+	{
+		// the touch object gets its range tiles (dunInputModeRange.Create makes them under it)
+		DungeonSceneTests.EnterDungeonScene(() =>
+		{
+			WithBow(5);
+			Action<string> inner = PlayerLoop.SceneBuilder;
+			PlayerLoop.SceneBuilder = level => { inner(level); if (level == bsSCENEID.DUNGEON.ToLabel()) { DungeonSceneMoveTests.TouchPrefabs(); } };
+		});
+		DungeonSceneTests.WaitFloor();
+		dunInputRange tiles = Dun.InputTouch.GetComponentsInChildren<dunInputRange>(true)[0];
+		// the arrow button (dunUIMenu) shows the tiles and the top bar, whose Cancel starts their fade-out (dunInputTouch's mode switch → dunInputModeRange)
+		Dun.InputAdapter.SetArrow(0, 0);
+		dunUITopBar.GetInstance().Visible("Click on floor tile to shot arrow in that direction");
+		Boot.Frames(20);
+		bool shown = tiles.gameObject.activeSelf;
+		dunUITopBar.GetInstance().gameObject.FindInChildren("btn_guide_back").GetComponent<UIEventTrigger>().OnClick();
+		Boot.Frames(1);
+		dunInputTouch.MODE mode = Dun.InputTouch.Mode;
+		// then the tiles reopened and cancelled within one frame (dunInputModeRange.OnStart / OnEnd): the fade-out still hides them
+		tiles.OnStart(dunOpeBase.ChipToWorld(Player.Point.X, Player.Point.Y), 10, dunInputRange.TYPE.DIRECTION);
+		tiles.OnEnd();
+		Boot.Frames(40);
+		_out.WriteLine("arrow pick: tiles shown " + shown + ", touch mode after Cancel " + mode + "; reopened and cancelled at once, 40 frames later tiles shown " + tiles.gameObject.activeSelf);
+		Assert.True(shown);
+		Assert.Equal(dunInputTouch.MODE.MOVE, mode);
+		Assert.False(tiles.gameObject.activeSelf);
+	}
+
+	[Fact]
 	public void ThrownItemHitsTheMonstersAndIsUsedUp()
 	{
 		dunOpePartyMonster mon = MonsterTwoAway(5);
