@@ -221,19 +221,16 @@ public class dunInputRange : MonoBehaviour, IDisposable
         // little off.
         m_matNormalCopy.color = m_colorNormalDefault;
         m_matSelectCopy.color = m_colorSelectDefault;
-        // A fade-out that began meanwhile keeps its OUT state and runs to the end.
-        if (FADE.IN == m_fade)
-        {
-            m_fade = FADE.NONE;
-        }
+        m_fade = FADE.NONE;
     }
 
     IEnumerator FadeOut()
     {
-        for (int i = 0; i < FADE_COUNT; ++i)
+        for (int i = 0; i <= FADE_COUNT; ++i)
         {
-            // Waits, for at most FADE_COUNT frames, for any fade-in to finish, so a quick OnEnd
-            // still lets the tiles appear before they fade.
+            // Waits, for at most FADE_COUNT + 1 frames (a fade-in that first waited a frame for a
+            // fade-out), for any fade-in to finish, so a quick OnEnd still lets the tiles appear
+            // before they fade.
             if (FADE.NONE == m_fade)
             {
                 break;
